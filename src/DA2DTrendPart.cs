@@ -1,0 +1,260 @@
+namespace USP_NS
+{
+	using UiBaseDialogs_NS;
+	internal class DA2DTrendPart : DA2DTrendPart_Design, IClrDA2DTrendPart
+	{
+		private unsafe shared.rg* local_transform_;
+		private System.Windows.Forms.Timer timer_;
+
+		/// <summary>
+		/// Allocates the 4-byte native block whose leading int is read as the transform handle
+		/// throughout this class; it starts at 0. Returns null if the allocation fails, and deletes
+		/// the block only if an exception escapes before a return.
+		/// </summary>
+		private unsafe shared.rg* createDT2DTrendPtr()
+		{
+			shared.rg* t = ((shared.rg*) (Module1.@new(4u)));
+			bool return_attempted_1 = false;
+			try
+			{
+				if (((t)) != null)
+				{
+					*((int*) t) = 0;
+					return_attempted_1 = true;
+					return ((t));
+				}
+				return_attempted_1 = true;
+				return (null);
+			}
+
+			finally
+			{
+				if (!return_attempted_1)
+				{
+					Module1.delete((void*) t);
+				}
+			}
+
+		}
+
+		protected override System.Windows.Forms.CheckBox getChkSpline()
+		{
+			return (chk_spline_);
+		}
+
+		protected override System.Windows.Forms.CheckBox getChkScale()
+		{
+			return (chk_scale_);
+		}
+
+		protected override System.Windows.Forms.RadioButton getRadioScaleGeneral()
+		{
+			return (radio_scale_general_);
+		}
+
+		protected override System.Windows.Forms.RadioButton getRadioScaleLinear()
+		{
+			return (radio_scale_linear_);
+		}
+
+		protected override UiBaseControls_NS.UiEdit getEdScaleA()
+		{
+			return (ed_scale_a_);
+		}
+
+		protected override UiBaseControls_NS.UiEdit getEdScaleB()
+		{
+			return (ed_scale_b_);
+		}
+
+		protected override System.Windows.Forms.Label getLblScaleLinear2()
+		{
+			return (lbl_scale_linear2_);
+		}
+
+		protected override UiBaseControls_NS.UiButton getBtnFitRegressionCurve()
+		{
+			return (btn_fit_regression_curve_);
+		}
+
+		protected override UiBaseControls_NS.UiButton getBtnDelete()
+		{
+			return (btn_delete_);
+		}
+
+		protected unsafe void onAB(object sender, System.EventArgs e)
+		{
+			// Every handler reads the handle from the first int of local_transform_, so that
+			// pointer must be non-null while the panel is live.
+			base.onAB(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+		}
+
+		protected void onChangedNumberOfPoints(object sender, System.EventArgs e)
+		{
+			int num = ed_max_number_points_.getInt();
+			// Counts of zero or below are ignored, so the current point filter stays in place.
+			if ((num > 0))
+			{
+				ui_cross_plot_.getCrossPlot().setFilterEveryNth(num, radio_filter_random_.getBool());
+			}
+
+		}
+
+		protected void onCopyBitmap(object sender, System.EventArgs e)
+		{
+			((UiBaseControls_NS.UiStatic) ui_cross_plot_).copyBitmap();
+		}
+
+		protected void onDeleteSelectedPoints(object sender, System.EventArgs e)
+		{
+			ui_cross_plot_.removeSelectedInteractive();
+		}
+
+		protected void onFirstRefresh(object sender, System.EventArgs e)
+		{
+			// Stopping first makes the 100 ms timer a one-shot, so each updateDependencies call
+			// triggers exactly one plot update.
+			timer_.Stop();
+			ui_cross_plot_.getCrossPlot().update();
+		}
+
+		protected unsafe void onFitRegressionCurve(object sender, System.EventArgs e)
+		{
+			base.onFitRegressionCurve(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+		}
+
+		protected unsafe void onGetSurface(object sender, System.EventArgs e)
+		{
+			if (drop_surface_.setSelectedSubject())
+			{
+				NamedSubject* namedSubject = (NamedSubject*) drop_surface_.getSubject();
+				// The Identifyable part sits 4 bytes into a NamedSubject; a null selection stays
+				// null.
+				Identifyable* identifyable = ((namedSubject != null) ? ((Identifyable*) (((byte*) namedSubject) + 4)) : null);
+				SurfaceSubject* surfaceSubject = Module1.iuf(identifyable);
+				// Selections that do not resolve to a surface leave the plot unchanged.
+				if ((surfaceSubject != null))
+				{
+					UiDABufferCrossPlot_2DTrend crossPlot = ui_cross_plot_.getCrossPlot();
+					crossPlot.setSubject((NamedSubject*) surfaceSubject);
+					crossPlot.setSurface(Module1.fdg(surfaceSubject, true));
+					Module1.gxg(((int) ((*(((int*) local_transform_))))));
+					resetVisibleFunction(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+				}
+
+			}
+
+		}
+
+		protected unsafe void onScaling(object sender, System.EventArgs e)
+		{
+			base.onScaling(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+		}
+
+		protected void onSpline(object sender, System.EventArgs e)
+		{
+			// Linear drawing is the inverse of the spline checkbox.
+			byte _linear = ((byte) ((!chk_spline_.getBool() ? 1 : 0)));
+			ui_cross_plot_.setLinear(0 != _linear);
+		}
+
+		protected void onFilterN(object sender, System.EventArgs e)
+		{
+			// The two filter radios are kept exclusive here, so random is cleared before the plot
+			// is told which mode to use.
+			radio_filter_random_.setBool(false);
+			int num = ed_max_number_points_.getInt();
+			if ((num > 0))
+			{
+				ui_cross_plot_.getCrossPlot().setFilterEveryNth(num, radio_filter_random_.getBool());
+			}
+
+		}
+
+		protected void onFilterRandom(object sender, System.EventArgs e)
+		{
+			// Clearing the every-Nth radio leaves random as the mode passed below.
+			radio_filter_n_.setBool(false);
+			int num = ed_max_number_points_.getInt();
+			if ((num > 0))
+			{
+				ui_cross_plot_.getCrossPlot().setFilterEveryNth(num, radio_filter_random_.getBool());
+			}
+
+		}
+
+		private unsafe void releaseLocalTransform()
+		{
+			shared.rg* t_1 = local_transform_;
+			if ((t_1 != null))
+			{
+				shared.rg* t = t_1;
+				// The first int is a count; the value passed on adds the 4-byte header, so a count
+				// of 12 gives 16, while a count of 0 gives 0.
+				uint size = ((uint) ((*(((int*) t)))));
+				Module1.efq(((size != 0u) ? (size+4u) : 0u));
+				Module1.delete((void*) t);
+			}
+
+		}
+
+		public override void updateDependencies()
+		{
+			base.updateDependencies();
+			// Defers the plot refresh by 100 ms to onFirstRefresh.
+			timer_.Interval = 100;
+			timer_.Start();
+		}
+
+		public override unsafe void onChangedDataSelection()
+		{
+			UiDABufferCrossPlot_2DTrend crossPlot = ui_cross_plot_.getCrossPlot();
+			crossPlot.setPropertyFilter(getPropertyFilter());
+			crossPlot.setPropertySubject(getPropertySubject());
+			crossPlot.setTransformations(getTransforms());
+			crossPlot.setDataType(useProperty(), useUpscaled(), useLogs());
+			resetVisibleFunction(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+		}
+
+		public override void prepareToClose()
+		{
+			ui_cross_plot_.getCrossPlot().killThreads();
+		}
+
+		public override void killWorkerThreads()
+		{
+			ui_cross_plot_.getCrossPlot().killThreads();
+		}
+
+		public virtual unsafe void resetABFromFunction(Function2* function)
+		{
+			resetABFromFunction(((int) ((*(((int*) local_transform_))))), function);
+		}
+
+		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				// The finally block runs base disposal even if releasing the native block throws;
+				// the native block is released only on the disposing path.
+				try
+				{
+					releaseLocalTransform();
+				}
+
+				finally
+				{
+					base.Dispose(true);
+				}
+
+			}
+
+			else
+			{
+				base.Dispose(false);
+			}
+
+		}
+
+	}
+}

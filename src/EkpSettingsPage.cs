@@ -1,0 +1,37 @@
+namespace USP_NS {
+	internal class EkpSettingsPage : EkpSettingsPage_Design {
+		protected override void onInitialize() {
+			base.onInitialize();
+		}
+		public unsafe override bool apply() {
+			ProcessSubject* pSubject = (ProcessSubject*)this.getProcess();
+			// The Identifyable is read 4 bytes into the ProcessSubject. A null subject passes null
+			// on to ewj.
+			Identifyable* pIdentifyable = pSubject != null ? (Identifyable*)((byte*)pSubject + 4) : null;
+			EditKeyPillarsProcess* pProcess = USP_NS.Module1.ewj(pIdentifyable);
+			// With no process, nothing is written and base.apply is skipped, so the page reports
+			// failure.
+			if(pProcess == null) {
+				return false;
+			}
+			USP_NS.Module1.exd(pProcess, this.ed_default_height_.getDouble());
+			USP_NS.Module1.exf(pProcess, this.track_extra_height_.getValue());
+			USP_NS.Module1.exb(pProcess, this.cb_inc_.getDouble());
+			return base.apply();
+		}
+		public unsafe override void reset() {
+			// base.reset runs first, so the process values loaded below are the last ones written.
+			base.reset();
+			ProcessSubject* pSubject = (ProcessSubject*)this.getProcess();
+			Identifyable* pIdentifyable = pSubject != null ? (Identifyable*)((byte*)pSubject + 4) : null;
+			EditKeyPillarsProcess* pProcess = USP_NS.Module1.ewj(pIdentifyable);
+			if(pProcess != null) {
+				this.ed_default_height_.setValue(USP_NS.Module1.exc(pProcess));
+				// Cast to int for the track bar, whose range is 0 to 100.
+				this.track_extra_height_.setValue((int)USP_NS.Module1.exe(pProcess));
+				this.cb_inc_.setValue(USP_NS.Module1.exa(pProcess));
+			}
+		}
+	}
+
+}

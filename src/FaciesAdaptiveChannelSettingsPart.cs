@@ -1,0 +1,82 @@
+using System;
+
+using System.Windows.Forms;
+
+using Syncfusion.Windows.Forms.Grid;
+
+using UiBase;
+using UiBaseControls_NS;
+
+using Infragistics.Win.UltraWinTabControl;
+
+using UiSubjectBaseControls_NS;
+
+using UiResources;
+using UiRoot;
+
+namespace USP_NS
+{
+  /// <summary>
+  /// Summary description for IDD_PP___ADAPTIVE_SETTINGS.
+  /// </summary>
+  internal partial class FaciesAdaptiveChannelSettingsPart : FaciesAdaptiveChannelSettingsPart_Design
+  {
+    protected override Control getBtnReset()
+    {
+      return btn_reset_;
+    }
+    protected override UiHelper getHintFraction()
+    {
+      return hint_fraction_;
+    }
+    private unsafe DoubleVector* org_fractions_;
+
+    #region Aint generated code
+
+    public unsafe FaciesAdaptiveChannelSettingsPart()
+    {
+      try
+      {
+        // Stays null until fractions are captured.
+        org_fractions_ = null;
+      }
+      catch
+      {
+        this.Dispose();
+        throw;
+      }
+    }
+
+    public override void onInitialize()
+    {
+      // Events are held back while the page is set up, so wiring handlers and setting lists fires
+      // no dependency updates yet.
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        base.onInitialize();
+
+        // The body list accepts both continuous and discrete properties but starts disabled until
+        // dependencies enable it.
+        cb_body_in_.getList().useContinuous(true);
+        cb_body_in_.getList().useDiscrete(true);
+        cb_body_in_.Enabled = false;
+
+        // Every setting that can change what other pages allow re-runs the parent's dependency
+        // update.
+        cb_code_channel_.SelectedIndexChanged += new EventHandler(this.onParentUpdateDependencies);
+        cb_code_levee_.SelectedIndexChanged += new EventHandler(this.onParentUpdateDependencies);
+        chk_use_levee_.Click += new EventHandler(this.onParentUpdateDependencies);
+        chk_use_body_name_.Click += new EventHandler(this.onParentUpdateDependencies);
+        chk_use_body_.Click += new EventHandler(this.onParentUpdateDependencies);
+        // Text fields update on losing focus, not on each keystroke.
+        ed_body_name_.LostFocus += new EventHandler(this.onParentUpdateDependencies);
+        ed_fraction_.LostFocus += new EventHandler(this.onParentUpdateDependencies);
+        // The fraction button runs its own handler instead of the dependency update.
+        btn_fraction_get_.Click += new EventHandler(this.onGetFraction);
+        chk_use_max_no_bodies_.Click += new EventHandler(this.onParentUpdateDependencies);
+      }
+    }
+
+    #endregion
+  }; // end of class FaciesAdaptiveChannelSettingsPart
+} // namespace USP_NS

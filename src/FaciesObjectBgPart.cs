@@ -1,0 +1,101 @@
+using System;
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+
+using UiBaseControls_NS;
+
+namespace USP_NS
+{
+	internal class FaciesObjectBgPart : USP_NS.FaciesObjectBgPart_Design
+	{
+		/// <summary>
+		///	Gets reset button
+		/// </summary>
+		protected override Control getBtnReset()
+		{
+			return btn_reset_;
+		}
+
+		///////////////////////////////////////////////////////
+		// Public methods of FaciesObjectBgPart
+		///////////////////////////////////////////////////////
+
+		public FaciesObjectBgPart()
+		{
+		}
+
+		/// <summary>
+		/// Sets initial values in control elements.
+		///	</summary>
+		public override void onInitialize()
+		{
+			// The using block disposes the scope even if base initialisation throws.
+			using (UiUserControl.DisableEventScope control_event_scope = new UiUserControl.DisableEventScope(this))
+			{
+                base.onInitialize();
+				
+                cb_property_list_.getList().useContinuous(false);
+            }
+		}
+
+		/*! <summary>
+			  Sets dependencies on others controls.
+			  Shall be called when for example selection changed
+			  in other controls as object, etc.
+			</summary> */
+		public override void updateDependencies()
+		{
+			using (UiUserControl.DisableEventScope control_event_scope = new UiUserControl.DisableEventScope(this))
+			{
+                base.updateDependencies();
+
+                // Radio buttons on the same parent are exclusive, so at most one combo box shows;
+                // with the undefined option both stay hidden.
+                cb_facies_code_.Visible = radio_use_constant_.Checked;
+                cb_property_list_.Visible = chk_use_property_.Checked;
+
+            }
+		}
+
+        /// <summary>
+        /// Subscribes internal event handlers to child controls
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+		public override bool handleInternalEvents([MarshalAs(UnmanagedType.U1)] bool subscribe)
+		{
+			// If the base class fails, these handlers are left as they are and false is passed on.
+			if (!base.handleInternalEvents(subscribe))
+				return false;
+
+            // These fields stay null until createControls runs InitializeComponent, because the
+            // constructor skips it outside the designer; the checks let this run earlier.
+            if (radio_use_undef_ != null)
+            {
+                // Removing a newly built delegate still unsubscribes, since delegates for the same
+                // method and instance compare equal.
+                if (subscribe)
+                    radio_use_undef_.Click += new System.EventHandler(onUpdateDependencies);
+                else
+                    radio_use_undef_.Click -= new System.EventHandler(onUpdateDependencies);
+            }
+
+            if (radio_use_constant_ != null)
+            {
+                if (subscribe)
+                    radio_use_constant_.Click += new System.EventHandler(onUpdateDependencies);
+                else
+                    radio_use_constant_.Click -= new System.EventHandler(onUpdateDependencies);
+            }
+
+            if (chk_use_property_ != null)
+            {
+                if (subscribe)
+                    chk_use_property_.Click += new System.EventHandler(onUpdateDependencies);
+                else
+                    chk_use_property_.Click -= new System.EventHandler(onUpdateDependencies);
+            }
+
+            return true;
+		}
+    }
+}

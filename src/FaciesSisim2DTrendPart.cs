@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+using UiBaseControls_NS;
+using UiRoot;
+
+namespace USP_NS
+{
+	internal class FaciesSisim2DTrendPart : FaciesSisim2DTrendPart_Design
+	{
+		protected override Control getBtnReset()
+        {
+            return (btn_reset_);
+        }
+        protected override Control getHintSurface() { return hint_surface_; }
+        protected override Control getHintScale() { return hint_scale_; }
+        public FaciesSisim2DTrendPart()
+		{
+		}
+
+		/// <summary>
+		/// Runs with events disabled so changing Enabled does not re-enter the handlers. Surface
+		/// controls follow the use-surface box. Max probability needs that box and the scale box
+		/// both checked.
+		/// </summary>
+		public override void updateDependencies()
+		{
+			using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+			{
+				// Perform generic updates
+				base.updateDependencies();
+                bool chk_use_surface_enable = UiBaseDialogs_NS.ClrDialogHelper.isActive(chk_use_surface_) && chk_use_surface_.Checked ? true : false;
+                drop_drop_surface_.Enabled = chk_use_surface_enable;
+                btn_get_surface_.Enabled = chk_use_surface_enable;
+                pic_bg_bitmap1_.Enabled = chk_use_surface_enable;
+                chk_scale_trends_.Enabled = chk_use_surface_enable;
+                // chk_scale_trends_.Enabled was just set from the same flag, so this reduces to
+                // use-surface and scale both checked.
+                ed_max_prob_.Enabled = chk_use_surface_enable && chk_scale_trends_.Enabled && chk_scale_trends_.Checked ? true : false;
+                lbl_max_prob_label_.Enabled = chk_use_surface_enable && chk_scale_trends_.Enabled && chk_scale_trends_.Checked ? true : false;
+            }
+		}
+
+		/// <summary>
+		/// Handlers are attached or detached only if the base accepted the request; otherwise false
+		/// is returned and nothing changes.
+		/// </summary>
+		public override bool handleInternalEvents( bool subscribe )
+		{
+			if( base.handleInternalEvents( subscribe ) )
+			{	
+				if( chk_scale_trends_ != null )
+					if( subscribe )
+						chk_scale_trends_.CheckedChanged += new System.EventHandler(this.onUpdateDependencies);
+					else
+						chk_scale_trends_.CheckedChanged -= new System.EventHandler(this.onUpdateDependencies);
+				if( chk_use_surface_ != null )
+					if( subscribe )
+						chk_use_surface_.CheckedChanged += new System.EventHandler(this.onUpdateDependencies);
+					else
+						chk_use_surface_.CheckedChanged -= new System.EventHandler(this.onUpdateDependencies);
+				
+				if( btn_get_surface_ != null )
+					if( subscribe )
+						btn_get_surface_.Click += new System.EventHandler(this.onGetSurface);
+					else
+						btn_get_surface_.Click -= new System.EventHandler(this.onGetSurface);
+
+				return true;
+			}
+			return false;
+		}
+		
+		/// <summary>
+		/// onEvent runs before the surface is set, and both run with events disabled.
+		/// </summary>
+		public void onGetSurface(object sender, EventArgs e)
+		{
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				// Call the base method
+				onEvent();
+
+				// Set the selected subject
+				drop_drop_surface_.setSelectedSubject();
+			}
+		}
+	}
+}

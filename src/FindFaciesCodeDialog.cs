@@ -1,0 +1,145 @@
+using System;
+using System.Windows.Forms;
+using Syncfusion.Windows.Forms;
+using System.Drawing;
+using UiBaseCtrlCollections_NS;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using UiBaseMenus_NS;
+using UiBaseModels_NS;
+using UiBaseOperations_NS;
+using UiResources_NS;
+using UiRoot_NS;
+using UiSubjectBaseControls_NS;
+using UiSubjectModels_NS;
+using UiSubjectWells_NS;
+using UiBaseModels_NS.cli;
+using UiBaseMenus_NS.cli;
+using UiBaseCtrlCollections_NS.cli;
+using UiBaseControls_NS.cli;
+using UiSubjectModels_NS.cli;
+using UiBaseDialogs_NS.cli;
+using UiBaseOperations_NS.cli;
+using UiResources_NS.cli;
+using MPFacies;
+using UiSubjectBaseControls_NS.cli;
+using UiRoot_NS.cli;
+using UiSubjectWells_NS.cli;
+#if !FILE_MODE
+using UiSubjectCases_NS;
+#else
+using UiBaseOperations_NS;
+#endif
+
+namespace USP_NS
+{
+	internal class FindFaciesCodeDialog : FindFaciesCodeDialog_Design
+	{
+		// Members
+		private unsafe PropertySubject* prop_subject_;
+		protected uint facies_code_;
+		protected unsafe Color* facies_color_;
+		protected string facies_name_;
+
+		protected override UiBaseControls_NS.UiButton getBtnOk()
+		{
+			return btn_ok_;
+		}
+
+		protected override UiBaseControls_NS.UiButton getBtnCancel()
+		{
+			return btn_cancel_;
+		}
+
+		public unsafe FindFaciesCodeDialog(PropertySubject* pPropSubject)
+		{
+			try
+			{
+				Color* pClr = (Color*)Module1.@new(24u);
+				Color* pInitClr;
+				try
+				{
+					pInitClr = (pClr == null) ? null : Module1.ehy(pClr);
+				}
+				catch
+				{
+					Module1.delete((void*)pClr);
+					throw;
+				}
+				facies_color_ = pInitClr;
+				prop_subject_ = pPropSubject;
+				facies_code_ = Int32.MaxValue;
+			}
+			catch
+			{
+				this.Dispose(true);
+				throw;
+			}
+		}
+
+		unsafe private void FinalizationHelper()
+		{
+			if (facies_color_ != null)
+				Module1.delete(facies_color_);
+		}
+
+		public override void onInitialize()
+		{
+			base.onInitialize();
+		}
+
+		public uint getFaciesCode()
+		{
+			return facies_code_;
+		}
+
+		public unsafe Color* getFaciesColor()
+		{
+			return facies_color_;
+		}
+
+		public string getFaciesName()
+		{
+			return facies_name_;
+		}
+
+		public bool setFaciesCode(uint value)
+		{
+			if (value == facies_code_)
+				return false;
+			facies_code_ = value;
+			return true;
+		}
+
+		public unsafe bool setFaciesColor(Color* value)
+		{
+			if (Module1.grt(value, facies_color_))
+				return false;
+			Module1.eid(facies_color_, value);
+			return true;
+		}
+
+		public bool setFaciesName(string value)
+		{
+			if (value == facies_name_)
+				return false;
+			facies_name_ = value;
+			return true;
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			try
+			{
+				if (disposing)
+				{
+					FinalizationHelper();
+				}
+			}
+			finally
+			{
+				base.Dispose(disposing);
+			}
+		}
+	}
+}

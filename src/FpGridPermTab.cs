@@ -1,0 +1,111 @@
+using System;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+using UiBaseDialogs_NS;
+using UiBaseControls_NS;
+using UiSubjectWells_NS;
+using UiSubjectModels_NS;
+
+namespace USP_NS
+{
+	 using wellid_t = UInt64;
+
+	/// <summary>
+    /// Summary description for FpGridPermTab.
+	/// </summary>
+	internal class FpGridPermTab :  FpGridPermTab_Design
+	{
+		/// <summary>
+		/// The dialog that owns this tab. create() may pass null here when its single parameter is
+		/// not an FpCalcDialog.
+		/// </summary>
+		private FpCalcDialog owner_;
+
+		private enum DirectionType
+		{
+			DIR_I			= 0,
+			DIR_J			= 1,
+			DIR_K			= 2
+		};
+
+		private UiPropertyComboBox			prop_list_i_;
+		private UiPropertyComboBox			prop_list_j_;
+		private UiPropertyComboBox			prop_list_k_;
+		private UiPropertyComboBox			prop_list_ng_;
+
+		public FpGridPermTab(FpCalcDialog owner)
+		{
+			owner_ = owner;
+		}
+
+		public override void  onInitialize()
+		{
+			base.onInitialize();
+
+			// Binds the designer combos to the working fields. updateDependencies dereferences
+			// these fields, so it must not run before this.
+			prop_list_i_ = cb_ilist_;
+			prop_list_j_ = cb_jlist_;
+			prop_list_k_ = cb_klist_;
+			prop_list_ng_ = cb_nglist_;
+		}
+
+		public override void  updateDependencies()
+		{
+			base.updateDependencies();
+
+			// A property combo is enabled only when it has entries. The net/gross combo also needs
+			// its checkbox ticked.
+			bool	non_empty;
+
+			non_empty = (prop_list_i_.getSize() != 0);
+			prop_list_i_.Enabled = non_empty;
+
+			non_empty = (prop_list_j_.getSize() != 0);
+			prop_list_j_.Enabled = non_empty;
+
+			non_empty = (prop_list_k_.getSize() != 0);
+			prop_list_k_.Enabled = non_empty;
+
+			non_empty = (prop_list_ng_.getSize() != 0) && chk_net_gross_.getBool();
+			prop_list_ng_.Enabled = non_empty;
+		}
+
+
+		
+		public override bool handleInternalEvents(bool subscribe)
+		{
+			// When the base fails, the checkbox handler is left as it was.
+			if (!base.handleInternalEvents(subscribe))
+				return false;
+
+			// subscription might fail if any control or event is NULL
+			// this is not a problem per se, since events fired by
+			// a NULL object are interpreted as always returning success
+			if (chk_net_gross_ != null)
+				if (subscribe)
+					chk_net_gross_.CheckedChanged += new EventHandler(onUpdateDependencies);
+				else
+					chk_net_gross_.CheckedChanged -= new EventHandler(onUpdateDependencies);
+
+			// A fresh EventHandler with the same target and method compares equal, so the -= above
+			// does remove the handler added by +=.
+			return true;
+		}
+
+		// this creator signature is used by all reflection-created dialog parts
+		public static void create(object sender, PartCreatorEventArgs e)
+		{
+			// make sure we got the right amount and type of parameters
+			Object[] params_ = (Object[]) e.getParams();
+			// Exactly one parameter is expected. Any other count creates no part.
+			if (params_ == null || params_.Length != 1)
+				return;
+			FpCalcDialog owner = params_[0] as FpCalcDialog;
+
+			e.setPart(new FpGridPermTab(owner));
+		}
+		
+	}
+}

@@ -1,0 +1,135 @@
+using System;
+using UiBaseControls_NS;
+using UiResources.Strings;
+using UiBaseDialogs_NS;
+using UiBase_NS;
+using UiResources.Classes;
+using System.Windows.Forms;
+using LogCurveStore_NS;
+using MessageBoxX_NS;
+using GriS = LogCurveStore_NS.Strings.GriS;
+using UiSubjectWells_NS;
+using UiSubjectCases_NS;
+using UiSubjectModels_NS;
+using Wellbore_NS;
+
+namespace USP_NS
+{
+    internal partial class GriMorePage : GriMorePage_Design
+    {
+        public GriMorePage()
+        {
+        }
+
+        /// <summary>
+        /// 更新依赖关系
+        /// </summary>
+        public override void updateDependencies()
+        {
+            // The Enabled changes below are made while this page's events are disabled by the
+            // scope.
+            using (new UiUserControl.DisableEventScope(this))
+            {
+                base.updateDependencies();
+
+                // The rule kept here is that both radio buttons and the first radius can be edited
+                // only while fast search is checked. The second radius also needs
+                // radio_use_fast_rad2_ to be checked. For example, fast search checked with
+                // radio_no_use_fast_rad2_ selected enables the first radius and disables the
+                // second.
+                bool enable = chk_use_fast_.Checked;
+
+                radio_use_fast_rad2_.Enabled = enable;
+                radio_no_use_fast_rad2_.Enabled = enable;
+                ed_fast_rad1_.Enabled = enable;
+
+                if (enable && radio_use_fast_rad2_.Checked)
+                {
+                    enable = true;
+                }
+                else
+                {
+                    enable = false;
+                }
+                ed_fast_rad2_.Enabled = enable;
+
+            }
+        }      
+
+        /// <summary>
+        /// 处理内部事件
+        /// </summary>
+        public override bool handleInternalEvents(bool subscribe)
+        {
+            // If the base refuses, none of this page's handlers are touched.
+            if (!base.handleInternalEvents(subscribe))
+            {
+                return false;
+            }
+
+            // The controls are null until createControls has run, so each one is checked before it
+            // is wired.
+            if (chk_use_fast_ != null)
+            {
+                if (subscribe)
+                {
+                    // Click fires on user clicks but not when Checked is set in code. Code that
+                    // sets these values must call updateDependencies itself.
+                    chk_use_fast_.Click += new EventHandler(onUpdateDependencies);
+                }
+                else
+                {
+                    // A new delegate still removes the handler, because delegate equality compares
+                    // the target and the method.
+                    chk_use_fast_.Click -= new EventHandler(onUpdateDependencies);
+                }
+            }
+
+            if (radio_no_use_fast_rad2_ != null)
+            {
+                if (subscribe)
+                {
+                    radio_no_use_fast_rad2_.Click += new EventHandler(onUpdateDependencies);
+                }
+                else
+                {
+                    radio_no_use_fast_rad2_.Click -= new EventHandler(onUpdateDependencies);
+                }
+            }
+
+            if (radio_use_fast_rad2_ != null)
+            {
+                if (subscribe)
+                {
+                    radio_use_fast_rad2_.Click += new EventHandler(onUpdateDependencies);
+                }
+                else
+                {
+                    radio_use_fast_rad2_.Click -= new EventHandler(onUpdateDependencies);
+                }
+            }
+
+            if (btn_aa_apply_ != null)
+            {
+                if (subscribe)
+                {
+                    btn_aa_apply_.Click += new EventHandler(onAutoApply);
+                }
+                else
+                {
+                    btn_aa_apply_.Click -= new EventHandler(onAutoApply);
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Returns null while the controls have not yet been created.
+        /// </summary>
+        protected override UiButton getBtnReset()
+        {
+            return this.btn_reset_;
+        }
+    }
+}

@@ -1,0 +1,188 @@
+using System;
+using System.Windows.Forms;
+using UiBaseControls_NS ;
+using MPFacies ;
+
+namespace  USP_NS
+{
+	internal partial class GriSettingsPage : GriSettingsPage_Design  
+	{
+		protected override UiButton getBtnReset()
+		{
+			return this.btn_reset_;
+		}
+		
+		/// <summary>
+		/// A locked gridding process forces reuse of the existing grid, with the new-grid choice
+		/// disabled. Without a selected model, reuse is neither checked nor allowed. With no
+		/// gridding process the radio buttons are left unchanged.
+		/// </summary>
+		unsafe protected void resetOverwrite()
+		{
+			bool bChecked = true;
+			ProcessSubject* subject = (ProcessSubject*) this.getProcess();
+			GriddingProcess* process = USP_API.find_gridding_process( 
+					 subject == null ? null : 
+					    &subject->super_Identifyable);
+			if(   process != null)
+			{
+				if(   USP_API.is_locked( (ProcessSubject*) process))
+				{
+					this.radio_use_new_.Checked = false;
+					this.radio_use_existing_.Checked = true;
+					this.radio_use_new_.Enabled = false;
+					this.radio_use_existing_.Enabled = true;
+				}
+				else
+				{
+					var bChecked_local = USP_API.gridding_process_overwrites( process);
+					var flag2 =  true;
+					if(   SBC_API.get_sel_model( (ModelProcess*) process) == null)
+					{
+						bChecked_local = false;
+						flag2 = false;
+					}
+					this.radio_use_new_.Checked = !bChecked_local;
+					// Comparing with true just copies bChecked_local, so exactly one of the two
+					// buttons ends up checked.
+					this.radio_use_existing_.Checked = bChecked_local == bChecked;
+					this.radio_use_new_.Enabled = true;
+					this.radio_use_existing_.Enabled = flag2;
+				}
+			}
+		}
+		
+		
+		public GriSettingsPage()
+		{}
+		
+		
+		public override void reset()
+		{
+			// Events stay off while the radio buttons are set, so these changes do not trigger
+			// dependency updates partway through the reset.
+			UiUserControl.DisableEventScope disable_event_scope = new UiUserControl.DisableEventScope( this);
+			try
+			{
+				// The overwrite choice is set before base.reset runs.
+				this.resetOverwrite();
+				base.reset();
+			}
+			finally
+			{
+				((IDisposable) disable_event_scope).Dispose();
+			}
+		}
+		
+		public override void updateDependencies()
+		{
+			UiUserControl.DisableEventScope disable_event_scope = new UiUserControl.DisableEventScope( this);
+			try
+			{
+				base.updateDependencies();
+				// Both spacing styles are enabled only while zig-zag is unchecked.
+				byte zig_zag = chk_zig_zag_.Checked ? (byte) 0 : (byte) 1;
+				this.radio_equal_spacing_.Enabled = zig_zag != 0;
+				zig_zag = chk_zig_zag_.Checked ? (byte) 0 : (byte) 1;
+				this.radio_closest_spacing_.Enabled = zig_zag != 0;
+				// This control is always disabled here, whatever the other choices are.
+				this.chk_zig_zag_move_.Enabled = false;
+				// The name and add-horizons options only apply to a new grid.
+				this.ed_name_.Enabled = this.radio_use_new_.Checked;
+				this.chk_add_horizons_.Enabled = this.radio_use_new_.Checked;
+			}
+			finally
+			{
+				((IDisposable) disable_event_scope).Dispose();
+			}
+		}
+		
+		/// <summary>
+		/// If the base class refuses the subscription change, this page's handlers are left as they
+		/// are.
+		/// </summary>
+		public override bool handleInternalEvents( bool subscribe)
+		{
+			if(   !base.handleInternalEvents( subscribe))
+			{
+				return false;
+			}
+			if(   chk_zig_zag_ != null)
+			{
+				if(   subscribe)
+				{
+					chk_zig_zag_.Click += new EventHandler( this.onUpdateDependencies);
+				}
+				else
+				{
+					chk_zig_zag_.Click -= new EventHandler( this.onUpdateDependencies);
+				}
+			}
+			if(   radio_use_new_ != null)
+			{
+				if(   subscribe)
+				{
+					radio_use_new_.Click += new EventHandler( this.onUpdateDependencies);
+				}
+				else
+				{
+					radio_use_new_.Click -= new EventHandler( this.onUpdateDependencies);
+				}
+			}
+			if(   radio_use_existing_ != null)
+			{
+				if(   subscribe)
+				{
+					radio_use_existing_.Click += new EventHandler( this.onUpdateDependencies);
+				}
+				else
+				{
+					radio_use_existing_.Click -= new EventHandler( this.onUpdateDependencies);
+				}
+			}
+			if(   this.btn_min_curv_settings_ != null)
+			{
+				if(   subscribe)
+				{
+					this.btn_min_curv_settings_.Click += new EventHandler( this.onMinCurvatureSettings);
+				}
+				else
+				{
+					this.btn_min_curv_settings_.Click -= new EventHandler( this.onMinCurvatureSettings);
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Once controls exist, the radio button decides. Otherwise the answer comes from the same
+		/// rules resetOverwrite applies, so both agree before and after the controls are built.
+		/// </summary>
+		unsafe public bool useExisting()
+		{
+			System.Windows.Forms.RadioButton value = this.radio_use_existing_;
+			if(   value != null)
+			{
+				bool functionReturnValue = value.Checked;
+				return functionReturnValue;
+			}
+			ProcessSubject* subject = (ProcessSubject*) base.getProcess();
+			GriddingProcess* process = USP_API.find_gridding_process( 
+				subject == null ? null : 
+				    &subject->super_Identifyable);
+			if(   process == null)
+			{
+				return false;
+			}
+			if(   USP_API.is_locked( (ProcessSubject*) process))
+			{
+				return true;
+			}
+			if(   SBC_API.get_sel_model( (ModelProcess*) process) == null)
+			{
+				return false;
+			}
+			return USP_API.gridding_process_overwrites( process);
+		}
+	}
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Runtime.InteropServices;
+using UiBaseControls_NS;
+
+namespace USP_NS
+{
+    /// <summary>
+    /// Tree data for a source grid. It owns the upscaling style through style_, and that style is
+    /// freed after the base dispose.
+    /// </summary>
+    public class GridItemData : ScaleUpPropTreeItemData
+    {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    releaseStyle();
+                }
+                finally
+                {
+                    try
+                    {
+                        base.Dispose(true);
+                    }
+                    finally
+                    {
+                        ((IDisposable)this.style_).Dispose();
+                    }
+                }
+            }
+            else
+            {
+                base.Dispose(false);
+            }
+        }
+
+        private unsafe PillarGridSubject* src_grid_subject_;
+        private readonly native.ScopedStylePtr style_;
+        /// <summary>
+        /// Clears the grid pointer and frees the held style, setting the slot to zero so
+        /// UpscaleStyle then reads null and the item reports invalid.
+        /// </summary>
+        private unsafe void releaseStyle()
+        {
+            this.src_grid_subject_ = null;
+            int* ptr = (int*)this.style_.op_FunctionCall();
+            Module1.eeg(0);
+            uint num = (uint)(*ptr);
+            // A zero pointer is passed as 0, not as 4.
+            Module1.efq((num != 0u) ? (num + 4u) : 0u);
+            *ptr = 0;
+        }
+        public override unsafe string getTreeDisplayIcon()
+        {
+            return new string(Module1.ejs((NamedSubject*)this.src_grid_subject_));
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool isEnabledInTree()
+        {
+            return true;
+        }
+        public unsafe PropertyUpscalingStyle* UpscaleStyle
+        {
+            get
+            {
+                return *(PropertyUpscalingStyle**)this.style_.op_FunctionCall();
+            }
+        }
+        public unsafe PillarGridSubject* SourceGrid
+        {
+            get
+            {
+                return this.src_grid_subject_;
+            }
+        }
+        /// <summary>
+        /// Valid only while both the source grid and the style are present, and releaseStyle clears
+        /// both.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool isGridItemValid()
+        {
+            return this.src_grid_subject_ != null && *(PropertyUpscalingStyle**)this.style_.op_FunctionCall() != null;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool isValid()
+        {
+            return this.isGridItemValid();
+        }
+    }
+}

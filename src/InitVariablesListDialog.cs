@@ -1,0 +1,193 @@
+namespace USP_NS
+{
+    using MPFacies;
+    using std;
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+    using UiBaseControls_NS;
+    using UiBaseDialogs_NS;
+
+    internal partial class InitVariablesListDialog : InitVariablesListDialog_Design
+    {
+        /// <summary>
+        /// Native command pointer; nothing in this class frees it.
+        /// </summary>
+        private unsafe UtilityCmd* utility_cmd_;
+        /// <summary>
+        /// Until setDelete is called, closing the dialog only hides it.
+        /// </summary>
+        private bool can_delete_;
+
+        public unsafe InitVariablesListDialog(UtilityCmd* utility_cmd)
+        {
+            try
+            {
+                this.utility_cmd_ = utility_cmd;
+                this.can_delete_ = false;
+            }
+            catch
+            {
+                base.Dispose(true);
+                throw;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool apply()
+        {
+            // Values are stored first so updateSubjectList reads the current tags, and the change
+            // flag is cleared only after the list is rebuilt.
+            this.tbl_table_.storeValues();
+            this.updateSubjectList();
+            this.tbl_table_.setNoChanged();
+            return base.apply();
+        }
+
+        private void addColumn(int nCol)
+        {
+            this.tbl_table_.insertCol(nCol);
+            bool flag = this.tbl_table_.disableUndo();
+            this.addHeader(nCol);
+            for (int i = 1; i <= this.tbl_table_.getNoRows(); i++)
+            {
+                this.addDataCells(i, nCol);
+            }
+            this.tbl_table_.makeColVisible(nCol);
+            this.tbl_table_.enableUndo(flag);
+        }
+
+        /// <summary>
+        /// Each subject column pairs a Get button at nCol - 1 with its tag at nCol; for nCol 4 the
+        /// button is in column 3.
+        /// </summary>
+        private void addDataCells(int nRow, int nCol)
+        {
+            this.tbl_table_.makeButtonGet(nRow, nCol - 1, "Get subject from selected item");
+            this.tbl_table_.makeUniqueTag(nRow, nCol, "Container for the subject");
+        }
+
+        private void addRow(int nRow)
+        {
+            this.tbl_table_.insertRow(nRow);
+            bool flag = this.tbl_table_.disableUndo();
+            // Subject tags sit in even columns: six columns give 3 pairs, filled at columns 2, 4
+            // and 6.
+            int num2 = this.tbl_table_.getNoCols() / 2;
+            for (int i = 1; i <= num2; i++)
+            {
+                int num3 = i * 2;
+                this.addDataCells(nRow, num3);
+            }
+            this.tbl_table_.makeRowVisible(nRow);
+            this.tbl_table_.enableUndo(flag);
+        }
+
+        public override void onInitialize()
+        {
+            base.onInitialize();
+            UiToolTip toolTip = ClrDialogHelper.getToolTip();
+            if (toolTip != null)
+            {
+                toolTip.addHead(this.hint_list_hint_, "Initializing a reference list");
+                toolTip.addItem(this.hint_list_hint_, "Initialize your reference list by defining a table and selecting the items in the Petrel explorer and pushing the add button");
+            }
+            this.btn_row_append_.Click += new EventHandler(this.onRowAppend);
+            this.btn_row_delete_.Click += new EventHandler(this.onRowDelete);
+            this.btn_row_insert_above_.Click += new EventHandler(this.onRowInsertAbove);
+            this.btn_row_insert_below_.Click += new EventHandler(this.onRowInsertBelow);
+            this.btn_row_set_n_.Click += new EventHandler(this.onRowSetN);
+            this.btn_col_append_.Click += new EventHandler(this.onColAppend);
+            this.btn_col_delete_.Click += new EventHandler(this.onColDelete);
+            this.cb_use_multiple_drop_.Click += new EventHandler(this.onUseMultipleDrop);
+            this.Closing += new CancelEventHandler(this.onClosing);
+        }
+
+        protected void onClosing(object sender, CancelEventArgs e)
+        {
+            // Cancelling and hiding keeps the instance for reuse; it really closes only after
+            // setDelete.
+            if (!this.can_delete_)
+            {
+                e.Cancel = true;
+                base.Visible = false;
+            }
+        }
+
+        protected void onUseMultipleDrop(object sender, EventArgs e)
+        {
+            this.tbl_table_.useMultipleDrop(this.cb_use_multiple_drop_.getBool());
+        }
+
+        public void setDelete()
+        {
+            this.can_delete_ = true;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool isValid()
+        {
+            return this.areVariablesOk();
+        }
+
+        private unsafe void updateSubjectList()
+        {
+            UniqueTagVector* subjects = Module1.hls(this.utility_cmd_);
+            Module1.ckt((ed*)subjects);
+            UniqueTagVector* headers = Module1.hlt(this.utility_cmd_);
+            Module1.ckt((ed*)headers);
+            // Headers come from row 0 and subjects go column by column: 2 subject columns and 3
+            // rows give 2 headers and 6 subjects, column 2's rows first.
+            int num = this.tbl_table_.getNoCols() / 2;
+            for (int i = 1; i <= num; i++)
+            {
+                int nCol = i * 2;
+                Module1.cjq((ed*)headers, (UniqueTag*)this.tbl_table_.getUniqueTag(0, nCol));
+                for (int nRow = 1; nRow <= this.tbl_table_.getNoRows(); nRow++)
+                {
+                    Module1.cjq((ed*)subjects, (UniqueTag*)this.tbl_table_.getUniqueTag(nRow, nCol));
+                }
+            }
+            if (num == 1)
+            {
+                int first = *(int*)&headers->_First;
+                // The byte span shifted right by 4 counts 16-byte elements, so an empty or
+                // unallocated header list goes to _invalid_parameter_noinfo before the first one
+                // is read.
+                if ((first == 0) || (((*(int*)&headers->_Last - first) >> 4) == 0))
+                {
+                    Module1._invalid_parameter_noinfo();
+                }
+                if (Module1.ewz(first, Module1.fcn((BaseCmd*)this.utility_cmd_, (BaseCmd**)0)))
+                {
+                    Module1.ckt((ed*)headers);
+                }
+            }
+        }
+
+        public override void updateDependencies()
+        {
+            bool flag = this.tbl_table_.getNoRows() > 0;
+            this.btn_row_insert_above_.Enabled = flag;
+            flag = this.tbl_table_.getNoRows() > 0;
+            this.btn_row_insert_below_.Enabled = flag;
+            flag = this.tbl_table_.getNoRows() > 0;
+            this.btn_row_delete_.Enabled = flag;
+            // Column delete needs at least two pairs, so the last subject column cannot be removed
+            // with this button.
+            flag = this.tbl_table_.getNoCols() > 2;
+            this.btn_col_delete_.Enabled = flag;
+        }
+
+        protected override UiButton getBtnCancel()
+        {
+            return this.btn_cancel_;
+        }
+
+        protected override UiButton getBtnOk()
+        {
+            return this.btn_ok_;
+        }
+    }
+}

@@ -1,0 +1,164 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+using Infragistics.Win;
+using Infragistics.Win.UltraWinTabControl;
+
+namespace USP_NS {
+	[DefaultMemberAttribute("Item")]
+	internal partial class MPFaciesTableMain : UiBaseControls_NS.UiTable {
+   
+      private int ITEM_0, ITEM_COLOR, ITEM_NAME, ITEM_ACTIVE, ITEM_DROP, ITEM_SUBJECT,
+      ITEM_SUM, ITEM_FACIES;
+      
+      private bool ignore_values_;
+      
+      private readonly native.ln template_tag_;
+      
+      private unsafe void
+      ift()
+      {
+         return;
+      }
+      
+      public override void
+      onModifyCell(int row, int col)
+      {
+         base.onModifyCell(row, col);
+         
+         if (row != 0) {
+            // A new subject overwrites both facies and user values of that row.
+            if (col == (int)ITEM_SUBJECT) {
+               setSubjectValues(row, true);
+            } /* fi */
+            
+            if (col >= ITEM_FACIES) {
+               updateSum(row);
+            } /* fi */
+            
+         } /* fi */
+         
+         return;
+      }
+      
+      public void
+      updateDependencies(
+      [MarshalAs(UnmanagedType.U1)]
+      bool ignore_values)
+      {
+         // Set before the loop because updateSum reads it for every row.
+         this.ignore_values_ = ignore_values;
+         for (int row = 1; row <= base.getNoRows(); ++row) {
+            updateSum(row);
+            updateDependencies(row);
+         } /* next row */
+         
+         return;
+      }
+      
+      private unsafe void
+      setSubjectValues(int row,
+      [MarshalAs(UnmanagedType.U1)]
+      bool also_user)
+      {
+         NamedSubject* subj = (NamedSubject*)base.getSubject(row, (int)ITEM_SUBJECT);
+         for (int item = 0; item < getNoFacies(); ++item) {
+            double val;
+            val = Module1.dwf(subj, item);
+            
+            base.setDouble(row, getCol(item), val);
+            if (also_user) {
+               base.setDouble(row, getCol(item) + 1, val);
+            } /* fi */
+            
+         } /* next row */
+         
+         updateSum(row);
+         updateDependencies(row);
+         return;
+      }
+      
+      private void
+      updateSum(int row)
+      {
+         base.storeValues();
+         double val, sum = 0;
+         int item;
+         
+         int use_item;
+         bool has_any = false;
+         for (item = 0; item < getNoFacies(); ++item) {
+            use_item = getCol(item);
+            // Set, this sums the facies value column; otherwise it sums the user column beside it.
+            if (ignore_values_) {
+               use_item = use_item;
+            } else {
+               use_item = (int)(use_item + 1);
+            } /* fi */
+            
+            val = base.getDouble(row, use_item);
+            // Single.MaxValue marks "no value" and is skipped, as are non-finite entries.
+            if (val != Single.MaxValue && Module1._finite(val) != 0) {
+               has_any = true;
+               sum += val;
+            } /* fi */
+            
+         } /* next item */
+         
+         double to_store;
+         if (has_any) {
+            to_store = sum;
+         } else {
+            // A row with no valid value gets the sentinel rather than 0.
+            to_store = Single.MaxValue;
+         } /* fi */
+         
+         base.setDouble(row, ITEM_SUM, to_store);
+         return;
+      }
+      
+      private int
+      getNoFacies()
+      {
+         // Facies columns come in groups of three starting after ITEM_FACIES; the count is
+         // truncated, so a trailing partial group is not counted.
+         return (int)(((1 - ITEM_FACIES) + base.getNoCols()) / 3);
+      }
+      
+      private int
+      getCol(int facies_index)
+      {
+         // First column of a facies' value pair; the user column follows it. With ITEM_FACIES = 7,
+         // facies 0 uses columns 8 and 9, and facies 1 uses 11 and 12.
+         return (int)((facies_index * 3) + ITEM_FACIES + 1);
+      }
+      
+      // Methods
+      
+      /// <summary>
+      /// Clean up any VC resources being used. 
+      /// </summary>
+      protected override void
+      Dispose([MarshalAs(UnmanagedType.U1)]
+      bool disposing)
+      {
+         if (disposing) {
+            try {
+               ift();
+            } finally {
+               try {
+                  base.Dispose(true);
+               } finally {
+                  ((IDisposable)template_tag_).Dispose();
+               }
+            }
+         } else {
+            base.Dispose(false);
+         } /* fi */
+         
+         return;
+      }
+   }
+}

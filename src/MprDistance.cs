@@ -1,0 +1,47 @@
+using System;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using UiSubjectBaseControls_NS;
+using UiSubjectBaseDialogs_NS;
+using UiSubjectModels_NS;
+using UiSubjectShapes_NS;
+
+namespace USP_NS
+{
+    class MprDistance : MprDistance_Design
+    {
+        /// <summary>
+        /// Puts the currently selected subject into the object drop site.
+        /// </summary>
+        protected void OnGetObject( object sender,
+                                    EventArgs e )
+        {
+            drop_drop_object_.setSelectedSubject();
+        }
+        
+        public MprDistance( string method_id ) :
+            base( method_id )
+        {
+        }
+        
+        /// <summary>
+        /// The base rules are not called here; the object drop site and its pick button are
+        /// editable only while the object option is checked.
+        /// </summary>
+        public override void updateDependencies()
+        {
+            drop_drop_object_.Enabled = radio_object_.Checked;
+            btn_get_object_.Enabled = radio_object_.Checked;
+        }
+
+        public override UiSubjectBaseControls_NS.UiTemplateComboBox getTemplateList()
+        {
+            return cb_template_list_;
+        }        
+
+        public static UiMprBasePart create( string method_id )
+        {
+            return new MprDistance( method_id );
+        }
+    }
+}

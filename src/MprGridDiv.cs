@@ -1,0 +1,148 @@
+using System;
+using System.Windows.Forms;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using UiRoot_NS;
+using UiSubjectBaseControls_NS;
+
+namespace USP_NS
+{
+    internal unsafe partial class MprGridDiv : MprGridDiv_Design
+    {
+        protected void onEqualSegments(Object sender, EventArgs e)
+        {
+            MakePropertyStyle* style = this.getStyleCopy();
+            // Without a style copy the click changes nothing, not even the table.
+            if (null != style)
+            {
+                int num;
+                bool b = chk_equal_segments_.Checked;
+                style->setEqual(b);
+                num = style->getTable();
+                // Equal segments and the rep_multi table type go together: switching it off drops
+                // rep_multi back to rep_free, and switching it on forces rep_multi. Other table
+                // types stay as they are when it is off.
+                if (b == false)
+                {
+                    if (num == ((int)MakePropertyStyle.TableExpansion.rep_multi))
+                        style->setTable(
+                            MakePropertyStyle.TableExpansion.rep_free);
+                }
+                else if (num != ((int)MakePropertyStyle.TableExpansion.rep_multi))
+                    style->setTable(
+                        MakePropertyStyle.TableExpansion.rep_multi);
+                // The table is rebuilt from the check boxes only after the style copy has been
+                // updated, and resetTable then refills it from that style.
+                this.makeTable(chk_equal_zones_.Checked,
+                    chk_equal_segments_.Checked, chk_all_surfaces_.Checked);
+                resetTable(style);
+            }
+        }
+        unsafe
+        protected void onEqualZones(Object sender, EventArgs e)
+        {
+            MakePropertyStyle* style = this.getStyleCopy();
+            if (null != style)
+            {
+                style->setEqualZone(this.chk_equal_zones_.Checked);
+                this.makeTable(chk_equal_zones_.Checked,
+                    chk_equal_segments_.Checked, chk_all_surfaces_.Checked);
+                resetTable(style);
+            }
+        }
+        protected void onUseMultipleDrop(Object sender, EventArgs e)
+        {
+            // This changes only the table's drop-down mode; the style and table contents stay as
+            // they are.
+            tbl_table_.useMultipleDrop(cb_use_multiple_drop_.Checked);
+        }
+        protected void OnAllSurfaces(Object sender, EventArgs e)
+        {
+            MakePropertyStyle* style = this.getStyleCopy();
+            if (null != style)
+            {
+                style->setEqualSurfaces(chk_all_surfaces_.Checked);
+                this.makeTable(chk_equal_zones_.Checked,
+                    chk_equal_segments_.Checked, chk_all_surfaces_.Checked);
+                resetTable(style);
+            }
+        }
+        unsafe
+        readonly private native.iy style_copy_;
+        private int first_field_width_;
+        private int second_field_width_;
+        protected MakePropertyStyle* getStyleCopy()
+        {
+            return (MakePropertyStyle*)this.style_copy_.getPtr();
+        }
+        unsafe
+        protected bool findSegmentTags(KidTagVector* segment_tags)
+        {
+            // The vector is cleared first, so a false return always leaves it empty.
+            segment_tags->clear();
+            ModelProcess* asm_mp = this.getProcess()->findAsmProcess();
+            if (null == asm_mp)
+                return false;
+            return asm_mp->getSegmentTags(segment_tags);
+        }
+        public override void onInitialize()
+        {
+            base.onInitialize();
+            this.chk_equal_zones_.Click += new EventHandler(onEqualZones);
+            this.chk_equal_segments_.Click += new EventHandler(onEqualSegments);
+            this.cb_use_multiple_drop_.Click += new EventHandler(onUseMultipleDrop);
+            this.chk_all_surfaces_.Click += new EventHandler(OnAllSurfaces);
+            // Until a pointer is set, getStyleCopy returns null and the three handlers do nothing.
+            style_copy_.setPtr(0);
+            first_field_width_ = 80;
+            second_field_width_ = 75;
+            tbl_table_.canDeleteRows(false);
+        }
+        public override bool
+            isValid()
+        {
+            if (false == this.isTableOk())
+            {
+                return false;
+            }
+            return base.isValid();
+        }
+        public override void updateDependencies()
+        {
+            base.updateDependencies();
+        }
+        public override UiTemplateComboBox getTemplateList()
+        { return this.cb_template_list_; }
+        static public UiMprBasePart create(String method_id)
+        {
+            return new MprGridDiv(method_id);
+        }
+        public void resetFields()
+        {
+        }
+        protected unsafe override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                // Cleanup runs inside finally blocks, so a thread abort cannot cut it short. The
+                // inner finally still disposes style_copy_ if base.Dispose throws.
+                try { }
+                finally
+                {
+                    try
+                    {
+                        base.Dispose(true);
+                    }
+                    finally
+                    {
+                        style_copy_.Dispose();
+                    }
+                }
+            }
+            else
+            {
+                base.Dispose(false);
+            }
+        }
+    };
+}

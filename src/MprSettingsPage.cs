@@ -1,0 +1,193 @@
+using System;
+
+using String = System.String;
+
+namespace USP_NS
+{
+	/// <summary>
+	/// Settings page where the user picks a fill method and either a new or an existing property;
+	/// each method's inputs live in a part held by MprTabs.
+	/// </summary>
+	internal class MprSettingsPage : MprSettingsPage_Design
+	{
+		#region Constructed and magic
+		private readonly System.IDisposable tmp_style_;
+		private MprTabs ui_tabs_;
+		#endregion
+		#region Methods
+		/// <summary>
+		/// With a new property, getProperty is null and the tag is made without a property.
+		/// </summary>
+		protected UniqueTag getTemplateTag()
+		{
+			PropertySubject property = getProperty();
+			return (property != null ? ClassInfoManager.getNewTag(property) : ClassInfoManager.getNewTag());
+		}
+		/// <summary>
+		/// Tabs are built on the first call after initialization and reused after that. Before
+		/// initialization this returns null, so every caller checks for null.
+		/// </summary>
+		protected MprTabs getMprTabs()
+		{
+			if (!isInitialized()) return null;
+			if (ui_tabs_ == null)
+				ui_tabs_ = new MprTabs(pos_position_);
+			return ui_tabs_;
+		}
+		protected void onMethod(Object sender, System.EventArgs e)
+		{
+			// All handling runs inside a DisableEventScope. It is disposed on exit even if a step
+			// throws.
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				updateDependencies();
+				cb_method_.Focus();
+			}
+		}
+		protected void onPropertyList(Object sender, System.EventArgs e)
+		{
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				// Style and dependencies are refreshed only when the selected tag really changed.
+				// Picking the same property again keeps the current style.
+				if (cb_property_list_.getList().hasSelectedTagChanged())
+				{
+					resetStyle(getStyleEx(false));
+					updateDependencies();
+				}
+				cb_property_list_.Focus();
+			}
+		}
+		protected void onUseNewOrExisting(Object sender, System.EventArgs e)
+		{
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				// Switching between new and existing always resets the style, because getProperty
+				// depends on useExisting.
+				resetStyle(getStyleEx(false));
+				updateDependencies();
+			}
+		}
+		public override void onInitialize()
+		{
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				base.onInitialize();
+				var tabs = getMprTabs();
+				if (tabs != null)
+					tabs.onInitialize(this);
+			}
+		}
+		public override void updateDependencies()
+		{
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				base.updateDependencies();
+				bool has_dependencies = false;
+				ModelProcess model = ProcessManager.getPropertyModelInstance(base.getProcess());
+				if (model != null)
+					has_dependencies = ProcessSubject.isUsedInOtherDialog(model);
+				// The name can only be regenerated for an existing property that no other dialog
+				// uses.
+				chk_regenerate_name_.Enabled = (useExisting() && !has_dependencies);
+				// The property list is enabled only when reusing, the list is non-empty and this
+				// is not an uncertainty command.
+				cb_property_list_.Enabled = (useExisting() && !cb_property_list_.getList().isEmpty() && !isUncertaintyCmd());
+				MprTabs tabs = getMprTabs();
+				if (tabs != null)
+				{
+					var style = getStyleEx(false);
+					tabs.updateDependencies(cb_method_.getList().getStringId(), this,
+						style );
+				}
+			}
+		}
+		public override bool handleInternalEvents(bool subscribe)
+		{
+			// If the base refuses, none of this page's handlers are touched. Null controls are
+			// skipped, and both radio buttons share one handler.
+			if (!base.handleInternalEvents(subscribe))
+				return false;
+			if (cb_property_list_ != null)
+			{
+				if (subscribe)
+				{
+					cb_property_list_.SelectedIndexChanged += onPropertyList;
+				}
+				else
+				{
+					cb_property_list_.SelectedIndexChanged -= onPropertyList;
+				}
+			}
+			if (cb_method_ != null)
+			{
+				if (subscribe)
+				{
+					cb_method_.SelectedIndexChanged += onMethod;
+				}
+				else
+				{
+					cb_method_.SelectedIndexChanged -= onMethod;
+				}
+			}
+			if (radio_use_new_ != null)
+			{
+				if (subscribe)
+				{
+					radio_use_new_.Click += onUseNewOrExisting;
+				}
+				else
+				{
+					radio_use_new_.Click -= onUseNewOrExisting;
+				}
+			}
+			if (radio_use_existing_ != null)
+			{
+				if (subscribe)
+				{
+					radio_use_existing_.Click += onUseNewOrExisting;
+				}
+				else
+				{
+					radio_use_existing_.Click -= onUseNewOrExisting;
+				}
+			}
+			return true;
+		}
+		public PropertySubject getProperty()
+		{
+			// Null whenever a new property is being created, even if the list has a selection.
+			return (!useExisting() ? null : ClassInfoManager.asPropertySubject(cb_property_list_.getList().getSubject()));
+		}
+		public bool useExisting()
+		{
+			// A checked radio button counts only if the helper also reports it active.
+			return (UiBaseDialogs_NS.ClrDialogHelper.isActive(radio_use_existing_) && radio_use_existing_.Checked);
+		}
+		public void destroy()
+		{
+		}
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					base.Dispose(true);
+				}
+				finally
+				{
+					tmp_style_.Dispose();
+				}
+			}
+			else
+			{
+				base.Dispose(false);
+			}
+		}
+		#endregion
+	};
+}

@@ -1,0 +1,292 @@
+using System;
+using System.Windows.Forms;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using UiSubjectBaseControls_NS;
+using UiSubjectBaseDialogs_NS;
+using USM_NS;
+using geoEnums;
+
+namespace USP_NS {
+    internal unsafe partial class MsuExecutePage : MsuExecutePage_Design, USP_NS.IMsuExecutePage {
+	
+	private MsuHintsPart hints_part_;
+	private MsuPrePart pre_part_;
+	private MsuInterpolatePart interpolate_part_;
+	private MsuPostPart post_part_;
+	private MsuWellPart well_part_;
+	private MsuMultiInputPart input_part_;
+	private UiDropComboBox drop_attr_;
+	private bool need_input_if_in_use_;
+	private int tab_index_interp_;
+	private readonly native.iy tmp_subject_;
+	
+	protected override void Dispose(bool disposing) {
+	    if (disposing) {
+		// Base disposal runs inside try so tmp_subject_ is still disposed if it throws; the
+		// finalizer path never touches tmp_subject_.
+		try {
+		    base.Dispose(true);
+		} finally {
+		    ((IDisposable)tmp_subject_).Dispose();
+		}
+	    }
+	    else
+		base.Dispose(false);
+	}
+	
+	protected MakeSurfaceStyle* getStyleEx() {
+	    return getStyleEx(false);
+	}
+	
+	/*************************
+	 *	set associated data  *
+	 *************************/
+	override
+	public bool handleInternalEvents(
+	    bool	            subscribe) 
+	{
+	    // If the base refuses, no handlers are attached or detached, so subscribe and unsubscribe
+	    // stay symmetric.
+	    if (!base.handleInternalEvents(subscribe))
+		return false;
+	    if (drop_surface_ != null)
+		if (subscribe)
+		    drop_surface_.DropDeleted += onDropSurface;
+		else
+		    drop_surface_.DropDeleted -= onDropSurface;
+	    if (drop_input_ != null)
+		if (subscribe)
+		    drop_input_.DropDeleted += onDropInput;
+		else
+		    drop_input_.DropDeleted -= onDropInput;
+	    if (drop_faults_ != null)
+		if (subscribe)
+		    drop_faults_.DropDeleted += onDropFaults;
+		else
+		    drop_faults_.DropDeleted -= onDropFaults;
+	    // The tabs raise two events and both go to onUpdateFromTabs, so one tab change may refresh
+	    // dependencies twice.
+	    if (tabs_ != null)
+		if (subscribe)
+		    tabs_.changed_ += onUpdateFromTabs;
+		else
+		    tabs_.changed_ -= onUpdateFromTabs;
+	    if (tabs_ != null)
+		if (subscribe)
+		    tabs_.SelectedIndexChanged += onUpdateFromTabs;
+		else
+		    tabs_.SelectedIndexChanged -= onUpdateFromTabs;
+	    if (btn_get_surface_ != null)
+		if (subscribe)
+		    btn_get_surface_.Click += onGetSurface;
+		else
+		    btn_get_surface_.Click -= onGetSurface;
+	    if (btn_get_input_ != null)
+		if (subscribe)
+		    btn_get_input_.Click += onGetInput;
+		else
+		    btn_get_input_.Click -= onGetInput;
+	    if (btn_get_attr_ != null)
+		if (subscribe)
+		    btn_get_attr_.Click += onGetAttr;
+		else
+		    btn_get_attr_.Click -= onGetAttr;
+	    if (btn_get_faults_ != null)
+		if (subscribe)
+		    btn_get_faults_.Click += onGetFaults;
+		else
+		    btn_get_faults_.Click -= onGetFaults;
+	    if (btn_get_boundary_ != null)
+		if (subscribe)
+		    btn_get_boundary_.Click += onGetBoundary;
+		else
+		    btn_get_boundary_.Click -= onGetBoundary;
+	    if (btn_configure_ != null)
+		if (subscribe)
+		    btn_configure_.Click += onConfigure;
+		else
+		    btn_configure_.Click -= onConfigure;
+	    if (chk_use_name_ != null) 
+		if (subscribe)
+		    chk_use_name_.Click += onUpdateDependencies;
+		else
+		    chk_use_name_.Click -= onUpdateDependencies;
+	    if (cb_attr_list_ != null) 
+		if (subscribe)
+		    cb_attr_list_.SelectedIndexChanged += onUpdateDependencies;
+		else
+		    cb_attr_list_.SelectedIndexChanged -= onUpdateDependencies;
+	    return true;
+	}
+
+	// FUNCTIONS
+	
+	protected void onDropFaults(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		updateDependencies();
+	    }
+	}
+	
+	protected void onDropInput(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		// The attribute list is rebuilt from the new input before dependencies are updated, so
+		// they see the current attributes.
+		MsuWellPart.rebuildAttributes(drop_attr_, 
+			(UniqueTag*)drop_input_.getUniqueTag());
+		updateDependencies();
+	    }
+	}
+	
+	protected void onGetAttr(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		drop_attr_.getDrop().setSelectedSubject();
+	    }
+	}
+	
+	protected void onGetBoundary(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		drop_boundary_.setSelectedSubject();
+	    }
+	}
+	
+	protected void onGetFaults(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		// onDropFaults runs only when a subject was actually selected, unlike onGetSurface, which
+		// always calls onDropSurface.
+		if (drop_faults_.setSelectedSubject())
+		    onDropFaults(sender, e);
+	    }
+	}
+	
+	protected void onGetSurface(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		drop_surface_.setSelectedSubject();
+		onDropSurface(sender, e);
+	    }
+	}
+	
+	protected void onUpdateFromTabs(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		updateDependencies();
+	    }
+	}
+	
+	/*********************
+	 *	maintain state	*
+	 *********************/
+	public override 
+	void updateDependencies() 
+	{
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.updateDependencies();
+		// Input state depends on whether both the input and faults drops are active.
+		updateInput(ClrDialogHelper.isActive(drop_input_),
+			ClrDialogHelper.isActive(drop_faults_),
+			need_input_if_in_use_);
+		ed_name_.Enabled =chk_use_name_.Checked;
+
+		tabs_.updateDependencies();
+
+		ProcessSubject* aa = (ProcessSubject*)getProcess();
+		MakeSurfaceProcess* mskl = 
+		    Module1.fbs((aa != null) ? &aa->identifyable_ : null);
+		// With no process, fbs gets null; if it returns null, the folder controls and the input
+		// section keep their previous state.
+		if (mskl != null) 
+		{
+		    // These three folder controls share one condition and must stay in step.
+		    chk_apply_folder_.Visible = !Module1.eih((ProcessSubject*)mskl);
+		    pic_bg_bitmap3_.Visible =
+			!Module1.eih((ProcessSubject*)mskl);
+		    hint_folder_hint_.Visible =
+			!Module1.eih((ProcessSubject*)mskl);
+		    MsuInterpolatePart interp_part = interpolate_part_;
+		    if (	interp_part != null 
+			&& input_part_ != null) 
+		    {
+			// GlobalIso is the fallback when the interpolation part is not initialized and no
+			// style is found, which leaves the input section disabled.
+			GlobalInterpType is_type = 
+			    GlobalInterpType.GlobalIso;
+			// An initialized interpolation part takes precedence over the method stored in the
+			// style.
+			if (interp_part.isInitialized())
+			    is_type = 
+				interpolate_part_.getMethod();
+			else {
+			    MakeSurfaceStyle* ab = getStyleEx(true);
+			    if (ab != null)
+				is_type = (GlobalInterpType)Module1.fcm((InterpolateStyle*)ab);
+			}
+			// Only the four methods listed first enable the input section; every other value,
+			// including any method not listed, falls to default and disables it.
+			switch(is_type) {
+			    case GlobalInterpType.GlobalPoint:
+			    case GlobalInterpType.GlobalAniso3D:
+			    case GlobalInterpType.GlobalAniso3DWeight:
+			    case GlobalInterpType.GlobalTps:
+				input_part_.Enabled = true;
+				break;
+			    case GlobalInterpType.GlobalOrder1:
+			    case GlobalInterpType.GlobalOrder2:
+			    case GlobalInterpType.GlobalOrder3:
+			    case GlobalInterpType.GlobalOrder4:
+			    case GlobalInterpType.GlobalOrder5:
+			    case GlobalInterpType.GlobalOrder6:
+			    case GlobalInterpType.GlobalOrder7:
+			    case GlobalInterpType.GlobalOrder8:
+			    case GlobalInterpType.GlobalOrder9:
+			    case GlobalInterpType.GlobalOrder10:
+			    case GlobalInterpType.GlobalOrder11:
+			    case GlobalInterpType.GlobalIso:
+			    case GlobalInterpType.Global3Point:
+			    case GlobalInterpType.GlobalPolyReg:
+			    case GlobalInterpType.GlobalPoly3:
+			    case GlobalInterpType.GlobalPoly4:
+			    case GlobalInterpType.GlobalPoly5:
+			    case GlobalInterpType.GlobalFlat:
+			    default:
+				input_part_.Enabled = false;
+				break;
+			}
+			// Weighting is switched on for GlobalAniso3DWeight only, and is set even when the
+			// input section is disabled.
+			bool b = (is_type == 
+				GlobalInterpType.GlobalAniso3DWeight);
+			input_part_.useWeight(b);
+		    }
+		}
+	    }
+	}
+	
+	public virtual NamedSubject* getInput() {
+	    return (NamedSubject*)drop_input_.getSubject();
+	}
+	
+	public UniqueTag* getAttrUniqueTag() {
+	    // When the attribute drop is inactive, the tag comes from Module1.ejf instead.
+	    return (drop_attr_.isActive()) ? 
+		(UniqueTag*)drop_attr_.getUniqueTag() :
+		Module1.ejf();
+	}
+	
+	public CheckBox getChkUseName() {
+	    return chk_use_name_;
+	}
+	
+	public UiTextBox getEdName() {
+	    return ed_name_;
+	}
+	
+	public void icp() {
+	}
+    }
+}

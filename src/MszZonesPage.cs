@@ -1,0 +1,234 @@
+using System;
+using UiWells_NS;
+using UiShapes_NS;
+using UiCases_NS;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinTree;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using UiStd_NS;
+
+namespace USP_NS
+{
+	/// <summary>
+	/// Summary description for MszZonesPage.
+	/// </summary>
+	internal class MszZonesPage : MszZonesPage_Design
+	{
+		// Apply controls' contents to given style
+		unsafe protected void applyStyle (LayeringStyle *style)
+		{
+			if (style != null)
+			{
+				// Only active controls are written; for any inactive control the style keeps its
+				// current value.
+				if (ClrDialogHelper.isActive(cb_height_along_))
+				{
+					// The selected item's IntData is cast straight to the enum, so the combo item
+					// data must hold geoEnums.HeightAlong values.
+					style->setHeightAlong((geoEnums.HeightAlong)cb_height_along_.getSelectedItem().IntData);
+				}
+				if (ClrDialogHelper.isActive(chk_has_steep_slopes_))
+				{
+					style->setUseSteepSlopes(chk_has_steep_slopes_.Checked);
+				}
+				if (ClrDialogHelper.isActive(chk_use_min_thickness_))
+				{
+					style->setUseMinThickness(chk_use_min_thickness_.Checked);
+				}
+				if (ClrDialogHelper.isActive(ed_min_thickness_))
+				{
+					style->setMinThickness(ed_min_thickness_.getDouble());
+				}
+				if (ClrDialogHelper.isActive(chk_use_prop_))
+				{
+					style->setUseProp(chk_use_prop_.Checked);
+				}
+				if (ClrDialogHelper.isActive(cb_start_from_))
+				{
+					style->setBuildFrom((geoEnums.BuildFrom)cb_start_from_.getSelectedItem().IntData);
+				}
+			}
+		}
+		
+		// Reset controls values to given style data
+		unsafe protected void resetStyle(LayeringStyle *style)
+		{
+			if (style != null)
+			{
+				// Unlike applyStyle, every control is set here whether it is active or not.
+				cb_height_along_.setSelectedItem((int)style->getHeightAlong());
+				chk_has_steep_slopes_.Checked = style->getUseSteepSlopes();
+				chk_use_min_thickness_.Checked = style->getUseMinThickness();
+				ed_min_thickness_.setValue(style->getMinThickness());
+				chk_use_prop_.Checked = style->getUseProp();
+				cb_start_from_.setSelectedItem((int)style->getBuildFrom());
+			}
+		}
+		
+		// Down button event - move active zone down (squeeze)
+		protected void onDown(Object sender, EventArgs e)
+		{
+			// Page events are suppressed while the table changes, so handlers raised by the change
+			// do not re-enter the page; onEvent runs inside the same scope before the change.
+			using (UiUserControl.DisableEventScope a = new UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				tbl_table_.down();
+			}
+		}
+		
+		// Fill colors button event
+		protected void onFillColor(Object sender, EventArgs e)
+		{
+			using (UiUserControl.DisableEventScope a = new UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				tbl_table_.fillZoneColors();
+			}
+		}
+		
+		// Up button event - move active zone up (stretch on top of layer)
+		protected void onUp(Object sender, EventArgs e)
+		{
+			using (UiUserControl.DisableEventScope a = new UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				tbl_table_.up();
+			}
+		}
+		
+		// Update enabled state of controls that depend on parameter
+		protected void onUpdateDependencies(Object sender, EventArgs e)
+		{
+			using (UiUserControl.DisableEventScope a = new UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				updateDependencies();
+			}
+		}
+		
+		/// <summary>
+		/// Constructs a new MszZonesPage
+		/// </summary>
+		public MszZonesPage()
+		{
+		}
+		
+		public override bool isValid()
+		{
+			// The page is valid only when both the base checks and the layering table pass.
+			return (base.isValid() && tbl_table_.isOk());
+		}
+		
+		public override void updateDependencies()
+		{
+			using (UiUserControl.DisableEventScope a = new UiUserControl.DisableEventScope(this))
+			{
+				base.updateDependencies();
+				// Steep slopes can be chosen only when the selected height-along item has non-zero
+				// IntData; IntData 0 disables the box.
+				chk_has_steep_slopes_.Enabled = (byte)(cb_height_along_.getSelectedItem().IntData == 0 ? 0 : 1) != 0;
+				ed_min_thickness_.Enabled = chk_use_min_thickness_.Checked;
+				chk_use_prop_.Enabled = chk_use_min_thickness_.Checked;
+				// Start-from needs both boxes checked, so min thickness on with proportional off
+				// leaves it disabled.
+				cb_start_from_.Enabled = (byte)(chk_use_min_thickness_.Checked && chk_use_prop_.Checked ? 1 : 0) != 0;
+			}
+		}
+		
+		// Subscribe to or unsubscribe from control events
+		public override bool handleInternalEvents(bool subscribe)
+		{
+			if (base.handleInternalEvents(subscribe) == false)
+			{
+				// If the base refuses, no handler here is attached or detached.
+				return false;
+			}
+			// Control fields stay null until InitializeComponent runs, so each one is checked
+			// before use.
+			if (cb_height_along_ != null)
+			{
+				if (subscribe)
+				{
+					cb_height_along_.SelectedIndexChanged += new EventHandler(onUpdateDependencies);
+				}
+				else
+				{
+					// Removing a fresh delegate works because delegates compare equal by target
+					// and method.
+					cb_height_along_.SelectedIndexChanged -= new EventHandler(onUpdateDependencies);
+				}
+			}
+			if (chk_use_min_thickness_ != null)
+			{
+				if (subscribe)
+				{
+					// Click does not fire when resetStyle sets Checked in code, so resetting
+					// values does not rerun updateDependencies through this handler.
+					chk_use_min_thickness_.Click += new EventHandler(onUpdateDependencies);
+				}
+				else
+				{
+					chk_use_min_thickness_.Click -= new EventHandler(onUpdateDependencies);
+				}
+			}
+			if (chk_use_prop_ != null)
+			{
+				if (subscribe)
+				{
+					chk_use_prop_.Click += new EventHandler(onUpdateDependencies);
+				}
+				else
+				{
+					chk_use_prop_.Click -= new EventHandler(onUpdateDependencies);
+				}
+			}
+			if (btn_fill_color_ != null)
+			{
+				if (subscribe)
+				{
+					btn_fill_color_.Click += new EventHandler(onFillColor);
+				}
+				else
+				{
+					btn_fill_color_.Click -= new EventHandler(onFillColor);
+				}
+			}
+			if (chk_up_ != null)
+			{
+				if (subscribe)
+				{
+					chk_up_.Click += new EventHandler(onUp);
+				}
+				else
+				{
+					chk_up_.Click -= new EventHandler(onUp);
+				}
+			}
+			if (btn_down_ != null)
+			{
+				if (subscribe)
+				{
+					btn_down_.Click += new EventHandler(onDown);
+				}
+				else
+				{
+					btn_down_.Click -= new EventHandler(onDown);
+				}
+			}
+			if (btn_reset_ != null)
+			{
+				if (subscribe)
+				{
+					btn_reset_.Click += new EventHandler(onReset);
+				}
+				else
+				{
+					btn_reset_.Click -= new EventHandler(onReset);
+				}
+			}
+			return true;
+		}
+	}
+}

@@ -1,0 +1,249 @@
+using System.Reflection;
+using System.Windows.Forms;
+using geoEnums;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+
+namespace USP_NS
+{
+[DefaultMember("Item")]
+internal partial class MzoTable:UiTable
+{
+	protected bool is_horizon_at_end_;
+	protected bool is_horizon_at_start_;
+
+	protected void updatePartsDependencies()
+	{
+		UiPart uiPart = base.Parent as UiPart;
+		if(uiPart == null)
+			return;
+		uiPart.updateDependencies();
+	}
+
+	public MzoTable()
+	{
+		bool bl = false;
+		try
+		{
+			this.is_horizon_at_start_ = false;
+			this.is_horizon_at_end_ = false;
+			bl = true;
+		}
+		finally
+		{
+			// If initialisation threw, the partly built control is disposed before the exception
+			// propagates.
+			if(bl == false)
+				base.Dispose(true);
+		}
+	}
+
+	public override void onClickedButtonRowCol(int row, int col)
+	{
+		base.onClickedButtonRowCol(row, col);
+		if(col == 7)
+		{
+			if(row > 0)
+				this.setDropIconFromSelected(row,8,isZone(row), 1,2,2);
+		}
+		else if(5 == col)
+		{
+			this.setDropIconFromSelected(row,6);
+		}
+		if(row > 0 && col == 4)
+		{
+			int Result;
+			if(this.getBool(row,4))
+				Result = 1;
+			else 
+				Result = 0;
+			// The cast relies on FactorType's numeric values: a checked box gives 1 and an
+			// unchecked box gives 0.
+			FactorType tt = (FactorType)Result; 
+
+			this.resetUncertaintyFactor(row,tt);
+		}
+	}
+
+	public override unsafe void onModifyCell(int row,int col)
+	{
+		// The thickness is reset before the base handler runs.
+		if(row > 0 && col == 3)
+			this.resetThickness(row,null,true);
+		base.onModifyCell(row,col);
+	}
+
+	public int getNoHorizons()
+	{
+		int Result = 0;
+		int last_row = this.getNoRows();
+		// The upper bound is inclusive, because row 0 is skipped and the data rows run from 1 to
+		// getNoRows().
+		for(int row = 1; row <= last_row; ++row)
+			if(this.isHorizon(row))
+				++Result;
+		return Result;
+	}
+
+	public int getNoRestsInTable()
+	{
+		int Result = 0;
+		for(int row = 1; row <= this.getNoRows(); ++row)
+			if(this.isZone(row) && this.getThickness(row) == Thickness.REST)
+				++Result;
+		return Result;
+	}
+	public int getNoZones()
+	{
+		int Result = 0;
+		int last_row = this.getNoRows();
+		for(int row = 1; row <= last_row; ++row)
+			if(this.isZone(row))
+				++Result;
+		return Result;
+	}
+	public int getNoZoneWithCorrection()
+	{
+		bool fill = true;
+
+		int Result = 0;
+		for(int row = 1; row <= this.getNoRows(); ++row)
+			if(this.isZone(row) && this.getBool(row,9) == fill)
+				++Result;
+		return Result;
+	}
+
+	public Thickness getThickness(int row)
+	{
+		return this.getThickness(row,false);
+	}
+	public unsafe void setThickness(int row,Thickness value)
+	{	
+		this.setString(row,3,new string(Module1.eme(value)));
+	}
+
+	/// <summary>
+	/// Parity depends on whether a horizon comes first: with a horizon at the start, rows 1, 3, 5
+	/// are horizons; otherwise rows 2, 4, 6 are. Data rows start at 1.
+	/// </summary>
+	public bool isHorizon(int row)
+	{
+		if(this.isHorizonsEven())
+			return (row % 2) == 0;
+		else
+			return (row % 2) == 1;
+	}
+
+	/// <summary>
+	/// Setter form. Returns true only when the stored flag actually changed, so callers can skip
+	/// redundant updates.
+	/// </summary>
+	public bool isHorizonAtEnd(bool @in)
+	{
+		bool Result = false;
+		if(this.is_horizon_at_end_ != @in)
+		{
+			this.is_horizon_at_end_ = @in;
+			Result = true;
+		}
+		return Result;
+	}
+	public bool isHorizonAtEnd()
+	{
+		return this.is_horizon_at_end_;
+	}
+
+	/// <summary>
+	/// Setter form. Returns true only when the flag changed.
+	/// </summary>
+	public bool isHorizonAtStart(bool @in)
+	{
+		bool Result = false;
+		if(this.is_horizon_at_start_ != @in)
+		{
+			this.is_horizon_at_start_ = @in;
+			Result = true;
+		}
+		return Result;
+	}
+	public bool isHorizonAtStart()
+	{
+		return this.is_horizon_at_start_;
+	}
+
+	public bool isHorizonsEven()
+	{
+		return !this.isHorizonAtStart();
+	}
+
+	public bool isIntervalBetween()
+	{
+		// True only when zones sit at both ends of the sequence.
+		return !this.isHorizonAtStart() && !this.isHorizonAtEnd();
+	}
+
+	public bool isRestInTable()
+	{
+		return this.getNoRestsInTable() > 0;
+	}
+
+	/// <summary>
+	/// Always the opposite parity to isHorizon, so every data row is exactly one of zone or
+	/// horizon.
+	/// </summary>
+	public bool isZone(int row)
+	{
+		if(this.isZonesEven())
+			return row % 2 == 0;
+		else
+			return row % 2 == 1;
+	}
+
+	public bool isZonesEven()
+	{
+		bool tmp = true;
+		return this.isHorizonAtStart() == tmp;
+	}
+
+	public unsafe void resetThickness(int row,MakeZoneStyle* style)
+	{
+		this.resetThickness(row,style,false);
+	}
+
+	public unsafe void resetUncertaintyFactor(int row, FactorType type )
+	{
+		if(type == FactorType.SURFACE)
+		{
+			resetUncertaintySurface(row, Module1.ejf());
+		}
+		else if(type == FactorType.CONSTANT)
+		{
+			resetUncertaintyConstant(row,float.MaxValue);
+		}
+		else
+		{
+			makeEmpty(row,4,6);
+		}
+	}
+	public void resetUncertaintyConstant(int row, double value)
+	{
+		string mytext = "";
+		makeBool(row,4,mytext,mytext);
+		this.setBool(row,4,false);
+		makeEmpty(row,5,5);
+		makeDouble(row,6,"Give a value for Std. Dev.",2);
+		this.setDouble(row, 6, value);
+	}
+
+	public void hideUncertainty(bool hide)
+	{
+		// Uncertainty occupies columns 4 to 6, so it is hidden only when the table has at least
+		// that many columns.
+		if(getNoCols() >= 4)
+			hideCols(4,6,hide);
+	}
+
+
+
+}
+}

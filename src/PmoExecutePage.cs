@@ -1,0 +1,384 @@
+using System;
+using System.Windows.Forms;
+using UiSubjectModels_NS;
+using UiBaseDialogs_NS;
+using UiPmoProcessInterface_NS;
+using shared;
+using UiBaseControls_NS;
+using MPFacies;
+using UiDrillDownCases_NS;
+using UiSubjectCases_NS;
+using UiHistogramCases_NS;
+using UiTemplateCases_NS;
+using UiFilterCases_NS;
+using UiPmoProcesses_NS;
+using UiDdpmCases_NS;
+using UiMathTransformCases_NS;
+using UiSubjectCaseBrowserCases_NS;
+using UiSubjectBaseDialogs_NS;
+using UiSubjectWells_NS;
+namespace USP_NS
+{
+internal partial class PmoExecutePage: PmoExecutePage_Design
+{
+    // FIELDS
+
+    private bool                is_discrete_;
+    private UiPart              common_;
+    private Interpolate3StylePart  zones_;
+    private InterpSeedKit       interp_seed_kit_;
+    private unsafe shared.da *    tmp_subject_;
+    private unsafe shared.da * copy_of_style_;
+
+    /// <summary>
+    /// Allocated new empty shared data
+    /// </summary>
+    /// <returns>shared data pointer</returns>
+    private unsafe shared.da* createSharedPtr()
+    {
+        // Allocates exactly 4 bytes, the single int this block holds, and zeroes it. If allocation
+        // fails, null is returned and nothing is written.
+        shared.da* sda = (shared.da*)Module1.@new(4u);
+        if (sda != null)
+        {
+            *(int*)sda = 0;
+        }
+        return sda;
+    }
+    // METHODS
+
+    protected unsafe ModelingStyle * getStyle()
+    {
+        // Requires copy_of_style_ to be non-null. Only the int stored at its start is passed on.
+        return Module1.fki( *(int *)copy_of_style_);
+    }
+
+    protected bool
+      useExisting()
+    {
+    return radio_use_existing_.Checked;
+    }
+
+    protected void
+      resetPropertyList()
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      cb_property_list_.rebuild();
+      cb_property_list_.getList().autoEnable();
+    }
+
+    // With an empty list, "use existing" is disabled and unchecked, so the page cannot stay in a
+    // mode with nothing to pick.
+    bool using_templates = !cb_property_list_.getList().isEmpty();
+
+    radio_use_existing_.Enabled = using_templates;
+
+    if(!using_templates)
+      radio_use_existing_.Checked = false;
+    }
+
+    protected unsafe void
+      onUseExisting(object sender, System.EventArgs e)
+    {
+    using(UiUserControl.DisableEventScope scope = 
+                new UiUserControl.DisableEventScope(this))
+    {
+      // onEvent runs before the early returns, so it runs even when nothing else changes.
+      onEvent();
+
+      resetStyle( new PageCreateSettings(Page_Create.queryKeepSetins(this)));
+      updateDependencies();
+    }
+    }
+
+    protected unsafe void
+      onPropertyList(object sender, System.EventArgs e)
+    {
+    using(UiUserControl.DisableEventScope scope = 
+                new UiUserControl.DisableEventScope(this))
+    {
+      onEvent();
+
+      // Bail out while dropdown is open.
+      if(cb_property_list_.DroppedDown)
+        return;
+
+      // Bail out if selection hasn't changed.
+      if(!cb_property_list_.getList().hasSelectedTagChanged())
+        return;
+
+      resetStyle( new PageCreateSettings(Page_Create.queryKeepSetins(this)));
+      updateDependencies();
+
+      cb_property_list_.Focus();
+    }
+    }
+
+    protected unsafe void
+    onTemplateList(object sender, System.EventArgs e)
+    {
+    using(UiUserControl.DisableEventScope scope = 
+                new UiUserControl.DisableEventScope(this))
+    {
+      onEvent();
+
+      // Bail out while dropdown is open.
+      if(cb_template_list_.DroppedDown)
+        return;
+
+      // Bail out if selection hasn't changed.
+      if(!cb_template_list_.getList().hasSelectedTagChanged())
+        return;
+
+      // The property name is overwritten with the chosen template's text, replacing anything typed
+      // before.
+      ed_property_name_.setString(cb_template_list_.getList().getString());
+
+      resetStyle( new PageCreateSettings(Page_Create.queryKeepSetins(this)));
+      updateDependencies();
+
+      cb_template_list_.Focus();
+    }
+    }
+
+    protected void
+      onShowCommon(object sender, System.EventArgs e)
+    {
+    common_panel_page_.Visible = true;
+    zone_panel_page_.Visible = false;
+
+    // Each panel is initialised lazily on its first show only.
+    if(!common_.isInitialized())
+      common_.initialize();
+
+    updateDependencies();
+    }
+
+    protected void
+      onShowZones(object sender, System.EventArgs e)
+    {
+    common_panel_page_.Visible = false;
+    zone_panel_page_.Visible = true;
+
+    if(!zones_.isInitialized())
+      zones_.initialize();
+
+    updateDependencies();
+    }
+
+    protected void
+      onPmoResize(object sender, System.EventArgs e)
+    {
+    // Panel visibility is re-derived from the radio buttons.
+    common_panel_page_.Visible = radio_show_common_.Checked;
+    zone_panel_page_.Visible = radio_show_zone_.Checked;
+    }
+        /// <summary>
+        /// Releases the two native blocks this page owns. Each pointer may be null, so each is
+        /// checked on its own. The int at the start of a block is passed to efq before the block is
+        /// deleted, because it cannot be read after delete.
+        /// </summary>
+        private unsafe void iew()
+        {
+            shared.da* sda2;
+            shared.da* sda;
+            shared.da* p = this.tmp_subject_;
+            if (p != null)
+            {
+                sda = p;
+                Module1.efq(*(int*) sda);
+                Module1.delete(sda);
+            }
+
+            shared.da* preg = this.copy_of_style_;
+            if (preg != null)
+            {
+                sda2 = preg;
+                Module1.efq(*(int*) sda2);
+                Module1.delete(sda2);
+            }
+        }
+
+        public override bool
+      isValid()
+    {
+        // Common settings are checked before zone settings, and zones only when common passes. On
+        // failure the radios switch to the failing panel. Setting Checked does not raise Click, so
+        // updateDependencies is called here directly.
+        if (!common_.isValidEx())
+        {
+            radio_show_common_.Checked = true;
+            radio_show_zone_.Checked = false;
+            updateDependencies();
+            return false;
+        }
+        if (!zones_.isValidEx())
+        {
+            radio_show_common_.Checked = false;
+            radio_show_zone_.Checked = true;
+            updateDependencies();
+            return false;
+        }
+        Update();
+        return base.isValid();
+    }
+    // IMPLEMENT
+
+    // Event handling.
+
+    public override bool
+    handleInternalEvents(bool subscribe)
+    {
+    if(!base.handleInternalEvents(subscribe))
+      return false;
+
+    if(radio_use_existing_ != null)
+      if(subscribe)
+        radio_use_existing_.Click += 
+          new EventHandler(onUseExisting);
+      else
+        radio_use_existing_.Click -= 
+          new EventHandler(onUseExisting);
+
+    if(radio_show_common_ != null)
+      if(subscribe)
+        radio_show_common_.Click += 
+          new EventHandler(onShowCommon);
+      else
+        radio_show_common_.Click -= 
+          new EventHandler(onShowCommon);
+
+    if(radio_show_zone_ != null)
+      if(subscribe)
+        radio_show_zone_.Click += 
+            new EventHandler(onShowZones);
+      else
+        radio_show_zone_.Click -= 
+            new EventHandler(onShowZones);
+
+    if(btn_show_dan_ != null)
+      if(subscribe)
+        btn_show_dan_.Click += 
+          new EventHandler(onShowDan);
+      else
+        btn_show_dan_.Click -= 
+          new EventHandler(onShowDan);
+
+    if(btn_show_histogram_ != null)
+      if(subscribe)
+        btn_show_histogram_.Click += 
+          new EventHandler(onShowHistogram);
+      else
+        btn_show_histogram_.Click -= 
+          new EventHandler(onShowHistogram);
+
+    if(btn_show_template_ != null)
+      if(subscribe)
+        btn_show_template_.Click += 
+          new EventHandler(onShowTemplateSettings);
+      else
+        btn_show_template_.Click -= 
+          new EventHandler(onShowTemplateSettings);
+
+    if(btn_show_filter_ != null)
+      if(subscribe)
+        btn_show_filter_.Click += 
+          new EventHandler(onShowFilter);
+      else
+        btn_show_filter_.Click -= 
+          new EventHandler(onShowFilter);
+
+    // SelectedIndexChanged and DropDownClosed both route to onPropertyList. Changes made while the
+    // list is open are skipped, and the close event then applies the final choice once.
+    if(cb_property_list_ != null)
+      if(subscribe)
+        cb_property_list_.SelectedIndexChanged += 
+          new EventHandler(onPropertyList);
+      else
+        cb_property_list_.SelectedIndexChanged -= 
+          new EventHandler(onPropertyList);
+
+    if(cb_property_list_ != null)
+      if(subscribe)
+        cb_property_list_.DropDownClosed += 
+          new EventHandler(onPropertyList);
+      else
+        cb_property_list_.DropDownClosed -= 
+          new EventHandler(onPropertyList);
+
+    // Wired to both events for the same reason as the property list.
+    if(cb_template_list_ != null)
+      if(subscribe)
+        cb_template_list_.SelectedIndexChanged += 
+          new EventHandler(onTemplateList);
+      else
+        cb_template_list_.SelectedIndexChanged -= 
+          new EventHandler(onTemplateList);
+
+    if(cb_template_list_ != null)
+      if(subscribe)
+        cb_template_list_.DropDownClosed += 
+          new EventHandler(onTemplateList);
+      else
+        cb_template_list_.DropDownClosed -= 
+          new EventHandler(onTemplateList);
+
+    if(chk_seed_use_ != null)
+      if(subscribe)
+        chk_seed_use_.Click += 
+          new EventHandler(onUpdateDependencies);
+      else
+        chk_seed_use_.Click -= 
+          new EventHandler(onUpdateDependencies);
+
+    if(this != null)
+      if(subscribe)
+        Resize += 
+          new EventHandler(onPmoResize);
+      else
+        Resize -= 
+          new EventHandler(onPmoResize);
+
+    return true;
+    }
+
+    public unsafe void
+      setPropertyTemplate(NamedSubject * template_subject)
+    {
+    setPropertyTemplate(template_subject, true);
+    }
+
+    public unsafe PropertySubject * getProperty()
+    {
+      return getProperty(true);
+    }
+
+    public UiTextBox getEdPropertyName()
+    {
+
+        return (ed_property_name_);
+    }
+
+
+    protected override void
+      Dispose(bool disposing)
+    {
+    try
+    {
+      if(disposing)
+      {
+        // Native blocks are released only on the disposing path, never from a finaliser call.
+        iew();
+      }
+    }
+    finally
+    {
+      // In finally so the base class is disposed even if the native release throws.
+      base.Dispose(disposing);
+    }
+    }
+
+} // class PmoExecutePage
+} // namespace USP_NS

@@ -1,0 +1,174 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using native;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+
+
+namespace USP_NS
+{
+
+  // user page
+  internal class SgrExecutePage : SgrExecutePage_Design
+  {
+    // construction/destruction
+    readonly ProcessSubject__Handle tmp_subject_;
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        try
+        {
+          // The base goes first so its controls are gone before the process subject handle they
+          // may use is released.
+          base.Dispose(true);
+        }
+        finally
+        {
+          // The handle is released even if the base disposal throws.
+          tmp_subject_.Dispose();
+        }
+        return;
+      }
+
+      base.Dispose(false);
+    }
+
+
+    public override void reset()
+    {
+      // Starts null so the finally block can reach it; every path below sets it before anything
+      // can throw.
+      UiUserControl.DisableEventScope scope = null;
+      try
+      {
+        scope = new DisableEventScope(this);
+        base.reset();
+
+        // get process
+        unsafe
+        {
+          ProcessSubject* subject = (ProcessSubject*)base.getProcess();
+          // The process interface sits 4 bytes into the subject object; a null subject is passed
+          // on as null, not offset.
+          SimpleGriddingProcess* process = Module1.asSimpleGriddingProcess(subject != null ? (Identifyable*)((byte*)subject + 4) : null);
+          if (process != null
+            && getPillarGridSubject() != null)
+          {
+            // Exactly one radio is checked: overwrite when a case uses the process, new otherwise.
+            radio_use_overwrite_.Checked = Module1.isUsedByCase((ProcessSubject*)process);
+            radio_use_new_.Checked = Module1.isUsedByCase((ProcessSubject*)process) == false;
+            // Style is reset only when a pillar grid subject exists for the overwrite choice.
+            resetStyle(getStyleEx());
+          }
+        }
+      }
+      finally { scope.Dispose(); }
+    }
+
+
+    public override void updateDependencies()
+    {
+      UiUserControl.DisableEventScope scope = null;
+      try
+      {
+        scope = new DisableEventScope(this);
+
+        base.updateDependencies();
+
+        // get process
+        unsafe
+        {
+          ProcessSubject* subject = (ProcessSubject*)base.getProcess();
+          SimpleGriddingProcess* process = Module1.asSimpleGriddingProcess(subject != null ? (Identifyable*)((byte*)subject + 4) : null);
+          if (process != null)
+          {
+            // A name can be typed only when a new result is being made.
+            ed_name_.Enabled = radio_use_new_.Checked;
+            // A process used by a case can only overwrite, so the new option is locked.
+            radio_use_new_.Enabled = Module1.isUsedByCase((ProcessSubject*)process) == false;
+            // Overwrite needs an existing output to overwrite.
+            radio_use_overwrite_.Enabled = Module1.getOutput((ModelProcess*)process) != null;
+            tabs_.updateDependencies();
+          }
+        }
+      }
+      finally { scope.Dispose(); }
+    }
+
+
+    // event handling
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override bool handleInternalEvents([MarshalAs(UnmanagedType.U1)] bool subscribe)
+    {
+      if (base.handleInternalEvents(subscribe) == false)
+        return false;
+      if (subscribe != false)
+      {
+        // Controls may be absent if createControls has not run, so each one is checked before
+        // wiring.
+        if (btn_get_boundary_ != null)
+          btn_get_boundary_.Click += onBoundaryDrop;
+
+        if (radio_use_new_ != null)
+          radio_use_new_.Click += onUpdateDependencies;
+        if (radio_use_overwrite_ != null)
+          radio_use_overwrite_.Click += onUseNew;
+      }
+      else
+      {
+        if (btn_get_boundary_ != null)
+          btn_get_boundary_.Click -= onBoundaryDrop;
+
+        // Unsubscribing mirrors the subscribe branch handler for handler, so no handler stays
+        // attached after teardown.
+        if (radio_use_new_ != null)
+          radio_use_new_.Click -= onUpdateDependencies;
+        if (radio_use_overwrite_ != null)
+          radio_use_overwrite_.Click -= onUseNew;
+      }
+
+      return true;
+    }
+
+
+    // event handlers
+    unsafe protected void onUseNew(object sender, EventArgs e)
+    {
+      UiUserControl.DisableEventScope scope = null;
+      try
+      {
+        scope = new DisableEventScope(this);
+        // onEvent runs before the style reset so the page state reflects the click first.
+        onEvent();
+
+        resetStyle(getStyleEx());
+        // Dependencies are recomputed after the style changes, as the overwrite choice alters
+        // which controls are enabled.
+        updateDependencies();
+      }
+      finally { scope.Dispose(); }
+    }
+
+
+    protected void onBoundaryDrop(object sender, EventArgs eventArgs)
+    {
+      UiUserControl.DisableEventScope scope = null;
+      try
+      {
+        scope = new DisableEventScope(this);
+        onEvent();
+
+        // Fills the boundary drop site from the current selection when the button is pressed.
+        drop_drop_boundary_.setSelectedSubject();
+      }
+      finally { scope.Dispose(); }
+    }
+
+
+    // utilities
+    unsafe public Identifyable* getStyleEx() { return getStyleEx(false); }
+  } // class SgrExecutePage
+} // namespace USP_NS

@@ -1,0 +1,63 @@
+using System;
+
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using UiBase_NS;
+using UiSubjectBaseControls_NS;
+using UiSubjectModels_NS;
+using UiSubjectCases_NS;
+using UiSubjectBaseDialogs_NS;
+using UiSubjectShapes_NS;
+using UiSubjectWells_NS;
+using UiResources_NS;
+using Microsoft.Practices.CompositeUI;
+
+using System.Windows.Forms;
+
+namespace USP_NS
+{
+	internal class SulPointsPart : SulPointsPart_Design
+	{
+		//
+		// Parameters
+		// 
+		protected SulExecutePage parent_;
+
+		public SulPointsPart(SulExecutePage parent)
+		{
+			parent_ = parent;
+		}
+
+		public override void onInitialize()
+		{
+			using(DisableEventScope sc = new DisableEventScope(this))
+			{
+				base.onInitialize();
+				cb_attr_list_.SelectedIndexChanged +=new System.EventHandler(base.onUpdateDependencies);
+			}
+		}
+
+		public override void updateDependencies()
+		{
+			using(DisableEventScope sc = new DisableEventScope(this))
+			{
+				base.updateDependencies();
+			}
+		}
+
+		/// <summary>
+		/// Refills the attribute list from the parent's current points. The list is emptied when
+		/// there are no points, then dependent controls are refreshed.
+		/// </summary>
+		public unsafe void resetByInput()
+		{
+			PointsSubject * input = parent_.getPoints();
+			if(input == null)
+				cb_attr_list_.clear();
+			else
+				NativeApi.setSubject(cb_attr_list_, NativeApi.getAttributes(input));
+			// Runs in both branches so controls follow the new list contents.
+			updateDependencies();
+		}
+	}
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using UiBase_NS;
+using UiSubjectBaseControls_NS;
+using UiSubjectModels_NS;
+using UiSubjectCases_NS;
+using UiSubjectBaseDialogs_NS;
+using UiSubjectShapes_NS;
+using UiSubjectWells_NS;
+using UiResources_NS;
+using Microsoft.Practices.CompositeUI;
+
+namespace USP_NS
+{
+	/// <summary>
+	/// Panel for scaling up well tops. Each of the wells and surfaces lists is paired with an "all"
+	/// checkbox that selects every entry and locks the list.
+	/// </summary>
+	internal class SulWellTopsPart : SulWellTopsPart_Design
+	{
+		//
+		// Parameters
+		// 
+		protected SulExecutePage parent_;
+
+		protected void onWellListAll(object sender, System.EventArgs e)
+		{
+			selectAllWells(chk_well_all_.Checked);
+		}
+
+		protected void onWellListNone( object sender, System.EventArgs e)
+		{
+			selectAllWells(false);
+			// selectAllWells(false) only re-enables the tree, so the selection is cleared here
+			// explicitly.
+			tree_well_list_.setAllSelected(false);
+		}
+
+		protected void OnWellList(object sender, System.EventArgs e)
+		{
+			// If the user selects every well by hand, the panel switches to the "all" state and
+			// locks the tree.
+			if(tree_well_list_.isAllSelected())
+			{
+				chk_well_all_.Checked = true;
+				tree_well_list_.Enabled = false;
+			}
+		}
+
+		protected void OnSurfaceListAll(object sender, System.EventArgs e)
+		{
+			selectAllSurfaces(chk_surface_all_.Checked);
+		}
+
+		protected void OnSurfaceListNone(object sender, System.EventArgs e)
+		{
+			list_surface_list_.setAllSelected(false);
+			selectAllSurfaces(false);
+		}
+
+		protected void OnSurfaceList(object sender, System.EventArgs e)
+		{
+			if(list_surface_list_.isAllSelected())
+			{
+				chk_surface_all_.Checked = true;
+				list_surface_list_.Enabled = false;
+			}
+		}
+
+
+		protected void selectAllWells( [MarshalAs(UnmanagedType.U1)] bool all)
+		{
+			chk_well_all_.Checked = all;
+			// The branch reads the checkbox back after assigning it, so it always matches the
+			// state just set.
+			if(chk_well_all_.Checked)
+			{
+				tree_well_list_.setAllSelected(true);
+				// The tree is disabled while "all" is checked so the selection cannot be narrowed
+				// without unchecking.
+				tree_well_list_.Enabled = false;
+			}
+			else 
+			{
+				tree_well_list_.Enabled = true;
+			}
+		}
+
+		protected void selectAllSurfaces( [MarshalAs(UnmanagedType.U1)] bool all)
+		{
+			chk_surface_all_.Checked = all;
+			if(chk_surface_all_.Checked)
+			{
+				list_surface_list_.setAllSelected(true);
+				list_surface_list_.Enabled = false;
+			}
+			else
+			{
+				list_surface_list_.Enabled = true;
+			}
+		}
+
+		public SulWellTopsPart(SulExecutePage parent)
+		{
+			parent_ = parent;
+		}
+
+		public override void onInitialize()
+		{
+			using(DisableEventScope sc = new DisableEventScope(this))
+			{
+				base.onInitialize();
+
+				NativeApi.setScaleUpResMethodComponents(cb_scale_up_method_, hint_scale_up_method_hint_, false);
+				// Attribute and method changes only need the dependent controls refreshed.
+				cb_attr_list_.SelectedIndexChanged += new System.EventHandler(base.onUpdateDependencies);
+				tree_well_list_.SelectedIndexChanged += new System.EventHandler(OnWellList );
+				list_surface_list_.SelectedIndexChanged += new System.EventHandler (OnSurfaceList);
+				cb_scale_up_method_.SelectedIndexChanged += new System.EventHandler(base.onUpdateDependencies);
+				// Click is used rather than CheckedChanged. Code that sets Checked therefore does
+				// not re-enter these handlers.
+				chk_well_all_.Click += new System.EventHandler(onWellListAll);
+				btn_well_none_.Click += new System.EventHandler(onWellListNone);
+				chk_surface_all_.Click += new System.EventHandler(OnSurfaceListAll);
+				btn_surface_none_.Click += new System.EventHandler(OnSurfaceListNone);
+			}
+		}
+
+		public override unsafe void updateDependencies()
+		{
+			using(DisableEventScope sc = new DisableEventScope(this))
+			{
+				base.updateDependencies();
+
+				NamedSubject * props = (NamedSubject *)cb_attr_list_.getList().getSubject();
+				// The null check keeps a null attribute null instead of offsetting a null pointer.
+				PointsAttrSubject * attr = NativeApi.castDownToPointsAttr(props != null ? (Identifyable *)((byte *)props + 4) : null);
+
+				// Surface selection applies only to surface attributes. With no attribute
+				// selected, all surface controls are hidden.
+				bool b = attr != null && NativeApi.isSurfaceAttr(attr);
+				list_surface_list_.Visible = b;
+				chk_surface_all_.Visible = b;
+				lbl_surface_label_.Visible = b;
+				btn_surface_none_.Visible = b;
+				pic_white_bitmap_1_.Visible = b;
+			}
+		}
+	}
+}

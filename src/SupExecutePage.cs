@@ -1,0 +1,294 @@
+using System;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using UiBase_NS;
+using UiSubjectModels_NS;
+using UiSubjectShapes_NS;
+using UiSubjectShapes_NS.Form;
+using System.Windows.Forms;
+using UiSubjectBaseControls_NS;
+using native;
+
+using GridItemData = UiSubjectProcesses_NS.UiUpscaleProcessHandler.GridItemData;
+using PropertyUpscaleItemData = UiSubjectProcesses_NS.UiUpscaleProcessHandler.PropertyUpscaleItemData;
+
+namespace USP_NS
+{
+////////////////////////////////////////////////////////////////////////
+internal partial class SupExecutePage: SupExecutePage_Design
+////////////////////////////////////////////////////////////////////////
+{
+    private readonly td notifier_;
+    private SupHintsPart hints_part_;
+    private SupGridPart grid_part_;
+    private SupPropertyPart prop_part_;
+    private SupTensorCompPart tensor_comp_part_;
+
+    private void onPropertyDelete(object sender, EventArgs args)
+    {
+        using (UiUserControl.DisableEventScope disable = new UiUserControl.DisableEventScope(this))
+        {
+            deleteSelectedItems();
+            updateDependencies();
+        }
+    }
+
+    /// <summary>
+    /// Removes selected items one at a time until none stay selected. An item with no CLR pointer
+    /// is replaced by its parent, so selecting a tensor component removes its whole property.
+    /// </summary>
+    private void deleteSelectedItems()
+    {
+        if (property_tree_.getFirstSelectedItem() != null)
+        {
+            // Selection is re-read after each removal because removing an item changes what the
+            // tree reports as selected.
+            for(;;)
+            {
+                UiTreeItem item = property_tree_.getFirstSelectedItem();
+                if(item == null)
+                    break;
+
+                if(item.getClrPointer() == null)
+                    item = item.getParentItem();
+
+                // A pointerless root item has no parent; stop rather than pass null to removeItem.
+                if(item == null)
+                    break;
+
+                property_tree_.removeItem(item);
+                if(property_tree_.getFirstSelectedItem() == null)
+                    break;
+            }
+        }
+
+        // With nothing selected, only the hints part is shown so no settings part keeps showing a
+        // removed item.
+        if (property_tree_.getFirstSelectedItem() == null)
+        {
+            hints_part_.Visible = true;
+            grid_part_.Visible = false;
+            prop_part_.Visible = false;
+            tensor_comp_part_.Visible = false;
+        }
+    }
+
+    /// <summary>
+    /// Shows the settings part matching the selected item: grid data, property data, or a
+    /// pointerless child of a property (a tensor component). Hints show only when none of these
+    /// apply.
+    /// </summary>
+    private void resetSubTab(UiTreeItem item)
+    {
+        if (item == null)
+        {
+            hints_part_.Visible = true;
+            grid_part_.Visible = false;
+            prop_part_.Visible = false;
+            tensor_comp_part_.Visible = false;
+        }
+        else
+        {
+            GridItemData grid_clrpntr = item.getClrPointer() as GridItemData;
+            if (grid_clrpntr != null)
+            {
+                grid_part_.setItem(grid_clrpntr);
+                grid_part_.reset();
+                grid_part_.Visible = true;
+            }
+            else
+                grid_part_.Visible = false;
+
+            PropertyUpscaleItemData prop_clrpntr = item.getClrPointer() as PropertyUpscaleItemData;
+            if (prop_clrpntr != null)
+            {
+                // The grid and the item are set before reset so the property part resets against
+                // the grid that owns the property. If the parent grid carries no grid data, the
+                // part is shown without being reset.
+                GridItemData prn_gd_clpntr = property_tree_.findParentGrid(item).getClrPointer() as GridItemData;
+                if (prn_gd_clpntr != null)
+                {
+                    prop_part_.setGrid(prn_gd_clpntr);
+                    prop_part_.setItem(prop_clrpntr);
+                    prop_part_.reset();
+                }
+                prop_part_.Visible = true;
+            }
+            else
+                prop_part_.Visible = false;
+
+            // A pointerless item whose parent holds property data is a tensor component; the part
+            // edits the parent property.
+            if (item.getClrPointer() == null)
+            {
+                // Assumes a pointerless item always has a parent; a pointerless root would throw
+                // here.
+                PropertyUpscaleItemData prn_prop_item = item.getParentItem().getClrPointer() as PropertyUpscaleItemData;
+                if (prn_prop_item != null)
+                {
+                    tensor_comp_part_.setItem(prn_prop_item);
+                    tensor_comp_part_.reset();
+                    tensor_comp_part_.Visible = true;
+                }
+                else
+                    tensor_comp_part_.Visible = false;
+            }
+            else
+                tensor_comp_part_.Visible = false;
+
+            hints_part_.Visible = (grid_part_.Visible || prop_part_.Visible || tensor_comp_part_.Visible) ? false : true;
+        }
+    }
+
+    /// <summary>
+    /// Returns null when no upscale process is attached, so callers must check before
+    /// dereferencing.
+    /// </summary>
+    private unsafe GlobalGridSubject* getTargetGrid()
+    {
+        ProcessSubject* prcs = (ProcessSubject*)getProcess();
+        ScaleUpPropProcess* uscle = ModelProcessSubject.getScaleUpPropProcess(prcs != null ? &prcs->identifyableSubject_ : null);
+        if (uscle == null)
+            return null;
+        return ModelProcess.getGlobalGridSubject((ModelProcess*)uscle);
+    }
+
+    /// <summary>
+    /// The page is valid only when the visible part matches the selected item's kind. With no
+    /// selection, no settings part may be visible.
+    /// </summary>
+    private bool isSupExecutePageValid()
+    {
+        if(property_tree_.isValid() == false)
+            return false;
+
+        UiTreeItem item = property_tree_.getFirstSelectedItem();
+        if(item == null)
+        {
+            if(grid_part_.Visible == false && prop_part_.Visible == false &&
+                tensor_comp_part_.Visible == false)
+                return true;
+            else
+                return false;
+        }
+        if((item.getClrPointer() is GridItemData) && (grid_part_.Visible == false))
+            return false;
+        else if((item.getClrPointer() is PropertyUpscaleItemData) && (prop_part_.Visible == false))
+            return false;
+        else if(!(item.getClrPointer() is GridItemData) && !(item.getClrPointer() is PropertyUpscaleItemData))
+        {
+            if(tensor_comp_part_.Visible == false)
+                return false;
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// Events are disabled so clearing the tree raises no selection handlers while items are
+    /// removed.
+    /// </summary>
+    private unsafe void clearPropertyTree()
+    {
+        using (UiUserControl.DisableEventScope disable = new UiUserControl.DisableEventScope(this))
+        {
+            property_tree_.deleteAllItems();
+            property_tree_.TargetGrid = null;
+        }
+    }
+
+    public override bool handleInternalEvents(bool subscribe)
+    {
+        if (!base.handleInternalEvents(subscribe))
+            return false;
+
+        if (btn_property_get_ != null)
+        {
+            if (subscribe)
+                btn_property_get_.Click += onPropertyGet;
+            else
+                btn_property_get_.Click -= onPropertyGet;
+        }
+        if (btn_property_delete_ != null)
+        {
+            if (subscribe)
+                btn_property_delete_.Click += onPropertyDelete;
+            else
+                btn_property_delete_.Click -= onPropertyDelete;
+        }
+        if (property_tree_ != null)
+        {
+            if (subscribe)
+                property_tree_.after_select_ += onItemSelected;
+            else
+                property_tree_.after_select_ -= onItemSelected;
+        }
+        if(property_tree_ != null)
+        {
+            if (subscribe)
+                property_tree_.KeyDown += onPropertyTreeKey;
+            else
+                property_tree_.KeyDown -= onPropertyTreeKey;
+        }
+        if (btn_reset_ != null)
+        {
+            if (subscribe)
+                btn_reset_.Click += onReset;
+            else
+                btn_reset_.Click -= onReset;
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    /// A pointerless selection is a tensor component; its parent property item is refreshed
+    /// instead.
+    /// </summary>
+    public void updateItemInTree()
+    {
+        UiTreeItem selected_item = property_tree_.getFirstSelectedItem();
+        if(selected_item != null)
+        {
+            if (selected_item.getClrPointer() == null)
+            {
+                selected_item = selected_item.getParentItem();
+                if (selected_item == null)
+                    return;
+                property_tree_.updateItem(selected_item);
+            }
+            else
+                property_tree_.updateItem(selected_item);
+        }
+    }
+
+    /// <summary>
+    /// The tree is cleared first, then the base is disposed, and the notifier last; each step sits
+    /// in a finally block so a throw in one still runs the rest.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing)
+        {
+            try
+            {
+                clearPropertyTree();
+            }
+            finally
+            {
+                try
+                {
+                    base.Dispose(disposing);
+                }
+                finally
+                {
+                    notifier_.Dispose();
+                }
+            }
+        }
+        else
+        {
+            base.Dispose(false);
+        }
+    }
+}
+}

@@ -1,0 +1,106 @@
+using System;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+
+namespace USP_NS {
+	internal unsafe partial class SuzExecutePage : SuzExecutePage_Design
+	{
+		private SuzScaleUpPart scale_up_zones_;
+
+		public SuzExecutePage()
+			: base()
+		{
+			setApplyStage(ClrDialogHelper.ApplyStage.FINISH_PAGE_1);
+		}
+
+		// Initial page setup
+		public override void onInitialize()
+		{
+			// The hidden position box only marks where the scale-up part is placed. The coarse
+			// drop site is disabled, so only the fine grid can be dropped.
+			using (UiUserControl.DisableEventScope events = new UiUserControl.DisableEventScope(this))
+			{
+				base.onInitialize();
+				pic_position_box_.Visible = false;
+				scale_up_zones_ = new SuzScaleUpPart();
+				scale_up_zones_.addToParent(this, pic_position_box_);
+
+				drop_drop_grid_fine_.attach(btn_get_grid_fine_);
+
+				drop_drop_grid_coarse_.Enabled = false;
+			}
+		}
+
+		/// <summary>
+		/// scale_up_zones_ is created in onInitialize. Calling this before that throws a
+		/// NullReferenceException.
+		/// </summary>
+		public override void updateDependencies()
+		{
+			using (UiUserControl.DisableEventScope events = new UiUserControl.DisableEventScope(this))
+			{
+				base.updateDependencies();
+				scale_up_zones_.Visible = true;
+				scale_up_zones_.updateDependencies();
+			}
+		}
+
+		public override bool handleInternalEvents( bool subscribe )
+		{
+			if (base.handleInternalEvents(subscribe) ==  false)
+				return false;
+
+			if (btn_get_grid_fine_ != null)
+			{
+				if (subscribe)
+				{
+					btn_get_grid_fine_.Click +=
+						new System.EventHandler(onGetFineGrid);
+				}
+				else
+				{
+					btn_get_grid_fine_.Click -=
+						new System.EventHandler(onGetFineGrid);
+				}
+			}
+			return true;
+		}
+
+		// Member data access
+		public PillarGridSubject* getFineGrid()
+		{
+			return SubjectFunctions.getPillarGridSubject(drop_drop_grid_fine_.getSubject());
+		}
+
+		public PillarGridSubject* getCoarseGrid()
+		{
+			return SubjectFunctions.getPillarGridSubject(drop_drop_grid_coarse_.getSubject());
+		}
+
+		/// <summary>
+		/// True whenever a subject is dropped on the fine-grid site.
+		/// </summary>
+		public bool hasUniqueFineGridTag()
+		{
+			return drop_drop_grid_fine_.hasSubject();
+		}
+	}
+
+	/// <summary>
+	/// Carries a row index. It is stored as given, with no range check.
+	/// </summary>
+	internal class InsertZoneEventArgs : System.EventArgs
+	{
+		private int		nRow_;
+
+		public InsertZoneEventArgs(int nRow)
+		{
+			nRow_ = nRow;
+		}
+
+		public int getRow()
+		{
+			return nRow_;
+		}
+	}
+}

@@ -1,0 +1,622 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using Syncfusion.Windows.Forms;
+
+using UiResources_NS;
+
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+
+using UiSubjectModels_NS;
+
+namespace USP_NS
+{
+	// UiFpLithologyTable definition
+	internal partial class UiFpLithologyTable : UiBaseControls_NS.UiTable
+	{
+		unsafe protected ModelProcess* process_;
+
+		unsafe float getWeight(FaultPropCalcSubject* calc, FpCalcDialogTabType tab, KidTag* zone_tag, int lith_code)
+		{
+			switch(tab)
+			{
+			case FpCalcDialogTabType.FPM_SHALE_TAB:
+				return Functions.hhp(calc, zone_tag, lith_code);
+			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
+				return Functions.hhn(calc, zone_tag, lith_code);
+			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
+				return Functions.hho(calc, zone_tag, lith_code);
+			}
+			// Tabs other than the three above get float.MaxValue, the same value isValid refuses
+			// as a constant.
+			return float.MaxValue;
+		}
+
+		unsafe void setWeight(FaultPropCalcSubject* calc, FpCalcDialogTabType tab, KidTag* zone_tag, int lith_code, float weight)
+		{
+			switch(tab)
+			{
+			case FpCalcDialogTabType.FPM_SHALE_TAB:
+				Functions.hhm(calc, zone_tag, lith_code, weight);
+				break;
+			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
+				Functions.hhk(calc, zone_tag, lith_code, weight);
+				break;
+			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
+				Functions.hhl(calc, zone_tag, lith_code, weight);
+				break;
+			}
+		}
+
+		// Create tmp vector
+		unsafe static std.dq* makeTmpIntVector()
+		{
+			// Returns null when allocation fails. The three ints after the first are zeroed
+			// because freeUsedPropertyValues treats fields[1] as a block to delete and must find
+			// zero if nothing was stored.
+			std.dq* vector = (std.dq*)Functions.@new(16u);
+			bool done = false;
+			try
+			{
+				if(vector != null)
+				{
+					int* fields = (int*)vector;
+					fields[1] = 0; fields[2] = 0; fields[3] = 0;
+					done = true;
+					return vector;
+				}
+				done = true;
+				return null;
+			}
+			finally
+			{
+				if(!done)
+					Functions.delete(vector);
+			}
+		}
+
+		// -> Free resources
+		unsafe void freeUsedPropertyValues()
+		{
+			std.dq* ptr = this.used_property_values_;
+			if (ptr != null)
+			{
+				std.dq* item = ptr;
+				int* fields = (int*)item;
+				// A nonzero fields[1] is deleted as its own block before the vector itself is
+				// freed.
+				uint data = (uint)(fields[1]);
+				if (data != 0)
+				{
+					Functions.delete(data);
+				}
+
+				fields[1] = 0;
+				fields[2] = 0;
+				fields[3] = 0;
+				
+				Functions.delete(item);
+			}
+		}
+
+		/// <summary>
+		/// The field initializer runs before the constructor body, so the vector exists before any
+		/// other member can use it.
+		/// </summary>
+		unsafe std.dq* used_property_values_ = makeTmpIntVector();
+
+		// Constructor
+		public unsafe UiFpLithologyTable()
+		{
+		}
+
+		public unsafe ModelProcess* getProcess()
+		{
+			return this.process_;
+		}
+
+		public unsafe bool setProcess(ModelProcess* @in)
+		{
+			// Returns false and keeps the pointer when it is unchanged, true when it was replaced.
+			if(this.process_ == @in) return false;
+			this.process_ = @in;
+			return true;
+		}
+
+		public unsafe void rebuildTable(FaultPropCalcSubject *calc, UiPropertyComboBox property_list, FpCalcDialogTabType tab)
+		{
+			// Updates stay locked while makeTable fills the grid, and redraw comes after
+			// unlocking, so the table is painted once with its finished contents.
+			this.lockUpdate(true);
+			this.makeTable(calc, property_list, tab);
+			this.lockUpdate(false);
+			this.redraw();
+		}
+
+		public unsafe bool useEqualZones(FaultPropCalcSubject* calc, FpCalcDialogTabType tab)
+		{
+			switch(tab)
+			{
+			case FpCalcDialogTabType.FPM_SHALE_TAB:
+				return Functions.hgm(calc);
+			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
+				return Functions.hgx(calc);
+			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
+				return Functions.hew(calc);
+			}
+			// Tabs other than the three above report equal zones as true.
+			return true;
+		}
+
+		protected override void Dispose(bool b)
+		{
+			if(b)
+			{
+				// The native vector is freed first, and the finally block makes sure the base
+				// dispose still runs if freeing throws.
+				try { freeUsedPropertyValues(); } finally { base.Dispose(true); }
+			}
+			else base.Dispose(false);
+		}
+	}
+
+
+	// FpShaleTab_Design
+	internal class FpShaleTab_Design : UiPart
+    {
+		protected internal UiHelper hint_n3_;
+		protected internal CheckBox chk_equal_zones_;
+		protected internal UiHelper hint_n2_;
+		protected internal RadioButton radio_use_lithology_;
+		protected internal UiHelper hint_n1_;
+		protected internal UiEdit ed_constant_;
+		protected internal RadioButton radio_from_gridprop_;
+		protected internal UiPropertyComboBox cb_proplist_;
+		protected internal UiPictureBox pic_bg_bitmap1_;
+		protected internal UiFpLithologyTable tbl_table_;
+		protected internal UiPropertyComboBox cb_property_list_;
+		protected internal UiTooltipProvider tooltips_;
+		protected internal RadioButton radio_use_constant_;
+		private System.ComponentModel.IContainer components;
+
+		public FpShaleTab_Design()
+		{
+			bool done = false;
+			try
+			{
+				// At run time the controls are built by createControls; here InitializeComponent
+				// runs only inside the designer.
+				if(this.IsInDesigner)
+				{
+					InitializeComponent();
+				}
+				done = true;
+			}
+			finally
+			{
+				if(!done)
+				{
+					this.Dispose(true);
+				}
+			}
+		}
+
+		public override void createControls()
+		{
+			base.createControls();
+			InitializeComponent();
+		}
+
+		public override Type getDesignPageType()
+		{
+			return typeof(FpShaleTab_Design);
+		}
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FpShaleTab_Design));
+			this.pic_bg_bitmap1_ = new UiBaseControls_NS.UiPictureBox();
+			this.chk_equal_zones_ = new System.Windows.Forms.CheckBox();
+			this.cb_property_list_ = new UiSubjectModels_NS.UiPropertyComboBox();
+			this.radio_use_lithology_ = new System.Windows.Forms.RadioButton();
+			this.cb_proplist_ = new UiSubjectModels_NS.UiPropertyComboBox();
+			this.ed_constant_ = new UiBaseControls_NS.UiEdit();
+			this.radio_from_gridprop_ = new System.Windows.Forms.RadioButton();
+			this.radio_use_constant_ = new System.Windows.Forms.RadioButton();
+			this.tbl_table_ = new USP_NS.UiFpLithologyTable();
+			this.hint_n3_ = new UiBaseControls_NS.UiHelper();
+			this.hint_n2_ = new UiBaseControls_NS.UiHelper();
+			this.hint_n1_ = new UiBaseControls_NS.UiHelper();
+			this.tooltips_ = new UiBaseDialogs_NS.UiTooltipProvider(this.components);
+			((System.ComponentModel.ISupportInitialize)(this.pic_bg_bitmap1_)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tbl_table_)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.hint_n3_)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.hint_n2_)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.hint_n1_)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tooltips_)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// pic_bg_bitmap1_
+			// 
+			this.pic_bg_bitmap1_.Appearance.BitmapId = "IDB_SUBJECT_ZONE_FOLDER";
+			resources.ApplyResources(this.pic_bg_bitmap1_, "pic_bg_bitmap1_");
+			this.pic_bg_bitmap1_.Name = "pic_bg_bitmap1_";
+			this.pic_bg_bitmap1_.TabStop = false;
+			// 
+			// chk_equal_zones_
+			// 
+			resources.ApplyResources(this.chk_equal_zones_, "chk_equal_zones_");
+			this.chk_equal_zones_.Name = "chk_equal_zones_";
+			// 
+			// cb_property_list_
+			// 
+			resources.ApplyResources(this.cb_property_list_, "cb_property_list_");
+			this.cb_property_list_.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+			this.cb_property_list_.DropDownHeight = 500;
+			this.cb_property_list_.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cb_property_list_.Name = "cb_property_list_";
+			// 
+			// radio_use_lithology_
+			// 
+			resources.ApplyResources(this.radio_use_lithology_, "radio_use_lithology_");
+			this.radio_use_lithology_.Name = "radio_use_lithology_";
+			// 
+			// cb_proplist_
+			// 
+			resources.ApplyResources(this.cb_proplist_, "cb_proplist_");
+			this.cb_proplist_.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+			this.cb_proplist_.DropDownHeight = 500;
+			this.cb_proplist_.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cb_proplist_.Name = "cb_proplist_";
+			// 
+			// ed_constant_
+			// 
+			resources.ApplyResources(this.ed_constant_, "ed_constant_");
+			this.ed_constant_.Name = "ed_constant_";
+			// 
+			// radio_from_gridprop_
+			// 
+			resources.ApplyResources(this.radio_from_gridprop_, "radio_from_gridprop_");
+			this.radio_from_gridprop_.Name = "radio_from_gridprop_";
+			// 
+			// radio_use_constant_
+			// 
+			resources.ApplyResources(this.radio_use_constant_, "radio_use_constant_");
+			this.radio_use_constant_.Name = "radio_use_constant_";
+			// 
+			// tbl_table_
+			// 
+			resources.ApplyResources(this.tbl_table_, "tbl_table_");
+			this.tbl_table_.Name = "tbl_table_";
+			this.tbl_table_.SmartSizeBox = false;
+			// 
+			// hint_n3_
+			// 
+			resources.ApplyResources(this.hint_n3_, "hint_n3_");
+			this.hint_n3_.Name = "hint_n3_";
+			this.hint_n3_.TabStop = false;
+			UiBaseDialogs_NS.TooltipInfo[] resources1 = new UiBaseDialogs_NS.TooltipInfo[] {
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TITLE },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TEXT }
+			};
+			resources.ApplyResources(resources1[0], "tooltipInfo1");
+			resources.ApplyResources(resources1[1], "tooltipInfo2");
+			this.tooltips_.GetTooltip(this.hint_n3_).AddRange(resources1);
+			// 
+			// hint_n2_
+			// 
+			resources.ApplyResources(this.hint_n2_, "hint_n2_");
+			this.hint_n2_.Name = "hint_n2_";
+			this.hint_n2_.TabStop = false;
+			UiBaseDialogs_NS.TooltipInfo[] resources2 = new UiBaseDialogs_NS.TooltipInfo[] {
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TITLE },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TEXT },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TEXT },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TITLE },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TEXT }
+			};
+			resources.ApplyResources(resources2[0], "tooltipInfo3");
+			resources.ApplyResources(resources2[1], "tooltipInfo4");
+			resources.ApplyResources(resources2[2], "tooltipInfo5");
+			resources.ApplyResources(resources2[3], "tooltipInfo6");
+			resources.ApplyResources(resources2[4], "tooltipInfo7");
+			this.tooltips_.GetTooltip(this.hint_n2_).AddRange(resources2);
+			// 
+			// hint_n1_
+			// 
+			resources.ApplyResources(this.hint_n1_, "hint_n1_");
+			this.hint_n1_.Name = "hint_n1_";
+			this.hint_n1_.TabStop = false;
+			UiBaseDialogs_NS.TooltipInfo[] resources3 = new UiBaseDialogs_NS.TooltipInfo[] {
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TITLE },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TEXT },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TEXT },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TITLE },
+				new UiBaseDialogs_NS.TooltipInfo() { ItemType = UiBaseDialogs_NS.TooltipType.TEXT }
+			};
+			resources.ApplyResources(resources3[0], "tooltipInfo8");
+			resources.ApplyResources(resources3[1], "tooltipInfo9");
+			resources.ApplyResources(resources3[2], "tooltipInfo10");
+			resources.ApplyResources(resources3[3], "tooltipInfo11");
+			resources.ApplyResources(resources3[4], "tooltipInfo12");
+			this.tooltips_.GetTooltip(this.hint_n1_).AddRange(resources3);
+			// 
+			// $this
+			// 
+			resources.ApplyResources(this, "$this");
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.tbl_table_);
+			this.Controls.Add(this.radio_use_constant_);
+			this.Controls.Add(this.ed_constant_);
+			this.Controls.Add(this.cb_proplist_);
+			this.Controls.Add(this.cb_property_list_);
+			this.Controls.Add(this.chk_equal_zones_);
+			this.Controls.Add(this.pic_bg_bitmap1_);
+			this.Controls.Add(this.hint_n1_);
+			this.Controls.Add(this.hint_n2_);
+			this.Controls.Add(this.hint_n3_);
+			this.Controls.Add(this.radio_use_lithology_);
+			this.Controls.Add(this.radio_from_gridprop_);
+			this.Name = "FpShaleTab_Design";
+			((System.ComponentModel.ISupportInitialize)(this.pic_bg_bitmap1_)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tbl_table_)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.hint_n3_)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.hint_n2_)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.hint_n1_)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tooltips_)).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+
+		}
+		#endregion
+
+		// -> Release the components
+		protected override void Dispose(bool disposing)
+		{
+			if(disposing)
+			{
+				try
+				{
+					if (components != null)
+						components.Dispose();
+				}
+				finally { base.Dispose(true); }
+			}
+			else base.Dispose(false);
+		}
+	}
+
+
+	// FpShaleTab
+	internal class FpShaleTab : FpShaleTab_Design
+	{
+		FpCalcDialog owner_;
+
+		UiPropertyComboBox prop_list_;
+		UiPropertyComboBox property_list_;
+		UiFpLithologyTable table_;
+
+		unsafe FaultPropCalcSubject* getCalculation()
+		{
+			FpCalcDialog owner = this.getOwner();
+			// A null owner gives a null calculation, and every caller checks for that before use.
+			return (owner == null ? null : owner.getSelectedCalc());
+		}
+
+		FpCalcDialog getOwner() { return owner_; }
+
+		unsafe PropertyFolder* getPropertyFolder()
+		{
+			ProcessSubject *process = (ProcessSubject*)getProcess();
+			// Each step returns null when the previous one yields nothing, so any missing link
+			// gives a null folder.
+			ModelProcess *model_process = Functions.efa((Identifyable*)(process == null ? null : ((byte*)process + 4)));
+			if(model_process == null) return null;
+
+			PillarGridSubject* grid = Functions.efy(model_process);
+			if(grid == null) return null;
+
+			return Functions.iur((BaseGridSubject*)grid);
+		}
+
+		// Callbacks
+		unsafe protected void onPropertySelected(object sender, EventArgs e)
+		{
+			FaultPropCalcSubject *calc = this.getCalculation();
+			if(calc != null)
+			{
+				if(ClrDialogHelper.isActive(this.property_list_))
+				{
+					KidTag* prop_list = (KidTag*)this.property_list_.getList().getKidTag();
+					// hev and the table rebuild run only when ejz is true, but dependencies are
+					// refreshed either way.
+					if(Functions.ejz(prop_list, Functions.hgl(calc)))
+					{
+						Functions.hev(calc, prop_list);
+						this.table_.rebuildTable(calc, this.property_list_, FpCalcDialogTabType.FPM_SHALE_TAB);
+					}
+				}
+				this.updateDependencies();
+			}
+		}
+
+		unsafe protected void onUseEqualZones(object sender, EventArgs e)
+		{
+			FaultPropCalcSubject *calc = this.getCalculation();
+			if(calc != null)
+			{
+				if(ClrDialogHelper.isActive(chk_equal_zones_))
+				{
+					bool equal_zones = chk_equal_zones_.Checked;
+					// The table is rebuilt only when the checkbox differs from the stored setting,
+					// so a click that changes nothing costs no rebuild.
+					if(equal_zones != Functions.hgm(calc))
+					{
+						Functions.hgm(calc, equal_zones);
+						this.table_.rebuildTable(calc, this.property_list_, FpCalcDialogTabType.FPM_SHALE_TAB);
+					}
+				}
+				this.updateDependencies();
+			}
+		}
+
+		internal FpShaleTab(FpCalcDialog owner)
+		{
+			bool done = false;
+			try
+			{
+				this.owner_ = owner;
+				done = true;
+			}
+			finally
+			{
+				if(!done)
+				{
+					this.Dispose(true);
+				}
+			}
+		}
+
+
+		// Verify if the part is valid
+		unsafe public override bool isValid()
+		{
+			if(ClrDialogHelper.isActive(this.radio_use_constant_))
+			{
+				if(this.radio_use_constant_.Checked)
+				{
+					if(ClrDialogHelper.isActive(this.ed_constant_))
+					{
+						float value = this.ed_constant_.getFloat();
+						// A constant equal to float.MaxValue is refused along with NaN and
+						// infinities. getWeight also returns float.MaxValue for a tab it does not
+						// handle.
+						if(value == 3.4028234663852886e+38 || Functions._finite(value) == 0)
+							return false;
+					}
+				}
+			}
+
+			if(ClrDialogHelper.isActive(this.radio_from_gridprop_))
+			{
+				if(this.radio_from_gridprop_.Checked)
+				{
+					if(ClrDialogHelper.isActive(this.prop_list_))
+					{
+						KidTag* prop_list = (KidTag*)this.prop_list_.getList().getKidTag();
+						if(Functions.ekf(prop_list, Functions.ees())) return false;
+					}
+				}
+			}
+
+			// When the table is active its result decides validity on its own and base.isValid is
+			// not consulted.
+			if(ClrDialogHelper.isActive(this.tbl_table_))
+			{
+				return this.table_.isTableOk(false);
+			}
+
+			return base.isValid();
+		}
+
+
+		// UiPart virtual method
+		public override void onInitialize()
+		{
+			base.onInitialize();
+			// These aliases must be set before the handlers below can fire, because the handlers
+			// use them.
+			this.prop_list_ = this.cb_proplist_;
+			this.property_list_ = this.cb_property_list_;
+			this.table_ = this.tbl_table_;
+
+			this.radio_use_constant_.Click += new EventHandler(this.onUpdateDependencies);
+			this.radio_from_gridprop_.Click += new EventHandler(this.onUpdateDependencies);
+			this.radio_use_lithology_.Click += new EventHandler(this.onUpdateDependencies);
+			this.chk_equal_zones_.Click += new EventHandler(this.onUseEqualZones);
+			this.property_list_.SelectedIndexChanged += new EventHandler(this.onPropertySelected);
+		}
+
+		// Call when the Parent has redefined some keywords
+		unsafe public override void updateDependencies()
+		{
+			base.updateDependencies();
+
+			FpCalcDialog owner = this.getOwner();
+			if(owner != null)
+			{
+				FaultPropCalcSubject *calc = owner.getSelectedCalc();
+				if(calc != null)
+				{
+					// When hfh is false, every choice on the tab is disabled and the lithology
+					// controls are hidden.
+					if(Functions.hfh(calc))
+					{
+						this.radio_use_constant_.Enabled = true;
+
+						bool use_constant = this.radio_use_constant_.Checked;
+						this.ed_constant_.Enabled = use_constant;
+
+						bool use_gridprop = this.radio_from_gridprop_.Checked;
+						bool prop_list_empty = (this.prop_list_.getSize() == 0);
+						// The property combo is enabled only when its radio is checked and it
+						// holds at least one entry. An empty list also disables the radio.
+						this.prop_list_.Enabled = (use_gridprop && (!prop_list_empty));
+
+						this.radio_from_gridprop_.Enabled = (!prop_list_empty);
+
+						bool use_lithology = this.radio_use_lithology_.Checked;
+						bool property_list_empty = (this.property_list_.getSize() == 0);
+						this.radio_use_lithology_.Enabled = (!property_list_empty);
+
+						bool visible = (use_lithology && (!property_list_empty));
+
+						this.property_list_.Enabled = visible;
+						this.chk_equal_zones_.Visible = visible;
+						this.tbl_table_.Visible = visible;
+						this.pic_bg_bitmap1_.Visible = visible;
+					}
+					else
+					{
+						this.radio_use_constant_.Enabled = false;
+						this.ed_constant_.Enabled = false;
+
+						this.radio_from_gridprop_.Enabled = false;
+						this.prop_list_.Enabled = false;
+
+						this.radio_use_lithology_.Enabled = false;
+						this.property_list_.Enabled = false;
+						this.chk_equal_zones_.Visible = false;
+						this.pic_bg_bitmap1_.Visible = false;
+						this.tbl_table_.Visible = false;
+					}
+
+					// Whichever branch ran, the equal-zones checkbox ends disabled; only its
+					// visibility follows the lithology choice.
+					this.chk_equal_zones_.Enabled = false;
+					this.Invalidate();
+				}
+			}
+		}
+
+		public static void create(object sender, UiBaseControls_NS.PartCreatorEventArgs e)
+		{
+			// A part is created only for exactly one parameter. The owner is null if that
+			// parameter is not an FpCalcDialog.
+			if(e.getParams() != null && e.getParams().Length == 1)
+			{
+				FpCalcDialog owner = e.getParams()[0] as FpCalcDialog;
+				e.setPart(new FpShaleTab(owner));
+			}
+		}
+	}
+}

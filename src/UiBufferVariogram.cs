@@ -1,0 +1,313 @@
+using System.Runtime.InteropServices;
+using System.Drawing;
+using UiBaseControls_NS;
+using ExtraDlli_NS;
+
+namespace USP_NS
+{
+/**
+ * Summary description for UiBufferVariogram.
+ */
+
+internal partial class UiBufferVariogram : UiBitmapBuffer
+{
+	#region Attr
+
+	/// <summary>
+	/// Same unset marker as in DAVariogramDirectionPart; a value is usable only when it differs
+	/// from this and is finite.
+	/// </summary>
+	private const double UNDEF_AS_DOUBLE = float.MaxValue;
+
+	/// <summary>
+	/// Pause used by attachBufferView when the caller gives none.
+	/// </summary>
+	private static int DEFAULT_PAUSE = 700;
+
+	private mathEnums.VariogramFunc function_type_;
+	private readonly native.iv /* ( Color* )& */ histogram_color_;
+	private readonly native.iv /* ( Color* )& */ histogram_fill_color_;
+	private readonly native.iv /* ( Color* )& */ regression_color_;
+	private readonly native.rv /* ( DAVariogramSearchBody* )& */ search_body_;
+	private readonly native.iv /* ( Color* )& */ progress_color_;
+	private readonly native.rw /* DAVariogramAlg*& */ variogram_alg_;
+	private readonly native.iv /* ( Color* )& */ variogram_annotation_color_;
+	private readonly native.iv /* ( Color* )& */ variogram_color_;
+	private readonly native.rx /* VariogramFinder*& */ variogram_finder_;
+	private readonly native.iv /* ( Color* )& */ variogram_points_color_;
+	private readonly native.pu /* UiGraphicPlot::XBOT */ x_axis_bottom_;
+	private readonly native.pu /* UiGraphicPlot::XTOP */ x_axis_top_;
+	private readonly native.pu /* UiGraphicPlot::YLEFT */ y_axis_left_;
+	private readonly native.pu /* UiGraphicPlot::YRIGHT */ y_axis_right_;
+	private double nugget_;
+	private double range_;
+	private double regr_nugget_;
+	private double regr_range_;
+	private double regr_sill_;
+	private bool show_no_pairs_;
+	private double sill_;
+	private static unsafe Function2* static_function_;
+	private static mathEnums.VariogramFunc static_function_type_;
+	bool variogram_alg_dirty_;
+
+	/// <summary>
+	/// Clearing only the nugget is enough, because isRegressionVariogramOk checks only
+	/// regr_nugget_.
+	/// </summary>
+	protected void setRegressionCurveUndef()
+	{
+		regr_nugget_ = UNDEF_AS_DOUBLE;
+	}
+
+
+	[ return: MarshalAs( UnmanagedType.U1 ) ]
+	protected bool isVariogramOk()
+	{
+		// NaN and infinities fail here as well as the unset marker.
+		return nugget_ != UNDEF_AS_DOUBLE &&
+				_finite( nugget_ ) != 0 &&
+				sill_ != UNDEF_AS_DOUBLE &&
+				_finite( sill_ ) != 0 &&
+				range_ != UNDEF_AS_DOUBLE &&
+				_finite( range_ ) != 0;
+	}
+
+
+  	/// <summary>
+  	/// Only sets a flag; nothing is recalculated here.
+  	/// </summary>
+  	protected void touchVariogramAlg()
+	{
+		variogram_alg_dirty_ = true;
+	}
+
+  	#endregion
+
+
+	/// <summary>
+	/// Polls every 10 ms until painting ends, with no time limit; disposal calls it so that nothing
+	/// is released during a paint.
+	/// </summary>
+	private
+	void imm()
+	{
+		if( isPainting() )
+		{
+			do { Sleep( 10 ); } while( isPainting() );
+		}
+	}
+
+	#region Properties
+
+	/* attribute mathEnums::VariogramFunc function_type_ */
+	public mathEnums.VariogramFunc getFunctionType()
+	{
+		return  function_type_;
+	}
+
+	/* attribute double nugget_ */
+	public double getNugget()
+	{
+		return nugget_;
+	}
+
+	/* attribute double range_ */
+	public double getRange()
+	{
+		return range_;
+	}
+
+	/* attribute double sill_ */
+	public double getSill()
+	{
+		return sill_;
+	}
+
+	/* attribute ( Color* )& regression_color_ */
+	public unsafe uint getRegrColor()
+	{
+		return getARGB( regression_color_.op_FunctionCall() );
+	}
+
+	/* attribute ( Color* )& variogram_color_ */
+	public unsafe uint getVariogramColor()
+	{
+		return getARGB( variogram_color_.op_FunctionCall() );
+	}
+
+	
+	public double getRegrNugget()
+	{
+		return regr_nugget_;
+	}
+	
+	public double getRegrRange()
+	{
+		return regr_range_;
+	}
+	
+	public double getRegrSill()
+	{
+		return regr_sill_;
+	}
+
+	public
+	void setFunctionType( mathEnums.VariogramFunc type )
+	{
+		function_type_ = type;
+		// A new function type is estimated before the repaint; the other setters only repaint.
+		estimateVariogramFunction();
+	    invalidateView();
+	}
+
+	public
+	void setNugget( double nugget )
+	{
+		nugget_ = nugget;
+	    invalidateView();
+	}
+
+	public
+	void setRange( double range )
+	{
+		range_ = range;
+	    invalidateView();
+	}
+
+	public
+	void setShowNoPairs( [MarshalAs( UnmanagedType.U1 ) ] bool show )
+	{
+		show_no_pairs_ = show;
+	    invalidateView();
+	}
+
+	public
+	void setSill( double sill )
+	{
+		sill_ = sill;
+	    invalidateView();
+	}
+
+	#endregion
+
+	[ return: MarshalAs( UnmanagedType.U1 ) ]
+	public
+	bool isRegressionVariogramOk()
+	{
+		return regr_nugget_ != UNDEF_AS_DOUBLE && _finite( regr_nugget_ ) != 0;
+	} 
+
+
+	#region From MP2
+
+	public
+	void attachBufferView( System.Windows.Forms.Control view, int milli_sec_pause )
+	{
+		attachView( view, milli_sec_pause );
+	}
+	
+	public
+	void attachBufferView( System.Windows.Forms.Control view )
+	{
+		attachView( view, USP_NS.UiBufferVariogram.DEFAULT_PAUSE );
+	}
+
+	public unsafe
+	void drawVariogramCharacteristics( UiGraphic* graphic, double nugget, double sill, double range, mathEnums.VariogramFunc function_type, Color* nugget_color, Color* sill_color, Color* line_color, [ MarshalAs( UnmanagedType.U1 )] bool draw_nugget, [ MarshalAs( UnmanagedType.U1 ) ] bool draw_sill )
+	{
+		// Forwards with the final flag set to false.
+		drawVariogramCharacteristics( graphic, nugget, sill, range, function_type, nugget_color, sill_color, line_color, draw_nugget, draw_sill, false );
+	}
+
+	
+	public unsafe
+	void paintBuffer( CDC* pcdc, System.Drawing.Rectangle rect )
+	{
+		paint( pcdc, rect );
+	}
+
+	#endregion
+	
+	protected
+  	override
+	void Dispose( [ MarshalAs( UnmanagedType.U1 ) ] bool a )
+	{
+		// When disposing, it waits for painting, disposes the base, then disposes each native
+		// wrapper. The nested finally blocks make every Dispose run even if an earlier one throws.
+		// The finalizer path disposes only the base.
+		if( a )
+		{
+			try
+			{
+				imm();
+			}
+			finally
+			{
+				try
+				{
+          			base.Dispose( true );
+				}
+				finally
+				{
+					try { y_axis_right_.Dispose(); }
+					finally
+					{
+						try { y_axis_left_.Dispose(); }
+						finally
+						{
+							try { x_axis_top_.Dispose(); }
+            				finally
+							{
+								try { x_axis_bottom_.Dispose(); }
+								finally
+								{
+									try { variogram_points_color_.Dispose(); }
+									finally
+									{
+										try { variogram_finder_.Dispose(); }
+										finally
+										{
+											try { variogram_color_.Dispose(); }
+											finally
+											{
+												try { variogram_annotation_color_.Dispose(); }
+												finally
+												{
+													try { variogram_alg_.Dispose(); }
+													finally
+													{
+														try { progress_color_.Dispose(); }
+														finally
+														{
+															try { search_body_.Dispose(); }
+															finally
+															{
+																try { regression_color_.Dispose(); }
+																finally
+																{
+																	try { histogram_fill_color_.Dispose(); }
+																	finally { histogram_color_.Dispose(); }
+																}
+															}
+														}
+													}
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+		else
+		{
+			base.Dispose( false );
+		}
+
+	}
+}
+
+}

@@ -1,0 +1,89 @@
+namespace USP_NS
+{
+    /// <summary>
+    /// Holds a 3D property trend in a four-byte heap slot that stores one referenced pointer, or
+    /// zero when none is held.
+    /// </summary>
+    internal class UiDABufferCrossPlot_3DTrend : UiDABufferCrossPlot
+    {
+        private unsafe shared.rn* property_;
+
+        public unsafe UiDABufferCrossPlot_3DTrend()
+        {
+            bool a = false;
+            try
+            {
+                shared.rn* a_ = (shared.rn*)Module1.@new(4u);
+
+                if (a_ != null)
+                    *(uint*)a_ = 0;
+
+                // The slot starts as zero, so the first set has nothing to release.
+                property_ = a_;
+
+                a = true;
+            }
+            finally
+            {
+                // If allocation throws, the base is disposed here because the object never
+                // finished constructing.
+                if (!a)
+                    base.Dispose(true);
+            }
+        }
+
+        private unsafe void ilc()
+        {
+            shared.rn* a_ = property_;
+
+            if (a_ != null)
+            {
+                uint a = *(uint*)a_;
+
+                // A held pointer is released at offset 4, where its shared count lives; a zero
+                // slot releases null.
+                Module1.efq(a != 0 ? a + 4 : 0);
+
+                Module1.delete(a_);
+            }
+        }
+
+        /// <param name="property"></param>
+        public unsafe void setProperty(Property* property)
+        {
+            touchLimit();
+
+            shared.rn* a_ = property_;
+
+            uint a = *(uint*)a_;
+
+            // Takes the new reference before releasing the old, so setting the same property twice
+            // never drops its count to zero in between.
+            Module1.eeg(property != null ? (Shared*)((byte*)property + 4) : null);
+
+            Module1.efq(a != 0 ? a + 4 : 0);
+
+            *(uint*)a_ = (uint)property;
+        }
+
+        /// <param name="a"></param>
+        protected override void Dispose(bool a)
+        {
+            if (a)
+            {
+                try
+                {
+                    ilc();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                base.Dispose(false);
+            }
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Runtime.InteropServices;
+using UiBase;
+namespace USP_NS {
+internal abstract class UiDACrossPlot : UiBitmapBuffer
+{
+private static double TOP_MARGIN = 0.05;
+private static double LEFT_MARGIN = 0.1;
+private static double RIGHT_MARGIN = 0.03;
+private static double BOTTOM_MARGIN = 0.18;
+private readonly native.rc corr_descr_;
+private bool draw_corr_factor_;
+private bool draw_regression_line_;
+private int filter_every_;
+private int filter_no_;
+private bool filter_randomly_;
+private readonly native.qa limit_;
+private bool limit_touched_;
+private int max_no_points_;
+private readonly native.rd REGRESSION_LINE_COLOR;
+private readonly native.iy template_subject_;
+private readonly native.qa user_limit_;
+private readonly native.re using_limit_touched_;
+private readonly native.qa viewport_limit_;
+private readonly native.pu x_axis_;
+private bool x_axis_relative_;
+private bool x_axis_relative_cond_;
+private readonly native.pu y_axis_;
+
+protected abstract void addCrossPoints(
+    );
+
+protected abstract string getXAxisLabel(
+    );
+
+protected abstract string getYAxisLabel(
+    );
+
+protected unsafe TemplateSubject* getTemplateSubject(
+    ) {
+  return Module1.ffz((Identifyable*)(Shared*)template_subject_);}
+
+private void cleanUp(
+    ) {}
+
+protected void setXaxisRelative(
+    [MarshalAs(UnmanagedType.U1)] bool relative) {
+  x_axis_relative_= relative;}
+
+protected void setXaxisRelativeConditional(
+    [MarshalAs(UnmanagedType.U1)] bool rel_cond) {
+  x_axis_relative_cond_= rel_cond;}
+
+[return: MarshalAs(UnmanagedType.U1)] protected unsafe bool isPointFilterDef(
+    ) {
+  var flt= filter_every_;
+  // A step of 1 keeps every point without touching the counter or drawing a random value.
+  if(flt== 1)return true;
+  if(filter_randomly_){
+    int range= Module1.gnj(Module1.gwb(native.rc.op_MemberSelection(corr_descr_)));
+    // Random thinning keeps a point whenever the drawn value is a multiple of filter_every_, so
+    // the kept points follow no fixed stride.
+    return(Module1.hat(0, range)% filter_every_== 0);
+  }
+  // Even thinning increments the counter before the test, so with flt of 3 the 3rd, 6th and 9th
+  // points are kept.
+  return(++filter_no_%flt== 0);
+}
+
+[return: MarshalAs(UnmanagedType.U1)] protected bool isXaxisRelative(
+    ) {
+  return x_axis_relative_;}
+
+[return: MarshalAs(UnmanagedType.U1)] protected bool isXaxisRelativeConditional(
+    ) {
+  return x_axis_relative_cond_;}
+
+protected unsafe void resetLimit(
+    ) {
+  limit_.op_Assign(Module1.gdx());
+  // Restarting the counter makes even thinning begin again from the first point after a limit
+  // reset.
+  filter_no_= 0;
+  Module1.hay(native.rc.op_MemberSelection(corr_descr_));
+}
+
+public unsafe CorrelationDesc* getCorrDesc(
+    ) {
+  return corr_descr_.op_FunctionCall();}
+
+public unsafe Window2* getLimit(
+    ) {
+  return limit_.op_FunctionCall();}
+
+public unsafe Window2* getUserLimit(
+    ) {
+  return user_limit_.op_FunctionCall();}
+
+public unsafe Window2* getViewportLimit(
+    ) {
+  return viewport_limit_.op_FunctionCall();}
+
+public void setDrawCorrelationFactor(
+    [MarshalAs(UnmanagedType.U1)] bool @in) {
+  draw_corr_factor_= @in;}
+
+public void setDrawRegressionLine(
+    [MarshalAs(UnmanagedType.U1)] bool @in) {
+  draw_regression_line_= @in;}
+
+public unsafe void setLogX(
+    [MarshalAs(UnmanagedType.U1)] bool log_x) {
+  Module1.ham(native.rc.op_MemberSelection(corr_descr_), log_x);
+  // Redraw so the new axis scale shows at once.
+  update();
+}
+
+public unsafe void setLogY(
+    [MarshalAs(UnmanagedType.U1)] bool log_y) {
+  Module1.han(native.rc.op_MemberSelection(corr_descr_), log_y);
+  update();
+}
+
+public unsafe void setTemplateSubject(
+    TemplateSubject* template_subject) {
+  Shared* ts;
+  // The 4-byte offset moves from the TemplateSubject to its Shared part. Null stays null because
+  // offsetting it would give a non-null pointer.
+  if(template_subject!=null)ts=(Shared*)((byte*)template_subject+4);
+  else ts=null;
+  template_subject_.op_Assign(ts);
+  update();
+}
+
+protected override void Dispose(
+    [MarshalAs(UnmanagedType.U1)] bool disposing) {
+  // Each member is disposed in its own finally, so a throw from one still releases the rest.
+  // Members go after the base, in reverse declaration order.
+  if(disposing){
+    try {
+      cleanUp();
+    }
+    finally {try {
+      base.Dispose(true);
+    }
+    finally {try {
+      ((global::System.IDisposable)(Object)y_axis_).Dispose();
+    }
+    finally {try {
+      ((global::System.IDisposable)(Object)x_axis_).Dispose();
+    }
+    finally {try {
+      ((global::System.IDisposable)(Object)viewport_limit_).Dispose();
+    }
+    finally {try {
+      ((global::System.IDisposable)(Object)using_limit_touched_).Dispose();
+    }
+    finally {try {
+      ((global::System.IDisposable)(Object)user_limit_).Dispose();
+    }
+    finally {try {
+      ((global::System.IDisposable)(Object)template_subject_).Dispose();
+    }
+    finally {try {
+      ((global::System.IDisposable)(Object)REGRESSION_LINE_COLOR).Dispose();
+    }
+    finally {try {
+      ((global::System.IDisposable)(Object)limit_).Dispose();
+    }
+    finally {
+      ((global::System.IDisposable)(Object)corr_descr_).Dispose();
+    }}}}}}}}}}
+    // Returning here keeps the base from being disposed a second time with false.
+    return;}
+  base.Dispose(false);
+}
+}
+}

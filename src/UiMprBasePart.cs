@@ -1,0 +1,63 @@
+using System;
+
+using String = System.String;
+
+namespace USP_NS
+{
+	/// <summary>
+	/// Base of every method's input panel; it keeps the method id it was created for.
+	/// </summary>
+	public class UiMprBasePart : UiBaseDialogs_NS.UiPart
+	{
+		#region Constructed and magic
+		protected String method_id_;
+		public UiMprBasePart(String method_id)
+		{
+			bool sm_constructorIsValid_ = false;
+			try
+			{
+				method_id_ = (method_id);
+				sm_constructorIsValid_ = true;
+			}
+			finally
+			{
+				// If construction throws, the base is disposed before the exception leaves.
+				if (!sm_constructorIsValid_)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+		protected UiMprBasePart()
+		{
+			bool sm_constructorIsValid_ = false;
+			try
+			{
+				// The parameterless form leaves the method id empty.
+				method_id_ = String.Empty;
+				sm_constructorIsValid_ = true;
+			}
+			finally
+			{
+				if (!sm_constructorIsValid_)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+		#endregion
+		#region Methods
+		/// <summary>
+		/// Defaults to null, so callers must handle a part without a template list.
+		/// </summary>
+		virtual public UiSubjectBaseControls_NS.UiTemplateComboBox getTemplateList()
+		{
+			return null;
+		}
+		public String getMethod()
+		{
+			return method_id_;
+		}
+		#endregion
+	};
+}

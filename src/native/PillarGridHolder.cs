@@ -1,0 +1,68 @@
+using System;
+
+namespace native
+{
+  /// <summary>
+  /// This owns one native cell holding a grid pointer. Both release paths pass that grid to
+  /// shared.efq (address + 4, or 0), delete the cell and null the pointer, so a repeated call does
+  /// nothing.
+  /// </summary>
+  internal class PillarGridHolder : IDisposable
+  {
+    ~PillarGridHolder()
+    {
+      this.Dispose(false);
+    }
+
+    public void Dispose()
+    {
+      this.Dispose(true);
+      GC.SuppressFinalize((object) this);
+    }
+
+    protected virtual void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        this.Dtor();
+      }
+      else
+      {
+        this.FDtor();
+      }
+    }
+
+    private unsafe void Dtor()
+    {
+      shared.vw* th = this.native_;
+      if (th != null)
+      {
+        shared.vw* h1 = th;
+        uint num = *(uint*) h1;
+        shared.efq(num == 0 ? 0U : num + 4U);
+        shared.delete((void*) h1);
+        this.native_ = (shared.vw*) null;
+      }
+    }
+
+    private unsafe void FDtor()
+    {
+      shared.vw* th = this.native_;
+      if (th != null)
+      {
+        shared.vw* h1 = th;
+        uint num = *(uint*) h1;
+        shared.efq(num == 0 ? 0U : num + 4U);
+        shared.delete((void*) h1);
+        this.native_ = (shared.vw*) null;
+      }
+    }
+
+    public unsafe shared.vw* op_FunctionCall()
+    {
+      return this.native_;
+    }
+
+    private unsafe shared.vw* native_;
+  }
+}

@@ -1,0 +1,72 @@
+using System;
+
+namespace native
+{
+  class ViewHolder : IDisposable
+  {
+    unsafe shared.uv* native_;
+    unsafe void releaseOnFinalize()
+    {
+      shared.uv* tmp = native_;
+      if (tmp != null)
+      {
+        uint c = *(uint*)tmp;
+        uint i = c!=0u ? c+4u : 0u;
+        Module1.efq(i);
+        Module1.delete(tmp);
+        native_ = null;
+      }
+    }
+    unsafe void releaseOnDispose()
+    {
+      shared.uv* tmp = native_;
+      if (tmp != null)
+      {
+        uint c = *(uint*)tmp;
+        uint i = c!=0u ? c+4u : 0u;
+        Module1.efq(i);
+        Module1.delete(tmp);
+        native_ = null;
+      }
+    }
+    /// <summary>
+    /// native_ must be non-null: tmp is dereferenced without the check the release methods make.
+    /// eeg on the new value runs before efq on the held one.
+    /// </summary>
+    public unsafe void op_Assign(View* in_)
+    {
+      shared.uv* tmp = native_;
+      // A null in_ gives null; otherwise the address 4 bytes past in_.
+      Shared* z = (null == in_) ? null : (Shared*)((byte*)in_ + 4);
+      Module1.eeg(z);
+      uint c = *(uint*)tmp;
+      uint i = c!=0u ? c+4u : 0u;
+      Module1.efq(i);
+
+      *(View**)tmp = in_;
+    }
+    /// <summary>
+    /// Reads the View pointer held in the first word of native_, which must not be null.
+    /// </summary>
+    public static unsafe implicit operator View*(ViewHolder in_)
+    {
+      return *(View**)in_.native_;
+    }
+    protected virtual void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        releaseOnDispose();
+      }
+      else
+      {
+        releaseOnFinalize();
+      }
+    }
+    public void Dispose()
+    {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+  }
+}

@@ -1,0 +1,208 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace native
+{
+    /// <summary>
+    /// This is a wrapper for a native reference-counted pointer to a Function2,
+    /// enabling its use in .Net (C#)<p>
+    ///
+    /// This class acts as a smart pointer to the C++ function objects, and
+    /// leaves the reference counting to the native reference count.
+    /// </summary>
+    internal class ql : IDisposable
+    {
+        /// <summary>
+        ///  Pointer to the managed C++ object that this class wraps
+        /// </summary>
+        private unsafe shared.ep* native_;
+
+        /// <summary>
+        /// destructor
+        /// </summary>
+        private unsafe void delete()
+        {
+            uint a;
+            shared.ep* code;
+            shared.ep* p = native_;
+            if (p != null)
+            {
+                code = p;
+                // The first field of the ep block holds the Function2 pointer. It is read here as
+                // a 32-bit value, so this layout assumes 32-bit pointers.
+                a = (uint)(*(int*)code);
+                uint e;
+                // efq gets the address 12 bytes into the Function2, so an object at 0x1000 is
+                // passed as 0x100C. A null object stays 0 instead of becoming 12.
+                if (a != 0u) { e = a + 12u; } else { e = 0u; }
+                Module1.efq(e);
+                // efq must see the object before the ep block is freed, because the object's
+                // address is read out of that block.
+                Module1.delete((void*)code);
+                // Clearing native_ makes a second Dispose do nothing.
+                native_ = (shared.ep*)0;
+            }
+        }
+
+        /// <summary>
+        /// destructor used when the client disposes of this wrapper
+        /// </summary>
+        private unsafe void release()
+        {
+            uint a;
+            shared.ep* code;
+            shared.ep* p = native_;
+            if (p != null)
+            {
+                code = p;
+                a = (uint)(*(int*)code);
+                uint e;
+                if (a != 0u) { e = a + 12u; }
+                else { e = 0u; }
+                Module1.efq(e);
+                Module1.delete((void*)code);
+                native_ = (shared.ep*)0;
+            }
+        }
+
+        /// <summary>
+        /// Dispose of resources associated with this wrapper (including discarding the
+        /// object being wrapped).  Boilerplate code so that
+        /// the garbage collector can call our destructor explicitly. See MSDN documentation
+        /// for the full explanation.
+        /// </summary>
+        /// <param name="disposing">true if this call was made at the request of the client, false if
+        /// called from the wrapper's destructor</param>
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            // Both branches run the same steps, so the value of disposing makes no difference to
+            // what is released.
+            if (disposing)
+            {
+                // Dispose managed and unmanaged resources
+                release();
+            }
+            else
+            {
+                // Dispose of unmanaged resources only
+                this.delete();
+            }
+        }
+
+        /// <summary>
+        /// For the use of clients of this class (ref MSDN documentation),
+        /// who request the destruction of the wrapped object
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);  // no further need for destructor
+        }
+        
+        /// <summary>
+        /// Use this type anywhere that a pointer to a Function2 is required
+        /// </summary>
+        public static unsafe implicit operator Function2*(ql a)
+        {
+            // native_ is dereferenced without a check, so this is only valid before Dispose, which
+            // sets it to null.
+            return *(Function2**)a.native_;
+        }
+
+        /// <summary>
+        /// Replace the object being pointed to by this smart pointer,
+        /// taking responsibility for discarding it when it can go (using the
+        /// reference counting system).
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public unsafe void op_Assign(shared.ep* a)
+        {
+            Function2* newObject;
+            uint tempCount;
+            shared.ep* thisPointer = native_;
+            newObject = *(Function2**)a;
+            nint h;
+            // This uses the same 12-byte offset as delete, and a null incoming pointer is passed
+            // as 0.
+            if (newObject != null) { h = (nint)newObject + 12; } else { h = 0; }
+            // The incoming object goes to eeg before the outgoing one goes to efq. Keep this order
+            // so that assigning the object already held never reaches efq first.
+            Module1.eeg((Shared*)h);
+            tempCount = (uint)(*(int*)thisPointer);
+            uint o;
+            if (tempCount != 0u) { o = tempCount + 12u; } else { o = 0u; }
+            // The ep block itself is kept and reused. Only the pointer inside it is replaced, and
+            // only after both calls.
+            Module1.efq(o);
+            *(Function2**)thisPointer = newObject;
+        }
+
+        /// <summary>
+        /// This works like the ep overload but takes the Function2 pointer directly. A null
+        /// argument leaves this wrapper holding null.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public unsafe void op_Assign(Function2* a)
+        {
+            uint tempCount;
+            shared.ep* thisPointer = native_;
+            nint h;
+            if (a != null) { h = (nint)a + 12; } else { h = 0; }
+            Module1.eeg((Shared*)h);
+            tempCount = (uint)(*(int*)thisPointer);
+            uint o;
+            if (tempCount != 0u) { o = tempCount + 12u; } else { o = 0u; }
+            Module1.efq(o);
+            *(Function2**)thisPointer = a;
+        }
+
+        /// <summary>
+        /// Is the object being pointed to by this smart pointer different from the
+        /// one given?
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool operator !=(ql left, Function2* right)
+        {
+            // This compares only the held pointer, not the objects' contents.
+            return (*(Function2**)left.native_ != right ? (byte)1 : (byte)0) != 0;
+        }
+
+        /// <summary>
+        /// implements the member selection operator
+        /// </summary>
+        /// <returns>pointer to the C++ Function2 managed by this class</returns>
+        [System.Runtime.CompilerServices.SpecialName]
+        public static unsafe Function2* op_MemberSelection(ql a)
+        {
+            return *(Function2**)a.native_;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public unsafe void op_Assign(ql a)
+        {
+            Function2* code;
+            uint count;
+            shared.ep* p = native_;
+            // This reads the other wrapper's object, so a must not be disposed yet. Afterwards
+            // both wrappers point at the same object through separate ep blocks.
+            code = *(Function2**)a.native_;
+            nint h;
+            if (code != null) { h = (nint)code + 12; } else { h = 0; }
+            Module1.eeg((Shared*)h);
+            count = (uint)(*(int*)p);
+            uint o;
+            if (count != 0u) { o = count + 12u; } else { o = 0u; }
+            Module1.efq(o);
+            *(Function2**)p = code;
+        }
+
+        /// <summary>
+        /// Equality tester
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool operator ==(ql left, Function2* right)
+        {
+            return (*(Function2**)left.native_ == right ? (byte)1 : (byte)0) != 0;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace native
+{
+	using System;
+
+	class uu : IDisposable
+	{
+		/// <summary>
+		/// The native object loses its reference and is deleted, and native_ is cleared, so a
+		/// second call does nothing.
+		/// </summary>
+		unsafe private void release()
+		{
+			shared.la *p0 = native_;
+			if(p0 != null)
+			{
+				Unique_delRef(DEBUG.toUnique(DEBUG.toRefd(p0)));
+				delete(p0);
+				native_ = null;
+			}
+		}
+
+
+		unsafe private void release_()
+		{
+			shared.la *p0 = native_;
+			if(p0 != null)
+			{
+				Unique_delRef(DEBUG.toUnique(DEBUG.toRefd(p0)));
+				delete(p0);
+				native_ = null;
+			}
+		}
+
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		unsafe public shared.la *op_FunctionCall()
+		{
+			return native_;
+		}
+
+
+		protected unsafe virtual void Dispose(bool a)
+		{
+			if(a)
+				release_();
+			else
+				release();
+		}
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		unsafe private shared.la *native_;
+	}
+}
