@@ -351,7 +351,7 @@ namespace USP_NS
                     }
                 }
                 shared.rl.user_information_.par_result_mask_realloc(ems);
-                shared.operator_delete((void*)t);
+                Module1.operator_delete((void*)t);
             }
         }
 

@@ -28,7 +28,7 @@ namespace USP_NS{
     /// </summary>
     private static DiscreteDistribution*
     tempFunc(){
-      DiscreteDistribution* ptr = (DiscreteDistribution*)NativeModule.allocate(16u);
+      DiscreteDistribution* ptr = (DiscreteDistribution*)Module1.allocate(16u);
       if (ptr != null){
         System.Int32* words = (System.Int32*)ptr;
         words[1] = 0;
@@ -97,8 +97,8 @@ namespace USP_NS{
         if (stats == null)
           return false;
       }
-      attr_min_ = NativeModule.getMin(stats);
-      attr_max_ = NativeModule.getMax(stats);
+      attr_min_ = Module1.getMin(stats);
+      attr_max_ = Module1.getMax(stats);
       // float.MaxValue, infinity and NaN are all rejected as bounds.
       if (attr_min_ != System.Single.MaxValue && !System.Double.IsInfinity(attr_min_) && !System.Double.IsNaN(attr_min_))
         if (attr_max_ != System.Single.MaxValue && !System.Double.IsInfinity(attr_max_) && !System.Double.IsNaN(attr_max_))
@@ -147,7 +147,7 @@ namespace USP_NS{
               code = list_property_prob_list_.getList().getEnumAt(i);
               DanZoneStyle* style;
               {
-                style = NativeModule.findStyle(main_style, (System.Int32)code, true);
+                style = Module1.findStyle(main_style, (System.Int32)code, true);
               }
               DanAttrProbability* probability;
               {
@@ -155,7 +155,7 @@ namespace USP_NS{
                 // style, so this must match that structure's layout.
                 probability = (DanAttrProbability*)((byte*)style + 240);
               }
-              if (!NativeModule.isImmutable(probability))
+              if (!Module1.isImmutable(probability))
                 list_property_prob_list_.getList().setBitmapIdAt(i, "IDB_BUTTON_COLOR_LOCK");
             }
           }
@@ -335,8 +335,8 @@ namespace USP_NS{
       {
         DiscreteDistribution* x = facies_histograms_;
         if (null != x){
-          NativeModule.destroyDistribution(x);
-          NativeModule.free((void*)x);
+          Module1.destroyDistribution(x);
+          Module1.free((void*)x);
         }
       }
       {
@@ -347,11 +347,11 @@ namespace USP_NS{
           System.Int32* words = (System.Int32*)x;
           System.UInt32 buffer = (System.UInt32)words[1];
           if (buffer != 0u)
-            NativeModule.free((void*)buffer);
+            Module1.free((void*)buffer);
           words[1] = 0;
           words[2] = 0;
           words[3] = 0;
-          NativeModule.free((void*)x);
+          Module1.free((void*)x);
         }
       }
       {
@@ -360,31 +360,31 @@ namespace USP_NS{
           System.Int32* words = (System.Int32*)x;
           System.UInt32 buffer = (System.UInt32)words[1];
           if (buffer != 0u)
-            NativeModule.free((void*)buffer);
+            Module1.free((void*)buffer);
           words[1] = 0;
           words[2] = 0;
           words[3] = 0;
-          NativeModule.free((void*)x);
+          Module1.free((void*)x);
         }
       }
       {
         HistogramDesc* x = attr_histogram_desc_;
         if (null != x){
-          NativeModule.destroyHistogramDesc(x);
-          NativeModule.free((void*)x);
+          Module1.destroyHistogramDesc(x);
+          Module1.free((void*)x);
         }
       }
       {
         HistogramDesc* x = facies_histogram_desc_;
         if (null != x){
-          NativeModule.destroyHistogramDesc(x);
-          NativeModule.free((void*)x);
+          Module1.destroyHistogramDesc(x);
+          Module1.free((void*)x);
         }
       }
       {
         StatDesc* x = attr_stats_;
         if (null != x)
-          NativeModule.free((void*)x);
+          Module1.free((void*)x);
       }
     }
 

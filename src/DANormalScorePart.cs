@@ -82,7 +82,7 @@ namespace USP_NS
         {
             StatDesc* stat = getStatDesc();
             if (stat == null) return false;
-            if (cApi.s2i(UiAlgo1.getNumberOfElements(stat)) > 0) return true;
+            if (Module1.s2i(UiAlgo1.getNumberOfElements(stat)) > 0) return true;
             return false;
         }
 
@@ -208,8 +208,8 @@ namespace USP_NS
             if (null != input_histogram_desc) 
             {
 		        HistogramDesc* ihd=input_histogram_desc;
-		        USP_NS.Module1.glx(ihd);
-		        USP_NS.Module1.delete(ihd);
+		        Module1.glx(ihd);
+		        Module1.delete(ihd);
 	        }
         }
 

@@ -917,7 +917,7 @@ namespace USP_NS
       if (transforms != null)
       {
         DanTransformations.destruct(transforms);
-        NativePointer.delete((void*)transforms);
+        Module1.delete((void*)transforms);
       }
       ClassIdVector* selection_ids = this.transforms_selection_ids_;
       if (selection_ids != null)
@@ -929,12 +929,12 @@ namespace USP_NS
         uint buffer = (uint)(*data);
         if (buffer != 0)
         {
-          NativePointer.delete(buffer);
+          Module1.delete(buffer);
         }
         *data = 0;
         *(int*)((byte*)selection_ids + 8) = 0;
         *(int*)((byte*)selection_ids + 12) = 0;
-        NativePointer.delete((void*)selection_ids);
+        Module1.delete((void*)selection_ids);
       }
     }
 

@@ -240,7 +240,7 @@ namespace USP_NS
                 double sill = main_part.getTransformedStd();
                 // A standard deviation equal to float.MaxValue, or one that is NaN or infinite
                 // (_finite returns 0), counts as no estimate, so the sill is left unchanged.
-                if (sill == 3.4028234663852886E+38 || NativeHelpers._finite(sill) == 0)
+                if (sill == 3.4028234663852886E+38 || Module1._finite(sill) == 0)
                     return;
 
                 // setSill also runs onChangedSill, so the estimate goes through the same bounds
@@ -490,7 +490,7 @@ namespace USP_NS
         /// </summary>
         public virtual unsafe void setDip(Angle* dip_in)
         {
-            ed_dip_.setValue(NativeHelpers.angleValue(dip_in));
+            ed_dip_.setValue(Module1.angleValue(dip_in));
             onChangedDip(this, null);
 
         }
@@ -501,12 +501,12 @@ namespace USP_NS
         /// </summary>
         public virtual void setMajorRange(double range)
         {
-            ed_major_range_.setValue(NativeHelpers.roundValue(range, 1));
+            ed_major_range_.setValue(Module1.roundValue(range, 1));
         }
 
         public virtual void setMinorRange(double range)
         {
-            ed_minor_range_.setValue(NativeHelpers.roundValue(range, 1));
+            ed_minor_range_.setValue(Module1.roundValue(range, 1));
         }
 
         /// <summary>
@@ -515,7 +515,7 @@ namespace USP_NS
         /// </summary>
         public virtual void setNugget(double nugget)
         {
-            nugget = NativeHelpers.roundValue(nugget, 3);
+            nugget = Module1.roundValue(nugget, 3);
 
             double sill = ed_sill_.getDouble();
             // The nugget is capped at the sill currently in the box. Example: sill 0.8 and nugget
@@ -537,7 +537,7 @@ namespace USP_NS
 
         public virtual void setVerticalRange(double range)
         {
-            ed_vertical_range_.setValue(NativeHelpers.roundValue(range, 1));
+            ed_vertical_range_.setValue(Module1.roundValue(range, 1));
         }
         
         public void setFaciesCode(int value)
@@ -567,12 +567,12 @@ namespace USP_NS
         //! Returns value within min and max.
         public static double getValueWithinBounds(double value, double min, double max, double default_value)
         {
-            return NativeHelpers.valueWithinBounds(value, min, max, default_value);
+            return Module1.valueWithinBounds(value, min, max, default_value);
         }
         //! Returns value within min and max.
         public static int getValueWithinBounds(int value, int min, int max, int default_value)
         {
-            return NativeHelpers.valueWithinBounds(value, min, max, default_value);
+            return Module1.valueWithinBounds(value, min, max, default_value);
         }
         /// <summary>
         /// base.Dispose sits in finally so it runs even if releaseResources throws. Resources are

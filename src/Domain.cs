@@ -221,7 +221,7 @@ namespace USP_NS {
             try {
                 is_discrete_ = is_discrete ? DiscreteEnum.DISCRETE : DiscreteEnum.NONDISCRETE;
                 unsafe {
-                    style_ = (shared.ma*)shared.NEW(4);
+                    style_ = (shared.ma*)Module1.NEW(4);
                     // If zeroing the count throws, the new block is deleted before the exception
                     // propagates.
                     bool mem_success = false;
@@ -232,7 +232,7 @@ namespace USP_NS {
                         mem_success = true;
                     } finally {
                         if (!mem_success) {
-                            shared.DELETE((int)style_);
+                            Module1.DELETE((int)style_);
                         }
                     }
                 }
@@ -255,7 +255,7 @@ namespace USP_NS {
                 is_discrete_ = DiscreteEnum.BOTH;
 
                 unsafe {
-                    style_ = (shared.ma*)shared.NEW(4);
+                    style_ = (shared.ma*)Module1.NEW(4);
                     bool mem_success = false;
                     try {
                         if (style_ != null) {
@@ -264,7 +264,7 @@ namespace USP_NS {
                         mem_success = true;
                     } finally {
                         if (!mem_success) {
-                            shared.DELETE((int)style_);
+                            Module1.DELETE((int)style_);
                         }
                     }
                 }
@@ -334,8 +334,8 @@ namespace USP_NS {
                             if (style_->count != 0) {
                                 size = style_->count + 4;
                             }
-                            shared.FREE(size);
-                            shared.DELETE((int)style_);
+                            Module1.FREE(size);
+                            Module1.DELETE((int)style_);
                         }
                     }
                 } finally {
@@ -475,7 +475,7 @@ namespace USP_NS {
             base.updateDependencies();
 
             unsafe {
-                lbl_interp_hint_.Text = shared.forwardGlobalMethodToStr(method_);
+                lbl_interp_hint_.Text = Module1.forwardGlobalMethodToStr(method_);
             }
         }
 

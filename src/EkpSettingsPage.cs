@@ -8,15 +8,15 @@ namespace USP_NS {
 			// The Identifyable is read 4 bytes into the ProcessSubject. A null subject passes null
 			// on to ewj.
 			Identifyable* pIdentifyable = pSubject != null ? (Identifyable*)((byte*)pSubject + 4) : null;
-			EditKeyPillarsProcess* pProcess = USP_NS.Module1.ewj(pIdentifyable);
+			EditKeyPillarsProcess* pProcess = Module1.ewj(pIdentifyable);
 			// With no process, nothing is written and base.apply is skipped, so the page reports
 			// failure.
 			if(pProcess == null) {
 				return false;
 			}
-			USP_NS.Module1.exd(pProcess, this.ed_default_height_.getDouble());
-			USP_NS.Module1.exf(pProcess, this.track_extra_height_.getValue());
-			USP_NS.Module1.exb(pProcess, this.cb_inc_.getDouble());
+			Module1.exd(pProcess, this.ed_default_height_.getDouble());
+			Module1.exf(pProcess, this.track_extra_height_.getValue());
+			Module1.exb(pProcess, this.cb_inc_.getDouble());
 			return base.apply();
 		}
 		public unsafe override void reset() {
@@ -24,12 +24,12 @@ namespace USP_NS {
 			base.reset();
 			ProcessSubject* pSubject = (ProcessSubject*)this.getProcess();
 			Identifyable* pIdentifyable = pSubject != null ? (Identifyable*)((byte*)pSubject + 4) : null;
-			EditKeyPillarsProcess* pProcess = USP_NS.Module1.ewj(pIdentifyable);
+			EditKeyPillarsProcess* pProcess = Module1.ewj(pIdentifyable);
 			if(pProcess != null) {
-				this.ed_default_height_.setValue(USP_NS.Module1.exc(pProcess));
+				this.ed_default_height_.setValue(Module1.exc(pProcess));
 				// Cast to int for the track bar, whose range is 0 to 100.
-				this.track_extra_height_.setValue((int)USP_NS.Module1.exe(pProcess));
-				this.cb_inc_.setValue(USP_NS.Module1.exa(pProcess));
+				this.track_extra_height_.setValue((int)Module1.exe(pProcess));
+				this.cb_inc_.setValue(Module1.exa(pProcess));
 			}
 		}
 	}

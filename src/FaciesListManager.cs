@@ -94,7 +94,7 @@ namespace USP_NS
 		{
 			// The returned pointer is the style that was passed in, not a per-facies one, unlike
 			// the Sisim manager.
-			Interpolate3_CascadeMethods.getDiscreteStyle(style, facies_code);
+			Module1.getDiscreteStyle(style, facies_code);
 
 			return style;
 		}
@@ -128,9 +128,9 @@ namespace USP_NS
 			if (begin == 0 || (uint) index >= (uint) (
 				(*(int*) ((byte*) style + 1736 + 8) - (int) begin) / 80))
 			{
-				CrtMethods._invalid_parameter_noinfo();
+				Module1._invalid_parameter_noinfo();
 			}
-			return Interpolate3_CascadeMethods.getDiscreteFaciesCode(
+			return Module1.getDiscreteFaciesCode(
 				(DsTgsimFacies*) (index * 80 +
 					*(int*) ((byte*) style + 1736 + 4)));
 		}
@@ -139,18 +139,18 @@ namespace USP_NS
 			Interpolate3Style* style,
 			int code)
 		{
-			DsTgsimFacies* f = Interpolate3_CascadeMethods.
+			DsTgsimFacies* f = Module1.
 				getDiscreteFaciesByCode(style, code);
 
 			// float.MaxValue signals that there is no usable fraction: the facies is missing, or
 			// its fraction is neither fixed nor of a type other than none or logarithmic.
 			return (f != (DsTgsimFacies*) 0 && (
-				Interpolate3_CascadeMethods.isFractionFixed(f) || (
-				Interpolate3_CascadeMethods.getFractionType(f) !=
+				Module1.isFractionFixed(f) || (
+				Module1.getFractionType(f) !=
 					DsFraction.FractionType.FRACTION_TYPE_NONE &&
-				Interpolate3_CascadeMethods.getFractionType(f) !=
+				Module1.getFractionType(f) !=
 					DsFraction.FractionType.FRACTION_TYPE_LOGARITHMIC)))
-				? DsValueMethods.getDouble((DsValue*) ((byte*) f + 48))
+				? Module1.getDouble((DsValue*) ((byte*) f + 48))
 				: float.MaxValue;
 		}
 
@@ -169,9 +169,9 @@ namespace USP_NS
 			if (begin1 == 0 || (uint) index1 >= (uint) (
 				(*(int*) (facies + 8) - (int) begin1) / 80))
 			{
-				CrtMethods._invalid_parameter_noinfo();
+				Module1._invalid_parameter_noinfo();
 			}
-			Interpolate3_CascadeMethods.setDiscreteFaciesCode(
+			Module1.setDiscreteFaciesCode(
 				(DsTgsimFacies*) (index1 * 80 + *(int*) (facies + 4)), code2);
 
 			// The storage bounds are read again before the second write and not reused from the
@@ -180,9 +180,9 @@ namespace USP_NS
 			if (begin2 == 0 || (uint) index2 >= (uint) (
 				(*(int*) (facies + 8) - (int) begin2) / 80))
 			{
-				CrtMethods._invalid_parameter_noinfo();
+				Module1._invalid_parameter_noinfo();
 			}
-			Interpolate3_CascadeMethods.setDiscreteFaciesCode(
+			Module1.setDiscreteFaciesCode(
 				(DsTgsimFacies*) (index2 * 80 + *(int*) (facies + 4)), code1);
 		}
 
@@ -190,14 +190,14 @@ namespace USP_NS
 		{
 			ProcessSubject* process = (ProcessSubject*) part_.getProcess();
 			ModelProcess* model_process =
-				SubjectMethods.getModelProcess(
+				Module1.getModelProcess(
 					process != (ProcessSubject*) 0 ?
 						(Identifyable*) ((byte*) process + 4) : (Identifyable*) 0);
 			if (model_process == (ModelProcess*) 0)
 			{
 				return((PillarGridSubject*) 0);
 			}
-			return GridModelMethods.getGridSubject(model_process);
+			return Module1.getGridSubject(model_process);
 		}
 
 		public unsafe RegRotGrid3* getGrid()
@@ -205,11 +205,11 @@ namespace USP_NS
 			ProcessSubject* process = (ProcessSubject*) part_.getProcess();
 			ModelProcess* model_process;
 			PillarGridSubject* grid;
-			if ((model_process = SubjectMethods.getModelProcess(
+			if ((model_process = Module1.getModelProcess(
 					process != (ProcessSubject*) 0 ?
 						(Identifyable*) ((byte*) process + 4) : (Identifyable*) 0)
 					) == (ModelProcess*) 0 ||
-				(grid = GridModelMethods.getGridSubject(model_process)) ==
+				(grid = Module1.getGridSubject(model_process)) ==
 					(PillarGridSubject*) 0)
 			{
 				return (RegRotGrid3*) 0;
@@ -220,7 +220,7 @@ namespace USP_NS
 			{
 				return (RegRotGrid3*) 0;
 			}
-			return GridModelMethods.getRegRotGrid(grid2);
+			return Module1.getRegRotGrid(grid2);
 		}
 	}
 
@@ -230,7 +230,7 @@ namespace USP_NS
 			Interpolate3Style* style,
 			int facies_code)
 		{
-			return Interpolate3StyleMethods.getFaciesStyle(style, facies_code, false);
+			return Module1.getFaciesStyle(style, facies_code, false);
 		}
 
 		public override int getFirstFacies()
@@ -253,11 +253,11 @@ namespace USP_NS
 			Interpolate3Style* style,
 			int index)
 		{
-			Interpolate3Style* style_facies_id_facies = Interpolate3StyleMethods.getStyleAt(
+			Interpolate3Style* style_facies_id_facies = Module1.getStyleAt(
 				(Interpolate3Styles*) ((byte*) style + 924), index);
 			// int.MaxValue stands for "no facies" when the index has no style.
 			return style_facies_id_facies == (Interpolate3Style*) 0 ?
-				0x7fffffff : Interpolate3StyleMethods.getFaciesCode(style_facies_id_facies);
+				0x7fffffff : Module1.getFaciesCode(style_facies_id_facies);
 		}
 
 		public override unsafe double getFaciesFraction(
@@ -265,15 +265,15 @@ namespace USP_NS
 			int code)
 		{
 			Interpolate3Style* style_facies =
-				Interpolate3StyleMethods.getFaciesStyleByCode(style, code, false);
+				Module1.getFaciesStyleByCode(style, code, false);
 			if (style_facies != (Interpolate3Style*) 0)
 			{
 				DsFraction* fraction = (DsFraction*) ((byte*) style_facies + 1616);
-				if (DsFractionMethods.isFixed(fraction) ||
-					DsFractionMethods.getType(fraction) !=
+				if (Module1.isFixed(fraction) ||
+					Module1.getType(fraction) !=
 						DsFraction.FractionType.FRACTION_TYPE_NONE)
 				{
-					return DsValueMethods.getDouble(
+					return Module1.getDouble(
 						(DsValue*) ((byte*) style_facies + 1632));
 				}
 			}
@@ -287,7 +287,7 @@ namespace USP_NS
 		{
 			// The selected item's enum value is taken as the facies code to remove.
 			int code = (int) list.getList().getEnum();
-			Interpolate3StyleMethods.removeStyleByCode(
+			Module1.removeStyleByCode(
 				(Interpolate3Styles*) ((byte*) style + 924), code);
 		}
 	}

@@ -199,7 +199,7 @@ public override void updateDependencies()
    {
       // The seed kit is refreshed only when the style is not a no-interpolation style; otherwise
       // the seed controls keep their last state.
-      if (!NativeStyleHelper.isNoInterp((InterpolateStyle*)style_))	interp_seed_kit_.updateDependencies(NativeStyleHelper.toManagedSeed(&style_->seed));
+      if (!Module1.isNoInterp((InterpolateStyle*)style_))	interp_seed_kit_.updateDependencies(Module1.toManagedSeed(&style_->seed));
       
       CheckBox use_trend = getChkUseTrend();
       UiButton trend = getBtnCreateTrend();

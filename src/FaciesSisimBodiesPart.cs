@@ -42,7 +42,7 @@ namespace USP_NS
         /// </summary>
         private static unsafe shared.da* tempFunc()
         {
-            shared.da* memory = (shared.da*)USP_NS.Module1.@new(4u);
+            shared.da* memory = (shared.da*)Module1.@new(4u);
             bool completed = false;
             shared.da* result;
             try
@@ -62,7 +62,7 @@ namespace USP_NS
             {
                 if (!completed)
                 {
-                    USP_NS.Module1.delete((void*)memory);
+                    Module1.delete((void*)memory);
                 }
             }
             return result;
@@ -144,7 +144,7 @@ namespace USP_NS
         {
             // The native holder stores a single int handle, and this resolves it to the style on
             // every call. Callers must check for null, because the handle can resolve to nothing.
-            Interpolate3Style* style = USP_NS.Module1.fhj(*((int*)style_));
+            Interpolate3Style* style = Module1.fhj(*((int*)style_));
             return style;
         }
 
@@ -496,13 +496,13 @@ namespace USP_NS
                 {
                     // The source resolves from the copy buffer's handle at paste time, so it can
                     // be null even after a copy; the null check covers that.
-                    Interpolate3Style* source = USP_NS.Module1.fhj(*((int*)copy_style_));
+                    Interpolate3Style* source = Module1.fhj(*((int*)copy_style_));
                     if (source != null)
                     {
                         // The source is copied into the selected facies style. The selected-facies
                         // state is then reset from the style before the list is redrawn, so the
                         // tabs show the pasted values.
-                        USP_NS.Module1.fnv(target, source);
+                        Module1.fnv(target, source);
                         resetSelectedFacies();
                         updateSelectedFaciesList();
                         updateDependencies();
@@ -564,7 +564,7 @@ namespace USP_NS
             bool constructed = false;
             try
             {
-                shared.da* memory = (shared.da*)USP_NS.Module1.@new(4u);
+                shared.da* memory = (shared.da*)Module1.@new(4u);
                 bool allocated = false;
                 try
                 {
@@ -585,7 +585,7 @@ namespace USP_NS
                 {
                     if (!allocated)
                     {
-                        USP_NS.Module1.delete((void*)memory);
+                        Module1.delete((void*)memory);
                     }
                 }
                 constructed = true;
@@ -609,8 +609,8 @@ namespace USP_NS
             shared.da* style = style_;
             if (style != null)
             {
-                USP_NS.Module1.efq(*((int*)style));
-                USP_NS.Module1.delete((void*)style);
+                Module1.efq(*((int*)style));
+                Module1.delete((void*)style);
             }
             FaciesListManager manager = list_manager_;
             if (manager != null)
@@ -633,8 +633,8 @@ namespace USP_NS
             shared.da* copy = copy_style_;
             if (copy != null)
             {
-                USP_NS.Module1.efq(*((int*)copy));
-                USP_NS.Module1.delete((void*)copy);
+                Module1.efq(*((int*)copy));
+                Module1.delete((void*)copy);
             }
         }
 
@@ -1000,10 +1000,10 @@ namespace USP_NS
                 // All four vectors are read from the statistics of the parent style once, before
                 // the loop. Every facies entry below takes its values from these same vectors.
                 DsStatistics* statistics = (DsStatistics*)((byte*)style + 2224);
-                DoubleVector* first_values = USP_NS.Module1.fzd(statistics);
-                IntVector* first_counts = USP_NS.Module1.fov(statistics);
-                DoubleVector* second_values = USP_NS.Module1.gcp(statistics);
-                IntVector* second_counts = USP_NS.Module1.fow(statistics);
+                DoubleVector* first_values = Module1.fzd(statistics);
+                IntVector* first_counts = Module1.fov(statistics);
+                DoubleVector* second_values = Module1.gcp(statistics);
+                IntVector* second_counts = Module1.fow(statistics);
                 int index = 0;
                 while (true)
                 {
@@ -1028,60 +1028,60 @@ namespace USP_NS
                     {
                         break;
                     }
-                    Interpolate3Style* facies_style = USP_NS.Module1.foi((Interpolate3Styles*)((byte*)style + 924), index);
+                    Interpolate3Style* facies_style = Module1.foi((Interpolate3Styles*)((byte*)style + 924), index);
                     // Null entries are skipped but still advance the index, so later facies keep
                     // their positions.
                     if (facies_style != null)
                     {
-                        int code = USP_NS.Module1.fjn(facies_style);
+                        int code = Module1.fjn(facies_style);
                         DsFraction* fraction = (DsFraction*)((byte*)facies_style + 1616);
 
                         double first_value;
                         // Each statistic is looked up by facies code, not by loop index. A code at
                         // or past the end of a vector gets zero instead of an out-of-range read,
                         // so facies with no recorded statistics are reset to zero.
-                        if (code < USP_NS.Module1.csy((cp*)first_values))
+                        if (code < Module1.csy((cp*)first_values))
                         {
-                            first_value = *USP_NS.Module1.isi((std.dd*)first_values, (uint)code);
+                            first_value = *Module1.isi((std.dd*)first_values, (uint)code);
                         }
                         else
                         {
                             first_value = 0d;
                         }
-                        USP_NS.Module1.gco(fraction, first_value);
+                        Module1.gco(fraction, first_value);
 
                         int first_count;
-                        if (code < USP_NS.Module1.cqt((cm*)first_counts))
+                        if (code < Module1.cqt((cm*)first_counts))
                         {
-                            first_count = *USP_NS.Module1.isg((std.dq*)first_counts, (uint)code);
+                            first_count = *Module1.isg((std.dq*)first_counts, (uint)code);
                         }
                         else
                         {
                             first_count = 0;
                         }
-                        USP_NS.Module1.gcn(fraction, first_count);
+                        Module1.gcn(fraction, first_count);
 
                         double second_value;
-                        if (code < USP_NS.Module1.csy((cp*)second_values))
+                        if (code < Module1.csy((cp*)second_values))
                         {
-                            second_value = *USP_NS.Module1.isi((std.dd*)second_values, (uint)code);
+                            second_value = *Module1.isi((std.dd*)second_values, (uint)code);
                         }
                         else
                         {
                             second_value = 0d;
                         }
-                        USP_NS.Module1.gcm(fraction, second_value);
+                        Module1.gcm(fraction, second_value);
 
                         int second_count;
-                        if (code < USP_NS.Module1.cqt((cm*)second_counts))
+                        if (code < Module1.cqt((cm*)second_counts))
                         {
-                            second_count = *USP_NS.Module1.isg((std.dq*)second_counts, (uint)code);
+                            second_count = *Module1.isg((std.dq*)second_counts, (uint)code);
                         }
                         else
                         {
                             second_count = 0;
                         }
-                        USP_NS.Module1.gcl(fraction, second_count);
+                        Module1.gcl(fraction, second_count);
                     }
                     index = index + 1;
                 }

@@ -72,7 +72,7 @@ namespace USP_NS {
 			PillarGridSubject* grid = getAPillarGridSubject();
 			if (grid == null)
 				return null;
-			return SubjectFunctions.getFaultFolder(grid);
+			return Module1.getFaultFolder(grid);
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace USP_NS {
 		protected PillarGridSubject* getAPillarGridSubject()
 		{
 			ProcessSubject* process = (ProcessSubject*)base.getProcess();
-			ModelProcess* model_process = SubjectFunctions.getModelProcess(process);
+			ModelProcess* model_process = Module1.getModelProcess(process);
 			if (model_process == null)
 				return null;
 			return model_process->getPillarGridSubject();
@@ -94,7 +94,7 @@ namespace USP_NS {
 		protected FaultsPropertyFolder* getFaultsPropertyFolder(bool can_create)
 		{
 			ProcessSubject* process = (ProcessSubject*)base.getProcess();
-			ModelProcess* model_process = SubjectFunctions.getModelProcess(process);
+			ModelProcess* model_process = Module1.getModelProcess(process);
 			if (model_process == null)
 				return null;
 

@@ -56,13 +56,13 @@ namespace USP_NS
             // Reinterprets the process as its Identifyable part at a fixed byte offset, so this
             // must match the native layout of ProcessSubject.
             Identifyable* _identifyable = ( _process != null ) ? (Identifyable*)( (byte*)_process + 4 ) : null;
-            ModelProcess* _model_process = NativeMethods.findModelProcess( _identifyable );
+            ModelProcess* _model_process = Module1.findModelProcess( _identifyable );
             if ( _model_process != null )
             {
-                PillarGridSubject* _grid = NativeMethods.getPillarGrid( _model_process );
+                PillarGridSubject* _grid = Module1.getPillarGrid( _model_process );
                 if ( _grid != null )
                 {
-                    return NativeMethods.getPropertyFolder( (BaseGridSubject*)_grid );
+                    return Module1.getPropertyFolder( (BaseGridSubject*)_grid );
                 }
             }
             return null;
@@ -82,9 +82,9 @@ namespace USP_NS
                     KidTag* _tag = (KidTag*)( ( (UiBitmapComboBox)this.property_list_ ).getList().getKidTag() );
                     // Writing and rebuilding only on a real change means reselecting the same
                     // property does not rebuild the lithology table.
-                    if ( NativeMethods.tagsDiffer( _tag, NativeMethods.getThicknessProperty( _calc ) ) )
+                    if ( Module1.tagsDiffer( _tag, Module1.getThicknessProperty( _calc ) ) )
                     {
-                        NativeMethods.setThicknessProperty( _calc, _tag );
+                        Module1.setThicknessProperty( _calc, _tag );
                         this.table_.rebuildTable( _calc,
                                                 this.property_list_,
                                                 FpCalcDialogTabType.FPM_THICKNESS_TAB );
@@ -106,9 +106,9 @@ namespace USP_NS
                     bool _check = this.chk_equal_zones_.Checked;
                     // Compares against the stored flag so a click that leaves the value unchanged
                     // does not rebuild the table.
-                    if ( _check != NativeMethods.getUseEqualZones( _calc ) )
+                    if ( _check != Module1.getUseEqualZones( _calc ) )
                     {
-                        NativeMethods.setUseEqualZones( _calc, _check );
+                        Module1.setUseEqualZones( _calc, _check );
                         this.table_.rebuildTable( _calc,
                                                 this.property_list_,
                                                 FpCalcDialogTabType.FPM_THICKNESS_TAB );

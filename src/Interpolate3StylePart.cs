@@ -252,7 +252,7 @@ namespace USP_NS
 			Interpolate3Style*	style = getActiveStyle();
 			// The cokriging tab follows the stored style rather than the method, and it is hidden
 			// when there is no active style.
-			bool	is_active = (style != null && Native.hasCokriging(style));
+			bool	is_active = (style != null && Module1.hasCokriging(style));
 
 			if(is_active == true)
 			{
@@ -354,7 +354,7 @@ namespace USP_NS
 			if(code == Int32.MaxValue)
 				return null;
 
-			return Native.getCodeStyle(zone_style, code, true);
+			return Module1.getCodeStyle(zone_style, code, true);
 		}
 		//++
 		protected geoEnums.GlobalInterpType getMethod()
@@ -364,12 +364,12 @@ namespace USP_NS
 		//++
 		protected unsafe Interpolate3Style*	getCopyZoneStyle()
 		{
-			return Native.toInterpolate3Style(*(int*)copy_zone_style_);
+			return Module1.toInterpolate3Style(*(int*)copy_zone_style_);
 		}
 		//++
 		protected unsafe Interpolate3Style*	getCopyCodeStyle()
 		{
-			return Native.toInterpolate3Style(*(int*)copy_code_style_);
+			return Module1.toInterpolate3Style(*(int*)copy_code_style_);
 		}
 		//++
 		protected unsafe void setCopyZoneStyle(Interpolate3Style* zone_style)
@@ -379,7 +379,7 @@ namespace USP_NS
 			if(zone_style != null)
 			{
 				// The handle stores the address 4 bytes past the style, not the style itself.
-				// getCopyZoneStyle turns the stored value back through Native.toInterpolate3Style,
+				// getCopyZoneStyle turns the stored value back through Module1.toInterpolate3Style,
 				// so the offset here and the read there must stay paired.
 				zone_style_ptr = (Interpolate3Style*)((int)zone_style + 4);
 			}
@@ -388,8 +388,8 @@ namespace USP_NS
 
 			// The new reference is added before the old one is released. Storing the style that is
 			// already held therefore never lets its count drop to zero in between.
-			Native.addReference((Shared*)zone_style_ptr);
-			Native.releaseReference(*(int*)ptr);
+			Module1.addReference((Shared*)zone_style_ptr);
+			Module1.releaseReference(*(int*)ptr);
 			*(int*)ptr = (int)zone_style_ptr;
 		}
 		//++
@@ -408,8 +408,8 @@ namespace USP_NS
 
 			// Add before release, as in setCopyZoneStyle, so copying the same code style twice
 			// keeps it alive.
-			Native.addReference((Shared*)code_style_ptr);
-			Native.releaseReference(*(int*)ptr);
+			Module1.addReference((Shared*)code_style_ptr);
+			Module1.releaseReference(*(int*)ptr);
 			*(int*)ptr = (int)code_style_ptr;
 		}
 		//++
@@ -453,7 +453,7 @@ namespace USP_NS
 						cb_method_.getList().addEnum("Indicator kriging", grey_bitmap, (uint) geoEnums.GlobalInterpType.GIT_INDICATOR_KRIGING);
 					}
 
-					cb_method_.getList().addEnum(new string(Native.getMethodDescription(geoEnums.GlobalInterpType.GIT_MPS_FILTERSIM)), grey_bitmap, (uint) geoEnums.GlobalInterpType.GIT_MPS_FILTERSIM);
+					cb_method_.getList().addEnum(new string(Module1.getMethodDescription(geoEnums.GlobalInterpType.GIT_MPS_FILTERSIM)), grey_bitmap, (uint) geoEnums.GlobalInterpType.GIT_MPS_FILTERSIM);
 				}
 				else
 				{
@@ -463,8 +463,8 @@ namespace USP_NS
 					if(is_upscaled_ == true)
 					{
 						// 'Kriging interpolation' is offered only when
-						// Native.useKrigingInterpolation allows it.
-						if(Native.useKrigingInterpolation() == true)
+						// Module1.useKrigingInterpolation allows it.
+						if(Module1.useKrigingInterpolation() == true)
 						{
 							cb_method_.getList().addEnum("Kriging interpolation", pale_bitmap, (uint) geoEnums.GlobalInterpType.GIT_FIND);
 						}
@@ -641,9 +641,9 @@ namespace USP_NS
 
 			geoEnums.GlobalInterpType method = getMethod();
 
-			chk_use_dan_trans_.Visible		= enable_controls == true && is_discrete_ == false && Native.canUseDanTransform(method);
+			chk_use_dan_trans_.Visible		= enable_controls == true && is_discrete_ == false && Module1.canUseDanTransform(method);
 
-			chk_use_dan_variogram_.Visible	= enable_controls == true && Native.canUseDanVariogram(method);
+			chk_use_dan_variogram_.Visible	= enable_controls == true && Module1.canUseDanVariogram(method);
 
 			chk_use_dan_fractions_.Visible	= enable_controls == true && (
 												method == geoEnums.GlobalInterpType.GIT_SISIM_BOOL ||
@@ -689,7 +689,7 @@ namespace USP_NS
 
 			// The modeling flag is always written. The remaining settings are stored only for a
 			// modeled zone, so a locked zone keeps what it had.
-			Native.setDoModeling(style, do_it);
+			Module1.setDoModeling(style, do_it);
 
 			if(do_it == true)
 			{
@@ -697,26 +697,26 @@ namespace USP_NS
 				{
 					// Without zones, chk_together_ chooses between a shared and an independent
 					// model. Checked means not independent.
-					Native.setIndependent(style, (chk_together_.Checked == false));
+					Module1.setIndependent(style, (chk_together_.Checked == false));
 				}
 
 				// The use-codes flag is written only while its checkbox is active, so an inactive
 				// box leaves the stored choice as it was.
 				if(canUseCodes() == true && ClrDialogHelper.isActive(chk_use_codes_) == true)
 				{
-					Native.setUseCodes(&(style->zns_facies_distrib_styles_), useCodes());
+					Module1.setUseCodes(&(style->zns_facies_distrib_styles_), useCodes());
 				}
 
 				if(useCodes() == true)
 				{
-					Native.setFaciesTag(&style->zns_facies_distrib_styles_, (KidTag*) cb_facies_list_.getList().getKidTag());
+					Module1.setFaciesTag(&style->zns_facies_distrib_styles_, (KidTag*) cb_facies_list_.getList().getKidTag());
 				}
 
 				if(useCodes() == true)
 				{
 					// The facies tag and code index are stored before applyCode writes the active
 					// code's settings. getActiveCode gives Int32.MaxValue when codes are off.
-					Native.setCodeIndex(style, cb_facies_code_.getSelected());
+					Module1.setCodeIndex(style, cb_facies_code_.getSelected());
 				}
 
 				applyCode(style, getActiveCode());
@@ -752,17 +752,17 @@ namespace USP_NS
 			// The flag is read once from the active zone before the loop. Every zone then gets its
 			// opposite, so the zones end up all locked or all unlocked whatever mix they had.
 			// Example: active zone modeled, two others locked: all three end up locked.
-			bool	flag = Native.doModeling(style0);
+			bool	flag = Module1.doModeling(style0);
 			int		i;
 
 			for(i=0; i<mstyle->ss_styles_.Size(); ++i)
 			{
-				Interpolate3Style*	style = Native.getStyleAt(&(mstyle->ss_styles_), i);
+				Interpolate3Style*	style = Module1.getStyleAt(&(mstyle->ss_styles_), i);
 				
 				if(style != null)
 				{
 					bool	do_it = (flag == false);
-					Native.setDoModeling(style, do_it);
+					Module1.setDoModeling(style, do_it);
 				}
 			}
 		}
@@ -802,7 +802,7 @@ namespace USP_NS
 				if(src_style == null)
 					return;
 
-				Native.copyStyle(dest_style, src_style);
+				Module1.copyStyle(dest_style, src_style);
 
 				resetSelectedZone();
 				updateZoneButtonsDependencies();
@@ -826,11 +826,11 @@ namespace USP_NS
 				int		i;
 				for(i=0; i<mstyle->ss_styles_.Size(); ++i)
 				{
-					Interpolate3Style*	style = Native.getStyleAt(&(mstyle->ss_styles_), i);
+					Interpolate3Style*	style = Module1.getStyleAt(&(mstyle->ss_styles_), i);
 					
 					if(style != null)
 					{
-						Native.copyStyle(style, src_style);
+						Module1.copyStyle(style, src_style);
 					}
 				}
 
@@ -915,7 +915,7 @@ namespace USP_NS
 				if(src_style == null)
 					return;
 
-				Native.copyStyle(dest_style, src_style);
+				Module1.copyStyle(dest_style, src_style);
 
 				resetSelectedCode();
 				updateCodeButtonsDependencies();
@@ -943,7 +943,7 @@ namespace USP_NS
 				if(prop_sbj == null)
 					return;
 
-				if(Native.getPropertyData((NamedSubject*)prop_sbj, true) == null)
+				if(Module1.getPropertyData((NamedSubject*)prop_sbj, true) == null)
 					return;
 
 				PillarGridSubject*	pg_sbj = getActivePillarGrid();
@@ -951,7 +951,7 @@ namespace USP_NS
 					return;
 
 				Property*	prop;
-				Property*	prop_cl = Native.getProperty((BasePropertySubject*)prop_sbj, true);
+				Property*	prop_cl = Module1.getProperty((BasePropertySubject*)prop_sbj, true);
 				if(prop_cl != null)
 				{
 					// Same 4-byte offset as for the copy styles, applied to the property before
@@ -963,21 +963,21 @@ namespace USP_NS
 					prop = null;
 				}
 
-				BoolVector*	sel_codes = Native.getSelectedCodes(zone_style, Native.getIdentity((Identifyable*)prop), Native.getGrid((BaseGridSubject*)pg_sbj, true));
+				BoolVector*	sel_codes = Module1.getSelectedCodes(zone_style, Module1.getIdentity((Identifyable*)prop), Module1.getGrid((BaseGridSubject*)pg_sbj, true));
 
 				int			i;
-				for(i=0; i<Native.boolVectorSize(sel_codes); ++i)
+				for(i=0; i<Module1.boolVectorSize(sel_codes); ++i)
 				{
 					// Each entry of the bool vector is read as one byte. A nonzero byte marks the
 					// code at that position as selected for this zone and grid.
-					byte	is_selected = *(byte*)Native.boolVectorAt(sel_codes, (uint)i);
+					byte	is_selected = *(byte*)Module1.boolVectorAt(sel_codes, (uint)i);
 
 					if(is_selected != 0)
 					{
-						Interpolate3Style*	code_style = Native.getCodeStyle(zone_style, i, true);
+						Interpolate3Style*	code_style = Module1.getCodeStyle(zone_style, i, true);
 						if(code_style != null)
 						{
-							Native.copyStyle(code_style, src_style);
+							Module1.copyStyle(code_style, src_style);
 						}
 					}
 				}
@@ -1050,8 +1050,8 @@ namespace USP_NS
 					if(style == null)
 						return;
 
-					bool	flag = !Native.doModeling(style);
-					Native.setDoModeling(style, flag);
+					bool	flag = !Module1.doModeling(style);
+					Module1.setDoModeling(style, flag);
 				}
 
 				// Code settings are reloaded only when the zone is modeled. The tabs are hidden
@@ -1210,20 +1210,20 @@ namespace USP_NS
 			shared.Handle*	zone_style = copy_zone_style_;
 			if(zone_style != null)
 			{
-				Native.releaseReference(*(int*)zone_style);
-				Native.delete(zone_style);
+				Module1.releaseReference(*(int*)zone_style);
+				Module1.delete(zone_style);
 			}
 			shared.Handle*	code_style = copy_code_style_;
 			if(code_style != null)
 			{
-				Native.releaseReference(*(int*)code_style);
-				Native.delete(code_style);
+				Module1.releaseReference(*(int*)code_style);
+				Module1.delete(code_style);
 			}
 			shared.Handle*	mstyle = style_;
 			if(mstyle != null)
 			{
-				Native.releaseReference(*(int*)mstyle);
-				Native.delete(mstyle);
+				Module1.releaseReference(*(int*)mstyle);
+				Module1.delete(mstyle);
 			}
 		}
 		// ================================================================================
@@ -1364,7 +1364,7 @@ namespace USP_NS
 						Interpolate3Style*	zone_style =
 							getZoneStyleAt((ZoneSubject*) cb_zone_list_.getZoneAt(i));
 
-						if(zone_style != null && Native.doModeling(zone_style))
+						if(zone_style != null && Module1.doModeling(zone_style))
 						{
 							using(UiUserControl.DisableEventScope	local_scope =
 								new UiUserControl.DisableEventScope(this))
@@ -1798,12 +1798,12 @@ namespace USP_NS
 				identifyable = (Identifyable*)((int)subject + 4);
 			}
 
-			return Native.asPropertySubject(identifyable);
+			return Module1.asPropertySubject(identifyable);
 		}
 		//++
 		public unsafe ModelingStyle* getStyle()
 		{
-			return Native.toModelingStyle(*(int*)style_);
+			return Module1.toModelingStyle(*(int*)style_);
 		}
 		//++
 		public int getActiveCode()
@@ -1859,7 +1859,7 @@ namespace USP_NS
 
 			Interpolate3Style*	edit_style = getActiveStyle();
 
-			return edit_style == null ? false : Native.followedByLogarithm((InterpolateStyle*)edit_style);
+			return edit_style == null ? false : Module1.followedByLogarithm((InterpolateStyle*)edit_style);
 		}
 		//++
 		[return:MarshalAs(UnmanagedType.U1)]
@@ -1872,7 +1872,7 @@ namespace USP_NS
 
 			Interpolate3Style*	edit_style = getActiveStyle();
 
-			return edit_style == null ? false : Native.followedByNormalScore(&edit_style->ids_distribution_style_);
+			return edit_style == null ? false : Module1.followedByNormalScore(&edit_style->ids_distribution_style_);
 		}
 		// ================================================================================
 		// local member functions
@@ -1883,7 +1883,7 @@ namespace USP_NS
 			// Each slot is a 4-byte native cell holding an int handle value, set to 0 until a
 			// style is stored. If the allocation gives null, null is returned and
 			// releaseSharedPtrs later skips that slot.
-			shared.Handle*	ptr = (shared.Handle*) Native.@new(4u);
+			shared.Handle*	ptr = (shared.Handle*) Module1.@new(4u);
 
 			bool	do_return = true;
 			try
@@ -1905,7 +1905,7 @@ namespace USP_NS
 				// cell is freed here instead of being lost.
 				if(do_return == true)
 				{
-					Native.delete(ptr);
+					Module1.delete(ptr);
 				}
 			}
 		}

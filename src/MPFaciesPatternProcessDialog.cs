@@ -199,13 +199,13 @@ namespace USP_NS
             {
                 num1 = 0;
             }
-            MPFaciesPatternProcess* patternProcessPtr = USP_NS.Module1.hvr((UiModels_NS.Identifyable*) num1);
+            MPFaciesPatternProcess* patternProcessPtr = Module1.hvr((UiModels_NS.Identifyable*) num1);
             // If no pattern process is found, this returns null without calling hvt.
             if (patternProcessPtr == null)
             {
                 return null;
             }
-            return USP_NS.Module1.hvt(patternProcessPtr);
+            return Module1.hvt(patternProcessPtr);
         }
     }
 }

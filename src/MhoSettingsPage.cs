@@ -33,15 +33,15 @@ namespace USP_NS
           MakeHorizonsStyle *               style;
 
           pro = (ProcessSubject *) getProcess ();
-          mpro = NativeFunctions.getModelProcess (pro != null ? (Identifyable *) & pro->identifyable : null);
+          mpro = Module1.getModelProcess (pro != null ? (Identifyable *) & pro->identifyable : null);
           if (mpro == null)
             return (false);
 
-          pgm = NativeFunctions.getPillarGrid (mpro);
+          pgm = Module1.getPillarGrid (mpro);
           if (pgm == null)
             return (false);
 
-          if (NativeFunctions.getGrid (pgm) == null)
+          if (Module1.getGrid (pgm) == null)
             return (false);
 
           // The true argument is passed only here; resetStyle calls getStyleEx without it.
@@ -53,19 +53,19 @@ namespace USP_NS
           // and is treated as the opposite of resample.
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (radio_surface_resample_))
             {
-              NativeFunctions.doResample (style, radio_surface_resample_.Checked);
+              Module1.doResample (style, radio_surface_resample_.Checked);
             }
           // Only a checked radio button writes the method. If neither interpolation radio is
           // checked and active, the stored interpolation method stays unchanged.
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (radio_interp_min_curv_))
             {
               if (radio_interp_min_curv_.Checked)
-                NativeFunctions.setInterpMethod (style, geoEnums.GlobalInterpType.MIN_CURVATURE);
+                Module1.setInterpMethod (style, geoEnums.GlobalInterpType.MIN_CURVATURE);
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (radio_interp_convergent_))
             {
               if (radio_interp_convergent_.Checked)
-                NativeFunctions.setInterpMethod (style, geoEnums.GlobalInterpType.CONVERGENT);
+                Module1.setInterpMethod (style, geoEnums.GlobalInterpType.CONVERGENT);
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (cb_local_radius_))
             {
@@ -75,80 +75,80 @@ namespace USP_NS
               // turns auto radius on, every other entry turns it off. resetStyle maps back as 0
               // for auto and 1 otherwise, so the combo's entries must keep that order.
               do_auto_radius = (Byte) (cb_local_radius_.getInt () == (int) geoEnums.LocalInterpType.GAUSSIAN_FIXED ? 1 : 0); // not same as radio boolean...
-              NativeFunctions.autoRadius (style,
+              Module1.autoRadius (style,
                   do_auto_radius != 0);
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (cb_local_interp_))
-            NativeFunctions.setLocalInterp (style,
+            Module1.setLocalInterp (style,
                 (geoEnums.LocalInterpType) cb_local_interp_.getInt ());
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (cb_interp_exp_))
-            NativeFunctions.setInterpExponent (style,
+            Module1.setInterpExponent (style,
                 cb_interp_exp_.getInt ());
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (cb_global_interp_))
-            NativeFunctions.setGlobalInterp (style,
+            Module1.setGlobalInterp (style,
                 (geoEnums.GlobalInterpType) cb_global_interp_.getInt ());
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (cb_global_faults_))
-            NativeFunctions.setGlobalFaults (style,
+            Module1.setGlobalFaults (style,
                 (geoEnums.EulerMethod) cb_global_faults_.getInt ());
 
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_use_pre_smoothing_))
             {
-              NativeFunctions.usePreSmoothing (style,
+              Module1.usePreSmoothing (style,
                   chk_use_pre_smoothing_.Checked);
             }
 
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (cb_no_pre_smoothing_))
-            NativeFunctions.setNoPreSmoothing (style,
+            Module1.setNoPreSmoothing (style,
                 cb_no_pre_smoothing_.getInt ());
 
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_use_locked_radius_))
             {
-              NativeFunctions.useLockedRadius (style,
+              Module1.useLockedRadius (style,
                   chk_use_locked_radius_.Checked);
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (ed_locked_radius_))
             {
-              NativeFunctions.setLockedRadius (style,
+              Module1.setLockedRadius (style,
                   ed_locked_radius_.getInt ());
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_interp_force_values_))
             {
-              NativeFunctions.forceValues (style,
+              Module1.forceValues (style,
                   chk_interp_force_values_.Checked);
             }
           // The value is written before its enable flag. Both are independent setters, so the
           // order does not link them.
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (ed_local_max_dz_))
             {
-              NativeFunctions.setLocalMaxDz (style,
+              Module1.setLocalMaxDz (style,
                   ed_local_max_dz_.getDouble ());
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_use_local_max_dz_))
             {
-              NativeFunctions.useLocalMaxDz (style,
+              Module1.useLocalMaxDz (style,
                   chk_use_local_max_dz_.Checked);
             }
 
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_iconize_points_))
             {
-              NativeFunctions.iconizePoints (style,
+              Module1.iconizePoints (style,
                   chk_iconize_points_.Checked);
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_use_collapse_))
             {
-              NativeFunctions.useCollapse (style,
+              Module1.useCollapse (style,
                   chk_use_collapse_.Checked);
             }
 
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (ed_collapse_))
             {
-              NativeFunctions.setCollapse (style,
+              Module1.setCollapse (style,
                   ed_collapse_.getDouble ());
             }
 
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_allow_input_outside_))
             {
-              NativeFunctions.allowInputOutside (style,
+              Module1.allowInputOutside (style,
                   chk_allow_input_outside_.Checked);
             }
 
@@ -156,17 +156,17 @@ namespace USP_NS
           // the same way resetStyle sets the two.
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (radio_match_by_name_))
             {
-              NativeFunctions.matchByName (style,
+              Module1.matchByName (style,
                   radio_match_by_name_.Checked);
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_use_lock_on_resampled_))
             {
-              NativeFunctions.useLockOnResampled (style,
+              Module1.useLockOnResampled (style,
                   chk_use_lock_on_resampled_.Checked);
             }
           if (UiBaseDialogs_NS.ClrDialogHelper.isActive (chk_use_match_log_))
             {
-              NativeFunctions.useMatchLog (style,
+              Module1.useMatchLog (style,
                   chk_use_match_log_.Checked);
             }
 
@@ -334,55 +334,55 @@ namespace USP_NS
 
           if (style != null)
             {
-              Byte do_resample     = (Byte) (NativeFunctions.doResample (style) == true ? 1 : 0);
+              Byte do_resample     = (Byte) (Module1.doResample (style) == true ? 1 : 0);
               radio_surface_resample_.Checked = do_resample != 0;
 
               // The second radio is set explicitly as the negation so the pair never shows both on
               // or both off.
-              Byte do_use          = (Byte) (NativeFunctions.doResample (style) == false ? 1 : 0);
+              Byte do_use          = (Byte) (Module1.doResample (style) == false ? 1 : 0);
               radio_surface_use_.Checked = do_use != 0;
 
               // When the stored method is neither CONVERGENT nor MIN_CURVATURE, both radios end up
               // unchecked.
-              Byte use_convergent  = (Byte) (NativeFunctions.getInterpMethod (style) == geoEnums.GlobalInterpType.CONVERGENT ? 1 : 0);
-              Byte use_min_curv    = (Byte) (NativeFunctions.getInterpMethod (style) == geoEnums.GlobalInterpType.MIN_CURVATURE ? 1 : 0);
+              Byte use_convergent  = (Byte) (Module1.getInterpMethod (style) == geoEnums.GlobalInterpType.CONVERGENT ? 1 : 0);
+              Byte use_min_curv    = (Byte) (Module1.getInterpMethod (style) == geoEnums.GlobalInterpType.MIN_CURVATURE ? 1 : 0);
 
               radio_interp_min_curv_.Checked = use_min_curv != 0;
               radio_interp_convergent_.Checked = use_convergent != 0;
 
-              ed_locked_radius_.setValue ((Int32) NativeFunctions.getLockedRadius (style));
-              chk_use_locked_radius_.Checked = (Boolean) NativeFunctions.useLockedRadius (style);
+              ed_locked_radius_.setValue ((Int32) Module1.getLockedRadius (style));
+              chk_use_locked_radius_.Checked = (Boolean) Module1.useLockedRadius (style);
 
-              chk_interp_force_values_.Checked = NativeFunctions.forceValues (style);
+              chk_interp_force_values_.Checked = Module1.forceValues (style);
 
               // Inverse of the mapping in apply: auto radius gives 0 and a fixed radius gives 1.
               // Changing either side alone makes a saved style reload with the other setting.
-              val = !NativeFunctions.autoRadius (style) ? 1 : 0;
+              val = !Module1.autoRadius (style) ? 1 : 0;
               cb_local_radius_.setValue (val);
-              cb_local_interp_.setValue ((Int32) NativeFunctions.getLocalInterp (style));
+              cb_local_interp_.setValue ((Int32) Module1.getLocalInterp (style));
 
-              cb_interp_exp_.setValue (NativeFunctions.getInterpExponent (style));
+              cb_interp_exp_.setValue (Module1.getInterpExponent (style));
 
-              cb_global_interp_.setValue ((Int32) NativeFunctions.getGlobalInterp (style));
-              cb_global_faults_.setValue ((Int32) NativeFunctions.getGlobalFaults (style));
+              cb_global_interp_.setValue ((Int32) Module1.getGlobalInterp (style));
+              cb_global_faults_.setValue ((Int32) Module1.getGlobalFaults (style));
 
-              chk_use_pre_smoothing_.Checked = (Boolean) NativeFunctions.usePreSmoothing (style);
-              cb_no_pre_smoothing_.setValue ((Int32) NativeFunctions.getNoPreSmoothing (style));
-              chk_iconize_points_.Checked = (Boolean) NativeFunctions.iconizePoints (style);
-              chk_use_collapse_.Checked = (Boolean) NativeFunctions.useCollapse (style);
-              ed_collapse_.setValue (NativeFunctions.getCollapse (style));
-              chk_allow_input_outside_.Checked = (Boolean) NativeFunctions.allowInputOutside (style);
-              chk_use_local_max_dz_.Checked = (Boolean) NativeFunctions.useLocalMaxDz (style);
-              ed_local_max_dz_.setValue (NativeFunctions.getLocalMaxDz (style));
+              chk_use_pre_smoothing_.Checked = (Boolean) Module1.usePreSmoothing (style);
+              cb_no_pre_smoothing_.setValue ((Int32) Module1.getNoPreSmoothing (style));
+              chk_iconize_points_.Checked = (Boolean) Module1.iconizePoints (style);
+              chk_use_collapse_.Checked = (Boolean) Module1.useCollapse (style);
+              ed_collapse_.setValue (Module1.getCollapse (style));
+              chk_allow_input_outside_.Checked = (Boolean) Module1.allowInputOutside (style);
+              chk_use_local_max_dz_.Checked = (Boolean) Module1.useLocalMaxDz (style);
+              ed_local_max_dz_.setValue (Module1.getLocalMaxDz (style));
 
               // The kid-tag radio is checked when matching is not by name. The two flags are
               // complements.
-              Byte use_name        = (Byte) (NativeFunctions.matchByName (style) == false ? 1 : 0);
+              Byte use_name        = (Byte) (Module1.matchByName (style) == false ? 1 : 0);
               radio_match_by_kidtag_.Checked = use_name != 0;
-              Byte use_kidtag      = (Byte) (NativeFunctions.matchByName (style) == true ? 1 : 0); ;
+              Byte use_kidtag      = (Byte) (Module1.matchByName (style) == true ? 1 : 0); ;
               radio_match_by_name_.Checked = use_kidtag != 0;
-              chk_use_lock_on_resampled_.Checked = (Boolean) NativeFunctions.useLockOnResampled (style);
-              chk_use_match_log_.Checked = NativeFunctions.useMatchLog (style);
+              chk_use_lock_on_resampled_.Checked = (Boolean) Module1.useLockOnResampled (style);
+              chk_use_match_log_.Checked = Module1.useMatchLog (style);
             }
         }
         #endregion Methods

@@ -374,7 +374,7 @@ internal partial class SulExecutePage : SulExecutePage_Design
             // With no process there is no VSH to check, so the style stays as it is.
             if (prc != null)
             {
-                bool has_vsh = NativeHelpers.processHasVsh(prc);
+                bool has_vsh = Module1.processHasVsh(prc);
                 // The style must be reset before updateDependencies, which reads the new state.
                 resetStyle(getStyleEx(has_vsh));
                 updateDependencies();
@@ -500,7 +500,7 @@ internal partial class SulExecutePage : SulExecutePage_Design
         // The Identifyable view starts 4 bytes into the NamedSubject. An empty drop site passes
         // null through instead of an offset null pointer.
         if (tmp0 != null) { tmp2 = ((byte*)tmp0) + 4; } else { tmp2 = null; }
-        return NativeHelpers.toPointsSubject(((Identifyable*)tmp2));
+        return Module1.toPointsSubject(((Identifyable*)tmp2));
     }
 
     public unsafe NamedSubject* getSelectedProperty()
@@ -516,7 +516,7 @@ internal partial class SulExecutePage : SulExecutePage_Design
         byte* tmp2;
         // The same 4-byte step as in getPoints. An empty drop site passes null, not the pointer 4.
         if (tmp0 != null) { tmp2 = ((byte*)tmp0) + 4; } else { tmp2 = null; }
-        return NativeHelpers.toWellTopsSubject(((Identifyable*)tmp2));
+        return Module1.toWellTopsSubject(((Identifyable*)tmp2));
     }
 
     public bool useExisting() { return radio_use_existing_.Checked; }

@@ -55,7 +55,7 @@ namespace USP_NS
 			if(input == null)
 				cb_attr_list_.clear();
 			else
-				NativeApi.setSubject(cb_attr_list_, NativeApi.getAttributes(input));
+				Module1.setSubject(cb_attr_list_, Module1.getAttributes(input));
 			// Runs in both branches so controls follow the new list contents.
 			updateDependencies();
 		}

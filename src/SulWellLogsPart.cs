@@ -110,7 +110,7 @@ namespace USP_NS
 		{
 			NamedSubject * prop_template = parent_.getSelectedProperty();
 			// The null check keeps a null result null instead of offsetting a null pointer.
-			return NativeApi.castDownToProperty(prop_template != null ? (Identifyable *)((byte *)prop_template + 4) : null);
+			return Module1.castDownToProperty(prop_template != null ? (Identifyable *)((byte *)prop_template + 4) : null);
 		}
 
 		public unsafe ScaleUpLogStyle * getStyleEx( [MarshalAs(UnmanagedType.U1)] bool force_create)

@@ -115,7 +115,7 @@ namespace USP_NS
 			{
 				base.onInitialize();
 
-				NativeApi.setScaleUpResMethodComponents(cb_scale_up_method_, hint_scale_up_method_hint_, false);
+				Module1.setScaleUpResMethodComponents(cb_scale_up_method_, hint_scale_up_method_hint_, false);
 				// Attribute and method changes only need the dependent controls refreshed.
 				cb_attr_list_.SelectedIndexChanged += new System.EventHandler(base.onUpdateDependencies);
 				tree_well_list_.SelectedIndexChanged += new System.EventHandler(OnWellList );
@@ -138,11 +138,11 @@ namespace USP_NS
 
 				NamedSubject * props = (NamedSubject *)cb_attr_list_.getList().getSubject();
 				// The null check keeps a null attribute null instead of offsetting a null pointer.
-				PointsAttrSubject * attr = NativeApi.castDownToPointsAttr(props != null ? (Identifyable *)((byte *)props + 4) : null);
+				PointsAttrSubject * attr = Module1.castDownToPointsAttr(props != null ? (Identifyable *)((byte *)props + 4) : null);
 
 				// Surface selection applies only to surface attributes. With no attribute
 				// selected, all surface controls are hidden.
-				bool b = attr != null && NativeApi.isSurfaceAttr(attr);
+				bool b = attr != null && Module1.isSurfaceAttr(attr);
 				list_surface_list_.Visible = b;
 				chk_surface_all_.Visible = b;
 				lbl_surface_label_.Visible = b;

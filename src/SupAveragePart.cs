@@ -55,7 +55,7 @@ namespace USP_NS
                 {
                     PropertyUpscalingStyle* upscale_style = this.property_upscale_data_.UpscaleStyle;
                     if (upscale_style == null) return;
-                    AveragingStyle* param = (AveragingStyle*)MCpp.hjl((int)upscale_style->mRepresentation);
+                    AveragingStyle* param = (AveragingStyle*)Module1.hjl((int)upscale_style->mRepresentation);
                     if (param == null) return;
                     // pokazuj tylko jesli to jest average z parametrami
                     this.edit_exponent_.Visible = param->positive_exponent_allowed_ != 0;

@@ -69,12 +69,12 @@ namespace USP_NS {
 		// Member data access
 		public PillarGridSubject* getFineGrid()
 		{
-			return SubjectFunctions.getPillarGridSubject(drop_drop_grid_fine_.getSubject());
+			return Module1.getPillarGridSubject(drop_drop_grid_fine_.getSubject());
 		}
 
 		public PillarGridSubject* getCoarseGrid()
 		{
-			return SubjectFunctions.getPillarGridSubject(drop_drop_grid_coarse_.getSubject());
+			return Module1.getPillarGridSubject(drop_drop_grid_coarse_.getSubject());
 		}
 
 		/// <summary>

@@ -24,11 +24,11 @@ namespace USP_NS
 			switch(tab)
 			{
 			case FpCalcDialogTabType.FPM_SHALE_TAB:
-				return Functions.hhp(calc, zone_tag, lith_code);
+				return Module1.hhp(calc, zone_tag, lith_code);
 			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
-				return Functions.hhn(calc, zone_tag, lith_code);
+				return Module1.hhn(calc, zone_tag, lith_code);
 			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
-				return Functions.hho(calc, zone_tag, lith_code);
+				return Module1.hho(calc, zone_tag, lith_code);
 			}
 			// Tabs other than the three above get float.MaxValue, the same value isValid refuses
 			// as a constant.
@@ -40,13 +40,13 @@ namespace USP_NS
 			switch(tab)
 			{
 			case FpCalcDialogTabType.FPM_SHALE_TAB:
-				Functions.hhm(calc, zone_tag, lith_code, weight);
+				Module1.hhm(calc, zone_tag, lith_code, weight);
 				break;
 			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
-				Functions.hhk(calc, zone_tag, lith_code, weight);
+				Module1.hhk(calc, zone_tag, lith_code, weight);
 				break;
 			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
-				Functions.hhl(calc, zone_tag, lith_code, weight);
+				Module1.hhl(calc, zone_tag, lith_code, weight);
 				break;
 			}
 		}
@@ -57,7 +57,7 @@ namespace USP_NS
 			// Returns null when allocation fails. The three ints after the first are zeroed
 			// because freeUsedPropertyValues treats fields[1] as a block to delete and must find
 			// zero if nothing was stored.
-			std.dq* vector = (std.dq*)Functions.@new(16u);
+			std.dq* vector = (std.dq*)Module1.@new(16u);
 			bool done = false;
 			try
 			{
@@ -74,7 +74,7 @@ namespace USP_NS
 			finally
 			{
 				if(!done)
-					Functions.delete(vector);
+					Module1.delete(vector);
 			}
 		}
 
@@ -91,14 +91,14 @@ namespace USP_NS
 				uint data = (uint)(fields[1]);
 				if (data != 0)
 				{
-					Functions.delete(data);
+					Module1.delete(data);
 				}
 
 				fields[1] = 0;
 				fields[2] = 0;
 				fields[3] = 0;
 				
-				Functions.delete(item);
+				Module1.delete(item);
 			}
 		}
 
@@ -141,11 +141,11 @@ namespace USP_NS
 			switch(tab)
 			{
 			case FpCalcDialogTabType.FPM_SHALE_TAB:
-				return Functions.hgm(calc);
+				return Module1.hgm(calc);
 			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
-				return Functions.hgx(calc);
+				return Module1.hgx(calc);
 			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
-				return Functions.hew(calc);
+				return Module1.hew(calc);
 			}
 			// Tabs other than the three above report equal zones as true.
 			return true;
@@ -419,13 +419,13 @@ namespace USP_NS
 			ProcessSubject *process = (ProcessSubject*)getProcess();
 			// Each step returns null when the previous one yields nothing, so any missing link
 			// gives a null folder.
-			ModelProcess *model_process = Functions.efa((Identifyable*)(process == null ? null : ((byte*)process + 4)));
+			ModelProcess *model_process = Module1.efa((Identifyable*)(process == null ? null : ((byte*)process + 4)));
 			if(model_process == null) return null;
 
-			PillarGridSubject* grid = Functions.efy(model_process);
+			PillarGridSubject* grid = Module1.efy(model_process);
 			if(grid == null) return null;
 
-			return Functions.iur((BaseGridSubject*)grid);
+			return Module1.iur((BaseGridSubject*)grid);
 		}
 
 		// Callbacks
@@ -439,9 +439,9 @@ namespace USP_NS
 					KidTag* prop_list = (KidTag*)this.property_list_.getList().getKidTag();
 					// hev and the table rebuild run only when ejz is true, but dependencies are
 					// refreshed either way.
-					if(Functions.ejz(prop_list, Functions.hgl(calc)))
+					if(Module1.ejz(prop_list, Module1.hgl(calc)))
 					{
-						Functions.hev(calc, prop_list);
+						Module1.hev(calc, prop_list);
 						this.table_.rebuildTable(calc, this.property_list_, FpCalcDialogTabType.FPM_SHALE_TAB);
 					}
 				}
@@ -459,9 +459,9 @@ namespace USP_NS
 					bool equal_zones = chk_equal_zones_.Checked;
 					// The table is rebuilt only when the checkbox differs from the stored setting,
 					// so a click that changes nothing costs no rebuild.
-					if(equal_zones != Functions.hgm(calc))
+					if(equal_zones != Module1.hgm(calc))
 					{
-						Functions.hgm(calc, equal_zones);
+						Module1.hgm(calc, equal_zones);
 						this.table_.rebuildTable(calc, this.property_list_, FpCalcDialogTabType.FPM_SHALE_TAB);
 					}
 				}
@@ -500,7 +500,7 @@ namespace USP_NS
 						// A constant equal to float.MaxValue is refused along with NaN and
 						// infinities. getWeight also returns float.MaxValue for a tab it does not
 						// handle.
-						if(value == 3.4028234663852886e+38 || Functions._finite(value) == 0)
+						if(value == 3.4028234663852886e+38 || Module1._finite(value) == 0)
 							return false;
 					}
 				}
@@ -513,7 +513,7 @@ namespace USP_NS
 					if(ClrDialogHelper.isActive(this.prop_list_))
 					{
 						KidTag* prop_list = (KidTag*)this.prop_list_.getList().getKidTag();
-						if(Functions.ekf(prop_list, Functions.ees())) return false;
+						if(Module1.ekf(prop_list, Module1.ees())) return false;
 					}
 				}
 			}
@@ -559,7 +559,7 @@ namespace USP_NS
 				{
 					// When hfh is false, every choice on the tab is disabled and the lithology
 					// controls are hidden.
-					if(Functions.hfh(calc))
+					if(Module1.hfh(calc))
 					{
 						this.radio_use_constant_.Enabled = true;
 

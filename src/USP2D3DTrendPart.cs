@@ -46,10 +46,10 @@ namespace USP_NS
                     scaling = DT2D3DTrend.Scaling.NONE;
                 }
 
-                G2DBase.gtv(local_transform, scaling);
+                Module1.gtv(local_transform, scaling);
                 // The coefficients are stored whatever the mode, even when scaling is NONE.
-                G2DBase.gtu(local_transform, getEdScaleA().getDouble());
-                G2DBase.gtt(local_transform, getEdScaleB().getDouble());
+                Module1.gtu(local_transform, getEdScaleA().getDouble());
+                Module1.gtt(local_transform, getEdScaleB().getDouble());
             }
         }
 
@@ -58,16 +58,16 @@ namespace USP_NS
             if (getChkScale() != null && getRadioScaleGeneral() != null && getRadioScaleLinear() != null && getEdScaleA() != null && getEdScaleB() != null && getChkSpline() != null)
             {
                 // Any stored mode other than NONE checks the scaling box.
-                getChkScale().Checked = G2DBase.gts(local_transform) != 0 /* NONE */ ;
-                getRadioScaleLinear().Checked = G2DBase.gts(local_transform) == DT2D3DTrend.Scaling.LINEAR;
-                getRadioScaleGeneral().Checked = (G2DBase.gts(local_transform) == DT2D3DTrend.Scaling.GENERAL);
+                getChkScale().Checked = Module1.gts(local_transform) != 0 /* NONE */ ;
+                getRadioScaleLinear().Checked = Module1.gts(local_transform) == DT2D3DTrend.Scaling.LINEAR;
+                getRadioScaleGeneral().Checked = (Module1.gts(local_transform) == DT2D3DTrend.Scaling.GENERAL);
 
-                double b = G2DBase.gtr(local_transform);
-                double a = G2DBase.gtq(local_transform);
+                double b = Module1.gtr(local_transform);
+                double a = Module1.gtq(local_transform);
 
-                // The edits are written only when G2DBase.clc accepts both values. Otherwise both
+                // The edits are written only when Module1.clc accepts both values. Otherwise both
                 // keep their current text.
-                if (G2DBase.clc(b) && G2DBase.clc(a))
+                if (Module1.clc(b) && Module1.clc(a))
                 {
                     // Edit A receives the value read by gtr and edit B the value read by gtq, the
                     // same pairing that resetAB uses.
@@ -77,7 +77,7 @@ namespace USP_NS
 
                 // The spline box is unchecked when iwl returns null. Otherwise it is the negation
                 // of gsv on that result.
-                getChkSpline().Checked = (G2DBase.iwl(local_transform) != null ? !G2DBase.gsv(G2DBase.iwl(local_transform)) : false);
+                getChkSpline().Checked = (Module1.iwl(local_transform) != null ? !Module1.gsv(Module1.iwl(local_transform)) : false);
             }
         }
 
@@ -85,13 +85,13 @@ namespace USP_NS
         {
             if (getEdScaleA() != null && getEdScaleB() != null)
             {
-                double arg1 = G2DBase.gtr(local_transform);
-                double arg = G2DBase.gtq(local_transform);
+                double arg1 = Module1.gtr(local_transform);
+                double arg = Module1.gtq(local_transform);
 
                 // Both coefficients must differ from float.MaxValue and be finite, or neither edit
                 // is touched. This keeps the pair consistent.
-                if (arg1 != float.MaxValue && G2DBase._finite(arg1) != 0 /* TRUE */)
-                    if (arg != float.MaxValue && G2DBase._finite(arg) != 0 /* TRUE */)
+                if (arg1 != float.MaxValue && Module1._finite(arg1) != 0 /* TRUE */)
+                    if (arg != float.MaxValue && Module1._finite(arg) != 0 /* TRUE */)
                     {
                         getEdScaleA().setValue(arg1);
                         getEdScaleB().setValue(arg);
@@ -106,13 +106,13 @@ namespace USP_NS
                 double arg1 = getEdScaleA().getDouble();
                 // B is read only after A passes the same float.MaxValue and finiteness test. If
                 // either fails, nothing is written to the transform and the plot is not refreshed.
-                if (arg1 != float.MaxValue && G2DBase._finite(arg1) != 0 /* TRUE */)
+                if (arg1 != float.MaxValue && Module1._finite(arg1) != 0 /* TRUE */)
                 {
                     double arg = getEdScaleB().getDouble();
-                    if (arg != float.MaxValue && G2DBase._finite(arg) != 0 /* TRUE */)
+                    if (arg != float.MaxValue && Module1._finite(arg) != 0 /* TRUE */)
                     {
-                        G2DBase.gtu(local_transform, arg1);
-                        G2DBase.gtt(local_transform, arg);
+                        Module1.gtu(local_transform, arg1);
+                        Module1.gtt(local_transform, arg);
                         resetVisibleFunction(local_transform, ui_function);
                     }
                 }
@@ -140,7 +140,7 @@ namespace USP_NS
                 else
                     sc = DT2D3DTrend.Scaling.NONE;
 
-                G2DBase.gtv(local_transform, sc);
+                Module1.gtv(local_transform, sc);
 
                 // The plotted function is refreshed after the new mode is stored, and control
                 // enabling runs last so it reflects the radio that may have just been forced.

@@ -56,17 +56,17 @@ namespace USP_NS
         in_shared = (Shared *)((nint)@in + 4);
       else
         in_shared = null;
-      // The new grid goes to shared.eeg before the old one goes to shared.efq. Both calls use the
+      // The new grid goes to Module1.eeg before the old one goes to Module1.efq. Both calls use the
       // address 4 bytes past the grid, or 0 for null. Keep this order so that assigning the grid
       // already held sees eeg before efq.
-      shared.eeg(in_shared);
+      Module1.eeg(in_shared);
       old_grid = *(uint *)holder;
       uint gc;
       if (old_grid != 0)
         gc = old_grid + 4;
       else
         gc = 0;
-      shared.efq(gc);
+      Module1.efq(gc);
       *(PillarGridSubject **)holder = @in;
     }
 
@@ -120,7 +120,7 @@ namespace USP_NS
 
     protected override unsafe bool isHiddenArgAt(int i, BaseCmd *cmd)
     {
-      if (cmd != null && !baseCmdGlobalFunctions.hnw(cmd, i))
+      if (cmd != null && !Module1.hnw(cmd, i))
       {
         // Only argument kinds 4, 6, 7 and 10 are shown. A null cmd, or hnw returning true, hides
         // the argument.

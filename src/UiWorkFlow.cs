@@ -44,8 +44,8 @@ namespace USP_NS
 					// The loop body is empty; it repeats the call for as long as it returns true,
 					// so this loop only exits once that call reports false for the subject and
 					// view.
-					while(DEBUG.subjectHasBeenOpenedFromControl(
-						DEBUG.toRefd(subject_dialogs_[cmd_data].op_FunctionCall()),
+					while(Module1.subjectHasBeenOpenedFromControl(
+						Module1.toRefd(subject_dialogs_[cmd_data].op_FunctionCall()),
 						view_))
 					{}
 					subject_dialogs_.Remove(cmd_data);
@@ -168,7 +168,7 @@ namespace USP_NS
 		{
 			updateCmd(row);
 			format();
-			if(DEBUG.toPillarGridCmd(getCmdAt(row)) != null)
+			if(Module1.toPillarGridCmd(getCmdAt(row)) != null)
 				updateKidTags();
 			base.onCellItemDropDeleted(row,cell_index);
 		}
@@ -240,7 +240,7 @@ namespace USP_NS
 
 			if(start_line >= 0)
 				for(int line = start_line; line >= 0; line--)
-					if(getRowAt(line) != null && DEBUG.toPillarGridCmd(
+					if(getRowAt(line) != null && Module1.toPillarGridCmd(
 						getCmdAt(line)) != null)
 						return getPillarGridSubjectAt(line);
 
@@ -314,7 +314,7 @@ namespace USP_NS
 
 			for(int line = 0; line < getSize(); line++)
 			{
-				if(DEBUG.toPillarGridCmd(getCmdAt(line)) != null)
+				if(Module1.toPillarGridCmd(getCmdAt(line)) != null)
 					pgs = getPillarGridSubjectAt(line);
 				updateKidTags(line,pgs);
 			}
@@ -358,7 +358,7 @@ namespace USP_NS
 			if(p_cmd == null)
 				return null;
 
-			PillarGridCmd *p_pgc = DEBUG.toPillarGridCmd(p_cmd);
+			PillarGridCmd *p_pgc = Module1.toPillarGridCmd(p_cmd);
 			if(p_pgc == null)
 				return null;
 
@@ -367,14 +367,14 @@ namespace USP_NS
 				if(cell_data.Tag != null)
 				{
 					int i = Convert.ToInt32(cell_data.Tag);
-					if(DEBUG.argType(p_pgc,i) == BaseCmd.Arg.Type.PILLAR_GRID)
+					if(Module1.argType(p_pgc,i) == BaseCmd.Arg.Type.PILLAR_GRID)
 					{
 						UniqueTag *tag = cell_data.getUniqueTag();
 						NamedSubject *p_named_subject = models_tree_get_model(
 							models,tag);
 
-						return DEBUG.toPillarGridSubject(
-							DEBUG.toIdentifyable(p_named_subject));
+						return Module1.toPillarGridSubject(
+							Module1.toIdentifyable(p_named_subject));
 					}
 				}
 			}
@@ -389,8 +389,8 @@ namespace USP_NS
 			if(grand_parent == null)
 				return null;
 
-			ParentSubject *parent = DEBUG.toParentSubject(
-				DEBUG.toIdentifyable(
+			ParentSubject *parent = Module1.toParentSubject(
+				Module1.toIdentifyable(
 				ParentSubject_getKid(grand_parent,id)));
 
 			return (parent == null) ? null : ParentSubject_getKidSubject(
@@ -415,7 +415,7 @@ namespace USP_NS
 				updateCmd(line);
 
 				NamedSubject_setEnable(subject,10,!NamedSubject_isEnabled(subject,10));
-				BaseCmd_setCalculatorCmd(subject,DEBUG.toIdentifyable(cmd),false);
+				BaseCmd_setCalculatorCmd(subject,Module1.toIdentifyable(cmd),false);
 				addUpdateNotification(cmd_data,subject);
 			}
 		}
@@ -805,8 +805,8 @@ namespace USP_NS
 			public unsafe void setCmd(BaseCmd *in_)
 			{
 				BaseCmd **_this = (BaseCmd**)cmd_.op_FunctionCall();
-				Unique_addRef(DEBUG.toUnique(in_));
-				Unique_delRef(DEBUG.toUnique(*(_this)));
+				Unique_addRef(Module1.toUnique(in_));
+				Unique_delRef(Module1.toUnique(*(_this)));
 				*(_this) = in_;
 			}
 
@@ -820,8 +820,8 @@ namespace USP_NS
 				set
 				{
 					BaseCmd **_this = (BaseCmd**)cmd_.op_FunctionCall();
-					Unique_addRef(DEBUG.toUnique(value));
-					Unique_delRef(DEBUG.toUnique(*(_this)));
+					Unique_addRef(Module1.toUnique(value));
+					Unique_delRef(Module1.toUnique(*(_this)));
 					*(_this) = value;
 				}
 			}

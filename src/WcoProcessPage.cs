@@ -18,10 +18,10 @@ namespace USP_NS
 			// Takes the Identifyable base at a fixed 4-byte offset inside NamedSubject; a null
 			// subject passes null on.
 			Identifyable* identifyable_ = subject_ != null ? (Identifyable*)((byte*)subject_ + 4) : null;
-			WellCorrelationProcess* process_ = NativeModule.findWellCorrelationProcess(identifyable_);
+			WellCorrelationProcess* process_ = Module1.findWellCorrelationProcess(identifyable_);
 			if (process_ != null)
 			{
-				NativeModule.insertWellSection(process_, true);
+				Module1.insertWellSection(process_, true);
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace f
 
 		unsafe internal static void* create(USP_NS.UiWorkFlow ui_workflow, BaseCmd *cmd)
 		{
-			IntPtr result = new IntPtr(f.Module1.@new(4));
+			IntPtr result = new IntPtr(Module1.@new(4));
 			bool done = false;
 			try
 			{
@@ -40,7 +40,7 @@ namespace f
 				// Frees the native block if an exception escaped before the handle was stored, so
 				// a failed allocation leaks nothing.
 				if (!done)
-					f.Module1.delete(result.ToPointer());
+					Module1.delete(result.ToPointer());
 			}
 		}
 

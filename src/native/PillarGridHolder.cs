@@ -4,7 +4,7 @@ namespace native
 {
   /// <summary>
   /// This owns one native cell holding a grid pointer. Both release paths pass that grid to
-  /// shared.efq (address + 4, or 0), delete the cell and null the pointer, so a repeated call does
+  /// Module1.efq (address + 4, or 0), delete the cell and null the pointer, so a repeated call does
   /// nothing.
   /// </summary>
   internal class PillarGridHolder : IDisposable
@@ -39,8 +39,8 @@ namespace native
       {
         shared.vw* h1 = th;
         uint num = *(uint*) h1;
-        shared.efq(num == 0 ? 0U : num + 4U);
-        shared.delete((void*) h1);
+        Module1.efq(num == 0 ? 0U : num + 4U);
+        Module1.delete((void*) h1);
         this.native_ = (shared.vw*) null;
       }
     }
@@ -52,8 +52,8 @@ namespace native
       {
         shared.vw* h1 = th;
         uint num = *(uint*) h1;
-        shared.efq(num == 0 ? 0U : num + 4U);
-        shared.delete((void*) h1);
+        Module1.efq(num == 0 ? 0U : num + 4U);
+        Module1.delete((void*) h1);
         this.native_ = (shared.vw*) null;
       }
     }

@@ -12,7 +12,7 @@ namespace native
 
 		public unsafe void op_Assign(HistogramDesc * @in)
 		{
-			NativeApi.assignHistogram(native_, @in);
+			Module1.assignHistogram(native_, @in);
 		}
 
         public unsafe HistogramDesc * op_FunctionCall()
@@ -31,8 +31,8 @@ namespace native
 				HistogramDesc * p = ps;
 				
 				// Contents are cleared before the object itself is deleted.
-				NativeApi.clearHistogram(p);
-				NativeApi.delete(p);
+				Module1.clearHistogram(p);
+				Module1.delete(p);
 				
 				native_ = null;
 			}
@@ -75,12 +75,12 @@ namespace native
 				
 				uint m = (uint)(*first);
 				if(m != 0)
-					NativeApi.delete((void*)m);
+					Module1.delete((void*)m);
 				*first = 0;
 				*(int*)((byte*)p + 8) = 0;
 				*(int*)((byte*)p + 12) = 0;
 
-				NativeApi.delete(p);
+				Module1.delete(p);
 				
 				// Nulling makes repeated Dispose calls and a later finalizer do nothing.
 				native_ = null;
@@ -105,7 +105,7 @@ namespace native
 
 		public unsafe DoubleVectorHolder()
 		{
-			native_ = DefaultPolicy.createDoubleVector();
+			native_ = Module1.createDoubleVector();
 		}
 
 		public unsafe DoubleVector * op_FunctionCall()
@@ -157,12 +157,12 @@ namespace native
 				
 				uint m = (uint)(*first);
 				if(m != 0)
-					NativeApi.delete((void*)m);
+					Module1.delete((void*)m);
 				*first = 0;
 				*(int*)((byte*)p + 8) = 0;
 				*(int*)((byte*)p + 12) = 0;
 
-				NativeApi.delete(p);
+				Module1.delete(p);
 				
 				native_ = null;
 			}
@@ -186,7 +186,7 @@ namespace native
 
         public unsafe UIntVectorHolder()
         {
-            native_ = DefaultPolicy.createUIntVector();
+            native_ = Module1.createUIntVector();
         }
 
         public unsafe UIntVector * op_FunctionCall()

@@ -118,7 +118,7 @@ namespace native {
         /// The native vector is created by field initialization, so every instance owns one from
         /// construction until disposal.
         /// </summary>
-        private unsafe USP_NS.COLORREFVector* native_ = DefaultPolicy.hzw();
+        private unsafe USP_NS.COLORREFVector* native_ = Module1.hzw();
         public unsafe ColorRefVectorHolder() {}
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe USP_NS.COLORREFVector* op_FunctionCall() {
@@ -172,7 +172,7 @@ namespace native {
             System.GC.SuppressFinalize(this);
         }
 
-        private unsafe USP_NS.DoubleVectorVector* native_ = DefaultPolicy.hzx();
+        private unsafe USP_NS.DoubleVectorVector* native_ = Module1.hzx();
         public unsafe DoubleVectorVectorHolder() {}
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe void op_Assign(USP_NS.DoubleVectorVector* value) {
@@ -354,7 +354,7 @@ namespace native {
         /// The native vector is created by field initialization, so every instance owns a vector
         /// from construction until disposal.
         /// </summary>
-        private unsafe BoolVector* native_ = DefaultPolicy.hzy();
+        private unsafe BoolVector* native_ = Module1.hzy();
         public unsafe BoolVectorHolder() {}
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe BoolVector* op_FunctionCall() {

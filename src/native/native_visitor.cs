@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace native
 {
 /// <summary>
-/// Owns one native COLORREFVector created by DefaultPolicy.hzw(); nullify frees it at most once
+/// Owns one native COLORREFVector created by Module1.hzw(); nullify frees it at most once
 /// because native_ is nulled afterwards.
 /// </summary>
 internal class ColorRefVectorHandle : IDisposable
@@ -56,7 +56,7 @@ internal class ColorRefVectorHandle : IDisposable
 		GC.SuppressFinalize(this);
 	}
 
-	private unsafe USP_NS.COLORREFVector* native_ = DefaultPolicy.hzw();
+	private unsafe USP_NS.COLORREFVector* native_ = Module1.hzw();
 	public unsafe ColorRefVectorHandle() {
 	}
 
@@ -210,7 +210,7 @@ internal class Vertex2VectorHandle : IDisposable
 		GC.SuppressFinalize(this);
 	}
 
-	private unsafe USP_NS.Vertex2Vector* native_ = DefaultPolicy.iag();
+	private unsafe USP_NS.Vertex2Vector* native_ = Module1.iag();
 	public unsafe Vertex2VectorHandle() {
 	}
 
@@ -225,7 +225,7 @@ internal class Vertex2VectorHandle : IDisposable
 
 internal class StringVectorHandle : IDisposable
 {
-	private unsafe StringVector* native_ = DefaultPolicy.iah();
+	private unsafe StringVector* native_ = Module1.iah();
 	public unsafe StringVectorHandle() {
 	}
 

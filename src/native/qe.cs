@@ -54,7 +54,7 @@ namespace native
         /// <summary>
         /// Allocated on construction and owned by this wrapper until release.
         /// </summary>
-        private unsafe ColorVector* native_ = DefaultPolicy.createColorVector();
+        private unsafe ColorVector* native_ = Module1.createColorVector();
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe void op_Assign(ColorVector* in_0)
         {
@@ -116,7 +116,7 @@ namespace native
             Dispose(true);
             System.GC.SuppressFinalize(this);
         }
-        private unsafe FullCenterRef* native_ = DefaultPolicy.createFullCenterRef();
+        private unsafe FullCenterRef* native_ = Module1.createFullCenterRef();
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe FullCenterRef* op_FunctionCall()
         {

@@ -11,7 +11,7 @@ namespace native
         /// <summary>
         /// (pointer to the) Function2Vector managed by this class
         /// </summary>
-        private unsafe USP_NS.Function2Vector* native_ = DefaultPolicy.iac();
+        private unsafe USP_NS.Function2Vector* native_ = Module1.iac();
 
         /// <summary>
         /// destructor

@@ -140,10 +140,10 @@ namespace native
     partial class CriticalSectionHolder : IDisposable
     {
         /// <summary>
-        /// Obtained at field initialisation from DefaultPolicy.hzs. Dispose(bool) is declared in
+        /// Obtained at field initialisation from Module1.hzs. Dispose(bool) is declared in
         /// another part of this partial class.
         /// </summary>
-        private unsafe CCriticalSection* native_ = DefaultPolicy.hzs();
+        private unsafe CCriticalSection* native_ = Module1.hzs();
         public unsafe CCriticalSection* op_FunctionCall()
         {
             return native_;

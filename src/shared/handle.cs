@@ -14,7 +14,7 @@ namespace shared
   {
    int ptr = *(int*)source;
    *(int*)target = ptr;
-   NativeGlobals.inc_refcount(ptr != 0 ? ptr + 4 : 0);
+   Module1.eeg(ptr != 0 ? ptr + 4 : 0);
   }
 
   /// <summary>
@@ -23,7 +23,7 @@ namespace shared
   public static unsafe void destruct(Handle* handle)
   {
    uint ptr = (uint)(*(int*)handle);
-   NativeGlobals.dec_refcount(ptr != 0u ? ptr + 4u : 0u);
+   Module1.efq(ptr != 0u ? ptr + 4u : 0u);
   }
  }
 }
