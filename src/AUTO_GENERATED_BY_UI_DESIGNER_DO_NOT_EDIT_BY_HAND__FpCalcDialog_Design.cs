@@ -259,7 +259,7 @@ using static Module1;
                 releaseShared(subject != null ? (uint)subject + 4u : 0u);
                 // The cell is freed only after the reference it held is released, and native_ is
                 // cleared so a second Dispose or a later finalizer does nothing.
-                delete((void*)ptr);
+                Module1.delete((void*)ptr);
                 native_ = null;
             }
         }
@@ -271,7 +271,7 @@ using static Module1;
             {
                 FaultPropCalcSubject* subject = *(FaultPropCalcSubject**)ptr;
                 releaseShared(subject != null ? (uint)subject + 4u : 0u);
-                delete((void*)ptr);
+                Module1.delete((void*)ptr);
                 native_ = null;
             }
         }
@@ -341,7 +341,7 @@ using static Module1;
             {
                 FaultPropCalculationsFolder* folder = *(FaultPropCalculationsFolder**)ptr;
                 releaseShared(folder != null ? (uint)folder + 4u : 0u);
-                delete((void*)ptr);
+                Module1.delete((void*)ptr);
                 native_ = null;
             }
         }
@@ -353,7 +353,7 @@ using static Module1;
             {
                 FaultPropCalculationsFolder* folder = *(FaultPropCalculationsFolder**)ptr;
                 releaseShared(folder != null ? (uint)folder + 4u : 0u);
-                delete((void*)ptr);
+                Module1.delete((void*)ptr);
                 native_ = null;
             }
         }

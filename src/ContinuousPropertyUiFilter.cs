@@ -1,4 +1,4 @@
-using UiBaseControls_NS.UiSubjectTree;
+using static UiBaseControls_NS.UiSubjectTree;
 using UiSubjectBaseControls_NS;
 using UiBase_NS;
 

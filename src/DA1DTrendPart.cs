@@ -10,7 +10,7 @@ namespace USP_NS
         /// Copies the coordinate-system radio buttons into the transform; a null transform is left
         /// alone.
         /// </summary>
-        unsafe protected void applyCoordinateSystem(shared.DTAlongVector* transform)
+        unsafe protected void applyCoordinateSystem(DTAlongVector* transform)
         {
             if (transform != null)
             {
@@ -375,7 +375,11 @@ namespace USP_NS
 
             base.Dispose(false);
         }
-        System.Windows.Forms.Timer timer_;
+        System.Windows.Forms.Timer timer_ = new System.Windows.Forms.Timer();
+        /// <summary>
+        /// The plot of the layout, trend_cross_plot_, under the name this code uses.
+        /// </summary>
+        UiCrossPlot_1DTrend ui_cross_plot_ { get { return trend_cross_plot_; } }
         UiEllipse ellipse_;
 
         public override void onInitialize()

@@ -730,6 +730,8 @@ namespace USP_NS
 
         protected internal UiHelper hint_main_;
 
+        protected internal UiCrossPlot_1DTrend trend_cross_plot_;
+
         /// <summary>
         /// Owns tooltips_, which is created with this container, so disposing it also disposes the
         /// tooltip provider.

@@ -4,7 +4,11 @@ namespace USP_NS
 	internal class DA2DTrendPart : DA2DTrendPart_Design, IClrDA2DTrendPart
 	{
 		private unsafe shared.rg* local_transform_;
-		private System.Windows.Forms.Timer timer_;
+		private System.Windows.Forms.Timer timer_ = new System.Windows.Forms.Timer();
+		/// <summary>
+		/// The layout holds both plots; this part shows the 2D one.
+		/// </summary>
+		private UiCrossPlot_2DTrend ui_cross_plot_ { get { return ui_cross_2Dplot_; } }
 
 		/// <summary>
 		/// Allocates the 4-byte native block whose leading int is read as the transform handle
@@ -86,7 +90,7 @@ namespace USP_NS
 		{
 			// Every handler reads the handle from the first int of local_transform_, so that
 			// pointer must be non-null while the panel is live.
-			base.onAB(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+			base.onAB(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 		}
 
 		protected void onChangedNumberOfPoints(object sender, System.EventArgs e)
@@ -120,7 +124,7 @@ namespace USP_NS
 
 		protected unsafe void onFitRegressionCurve(object sender, System.EventArgs e)
 		{
-			base.onFitRegressionCurve(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+			base.onFitRegressionCurve(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 		}
 
 		protected unsafe void onGetSurface(object sender, System.EventArgs e)
@@ -139,7 +143,7 @@ namespace USP_NS
 					crossPlot.setSubject((NamedSubject*) surfaceSubject);
 					crossPlot.setSurface(Module1.fdg(surfaceSubject, true));
 					Module1.gxg(((int) ((*(((int*) local_transform_))))));
-					resetVisibleFunction(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+					resetVisibleFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 				}
 
 			}
@@ -148,7 +152,7 @@ namespace USP_NS
 
 		protected unsafe void onScaling(object sender, System.EventArgs e)
 		{
-			base.onScaling(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+			base.onScaling(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 		}
 
 		protected void onSpline(object sender, System.EventArgs e)
@@ -213,7 +217,7 @@ namespace USP_NS
 			crossPlot.setPropertySubject(getPropertySubject());
 			crossPlot.setTransformations(getTransforms());
 			crossPlot.setDataType(useProperty(), useUpscaled(), useLogs());
-			resetVisibleFunction(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+			resetVisibleFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 		}
 
 		public override void prepareToClose()
@@ -228,7 +232,7 @@ namespace USP_NS
 
 		public virtual unsafe void resetABFromFunction(Function2* function)
 		{
-			resetABFromFunction(((int) ((*(((int*) local_transform_))))), function);
+			resetABFromFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), function);
 		}
 
 		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)

@@ -4,7 +4,11 @@ namespace USP_NS
 	internal class DA3DTrendPart : DA2DTrendPart_Design, IClrDA3DTrendPart
 	{
 		private unsafe shared.rh* local_transform_;
-		private System.Windows.Forms.Timer timer_;
+		private System.Windows.Forms.Timer timer_ = new System.Windows.Forms.Timer();
+		/// <summary>
+		/// The layout holds both plots; this part shows the 3D one.
+		/// </summary>
+		private UiCrossPlot_3DTrend ui_cross_plot_ { get { return ui_cross_3Dplot_; } }
 
 		private unsafe shared.rh* createDT3DTrendPtr()
 		{
@@ -54,7 +58,7 @@ namespace USP_NS
 				// The point count goes through unchecked here, unlike the handlers, which skip
 				// counts of zero or below.
 				Module1.gww(((int) ((*(((int*) local_transform_))))), ed_max_number_points_.getInt());
-				localApply(((int) ((*(((int*) local_transform_))))));
+				localApply(((DT2D3DTrend*) ((*(((int*) local_transform_))))));
 			}
 
 		}
@@ -107,7 +111,7 @@ namespace USP_NS
 		protected unsafe void onAB(object sender, System.EventArgs e)
 		{
 			// The handle is the first int of local_transform_, so that pointer must be non-null.
-			base.onAB(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+			base.onAB(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 		}
 
 		protected void onChangedNumberOfPoints(object sender, System.EventArgs e)
@@ -134,7 +138,7 @@ namespace USP_NS
 				crossPlot.setSubject((NamedSubject*) (propertySubject));
 				crossPlot.setProperty(Module1.fik((BasePropertySubject*) (propertySubject), true));
 				Module1.gxg(((int) ((*(((int*) local_transform_))))));
-				resetVisibleFunction(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+				resetVisibleFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 				((System.Windows.Forms.ComboBox) property_list_).SelectedIndexChanged += new System.EventHandler(onChangedProperty);
 			}
 
@@ -159,12 +163,12 @@ namespace USP_NS
 
 		protected unsafe void onFitRegressionCurve(object sender, System.EventArgs e)
 		{
-			base.onFitRegressionCurve(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+			base.onFitRegressionCurve(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 		}
 
 		protected unsafe void onScaling(object sender, System.EventArgs e)
 		{
-			base.onScaling(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+			base.onScaling(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 		}
 
 		protected void onSpline(object sender, System.EventArgs e)
@@ -227,7 +231,7 @@ namespace USP_NS
 			crossPlot.setPropertySubject(getPropertySubject());
 			crossPlot.setTransformations(getTransforms());
 			crossPlot.setDataType(useProperty(), useUpscaled(), useLogs());
-			resetVisibleFunction(((int) ((*(((int*) local_transform_))))), ui_cross_plot_);
+			resetVisibleFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 		}
 
 		public override void prepareToClose()
@@ -242,7 +246,7 @@ namespace USP_NS
 
 		public virtual unsafe void resetABFromFunction(Function2* function)
 		{
-			resetABFromFunction(((int) ((*(((int*) local_transform_))))), function);
+			resetABFromFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), function);
 		}
 
 		protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)

@@ -396,6 +396,7 @@ namespace USP_NS
 		protected internal UiBaseControls_NS.UiEdit ed_no_intervals_;
 		protected internal System.Windows.Forms.Label lbl_no_intervals_text_;
 		protected internal UiBaseDialogs_NS.UiTooltipProvider tooltips_;
+		protected internal UiFaciesAttrProbability ed_probability_;
 
 		private System.ComponentModel.IContainer components;
 	}

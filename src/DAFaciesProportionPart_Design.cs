@@ -49,6 +49,8 @@ namespace USP_NS
 		protected internal UiSubjectBaseControls_NS.UiDiscreteTemplateList list_property_prob_list_;
 		protected internal UiSubjectBaseControls_NS.UiDiscreteTemplateList cb_property_list_;
 		protected internal UiBaseDialogs_NS.UiTooltipProvider tooltips_;
+		protected internal USP_NS.UiLayerProbability prob_layer_probability_;
+		protected internal USP_NS.UiLayerThickness thick_layer_thickness_;
 		#region Component Designer generated code
 
 		public DAFaciesProportionPart_Design()

@@ -43,6 +43,7 @@ namespace USP_NS
        protected internal UiBaseControls_NS.UiButton btn_zoom_all_;
        protected internal UiBaseDialogs_NS.UiTooltipProvider tooltips_;
        protected internal System.Windows.Forms.Label lbl_chk_simbox_;
+       protected internal UiFaciesThickness thick_facies_thickness_;
        private System.ComponentModel.IContainer components;
 
         #region Methods

@@ -23,6 +23,10 @@ namespace USP_NS
         /// </summary>
         int max_mode_;
         int min_mode_;
+        /// <summary>
+        /// The histogram editor of the layout, hist_histogram_, under the name this code uses.
+        /// </summary>
+        UiNormalScoreTrans edit_histogram_ { get { return hist_histogram_; } }
 
         /// <summary>
         /// Returns the upper histogram limit, or float_null_ when the limit cannot be derived. In

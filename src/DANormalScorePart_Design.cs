@@ -94,6 +94,8 @@ internal class DANormalScorePart_Design : DATransformationKidPart
 		UiHelper hint_main_info_;
 		protected internal
 		UiHelper hint_despike_;
+		protected internal
+		UiNormalScoreTrans hist_histogram_;
 		private System.ComponentModel.IContainer components;
 
 	private void DisposeComponents()

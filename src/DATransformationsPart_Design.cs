@@ -61,6 +61,7 @@ namespace USP_NS
         protected internal UiBaseControls_NS.UiButton btn_insert_last_;
         protected internal UiTransformationsList list_transforms_;
         protected internal UiTransformationsList list_transforms_selection_;
+        protected internal UiDABufferHistogram hist_histogram_;
         protected internal UiBaseControls_NS.UiButton btn_refresh_;
         protected internal UiBaseControls_NS.UiButton btn_activate_;
         protected internal UiBaseControls_NS.UiButton btn_activate_all_;

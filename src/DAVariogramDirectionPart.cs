@@ -241,7 +241,7 @@ namespace USP_NS
 			// Edits are ignored while the stored value is unset or not finite, so a field takes
 			// input only after it has been given a real value.
 			if( ui_bandwidth_ != UNDEF_AS_DOUBLE &&
-				_finite( ui_bandwidth_ ) != 0 )
+				Module1._finite( ui_bandwidth_ ) != 0 )
 			{
 				double new_val = cb_band_width_.getDouble();
 				// A change within 1e-05 counts as no change and does not reset the algorithm.
@@ -260,7 +260,7 @@ namespace USP_NS
 		protected void onKillFocusLagTolerance( System.Object sender, EventArgs e )
 		{
 			if( ui_lag_tolerance_ != UNDEF_AS_DOUBLE &&
-				_finite( ui_lag_tolerance_ ) != 0 )
+				Module1._finite( ui_lag_tolerance_ ) != 0 )
 			{
 				double new_val = ed_lag_tolerance_.getDouble();
 				if( !is_valUeq( ui_lag_tolerance_, new_val, 1e-05 ) )
@@ -302,7 +302,7 @@ namespace USP_NS
 		protected void onKillFocusSearchRange( System.Object sender, EventArgs e )
 		{
 			if( ui_search_range_ != UNDEF_AS_DOUBLE &&
-				_finite( ui_search_range_ ) != 0 )
+				Module1._finite( ui_search_range_ ) != 0 )
 			{
 				double new_val = ed_search_range_.getDouble();
 				if( !is_valUeq( ui_search_range_, new_val, 1e-05 ) )
@@ -324,7 +324,7 @@ namespace USP_NS
 		{
 			// Only pages where hasThickness is true take thickness edits.
 			if( hasThickness() && ui_thickness_ != UNDEF_AS_DOUBLE &&
-				_finite( ui_thickness_ ) != 0 )
+				Module1._finite( ui_thickness_ ) != 0 )
 			{
 				double new_val = ed_thickness_.getDouble();
 				if( !is_valUeq( ui_thickness_, new_val, 1e-05 ) )

@@ -648,6 +648,8 @@ namespace USP_NS
 		protected internal System.Windows.Forms.Label lbl_static_;
 		///<summary>Подсказка</summary>
 		protected internal UiBaseDialogs_NS.UiTooltipProvider tooltips_;
+		protected internal USP_NS.UiDAVariogram cb_variogram_;
+		protected internal USP_NS.UiVariogramSearchCone cone_search_cone_;
 		///<summary>Статическая</summary>
 		protected internal System.Windows.Forms.Label lbl_static_4_;
 		///<summary>Копировать главное направление</summary>

@@ -12,7 +12,6 @@ using UiSubjectCases_NS;
 using System.Windows.Forms;
 using UiResources_NS;
 using UiSubjectWells_NS;
-using Microsoft.Practices.CompositeUI;
 
 namespace USP_NS
 {

@@ -206,6 +206,19 @@ internal unsafe class EditFaultModelActionsEx : EditFaultModelActions
 {
    #region public callback functions
 
+   /// <summary>
+   /// Asks for the conversion settings first; the active process converts the selection only
+   /// when the dialog is left with OK.
+   /// </summary>
+   protected override void onConvertToFault()
+   {
+      using (ConvertToPillarFaultsDialog dialog = new ConvertToPillarFaultsDialog(1, 0.0, 0, true))
+      {
+         if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            makeProcessOperation(cmdID.ID_EDITFAULTMODEL_DRAW_FROM_SELECTED);
+      }
+   }
+
    #endregion
 }
 

@@ -11,7 +11,6 @@ using UiRoot_NS;
 using UiSubjectWells_NS;
 using MPFacies_NS;
 using UiSubjectBaseDialogs_NS;
-using Microsoft.Practices.CompositeUI;
 using System.Resources;
 
 namespace USP_NS

@@ -41,5 +41,40 @@ namespace USP_NS
 			Interpolate3Style* style,
 			ColorTableStyle* color_style,
 			UiBitmapList list);
+
+		/// <summary>
+		/// Refills the list with the color table's codes, keeping those the style uses (selected)
+		/// or those it does not use yet (not selected). The selected ones come in storage order.
+		/// </summary>
+		protected unsafe bool fillFaciesList(
+			Interpolate3Style* style,
+			ColorTableStyle* color_style,
+			UiBitmapList list,
+			bool selected)
+		{
+			list.getList().reset();
+			int first = list_manager_.getFirstFacies();
+			int size = list_manager_.getFaciesSize(style);
+			if (selected)
+			{
+				for (int index = first; index < size; index++)
+				{
+					int code = list_manager_.getFaciesCode(style, index);
+					list.getList().addEnum(new string(Module1.getColorTableName(color_style, code)), null, (uint)code);
+				}
+				return true;
+			}
+			int count = Module1.getColorTableSize(color_style);
+			for (int entry = 0; entry < count; entry++)
+			{
+				int code = Module1.getColorTableCode(color_style, entry);
+				bool used = false;
+				for (int index = first; index < size && !used; index++)
+					used = list_manager_.getFaciesCode(style, index) == code;
+				if (!used)
+					list.getList().addEnum(new string(Module1.getColorTableName(color_style, code)), null, (uint)code);
+			}
+			return true;
+		}
 	}
 }

@@ -88,6 +88,32 @@ namespace USP_NS
 
 	internal partial class TgsimFaciesListManager : FaciesListManager
 	{
+		public TgsimFaciesListManager(
+			FaciesSisimBodiesPart part)
+			: base(part)
+		{
+		}
+
+		/// <summary>
+		/// Looking the code up creates its facies entry when the style has none yet.
+		/// </summary>
+		public override unsafe void addList(
+			Interpolate3Style* style,
+			int code)
+		{
+			Module1.getDiscreteStyle(style, code);
+		}
+
+		public override unsafe void removeList(
+			Interpolate3Style* style,
+			UiBitmapList list)
+		{
+			// As in the Sisim manager, the selected item's enum value is the facies code.
+			int code = (int) list.getList().getEnum();
+			Module1.removeDiscreteFaciesByCode(
+				(DsTgsimFaciesVector*) ((byte*) style + 1736), code);
+		}
+
 		public override unsafe Interpolate3Style* getStyleByFaciesCode(
 			Interpolate3Style* style,
 			int facies_code)
@@ -226,6 +252,36 @@ namespace USP_NS
 
 	internal partial class SisimFaciesListManager : FaciesListManager
 	{
+		public SisimFaciesListManager(
+			FaciesSisimBodiesPart part)
+			: base(part)
+		{
+		}
+
+		/// <summary>
+		/// Asking for the facies style with force_create makes it when the code has none yet.
+		/// </summary>
+		public override unsafe void addList(
+			Interpolate3Style* style,
+			int code)
+		{
+			Module1.getFaciesStyle(style, code, true);
+		}
+
+		/// <summary>
+		/// Swaps the two 4-byte style pointers in storage; both indexes must be in range.
+		/// </summary>
+		public override unsafe void exchangeFacies(
+			Interpolate3Style* style,
+			int index1,
+			int index2)
+		{
+			int* begin = (int*) *(int*) ((byte*) style + 924 + 4);
+			int tmp = begin[index1];
+			begin[index1] = begin[index2];
+			begin[index2] = tmp;
+		}
+
 		public override unsafe Interpolate3Style* getStyleByFaciesCode(
 			Interpolate3Style* style,
 			int facies_code)

@@ -5,7 +5,6 @@ using UiBaseControls_NS;
 using UiSubjectModels_NS;
 using UiBase_NS;
 using UiResources_NS;
-using Microsoft.Practices.CompositeUI;
 
 namespace USP_NS
 {

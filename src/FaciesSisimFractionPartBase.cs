@@ -11,9 +11,6 @@ using UiBaseDialogs_NS;
 using UiResourceAccess;
 using UiResources_NS;
 
-// -- Aliases ----------------------
-using geoEnums = UiSubjectGeoToolsWrapper.UiSubjectGeoTools_Enums_Wrap;  // geo enums
-// ---------------------------------
 
 namespace USP_NS
 {

@@ -1,7 +1,6 @@
 using System.Security.Permissions;
 using System.Windows.Forms;
 
-using Microsoft.Practices.CompositeUI;
 
 using UiBase_NS;
 using UiResources_NS;

@@ -13,7 +13,6 @@ using UiBaseControls_NS;
 using UiBaseDialogs_NS;
    using UiSubjectModels_NS;
 
-   using Microsoft.Practices.CompositeUI;
 
 
    internal class FaciesTgsimSettingsPart_Design : USP_NS.FaciesSettingsPartBase

@@ -38,6 +38,14 @@ namespace USP_NS {
 		}
 
 		/// <summary>
+		/// The faults property style of the process; with force_create a missing style is made.
+		/// </summary>
+		private FaultsPropertyProcessStyle* getStyleEx(bool force_create = false)
+		{
+			return Module1.getFaultsPropertyProcessStyleEx(getProcess(), force_create);
+		}
+
+		/// <summary>
 		/// Two passes: first refresh every item that has a style, then re-apply defaults to styles
 		/// marked use-default and refresh those again, so they show the default values.
 		/// </summary>

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Practices.CompositeUI.EventBroker;
 
 using UiBaseControls_NS;
 using UiResources_NS;

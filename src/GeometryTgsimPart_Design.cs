@@ -55,6 +55,8 @@ namespace USP_NS
 		protected internal Panel panel_3_;
 		protected internal UiBaseDialogs_NS.UiTooltipProvider tooltips_;
 		protected internal RadioButton radio_line_source_;
+		protected internal UiWellIntersection inter_well_intersection_;
+		protected internal UiTgsimGeometry btn_geometry_;
 		private System.ComponentModel.IContainer components;
 	
 		/// <summary>

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using Syncfusion.Grid.Windows;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using UiBaseDialogs_NS;
@@ -27,6 +26,28 @@ namespace USP_NS
                bool b = chk_show_grid_.Checked;
                sigPan_showGridInView(signal_device_, b);
             }
+         }
+      }
+      unsafe protected void onShowFaultModel(object sender, EventArgs e)
+      {
+         using (var scope = new DisableEventScope(this))
+         {
+            base.onEvent();
+
+            if (signal_device_ != null)
+            {
+               bool b = chk_show_fault_model_.Checked;
+               sigPan_showFaultModelInView(signal_device_, b);
+            }
+         }
+      }
+      unsafe private void dispose_()
+      {
+         // The signal device is owned by the page and released with it.
+         if (signal_device_ != null)
+         {
+            Module1.delete((void*)signal_device_);
+            signal_device_ = null;
          }
       }
       [return: MarshalAs(UnmanagedType.U1)]

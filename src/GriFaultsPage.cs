@@ -22,6 +22,27 @@ protected void onResetTable(Object sender, EventArgs e)
     }
   }
 //---------------------------------------------------------------------------
+protected void onUpdateLists(Object sender, EventArgs e)
+  {
+  // Rebuilding a tree raises after_initialize_, which resets the page from the process.
+  using (new DisableEventScope(this))
+    {
+    onEvent();
+    tree_fault_list_.initialize();
+    tree_trend_list_.initialize();
+    }
+  }
+//---------------------------------------------------------------------------
+protected void onUpdateVisible(Object sender, EventArgs e)
+  {
+  using (new DisableEventScope(this))
+    {
+    onEvent();
+    reset();
+    updateDependencies();
+    }
+  }
+//---------------------------------------------------------------------------
 public GriFaultsPage() {}
 //---------------------------------------------------------------------------
 public override Boolean isValid()

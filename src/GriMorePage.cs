@@ -7,7 +7,6 @@ using UiResources.Classes;
 using System.Windows.Forms;
 using LogCurveStore_NS;
 using MessageBoxX_NS;
-using GriS = LogCurveStore_NS.Strings.GriS;
 using UiSubjectWells_NS;
 using UiSubjectCases_NS;
 using UiSubjectModels_NS;

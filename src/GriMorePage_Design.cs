@@ -14,7 +14,6 @@ using UiRoot_NS;
 using LogCurveStore_NS;
 using UiBase_NS;
 using UiSubjectModels_NS;
-using GriS = LogCurveStore_NS.Strings.GriS;
 using Wellbore_NS;
 
 namespace USP_NS

@@ -17,7 +17,6 @@ using UiSubjectBaseControls_NS;
 using UiSubjectBaseDialogs_NS;
 
 using MPFacies_NS;
-using Microsoft.Practices.CompositeUI;
 
 namespace USP_NS
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using UiBaseDialogs_NS;
 using UiSubjectModels_NS;
 using USP_NS;
-using USP_NS.Properties;
 
 namespace USP_NS
 {

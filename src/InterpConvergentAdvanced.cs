@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using UiBaseControls_NS;
 using UiBaseDialogs_NS;
-using USP_NS.Properties;
 using UiResources_NS;
 
 namespace USP_NS

@@ -1,4 +1,3 @@
-using USP_NS.Properties;
 using UiResources_NS;
 
 namespace USP_NS

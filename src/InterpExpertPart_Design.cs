@@ -12,7 +12,6 @@ namespace USP_NS
 	using UiSubjectBaseControls_NS;
 	using UiSubjectShapes_NS;
 	using UiSubjectModels_NS;
-	using Microsoft.Practices.CompositeUI.DataBinding;
 
 	internal class InterpExpertPart_Design : GeneralInterpPart
 	{

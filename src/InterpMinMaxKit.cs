@@ -98,6 +98,50 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Each shown and enabled edit must hold a number (or be empty when allow_empty), and
+        /// with both limits absolute the min must be below the max.
+        /// </summary>
+        public unsafe bool isOk(bool allow_empty)
+        {
+            if (!isOk(ed_min_, allow_empty) || !isOk(ed_max_, allow_empty))
+                return false;
+            if (ed_min_ == null || ed_max_ == null || cb_min_mode_ == null || cb_max_mode_ == null ||
+                ed_min_.Text.Length == 0 || ed_max_.Text.Length == 0 ||
+                cb_min_mode_.getInt() != (int)Item.LIMIT_ABSOLUTE || cb_max_mode_.getInt() != (int)Item.LIMIT_ABSOLUTE)
+                return true;
+            return ed_min_.getDouble() < ed_max_.getDouble();
+        }
+
+        private static bool isOk(UiBaseControls_NS.UiEdit ed, bool allow_empty)
+        {
+            if (ed == null || !ed.Visible || !ed.Enabled)
+                return true;
+            return ed.Text.Length == 0 ? allow_empty : ed.canVerify();
+        }
+
+        /// <summary>
+        /// Fills the limits with the range of the property over the given zones (and facies code,
+        /// when a facies property is given), as absolute values. Nothing changes when the property
+        /// is missing or has no values there.
+        /// </summary>
+        public unsafe void onLimitsGet(PropertySubject* property, int top_zone_index, int base_zone_index,
+            PropertySubject* facies, int facies_code)
+        {
+            double min = 0, max = 0;
+            if (property == null ||
+                !Module1.getPropertyLimits(property, top_zone_index, base_zone_index, facies, facies_code, &min, &max))
+                return;
+            if (cb_min_mode_ != null)
+                cb_min_mode_.setValue((int)Item.LIMIT_ABSOLUTE);
+            if (cb_max_mode_ != null)
+                cb_max_mode_.setValue((int)Item.LIMIT_ABSOLUTE);
+            if (ed_min_ != null)
+                ed_min_.setValue(min);
+            if (ed_max_ != null)
+                ed_max_.setValue(max);
+        }
+
+        /// <summary>
         /// Mode combos and the get-limits button also need is_upscaled to be enabled; the edit
         /// boxes and labels follow is_enabled alone.
         /// </summary>

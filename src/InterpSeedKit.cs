@@ -40,6 +40,32 @@ namespace USP_NS
             reset(seed, is_command, null);
         }
 
+        /// <summary>
+        /// Puts the seed into the controls: the box is ticked when a given seed (not a random one)
+        /// is used, and the edit shows the seed. A null seed takes default_seed; with neither,
+        /// nothing changes. A command shows the seed but never asks for a given one.
+        /// </summary>
+        public unsafe void reset(DsSeed* seed, bool is_command, DsSeed* default_seed)
+        {
+            if (seed == null)
+                seed = default_seed;
+            if (seed == null || chk_seed_use_ == null || ed_seed_ == null)
+                return;
+            chk_seed_use_.Checked = !is_command && seed->use_random_ == 0;
+            ed_seed_.setValue(seed->seed_);
+        }
+
+        /// <summary>
+        /// A ticked box needs a whole number in the edit; an unticked one is always fine.
+        /// </summary>
+        public unsafe bool isOk()
+        {
+            if (chk_seed_use_ == null || ed_seed_ == null || !chk_seed_use_.Checked)
+                return true;
+            int seed;
+            return int.TryParse(ed_seed_.Text, out seed);
+        }
+
         public unsafe void updateDependencies()
         {
             updateDependencies(true);

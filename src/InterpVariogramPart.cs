@@ -13,13 +13,11 @@ using UiWelleditStyles_NS;
 using UiResources_NS;
 using UiRoot_NS;
 using MPGestureManager;
-using OdUnitsToolAPI;
 using Base_NS;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
 using GridStyleHolder = shared.da;
-using S57Defs;
 using Infragistics.Win.UltraWinTree;
 
 namespace USP_NS

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Infragistics.Shared;
 using Shared_NS;
 using UiBaseControls_NS;
 using UiBaseDialogs_NS;

@@ -199,7 +199,7 @@ namespace USP_NS
             {
                 num1 = 0;
             }
-            MPFaciesPatternProcess* patternProcessPtr = Module1.hvr((UiModels_NS.Identifyable*) num1);
+            MPFaciesPatternProcess* patternProcessPtr = Module1.hvr((Identifyable*) num1);
             // If no pattern process is found, this returns null without calling hvt.
             if (patternProcessPtr == null)
             {

@@ -15,6 +15,12 @@ namespace USP_NS
         { return getStyleEx(false); }
 
         /// <summary>
+        /// The contacts style of the process; with force_create a missing style is made.
+        /// </summary>
+        private unsafe MakeContactsStyle* getStyleEx(bool force_create)
+        { return Module1.getMakeContactsStyleEx(getProcess(), force_create); }
+
+        /// <summary>
         /// Returns true only if every row passes; ok here means "a bad cell was found", so the
         /// loops stop at the first one and the result is inverted on return.
         /// </summary>
@@ -502,9 +508,9 @@ namespace USP_NS
         }
 
         private int first_field_width_;
-        private readonly native.SharedRef style_copy_;
+        private readonly native.IdSetHash style_copy_ = new native.IdSetHash();
         private int prev_selection_;
-        private readonly native.SharedRef tmp_subject_;
+        private readonly native.IdSetHash tmp_subject_ = new native.IdSetHash();
         private int second_field_width_;
     }
 }

@@ -237,6 +237,185 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// The table row of the active cell, or 0 when no cell is active.
+        /// </summary>
+        private int getActiveRow()
+        {
+            return tbl_table_.CurrentCell != null ? tbl_table_.CurrentCell.RowIndex + 1 : 0;
+        }
+
+        /// <summary>
+        /// Loads a row from the horizon: its name, horizon and conform types and, with also_input,
+        /// its well tops. A new row (no horizon) keeps the cells insertHorizon made.
+        /// </summary>
+        private unsafe void resetHorizon(int nRow, HorizonSubject* subject, bool also_input)
+        {
+            if (subject == null)
+                return;
+            bool undo_state = tbl_table_.disableUndo();
+            tbl_table_.setString(nRow, 2, new string(Module1.getName((NamedSubject*)subject)));
+            HorizonStyle* style = Module1.getHorizonStyleEx(subject, (ProcessSubject*)getProcess(), false);
+            if (style != null)
+            {
+                tbl_table_.setHorizonType(nRow, (geoEnums.HorizonType)style->horizon_type_);
+                tbl_table_.setConformType(nRow, (uint)style->conform_);
+            }
+            tbl_table_.enableUndo(undo_state);
+            if (also_input)
+                resetHorizonInput(nRow, subject);
+        }
+
+        /// <summary>
+        /// Makes the uncertainty cells of a row for the factor type of the given uncertainty; a
+        /// row without one (id 0) gets a constant.
+        /// </summary>
+        private void makeUncertainty(int nRow, int uncertainty_id)
+        {
+            tbl_table_.makeUncertaintyFactor(nRow, uncertainty_id == 0 ?
+                geoEnums.FactorType.FT_CONSTANT : Module1.getUncertaintyFactorType(uncertainty_id));
+        }
+
+        /// <summary>
+        /// Appends one input (a get button and its container) to every row.
+        /// </summary>
+        private void addInputField()
+        {
+            int nCol = tbl_table_.getInputCol(tbl_table_.getNoInputs());
+            tbl_table_.insertCols(nCol - 1, 2);
+            for (int nRow = 1; nRow <= tbl_table_.getNoRows(); nRow++)
+                addInput(nRow, nCol);
+        }
+
+        /// <summary>
+        /// Brings the row and column buttons in step with the rows left in the table.
+        /// </summary>
+        public void updateHorizonList()
+        {
+            updateDependencies();
+        }
+
+        private void onRowDelete(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                int nRow = getActiveRow();
+                if (nRow > 0)
+                    tbl_table_.removeRows(nRow, nRow);
+            }
+        }
+
+        private void onRowAppend(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                insertHorizon(tbl_table_.getNoRows() + 1);
+                updateDependencies();
+            }
+        }
+
+        private void onRowInsertAbove(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                insertHorizon(Math.Max(getActiveRow(), 1));
+                updateDependencies();
+            }
+        }
+
+        private void onRowInsertBelow(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                insertHorizon(getActiveRow() + 1);
+                updateDependencies();
+            }
+        }
+
+        /// <summary>
+        /// Gives every row the value of the active cell in its column.
+        /// </summary>
+        private void onRowSetN(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                int nRow = getActiveRow();
+                if (nRow <= 0)
+                    return;
+                tbl_table_.storeValues();
+                int nCol = tbl_table_.CurrentCell.ColumnIndex;
+                string value = tbl_table_.getString(nRow, nCol);
+                for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                    tbl_table_.setString(row, nCol, value);
+            }
+        }
+
+        private void onColAppend(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                addInputField();
+                updateDependencies();
+            }
+        }
+
+        /// <summary>
+        /// Removes the last input; the first one always stays.
+        /// </summary>
+        private void onColDelete(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                int count = tbl_table_.getNoInputs();
+                if (count > 1)
+                {
+                    int nCol = tbl_table_.getInputCol(count - 1);
+                    tbl_table_.removeCols(nCol - 1, nCol);
+                }
+                updateDependencies();
+            }
+        }
+
+        /// <summary>
+        /// The fully saturated color at a hue given in sixths of the circle (0 red, 2 green, 4
+        /// blue).
+        /// </summary>
+        private static Color hueColor(double hue)
+        {
+            int sector = (int)Math.Floor(hue) % 6;
+            int up = (int)(255 * (hue - Math.Floor(hue))), down = 255 - up;
+            switch (sector)
+            {
+                case 0: return Color.FromArgb(255, up, 0);
+                case 1: return Color.FromArgb(down, 255, 0);
+                case 2: return Color.FromArgb(0, 255, up);
+                case 3: return Color.FromArgb(0, down, 255);
+                case 4: return Color.FromArgb(up, 0, 255);
+                default: return Color.FromArgb(255, 0, down);
+            }
+        }
+
+        /// <summary>
+        /// Gives the rows colors spread over the hue circle, from the first row to the last.
+        /// </summary>
+        private void onFillColor(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                int count = tbl_table_.getNoRows();
+                for (int nRow = 1; nRow <= count; nRow++)
+                    tbl_table_.setColor(nRow, 3, hueColor(6.0 * (nRow - 1) / count));
+            }
+        }
+
         private void onLeft(object sender, EventArgs e)
 	    {
             using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))

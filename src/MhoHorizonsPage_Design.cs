@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using Infragistics.Shared;
 using Infragistics.Win;
 using UiBaseDialogs_NS;
 using UiBaseControls_NS;

@@ -10,7 +10,6 @@ using ContourData_NS;
 using ColorstackNS;
 using WellCaseNS;
 using Plot_NS;
-using IrapNS;
 
 namespace USP_NS
 {
@@ -67,6 +66,45 @@ namespace USP_NS
 			tbl_table_.makeLabel(row, 1, "Name of segment");
 			resetSegment(row, subject);
 			tbl_table_.enableUndo(undo);
+		}
+
+		unsafe private void resetSegment(int row, SegmentSubject* subject)
+		{
+			tbl_table_.setString(row, 1, subject != null ? new String(Module1.getName((NamedSubject*)subject)) : "");
+		}
+
+		/// <summary>
+		/// One row per segment of the folder, with the inputs the style marks for it.
+		/// </summary>
+		unsafe private void resetSegments(ParentSubject* folder, MakeHorizonsStyle* style)
+		{
+			if (folder == null)
+				return;
+			for (int index = 0; index < (int)folder->kids_.size(); ++index)
+			{
+				SegmentSubject* subject = (SegmentSubject*)folder->kids_[index];
+				SegmentStyle* segment_style = style != null ? Module1.getSegmentStyle(style, subject, false) : null;
+				addSegment(subject, segment_style);
+				int row = tbl_table_.getNoRows();
+				for (int input = 0; input < getNoInputs(); ++input)
+					tbl_table_.setBool(row, getInputCol(input), segment_style != null && Module1.useInput(segment_style, input));
+			}
+		}
+
+		/// <summary>
+		/// Writes the marks of each row into the style of its segment; rows follow the folder order.
+		/// </summary>
+		unsafe private void applySegments(ParentSubject* folder, MakeHorizonsStyle* style)
+		{
+			if (folder == null || style == null)
+				return;
+			int count = Math.Min((int)folder->kids_.size(), tbl_table_.getNoRows());
+			for (int index = 0; index < count; ++index)
+			{
+				SegmentStyle* segment_style = Module1.getSegmentStyle(style, (SegmentSubject*)folder->kids_[index], true);
+				for (int input = 0; input < getNoInputs(); ++input)
+					Module1.setUseInput(segment_style, input, tbl_table_.getBool(index + 1, getInputCol(input)));
+			}
 		}
 
 		private void makeHeader()

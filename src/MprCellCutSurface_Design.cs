@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
-using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.SmartParts;
 
 using UiBaseControls_NS;
 using UiBaseDialogs_NS;

@@ -68,7 +68,7 @@ namespace USP_NS
             }
         }
         unsafe
-        readonly private native.iy style_copy_;
+        readonly private native.IdSetHash style_copy_ = new native.IdSetHash();
         private int first_field_width_;
         private int second_field_width_;
         protected MakePropertyStyle* getStyleCopy()

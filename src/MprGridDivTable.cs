@@ -2,7 +2,6 @@ namespace USP_NS
 {
     using System.Reflection;
     using System.Windows.Forms;
-    using Infragistics.Shared;
     using Infragistics.Win;
     using UiBaseControls_NS;
 

@@ -8,8 +8,6 @@ using UiBaseDialogs_NS;
 using UiResources;
 using UiRoot_NS;
 
-using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.SmartParts;
 
 using MPFacies;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MPFacies;
 using System.Runtime.InteropServices;
-using USP_NS.Properties;
 using UiBaseCases_NS;
 using UiBaseDialogs_NS;
 using UiBaseControls_NS;

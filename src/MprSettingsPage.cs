@@ -34,6 +34,13 @@ namespace USP_NS
 				ui_tabs_ = new MprTabs(pos_position_);
 			return ui_tabs_;
 		}
+		/// <summary>
+		/// The property style of the process; with force_create a missing style is made.
+		/// </summary>
+		protected unsafe MakePropertyStyle* getStyleEx(bool force_create)
+		{
+			return Module1.getMakePropertyStyleEx(getProcess(), force_create);
+		}
 		protected void onMethod(Object sender, System.EventArgs e)
 		{
 			// All handling runs inside a DisableEventScope. It is disposed on exit even if a step

@@ -54,6 +54,36 @@ namespace USP_NS
 		public void onInitialize(UiBaseDialogs_NS.UiPage page)
 		{}
 		/// <summary>
+		/// Shows the part of the chosen method, creating it on first use, hides the others and lets
+		/// the shown one update its controls.
+		/// </summary>
+		public unsafe void updateDependencies(String method_id, UiBaseDialogs_NS.UiPage page, MakePropertyStyle* style)
+		{
+			UiMprBasePart active = getAt(method_id, page, style != null ? style->identifyable_ : default(Identifyable), true);
+			foreach (UiMprBasePart part in parts_.Values)
+				part.Visible = part == active;
+			if (active != null && active.isInitialized())
+				active.updateDependencies();
+		}
+		/// <summary>
+		/// Makes the part of a method through its registered creator and puts it where the
+		/// position control of the page is; null when the method has no creator.
+		/// </summary>
+		private UiMprBasePart create(String method_id, UiBaseDialogs_NS.UiPage page, Identifyable ident)
+		{
+			PartCreator creator = (PartCreator)creators_[method_id];
+			if (creator == null)
+				return null;
+			UiMprBasePart part = creator(method_id);
+			if (part == null)
+				return null;
+			part.Bounds = position_.Bounds;
+			(position_.Parent ?? page).Controls.Add(part);
+			part.BringToFront();
+			part.initializePart();
+			return part;
+		}
+		/// <summary>
 		/// Registering an id again replaces its creator. Parts already cached keep using the old
 		/// one.
 		/// </summary>

@@ -19,7 +19,7 @@ namespace USP_NS {
 	private UiDropComboBox drop_attr_;
 	private bool need_input_if_in_use_;
 	private int tab_index_interp_;
-	private readonly native.iy tmp_subject_;
+	private readonly native.IdSetHash tmp_subject_ = new native.IdSetHash();
 	
 	protected override void Dispose(bool disposing) {
 	    if (disposing) {
@@ -37,6 +37,13 @@ namespace USP_NS {
 	
 	protected MakeSurfaceStyle* getStyleEx() {
 	    return getStyleEx(false);
+	}
+	
+	/// <summary>
+	/// The surface style of the process; with force_create a missing style is made.
+	/// </summary>
+	protected MakeSurfaceStyle* getStyleEx(bool force_create) {
+	    return Module1.getMakeSurfaceStyleEx(getProcess(), force_create);
 	}
 	
 	/*************************

@@ -8,11 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using UiBaseControls_NS;
 using UiBaseDialogs_NS;
-using UiBase = UiRoot_NS.UiBase;
-using UiApplication = UiRoot_NS.UiApplication;
-using UiObjectModel = UiRoot_NS.UiObjectModel;
 // BEGIN ADD TEMPLATE INFORMATION Mon Aug 01 19:03:25 2005
-using Microsoft.Practices.CompositeUI.Utility;
 // END ADD TEMPLATE INFORMATION
 
 namespace USP_NS

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Practices.CompositeUI;
 using UiBaseControls_NS;
 using UiBaseDialogs_NS;
 

@@ -12,7 +12,6 @@ using UiSubjectBaseDialogs_NS;
 using UiRoot_NS;
 using UiResources;
 
-using Microsoft.Practices.CompositeUI.Utility;
 
 using UiSubjectModels_NS.Crit;
 

@@ -11,7 +11,6 @@ using UiBaseDialogs_NS;
 
 using VRC_NS;
 
-using cps3;
 using shared;
 using UiSubjectBaseDialogs_NS;
 using UiSubjectCases_NS;

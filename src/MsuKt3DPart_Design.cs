@@ -7,7 +7,6 @@ using UiBase_NS;
 using UiSubjectShapes_NS.Controls;
 using UiResources;
 
-using Microsoft.Practices.CompositeUI.Utility;
 
 namespace USP_NS
 {

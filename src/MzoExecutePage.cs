@@ -40,6 +40,14 @@ internal class MzoExecutePage
       base.Dispose (false);
   }
 
+   /// <summary>
+   /// The zones style of the process; with force_create a missing style is made.
+   /// </summary>
+   public unsafe MakeZonesStyle* getStyleEx(bool force_create)
+   {
+      return Module1.getMakeZonesStyleEx(getProcess(), force_create);
+   }
+
    private unsafe void updateTabsVisibility()
    {
       MakeZonesStyle* style = getStyleEx (false);

@@ -65,7 +65,7 @@ namespace USP_NS
             }
         }
 
-        private readonly native.tc style_;
+        private readonly native.ScopedStylePtr style_ = new native.ScopedStylePtr();
         public unsafe PropertyUpscalingStyle* UpscaleStyle
         {
             get { return style_.op_FunctionCall()->pptr; }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Microsoft.Practices.CompositeUI.Commands;
 using UiBaseDialogs_NS;
 using UiBaseControls_NS;
 using UiResources_NS;

@@ -170,5 +170,7 @@ namespace USP_NS
 
     // utilities
     unsafe public Identifyable* getStyleEx() { return getStyleEx(false); }
+    // The gridding style of the process; with force_create a missing style is made.
+    unsafe public Identifyable* getStyleEx(bool force_create) { return Module1.getSimpleGriddingStyleEx(getProcess(), force_create); }
   } // class SgrExecutePage
 } // namespace USP_NS

@@ -510,6 +510,9 @@ internal partial class SulExecutePage : SulExecutePage_Design
 
     public unsafe ScaleUpLogStyle* getStyleEx() { return getStyleEx(false); }
 
+    // The scale-up style of the process; with force_create a missing style is made.
+    public unsafe ScaleUpLogStyle* getStyleEx(bool force_create) { return Module1.getScaleUpLogStyleEx(getProcess(), force_create); }
+
     public unsafe WellTopsSubject* getWellTops()
     {
         NamedSubject* tmp0 = drop_drop_welltops_.getSubject();

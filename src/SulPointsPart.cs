@@ -10,7 +10,6 @@ using UiSubjectBaseDialogs_NS;
 using UiSubjectShapes_NS;
 using UiSubjectWells_NS;
 using UiResources_NS;
-using Microsoft.Practices.CompositeUI;
 
 using System.Windows.Forms;
 

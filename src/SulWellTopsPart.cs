@@ -12,7 +12,6 @@ using UiSubjectBaseDialogs_NS;
 using UiSubjectShapes_NS;
 using UiSubjectWells_NS;
 using UiResources_NS;
-using Microsoft.Practices.CompositeUI;
 
 namespace USP_NS
 {

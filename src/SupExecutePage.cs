@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using UiSubjectBaseControls_NS;
 using native;
 
-using GridItemData = UiSubjectProcesses_NS.UiUpscaleProcessHandler.GridItemData;
-using PropertyUpscaleItemData = UiSubjectProcesses_NS.UiUpscaleProcessHandler.PropertyUpscaleItemData;
 
 namespace USP_NS
 {

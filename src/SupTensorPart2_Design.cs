@@ -1,5 +1,3 @@
-using Microsoft.Practices.CompositeUI.EventBroker;
-using Microsoft.Practices.CompositeUI.UIElements;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;

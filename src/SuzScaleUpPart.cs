@@ -165,9 +165,9 @@ internal class SuzScaleUpPart : SuzScaleUpPart_Design {
             // must be released afterwards, or the table stays locked.
             tbl_table_.lockUpdate(true);
             for(int row=0;row<=tbl_table_.getNoRows();++row) {
-               tbl_table_.setEnable(row,SuzTable.ITEM_USE_BASE,!radio_reverse_ijk_.Checked,true);
-               tbl_table_.setEnable(row,SuzTable.ITEM_USE_EROSION,!radio_reverse_ijk_.Checked,true);
-               tbl_table_.setEnable(row,SuzTable.ITEM_INPUT,!radio_reverse_ijk_.Checked,true);
+               tbl_table_.setEnable(row,(int)tbl_table_.ITEM_USE_BASE,!radio_reverse_ijk_.Checked,true);
+               tbl_table_.setEnable(row,(int)tbl_table_.ITEM_USE_EROSION,!radio_reverse_ijk_.Checked,true);
+               tbl_table_.setEnable(row,(int)tbl_table_.ITEM_INPUT,!radio_reverse_ijk_.Checked,true);
             }
             tbl_table_.lockUpdate(false);
 
@@ -186,9 +186,9 @@ internal class SuzScaleUpPart : SuzScaleUpPart_Design {
 
             tbl_table_.lockUpdate(true);
             for(int row=0;row<=tbl_table_.getNoRows();++row) {
-               tbl_table_.setEnable(row,SuzTable.ITEM_USE_BASE,true,true);
-               tbl_table_.setEnable(row,SuzTable.ITEM_USE_EROSION,true,true);
-               tbl_table_.setEnable(row,SuzTable.ITEM_INPUT,true,true);
+               tbl_table_.setEnable(row,(int)tbl_table_.ITEM_USE_BASE,true,true);
+               tbl_table_.setEnable(row,(int)tbl_table_.ITEM_USE_EROSION,true,true);
+               tbl_table_.setEnable(row,(int)tbl_table_.ITEM_INPUT,true,true);
             }
             tbl_table_.lockUpdate(false);
          }

@@ -10,7 +10,6 @@ namespace USP_NS {
     using Infragistics.Win.Misc;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
-    using Infragistics.Win.Layout;
     using Syncfusion.Windows.Forms.Grid;
     
     

@@ -17,7 +17,6 @@ using MPFacies_NS;
 using UiSubjectBaseControls_NS;
 
 using USP_NS;
-using Infragistics.Shared;
 namespace USP_NS
 {
     /// <summary>
@@ -149,6 +148,49 @@ namespace USP_NS
                 updateDependencies();
             }
         }
+        /// <summary>
+        /// Shows the trend function of the transform in the plot, with the coefficients in the edits.
+        /// </summary>
+        protected unsafe void resetVisibleFunction(DT2D3DTrend* local_transform, UiDAFunction ui_function)
+        {
+            resetAB(local_transform);
+            Function2* function = G2DBase.iwl(local_transform);
+            ui_function.setFunction(function);
+            ui_function.setLinear(function == null || G2DBase.gsv(function));
+            ui_function.Invalidate();
+        }
+
+        /// <summary>
+        /// The regression line of the plotted data becomes the trend function.
+        /// </summary>
+        protected unsafe void onFitRegressionCurve(DT2D3DTrend* local_transform, UiDAFunction ui_function)
+        {
+            ui_function.fitRegressionCurve();
+            resetABFromFunction(local_transform, (Function2*)ui_function.getFunction());
+            resetVisibleFunction(local_transform, ui_function);
+        }
+
+        /// <summary>
+        /// Takes a and b of the linear scaling from the least-squares line through the function's
+        /// points; fewer than two distinct x values leave them unchanged.
+        /// </summary>
+        protected unsafe void resetABFromFunction(DT2D3DTrend* local_transform, Function2* function)
+        {
+            if (local_transform == null || function == null) return;
+            double n = function->size(), sx = 0, sy = 0, sxx = 0, sxy = 0;
+            for (uint i = 0; i < function->size(); i++)
+            {
+                Vertex2* v = function->op_Subscript(i);
+                sx += v->x; sy += v->y; sxx += v->x * v->x; sxy += v->x * v->y;
+            }
+            double d = n * sxx - sx * sx;
+            if (n < 2 || d == 0) return;
+            double a = (n * sxy - sx * sy) / d;
+            G2DBase.gtu(local_transform, a);
+            G2DBase.gtt(local_transform, (sy - a * sx) / n);
+            resetAB(local_transform);
+        }
+
         // -------------------------------------------------------------------
 
         // virtual functions obligatoires
@@ -276,6 +318,8 @@ namespace USP_NS
         protected internal UiToggleButton radio_filter_n_;
         protected internal UiToggleButton radio_filter_random_;
         protected internal UiHelper hint_main_info_;
+        protected internal UiCrossPlot_2DTrend ui_cross_2Dplot_;
+        protected internal UiCrossPlot_3DTrend ui_cross_3Dplot_;
         private System.ComponentModel.IContainer components;
         public DA2DTrendPart_Design()
         {

@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Drawing;
 using UiBaseControls_NS;
+using UiBase;
 using ExtraDlli_NS;
 
 namespace USP_NS
@@ -25,20 +26,20 @@ internal partial class UiBufferVariogram : UiBitmapBuffer
 	private static int DEFAULT_PAUSE = 700;
 
 	private mathEnums.VariogramFunc function_type_;
-	private readonly native.iv /* ( Color* )& */ histogram_color_;
-	private readonly native.iv /* ( Color* )& */ histogram_fill_color_;
-	private readonly native.iv /* ( Color* )& */ regression_color_;
-	private readonly native.rv /* ( DAVariogramSearchBody* )& */ search_body_;
-	private readonly native.iv /* ( Color* )& */ progress_color_;
-	private readonly native.rw /* DAVariogramAlg*& */ variogram_alg_;
-	private readonly native.iv /* ( Color* )& */ variogram_annotation_color_;
-	private readonly native.iv /* ( Color* )& */ variogram_color_;
-	private readonly native.rx /* VariogramFinder*& */ variogram_finder_;
-	private readonly native.iv /* ( Color* )& */ variogram_points_color_;
-	private readonly native.pu /* UiGraphicPlot::XBOT */ x_axis_bottom_;
-	private readonly native.pu /* UiGraphicPlot::XTOP */ x_axis_top_;
-	private readonly native.pu /* UiGraphicPlot::YLEFT */ y_axis_left_;
-	private readonly native.pu /* UiGraphicPlot::YRIGHT */ y_axis_right_;
+	private readonly native.ColorHolder /* ( Color* )& */ histogram_color_ = new native.ColorHolder();
+	private readonly native.ColorHolder /* ( Color* )& */ histogram_fill_color_ = new native.ColorHolder();
+	private readonly native.ColorHolder /* ( Color* )& */ regression_color_ = new native.ColorHolder();
+	private readonly native.rv /* ( DAVariogramSearchBody* )& */ search_body_ = new native.rv();
+	private readonly native.ColorHolder /* ( Color* )& */ progress_color_ = new native.ColorHolder();
+	private readonly native.rw /* DAVariogramAlg*& */ variogram_alg_ = new native.rw();
+	private readonly native.ColorHolder /* ( Color* )& */ variogram_annotation_color_ = new native.ColorHolder();
+	private readonly native.ColorHolder /* ( Color* )& */ variogram_color_ = new native.ColorHolder();
+	private readonly native.rx /* VariogramFinder*& */ variogram_finder_ = new native.rx();
+	private readonly native.ColorHolder /* ( Color* )& */ variogram_points_color_ = new native.ColorHolder();
+	private readonly native.UiAxisHolder /* UiGraphicPlot::XBOT */ x_axis_bottom_ = new native.UiAxisHolder();
+	private readonly native.UiAxisHolder /* UiGraphicPlot::XTOP */ x_axis_top_ = new native.UiAxisHolder();
+	private readonly native.UiAxisHolder /* UiGraphicPlot::YLEFT */ y_axis_left_ = new native.UiAxisHolder();
+	private readonly native.UiAxisHolder /* UiGraphicPlot::YRIGHT */ y_axis_right_ = new native.UiAxisHolder();
 	private double nugget_;
 	private double range_;
 	private double regr_nugget_;
@@ -65,11 +66,11 @@ internal partial class UiBufferVariogram : UiBitmapBuffer
 	{
 		// NaN and infinities fail here as well as the unset marker.
 		return nugget_ != UNDEF_AS_DOUBLE &&
-				_finite( nugget_ ) != 0 &&
+				Module1._finite( nugget_ ) != 0 &&
 				sill_ != UNDEF_AS_DOUBLE &&
-				_finite( sill_ ) != 0 &&
+				Module1._finite( sill_ ) != 0 &&
 				range_ != UNDEF_AS_DOUBLE &&
-				_finite( range_ ) != 0;
+				Module1._finite( range_ ) != 0;
 	}
 
 
@@ -194,7 +195,7 @@ internal partial class UiBufferVariogram : UiBitmapBuffer
 	public
 	bool isRegressionVariogramOk()
 	{
-		return regr_nugget_ != UNDEF_AS_DOUBLE && _finite( regr_nugget_ ) != 0;
+		return regr_nugget_ != UNDEF_AS_DOUBLE && Module1._finite( regr_nugget_ ) != 0;
 	} 
 
 

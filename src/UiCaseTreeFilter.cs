@@ -1,5 +1,5 @@
 using UiBase_NS;
-using UiBaseControls_NS.UiSubjectTree;
+using static UiBaseControls_NS.UiSubjectTree;
 using UiSubjects_NS;
 
 namespace USP_NS

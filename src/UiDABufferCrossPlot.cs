@@ -134,7 +134,7 @@ namespace USP_NS
             {
                 try 
                 { 
-                    ikv();
+                    Module1.ikv();
                 }
                 finally 
                 { 

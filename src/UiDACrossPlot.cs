@@ -8,24 +8,24 @@ private static double TOP_MARGIN = 0.05;
 private static double LEFT_MARGIN = 0.1;
 private static double RIGHT_MARGIN = 0.03;
 private static double BOTTOM_MARGIN = 0.18;
-private readonly native.rc corr_descr_;
+private readonly native.CorrelationDescHolder corr_descr_ = new native.CorrelationDescHolder();
 private bool draw_corr_factor_;
 private bool draw_regression_line_;
 private int filter_every_;
 private int filter_no_;
 private bool filter_randomly_;
-private readonly native.qa limit_;
+private readonly native.Window2Holder limit_ = new native.Window2Holder();
 private bool limit_touched_;
 private int max_no_points_;
-private readonly native.rd REGRESSION_LINE_COLOR;
-private readonly native.iy template_subject_;
-private readonly native.qa user_limit_;
-private readonly native.re using_limit_touched_;
-private readonly native.qa viewport_limit_;
-private readonly native.pu x_axis_;
+private readonly native.ColorHolder REGRESSION_LINE_COLOR = new native.ColorHolder();
+private readonly native.IdSetHash template_subject_ = new native.IdSetHash();
+private readonly native.Window2Holder user_limit_ = new native.Window2Holder();
+private readonly native.CriticalSectionHolder using_limit_touched_ = new native.CriticalSectionHolder();
+private readonly native.Window2Holder viewport_limit_ = new native.Window2Holder();
+private readonly native.UiAxisHolder x_axis_ = new native.UiAxisHolder();
 private bool x_axis_relative_;
 private bool x_axis_relative_cond_;
-private readonly native.pu y_axis_;
+private readonly native.UiAxisHolder y_axis_ = new native.UiAxisHolder();
 
 protected abstract void addCrossPoints(
     );
@@ -57,7 +57,7 @@ protected void setXaxisRelativeConditional(
   // A step of 1 keeps every point without touching the counter or drawing a random value.
   if(flt== 1)return true;
   if(filter_randomly_){
-    int range= Module1.gnj(Module1.gwb(native.rc.op_MemberSelection(corr_descr_)));
+    int range= Module1.gnj(Module1.gwb(native.CorrelationDescHolder.op_MemberSelection(corr_descr_)));
     // Random thinning keeps a point whenever the drawn value is a multiple of filter_every_, so
     // the kept points follow no fixed stride.
     return(Module1.hat(0, range)% filter_every_== 0);
@@ -81,7 +81,7 @@ protected unsafe void resetLimit(
   // Restarting the counter makes even thinning begin again from the first point after a limit
   // reset.
   filter_no_= 0;
-  Module1.hay(native.rc.op_MemberSelection(corr_descr_));
+  Module1.hay(native.CorrelationDescHolder.op_MemberSelection(corr_descr_));
 }
 
 public unsafe CorrelationDesc* getCorrDesc(
@@ -110,14 +110,14 @@ public void setDrawRegressionLine(
 
 public unsafe void setLogX(
     [MarshalAs(UnmanagedType.U1)] bool log_x) {
-  Module1.ham(native.rc.op_MemberSelection(corr_descr_), log_x);
+  Module1.ham(native.CorrelationDescHolder.op_MemberSelection(corr_descr_), log_x);
   // Redraw so the new axis scale shows at once.
   update();
 }
 
 public unsafe void setLogY(
     [MarshalAs(UnmanagedType.U1)] bool log_y) {
-  Module1.han(native.rc.op_MemberSelection(corr_descr_), log_y);
+  Module1.han(native.CorrelationDescHolder.op_MemberSelection(corr_descr_), log_y);
   update();
 }
 

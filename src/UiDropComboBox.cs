@@ -51,6 +51,16 @@ namespace USP_NS
 			r = list_.getList().isActive();
 		return r;
 	}
+	/// <summary>
+	/// The tag of the subject chosen in the control in use: the dropped one, or the list's
+	/// selected entry.
+	/// </summary>
+	public unsafe UniqueTag* getUniqueTag()
+	{
+		if (can_use_drop_ && use_drop_)
+			return drop_.getUniqueTag();
+		return (UniqueTag*)list_.getList().getKidTag();
+	}
 	public void attach(Control list_id, Control drop_site_id, Control get_button_id)
 	{
 		// Either control may be null here if the passed control is of another type.

@@ -52,8 +52,8 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
         if( active_function_ < 0 ) return null;
         if( active_function_ >= (int) functions_.size() ) return null;
         // The histogram list can be shorter than the function list, so it is checked separately.
-        if( active_function_ >= (int) facies_histograms_.op_FunctionCall().Length ) return null;
-        return facies_histograms_.op_FunctionCall().at(active_function_);
+        if( active_function_ >= (int) facies_histograms_.op_FunctionCall().size() ) return null;
+        return facies_histograms_.op_FunctionCall().at((uint) active_function_);
     }
 
     /// <summary>
@@ -84,8 +84,8 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
     /// be formed from it.
     /// </summary>
     protected bool findMaxN(int *max_n, int *n_tot) {
-        *max_n = (int) attr_histogram_desc_.op_FunctionCall().max_n;
-        *n_tot = (int) attr_histogram_desc_.op_FunctionCall().n_tot;
+        *max_n = (int) attr_histogram_desc_.op_FunctionCall()->max_n;
+        *n_tot = (int) attr_histogram_desc_.op_FunctionCall()->n_tot;
         return *n_tot != 0;
     }
 
@@ -108,8 +108,8 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
                 vertex->y = 0;
                 continue;
             }
-            if( vertex->y > available_prob_.op_FunctionCall().at((uint) i) ) {
-                vertex->y = available_prob_.op_FunctionCall().at((uint) i);
+            if( vertex->y > *available_prob_.op_FunctionCall()->at((uint) i) ) {
+                vertex->y = *available_prob_.op_FunctionCall()->at((uint) i);
             }
         }
     }
@@ -154,7 +154,7 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
     }
 
     public void setCodes(UIntVector *codes) {
-        codes_.op_FunctionCall().op_Assign(codes);
+        codes_.op_Assign(codes);
     }
 
     public void setIsPercent(bool is_percent) {
@@ -319,5 +319,306 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
         HIT_POINT_SIZE = 8;
     }
 
+//#####################################################################################
+//    Curve editing: one probability curve per facies over the attribute axis. All curves
+//    share their x coordinates, point by point, and sum to 1 at every point.
+//#####################################################################################
+    protected int getNoPoints() {
+        return functions_.empty() ? 0 : (int) functions_.at(0)->size();
+    }
+
+    public bool isLockedAt(int i) {
+        return i >= 0 && i < (int) locked_.size() && *locked_.op_FunctionCall().at((uint) i);
+    }
+
+    public bool isActiveLocked() {
+        return isLockedAt(active_function_);
+    }
+
+    /// <summary>
+    /// A locked curve keeps its values when the others are renormalised.
+    /// </summary>
+    public void setRenormalizeActiveFunction(bool renormalize) {
+        if( active_function_ < 0 || active_function_ >= (int) locked_.size() ) return;
+        *locked_.op_FunctionCall().at((uint) active_function_) = !renormalize;
+        Invalidate();
+    }
+
+    protected int getNoRenormalizable(bool exclude_active) {
+        int n = 0;
+        for( int i = 0; i < (int) functions_.size(); i++ )
+            if( !isLockedAt(i) && !(exclude_active && i == active_function_) ) n++;
+        return n;
+    }
+
+    private bool checkCount(int n) {
+        if( n > 0 ) return true;
+        MessageBox.Show(this, "Unlock at least one more facies curve: it takes up the change so that the probabilities still sum to one.", "Facies probability", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        return false;
+    }
+
+    protected bool checkRenormalizableCount() {
+        return checkCount(getNoRenormalizable(true));
+    }
+
+    protected bool checkRenormalizableCountOnAll() {
+        return checkCount(getNoRenormalizable(false));
+    }
+
+    /// <summary>
+    /// What the active curve may use at each point: 1 less the locked curves.
+    /// </summary>
+    protected void updateAvailableProbability() {
+        DoubleVector *available = available_prob_.op_FunctionCall();
+        available->clear();
+        for( int j = 0; j < getNoPoints(); j++ ) {
+            double used = 0;
+            for( int i = 0; i < (int) functions_.size(); i++ )
+                if( i != active_function_ && isLockedAt(i) && j < (int) functions_.at(i)->size() )
+                    used += functions_.at(i)->op_Subscript((uint) j)->y;
+            available->push_back(System.Math.Max(0.0, 1.0 - used));
+        }
+    }
+
+    /// <summary>
+    /// Scales the unlocked curves at every point so that all sum to 1; with fix_active the active
+    /// curve keeps its values too.
+    /// </summary>
+    protected void renormalizeFunctions(bool fix_active) {
+        for( int j = 0; j < getNoPoints(); j++ ) {
+            double fixed_sum = 0, free_sum = 0;
+            int free_count = 0;
+            for( int i = 0; i < (int) functions_.size(); i++ ) {
+                double y = functions_.at(i)->op_Subscript((uint) j)->y;
+                if( isLockedAt(i) || (fix_active && i == active_function_) ) fixed_sum += y; else { free_sum += y; free_count++; }
+            }
+            double rest = System.Math.Max(0.0, 1.0 - fixed_sum);
+            for( int i = 0; i < (int) functions_.size(); i++ ) {
+                if( isLockedAt(i) || (fix_active && i == active_function_) ) continue;
+                Vertex2 *v = functions_.at(i)->op_Subscript((uint) j);
+                v->y = free_sum > 0 ? v->y * rest / free_sum : rest / free_count;
+            }
+        }
+    }
+
+    /// <summary>
+    /// True when point index lies on the straight line through its neighbours, within tolerance.
+    /// </summary>
+    protected static bool isInterpolation(Function2 *function, int index, double tolerance, int reserved) {
+        if( index <= 0 || index + 1 >= (int) function->size() ) return false;
+        Vertex2* a = function->op_Subscript((uint) (index - 1)), v = function->op_Subscript((uint) index), b = function->op_Subscript((uint) (index + 1));
+        if( b->x == a->x ) return false;
+        double y = a->y + (b->y - a->y) * (v->x - a->x) / (b->x - a->x);
+        return System.Math.Abs(v->y - y) <= tolerance;
+    }
+
+    private static void removePointAt(Function2 *function, int index) {
+        int n = (int) function->size();
+        for( int m = index; m + 1 < n; m++ ) *function->op_Subscript((uint) m) = *function->op_Subscript((uint) (m + 1));
+        function->points_.resize(n - 1);
+    }
+
+    /// <summary>
+    /// Drops the points that every curve (with all) or the active curve interpolates anyway; a
+    /// point goes from all curves at once so that they keep sharing their x coordinates.
+    /// </summary>
+    protected void removeInterpolatedPoints(double tolerance, bool all) {
+        for( int k = getNoPoints() - 2; k >= 1; k-- ) {
+            bool redundant = true;
+            for( int i = 0; i < (int) functions_.size() && redundant; i++ )
+                if( all || i == active_function_ )
+                    redundant = isInterpolation(functions_.at(i), k, tolerance, 0);
+            if( redundant )
+                for( int i = 0; i < (int) functions_.size(); i++ ) removePointAt(functions_.at(i), k);
+        }
+    }
+
+    private static double valueAt(Function2 *function, double x) {
+        int n = (int) function->size();
+        if( n == 0 ) return 0;
+        Vertex2* first = function->op_Subscript(0), last = function->op_Subscript((uint) (n - 1));
+        if( x <= first->x ) return first->y;
+        if( x >= last->x ) return last->y;
+        for( int m = 1; m < n; m++ ) {
+            Vertex2* a = function->op_Subscript((uint) (m - 1)), b = function->op_Subscript((uint) m);
+            if( x <= b->x ) return b->x == a->x ? b->y : a->y + (b->y - a->y) * (x - a->x) / (b->x - a->x);
+        }
+        return last->y;
+    }
+
+    /// <summary>
+    /// Gives destination the x coordinates of source, with its own curve sampled there.
+    /// </summary>
+    protected static void synchronizeXcoords(Function2 *source, Function2 *destination, double tolerance) {
+        int n = (int) source->size();
+        double[] y = new double[n];
+        for( int m = 0; m < n; m++ ) y[m] = valueAt(destination, source->op_Subscript((uint) m)->x);
+        destination->points_.resize(n);
+        for( int m = 0; m < n; m++ ) {
+            destination->op_Subscript((uint) m)->x = source->op_Subscript((uint) m)->x;
+            destination->op_Subscript((uint) m)->y = y[m];
+        }
+    }
+
+    private void synchronizeToActive() {
+        Function2 *active = getActiveFunction();
+        if( active == null ) return;
+        for( int i = 0; i < (int) functions_.size(); i++ )
+            if( i != active_function_ ) synchronizeXcoords(active, functions_.at(i), DEFAULT_TOLERANCE);
+    }
+
+    /// <summary>
+    /// The x of bin k of the attribute histogram: its centre.
+    /// </summary>
+    private double binCenter(int k, int no_bins) {
+        HistogramDesc *desc = attr_histogram_desc_.op_FunctionCall();
+        return desc->min_ + (k + 0.5) * (desc->max_ - desc->min_) / no_bins;
+    }
+
+    /// <summary>
+    /// Makes curve index the histogram of its facies (bin centres against the facies fraction),
+    /// its constant average, or its least-squares line.
+    /// </summary>
+    private void fitFunction(int index, int mode) {
+        if( index < 0 || index >= (int) facies_histograms_.op_FunctionCall().size() || index >= (int) functions_.size() ) return;
+        DoubleVector *histogram = facies_histograms_.op_FunctionCall().at((uint) index);
+        Function2 *function = functions_.at(index);
+        int n = (int) histogram->size();
+        if( n == 0 ) return;
+        double sx = 0, sy = 0, sxx = 0, sxy = 0;
+        for( int k = 0; k < n; k++ ) {
+            double x = binCenter(k, n), y = *histogram->at((uint) k);
+            sx += x; sy += y; sxx += x * x; sxy += x * y;
+        }
+        double d = n * sxx - sx * sx;
+        double a = d != 0 ? (n * sxy - sx * sy) / d : 0.0;
+        double b = (sy - a * sx) / n;
+        function->points_.resize(n);
+        for( int k = 0; k < n; k++ ) {
+            Vertex2 *v = function->op_Subscript((uint) k);
+            v->x = binCenter(k, n);
+            v->y = mode == 0 ? *histogram->at((uint) k) : mode == 1 ? sy / n : a * v->x + b;
+        }
+    }
+
+    protected void fitFunctionToRegressionLine(int index) {
+        fitFunction(index, 2);
+    }
+
+    private void fitActive(int mode) {
+        if( checkRenormalizableCount() == false ) return;
+        Function2 *function = getActiveFunction();
+        if( function == null ) return;
+        fitFunction(active_function_, mode);
+        synchronizeToActive();
+        updateAvailableProbability();
+        clipToAvailableProbability(function);
+        renormalizeFunctions(true /* fix_active */);
+        touchLimit();
+        Invalidate();
+    }
+
+    private void fitAll(int mode) {
+        if( checkRenormalizableCountOnAll() == false ) return;
+        for( int i = 0; i < (int) functions_.size(); i++ )
+            if( !isLockedAt(i) ) fitFunction(i, mode);
+        Function2 *first = functions_.empty() ? null : functions_.at(0);
+        for( int i = 1; first != null && i < (int) functions_.size(); i++ ) synchronizeXcoords(first, functions_.at(i), DEFAULT_TOLERANCE);
+        renormalizeFunctions(false /* fix_active */);
+        touchLimit();
+        Invalidate();
+    }
+
+    public void fitActiveToHistogram() { fitActive(0); }
+    public void fitActiveToConstantAverage() { fitActive(1); }
+    public void fitAllToHistogram() { fitAll(0); }
+    public void fitAllToConstantAverage() { fitAll(1); }
+    public void fitAllToLinearRegression() { fitAll(2); }
+
+    /// <summary>
+    /// The curve of facies code becomes the active one; an unknown code leaves none active.
+    /// </summary>
+    public void setActiveFunction(uint code) {
+        active_function_ = -1;
+        UIntVector *codes = codes_.op_FunctionCall();
+        for( uint i = 0; i < codes->size(); i++ )
+            if( *codes->at(i) == code ) active_function_ = (int) i;
+        touchLimit();
+        Invalidate();
+    }
+
+    /// <summary>
+    /// Removes the selected inner points of the active curve from all curves.
+    /// </summary>
+    public void removeSelectedInteractive() {
+        Function2 *function = getActiveFunction();
+        if( function == null ) return;
+        for( int k = (int) function->size() - 2; k >= 1; k-- )
+            if( k < (int) function->selection_.size() && *function->selection_.at((uint) k) )
+                for( int i = 0; i < (int) functions_.size(); i++ ) removePointAt(functions_.at(i), k);
+        function->selection_.clear();
+        renormalizeFunctions(false /* fix_active */);
+        touchLimit();
+        Invalidate();
+    }
+
+    public void removeFaciesCode(uint code) {
+        UIntVector *codes = codes_.op_FunctionCall();
+        for( int i = (int) codes->size() - 1; i >= 0; i-- ) {
+            if( *codes->at((uint) i) != code ) continue;
+            for( uint m = (uint) i; m + 1 < codes->size(); m++ ) *codes->at(m) = *codes->at(m + 1);
+            codes->resize(codes->size() - 1);
+            if( i < (int) functions_.size() ) functions_.op_FunctionCall().remove((uint) i);
+            if( i < (int) locked_.size() ) locked_.op_FunctionCall().remove((uint) i);
+            if( i < (int) facies_histograms_.op_FunctionCall().size() ) facies_histograms_.op_FunctionCall().remove((uint) i);
+            if( active_function_ >= i ) active_function_--;
+        }
+        renormalizeFunctions(false /* fix_active */);
+        touchLimit();
+        Invalidate();
+    }
+
+    /// <summary>
+    /// Ends a drag of points on the active curve: the other curves take its x coordinates and
+    /// make up the rest to 1.
+    /// </summary>
+    protected bool endMoveInteractive() {
+        if( edit_state_ != EditState.MOVE ) return false;
+        synchronizeToActive();
+        updateAvailableProbability();
+        clipToAvailableProbability(getActiveFunction());
+        renormalizeFunctions(true /* fix_active */);
+        edit_state_ = EditState.NO_EDIT;
+        touchLimit();
+        redraw();
+        return true;
+    }
+
+    // State
+    private static readonly bool KEEP_HISTOGRAM_INTERVALS;
+    private static readonly double DEFAULT_TOLERANCE, TOLERANCE, TOLERANCE_BIG, TOLERANCE_SMALL;
+    private static readonly UiCanvas_Redundant.CoordSystem CS_HIST_N, CS_HIST_PERCENT, CS_PROBABILITY;
+    private static readonly int HIT_POINT_SIZE;
+    private AttributeState attribute_state_ = AttributeState.ATTRIBUTE_NONE;
+    private int active_function_ = -1;
+    private bool percent_histogram_;
+    private bool show_attr_histogram_;
+    private bool limit_touched_ = true;
+    private readonly native.qm functions_ = new native.qm();
+    private readonly native.DoubleVectorVectorHolder facies_histograms_ = new native.DoubleVectorVectorHolder();
+    private readonly native.DoubleVectorHolder available_prob_ = new native.DoubleVectorHolder();
+    private readonly native.HistogramDescHolder attr_histogram_desc_ = new native.HistogramDescHolder();
+    private readonly native.UIntVectorHolder codes_ = new native.UIntVectorHolder();
+    private readonly native.BoolVectorHolder locked_ = new native.BoolVectorHolder();
+    private readonly native.Window2Holder limit_ = new native.Window2Holder();
+    private readonly native.ManagedColorVector facies_colors_ = new native.ManagedColorVector();
+    private readonly native.ql edit_function_ = new native.ql();
+    private readonly native.ColorHolder probability_color_ = new native.ColorHolder();
+    private readonly native.ColorHolder attr_legend_color_ = new native.ColorHolder();
+    private readonly native.ColorHolder attr_histogram_color_ = new native.ColorHolder();
+    private readonly native.UiAxisHolder axis_top_ = new native.UiAxisHolder();
+    private readonly native.UiAxisHolder axis_right_ = new native.UiAxisHolder();
+    private readonly native.UiAxisHolder axis_left_ = new native.UiAxisHolder();
+    private readonly native.UiAxisHolder axis_bottom_ = new native.UiAxisHolder();
 }
 }

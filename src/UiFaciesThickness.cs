@@ -58,7 +58,7 @@ namespace USP_NS
           int n = (int)values_.op_FunctionCall()->get((System.UInt32)j)->get((System.UInt32)k);
           *n_total += n;
 
-          if (use_code_.op_FunctionCall()->get((System.UInt32)j))
+          if (*use_code_.op_FunctionCall().at((System.UInt32)j))
           {
             n_this_channel += n;
             *n_total_visible += n;
@@ -81,13 +81,13 @@ namespace USP_NS
 
     // Find normalized heights and expand values to double.
     [return: MarshalAs(UnmanagedType.U1)]
-    protected unsafe System.Boolean findColumnHeights(nr.DoubleVectorVector* heights, System.Int32 max_n)
+    protected unsafe System.Boolean findColumnHeights(DoubleVectorVector* heights, System.Int32 max_n)
     {
       if (values_.op_FunctionCall()->isEmpty())
         return false;
 
       int n_interval = values_.op_FunctionCall()->vectorCount();
-      nr.IntVectorVector* valuesp = values_.op_FunctionCall();
+      IntVectorVector* valuesp = values_.op_FunctionCall();
       // The outer vector is indexed here as intervals, and colors are read from entry 0, so all
       // entries must share its length.
       int n_color = valuesp->get((System.UInt32)0)->vectorCount();
@@ -159,13 +159,13 @@ namespace USP_NS
       unit_z_ = unit_z;
       Invalidate();
     }
-    public unsafe void setUseCodes(nr.BoolVector* use_code)
+    public unsafe void setUseCodes(BoolVector* use_code)
     {
-      use_code_.op_FunctionCall()->Assign(use_code);
+      use_code_.op_Assign(use_code);
       zoomAll();
       Invalidate();
     }
-    public unsafe void setValues(nr.IntVectorVector* values, nr.ColorVector* colors, System.Double interval_step)
+    public unsafe void setValues(IntVectorVector* values, ColorVector* colors, System.Double interval_step)
     {
       setValues(values, colors, interval_step, 0);
     }
@@ -248,5 +248,37 @@ namespace USP_NS
         base.Dispose(false);
       }
     }
+
+    /// <summary>
+    /// Takes the counts (one vector per channel, one count per thickness interval), the channel
+    /// colours and the interval height.
+    /// </summary>
+    public unsafe void setValues(IntVectorVector* values, ColorVector* colors, System.Double interval_step, System.Int32 reserved)
+    {
+      values_.op_Assign(values);
+      if (colors != null)
+        colors_.op_Assign(colors);
+      interval_step_ = interval_step;
+      is_empty_ = values == null || values->size() == 0;
+      zoomAll();
+      Invalidate();
+    }
+
+    // State: the counts per channel and interval, their colours and which channels are shown.
+    private static readonly double BOTTOM_MARGIN, LEFT_MARGIN, RIGHT_MARGIN, TOP_MARGIN;
+    private bool is_empty_ = true;
+    private bool is_percent_;
+    private bool rerun_upscaling_;
+    private double simbox_cell_thickness_;
+    private double interval_step_;
+    private DepthUnit unit_z_;
+    private readonly native.IntVectorVectorHolder values_ = new native.IntVectorVectorHolder();
+    private readonly native.BoolVectorHolder use_code_ = new native.BoolVectorHolder();
+    private readonly native.ManagedColorVector colors_ = new native.ManagedColorVector();
+    private readonly native.ColorHolder text_color_ = new native.ColorHolder();
+    private readonly native.ColorHolder bk_color_ = new native.ColorHolder();
+    private readonly native.ColorHolder axis_color_ = new native.ColorHolder();
+    private readonly native.UiAxisHolder x_axis_ = new native.UiAxisHolder();
+    private readonly native.UiAxisHolder y_axis_ = new native.UiAxisHolder();
   }
 }

@@ -14,7 +14,7 @@ internal unsafe class UiFaultTree : UiBaseTree
 	private const int F_NAME = 0;
 
 	private readonly FaultStyleHolder main_style_;
-	protected override void initialize()
+	public override void initialize()
 	{
 		showSelectionAlways(true);
 		allowMultiSelection(true);
@@ -32,7 +32,7 @@ internal unsafe class UiFaultTree : UiBaseTree
 		ColumnSettings.AllowSorting = Infragistics.Win.DefaultableBoolean.False;
 	}
 
-	protected override void onPickTextColors(UiTreeItem pItem)
+	public override void onPickTextColors(UiTreeItem pItem)
 	{
         FaultStyle *aStyle=getStyleAt(pItem);
 		// Rows without an attached style keep their current color.

@@ -29,7 +29,7 @@ unsafe partial class UiLayerThickness:UiCanvas {
         j = (int) use_facies_.size();
         // The layer count is taken from facies 0's histogram, so every facies histogram must be at
         // least that long.
-        i = (int) histogram_desc_.op_FunctionCall().at(0).size();
+        i = (int) histogram_desc_.op_FunctionCall().at(0)->size();
         if( i < 1 ) return int.MaxValue;
         int max_n = int.MinValue;
         if( use_facies_.empty() || use_facies_.size() == 0 ) return int.MaxValue;
@@ -37,8 +37,8 @@ unsafe partial class UiLayerThickness:UiCanvas {
         for(int layer=0;layer<i;layer++) {
             int n = 0;
             for(int facies=0;facies<j;facies++) {
-                if( use_facies_.op_FunctionCall().buf()[facies] == 0 ) continue;
-                n += (int) histogram_desc_.op_FunctionCall().at(facies).at((uint) layer);
+                if( !*use_facies_.op_FunctionCall().at((uint) facies) ) continue;
+                n += (int) *histogram_desc_.op_FunctionCall().at((uint) facies)->at((uint) layer);
             }
             if( n > max_n ) max_n = n;
         }
@@ -129,5 +129,40 @@ unsafe partial class UiLayerThickness:UiCanvas {
         }
         base.Dispose(false);
     }
+
+    /// <summary>
+    /// Takes the layer counts of every facies (histogram i of histogram_desc holds facies i,
+    /// one interval per layer) and their colours; layers are numbered from first_layer.
+    /// </summary>
+    public void setValues(int first_layer, HistogramDesc *histogram_desc, ColorVector *colors, int reserved) {
+        first_layer_ = first_layer;
+        ref USP_NS.DoubleVectorVector values = ref histogram_desc_.op_FunctionCall();
+        int no_facies = histogram_desc != null ? histogram_desc->no_histograms_ : 0;
+        int no_layers = histogram_desc != null ? histogram_desc->no_intervals_ : 0;
+        values.resize(no_facies);
+        for( int facies = 0; facies < no_facies; facies++ ) {
+            DoubleVector *layers = values.at((uint) facies);
+            layers->resize((uint) no_layers);
+            for( int layer = 0; layer < no_layers; layer++ ) {
+                uint k = (uint) (facies * no_layers + layer);
+                *layers->at((uint) layer) = k < histogram_desc->counts_.size() ? *histogram_desc->counts_.at(k) : 0;
+            }
+        }
+        if( colors != null ) colors_.op_Assign(colors);
+        empty_ = no_facies == 0 || no_layers == 0;
+        zoomAll();
+        Invalidate();
+    }
+
+    // State: the layer counts per facies, their colours and which facies are counted.
+    private bool empty_ = true;
+    private bool is_percent_;
+    private int first_layer_;
+    private readonly native.DoubleVectorVectorHolder histogram_desc_ = new native.DoubleVectorVectorHolder();
+    private readonly native.ManagedColorVector colors_ = new native.ManagedColorVector();
+    private readonly native.BoolVectorHolder use_facies_ = new native.BoolVectorHolder();
+    private readonly native.Window2Holder limit_ = new native.Window2Holder();
+    private readonly native.UiAxisHolder x_axis_ = new native.UiAxisHolder();
+    private readonly native.UiAxisHolder y_axis_ = new native.UiAxisHolder();
 }
 }

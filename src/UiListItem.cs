@@ -12,7 +12,7 @@ namespace USP_NS
   /// </summary>
   public class UiListItem : UiStatic
   {
-    protected readonly native.iv color_;
+    protected readonly native.ColorHolder color_ = new native.ColorHolder();
     protected bool is_selected_;
     protected bool is_semi_enabled_;
     protected bool is_bold_;

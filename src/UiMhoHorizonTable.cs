@@ -5,12 +5,10 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Infragistics.Shared;
 using UiBaseControls_NS;
 
 using ui;
 using geoEnums;
-using HorizonStyle;
 using USP_NS;
 
 namespace USP_NS
@@ -47,6 +45,62 @@ namespace USP_NS
     public geoEnums.HorizonType getHorizonType(int nRow)
     {
       return getHorizonType(nRow, false);
+    }
+
+    /// <summary>
+    /// The conform type whose name column 6 shows; 0 when the text names none. store_values stores
+    /// pending edits first.
+    /// </summary>
+    unsafe public uint getConformType(int nRow, bool store_values)
+    {
+      if (store_values)
+        storeValues();
+      string text = getString(nRow, 6);
+      foreach (HorizonStyle.ConformType type in System.Enum.GetValues(typeof(HorizonStyle.ConformType)))
+        if (new string(Module1.emf(type)) == text)
+          return (uint)type;
+      return 0;
+    }
+
+    /// <summary>
+    /// The horizon type whose name column 5 shows; the first type when the text names none.
+    /// </summary>
+    unsafe public geoEnums.HorizonType getHorizonType(int nRow, bool store_values)
+    {
+      if (store_values)
+        storeValues();
+      string text = getString(nRow, 5);
+      foreach (geoEnums.HorizonType type in System.Enum.GetValues(typeof(geoEnums.HorizonType)))
+        if (new string(Module1.eme(type)) == text)
+          return type;
+      return default(geoEnums.HorizonType);
+    }
+
+    /// <summary>
+    /// Column 5 holds the name of the horizon type, set by setHorizonType.
+    /// </summary>
+    public void makeHorizonType(int nRow, string tip)
+    {
+      makeString(nRow, 5, tip);
+    }
+
+    /// <summary>
+    /// Column 6 holds the name of the conform type, set by setConformType.
+    /// </summary>
+    public void makeConformType(int nRow, string tip)
+    {
+      makeString(nRow, 6, tip);
+    }
+
+    /// <summary>
+    /// Column 13 becomes a get button for the std. dev. surface, column 14 its container, and
+    /// column 15 is cleared.
+    /// </summary>
+    public void makeUncertaintySurface(int nRow)
+    {
+      makeButtonGet(nRow, 13, "Get std. dev. surface from selected item");
+      makeUniqueTag(nRow, 14, "Container for the std. dev. surface");
+      makeEmpty(nRow, 15, 15);
     }
 
     public int getInputCol(int input_index)

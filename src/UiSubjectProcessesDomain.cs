@@ -87,7 +87,7 @@ namespace USP_NS
   /// </summary>
   public enum ClrTabType      {FPM_PERM_TAB, FPM_SHALE_TAB, FPM_THICKNESS_TAB, FPM_GRIDPERM_TAB, FPM_NO_MAIN_TABS, FPM_PERM_LITHPROP_TAB};  
   public enum FpCalcDialogTabType{FPM_PERM_TAB, FPM_SHALE_TAB, FPM_THICKNESS_TAB, FPM_GRIDPERM_TAB, FPM_NO_MAIN_TABS, FPM_PERM_LITHPROP_TAB};  
-  enum DiscreteEnum           {CONTINUOUS, DISCRETE, BOTH};
+  enum DiscreteEnum           {CONTINUOUS, DISCRETE, BOTH, NONDISCRETE = CONTINUOUS};
 
   #endregion Enums
 

@@ -29,15 +29,15 @@ unsafe private uint* getColorRef(float* value)
     int index = (int) (((*value) - min_) / (max_ - min_) * 1000);
     if (index < 0)
     {
-        return (*colors_).op_Subscript((UIntPtr) 0);
+        return colors_.op_Subscript((UIntPtr) 0);
     }
     else if (index >= 1000)
     {
-        return (*colors_).op_Subscript((UIntPtr) 999);
+        return colors_.op_Subscript((UIntPtr) 999);
     }
     else
     {
-        return (*colors_).op_Subscript((UIntPtr) index);
+        return colors_.op_Subscript((UIntPtr) index);
     }
 }
 private double getColorsMax()
@@ -322,5 +322,74 @@ static UiVariogramSearchCone( )
     CS_WELLS = UiBaseControls_NS.UiCanvas_Redundant.CoordSystem.CS_CUSTOM_WELLS;
     POINT_SIZE = 8;
 }
+
+unsafe private static LogInCells* asLogInCells(Shared* shared)
+{
+    // shared points at the shared_ member; the object starts that many bytes before it.
+    return shared == null ? null : (LogInCells*)((byte*)shared - (int)&((LogInCells*)null)->shared_);
+}
+
+unsafe private static TemplateSubject* asTemplateSubject(Shared* shared)
+{
+    return shared == null ? null : (TemplateSubject*)((byte*)shared - (int)&((TemplateSubject*)null)->shared_);
+}
+
+unsafe private static void normalize(Vertex2* v)
+{
+    double length = Math.Sqrt(v->x * v->x + v->y * v->y);
+    if (length > 0)
+    {
+        v->x /= length;
+        v->y /= length;
+    }
+}
+
+/// <summary>
+/// The rotation from the cone's frame to the world: azimuth (clockwise from north) about the
+/// vertical, then the dip about the rotated horizontal axis.
+/// </summary>
+unsafe private void findRotationMatrix(Angle* direction)
+{
+    double azimuth = direction->value_ * Math.PI / 180.0;
+    double dip = ((Angle*)dip_)->value_ * Math.PI / 180.0;
+    RotationMatrix* m = rot_matrix_.op_FunctionCall();
+    double ca = Math.Cos(azimuth), sa = Math.Sin(azimuth), cd = Math.Cos(dip), sd = Math.Sin(dip);
+    m->m11 = ca;       m->m12 = -sa;      m->m13 = 0;
+    m->m21 = sa * cd;  m->m22 = ca * cd;  m->m23 = -sd;
+    m->m31 = sa * sd;  m->m32 = ca * sd;  m->m33 = cd;
+}
+
+/// <summary>
+/// New data: any edit in progress is dropped and the view is fitted again.
+/// </summary>
+unsafe private void reset(TemplateSubject* template_subject, LogInCells* log_in_cells)
+{
+    clearEditCone();
+    zoomAll();
+}
+
+// State: the committed cone, the cone being dragged, and the wells drawn below it.
+private static readonly UiBaseControls_NS.UiCanvas_Redundant.CoordSystem CS_VARIOGRAM, CS_WELLS;
+private static readonly int POINT_SIZE;
+private double min_, max_ = 1;
+private double range_, edit_range_ = Single.MaxValue;
+private double band_width_, edit_band_width_;
+private int no_lags_;
+private bool is_vertical_, lock_direction_;
+private bool nw_selected_, range_point_selected_, rotation_point_selected_;
+private readonly native.AngleHandle direction_ = new native.AngleHandle();
+private readonly native.AngleHandle edit_direction_ = new native.AngleHandle();
+private readonly native.AngleHandle search_angle_ = new native.AngleHandle();
+private readonly native.AngleHandle edit_search_angle_ = new native.AngleHandle();
+private readonly native.AngleHandle dip_ = new native.AngleHandle();
+private readonly native.Vertex2Handle plane_tangent_ = new native.Vertex2Handle();
+private readonly native.RotationMatrixHandle rot_matrix_ = new native.RotationMatrixHandle();
+private readonly native.IdSetHash log_in_cells_ = new native.IdSetHash();
+private readonly native.IdSetHash template_subject_ = new native.IdSetHash();
+private readonly native.Vertex2VectorHandle well_heads_ = new native.Vertex2VectorHandle();
+private readonly native.StringVectorHandle well_names_ = new native.StringVectorHandle();
+private readonly native.ColorRefVectorHandle colors_ = new native.ColorRefVectorHandle();
+private readonly native.ColorHolder well_tops_color_ = new native.ColorHolder();
+private readonly native.ColorHolder well_name_color_ = new native.ColorHolder();
 }
 }

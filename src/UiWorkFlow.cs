@@ -781,7 +781,7 @@ namespace USP_NS
 		// Internals
 
 		private UpdateDelegate update_;
-		private readonly native.ut view_;
+		private readonly native.ViewHolder view_ = new native.ViewHolder();
 
 		private readonly Dictionary<CmdData,InitVariablesListDialog> list_dialogs_;
 		private readonly Dictionary<CmdData,native.uu> subject_dialogs_;
@@ -844,7 +844,7 @@ namespace USP_NS
 				GC.SuppressFinalize(this);
 			}
 
-			private readonly native.us cmd_;
+			private readonly native.NativeHolder cmd_ = new native.NativeHolder();
 		}
 	}
 }

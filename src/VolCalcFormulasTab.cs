@@ -3,7 +3,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Security.Permissions;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using UiBase_NS;

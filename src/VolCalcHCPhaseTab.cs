@@ -2,7 +2,6 @@ namespace USP_NS
 {
     using System;
     using System.Windows.Forms;
-    using Microsoft.Practices.CompositeUI;
     using MPFacies_NS;
     using UiBaseControls_NS;
     using UiBaseDialogs_NS;

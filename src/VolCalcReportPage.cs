@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.EventBroker;
 
 namespace USP_NS
 {

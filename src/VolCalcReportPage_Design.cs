@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.EventBroker;
 namespace USP_NS
 {
 	internal class VolCalcReportPage_Design : UiBaseDialogs_NS.UiPage

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using UiBase_NS;
 using UiBaseControls_NS;
-using UiBaseControls_NS.UiSubjectTree;
+using static UiBaseControls_NS.UiSubjectTree;
 using UiSubjects_NS;
 
 namespace USP_NS

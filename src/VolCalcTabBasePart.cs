@@ -4,6 +4,7 @@ using UiBaseDialogs_NS;
 using UiResources_NS;
 using UiSubjectCases_NS;
 using UiSubjectShapes_NS;
+using UiSubjectModels_NS;
 
 namespace USP_NS
 {

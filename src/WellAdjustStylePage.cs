@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 
-using ATL;
-using CPS;
 using MathEx;
 using Vt.A;
 
@@ -37,6 +35,13 @@ namespace USP_NS {
     internal partial class WellAdjustStylePage : WellAdjustStylePage_Design {
 
         unsafe sbyte* process_id_;
+
+        /// <summary>
+        /// The well adjustment style of the process; with force_create a missing style is made.
+        /// </summary>
+        unsafe WellAdjustStyle* getWAStyle(bool force_create) {
+            return Module1.getWellAdjustStyleEx(getProcess(), force_create);
+        }
 
         /// <summary>
         /// Copies the stored style into the controls; apply() writes them back. The zone-log fields

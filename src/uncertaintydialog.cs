@@ -435,7 +435,7 @@ namespace USP_NS
 			return get_case(subject != null ? (USP_NS.Identifyable*)((byte*)subject + 4) : null);
 		}
 
-		unsafe public UiPillarGrids_NS.PillarGridSubject* getPillarGridSubject()
+		unsafe public PillarGridSubject* getPillarGridSubject()
 		{
 			USP_NS.CaseSubject* caseSubject = this.getCaseSubject();
 			// Without a case there is no pillar grid, so null is passed through without calling

@@ -14,7 +14,7 @@ internal class VolCalcInputPropsOilTab : VolCalcInputPropsOilGasTab
    base.updateDependencies();
    // No radio checked falls back to 0, the same as water.
    int idx = radio_sw_.Checked ? 0 : (radio_so_.Checked ? 1 : (radio_sg_.Checked ? 2 : 0));
-   updateDependencies(has_oil_phase_, idx);
+   updatePropertyPageDependencies(has_oil_phase_, idx);
   }
 }
 #endregion
@@ -30,7 +30,7 @@ internal class VolCalcInputPropsGasTab : VolCalcInputPropsOilGasTab
    base.updateDependencies();
    // Unlike the oil tab, gas saturation maps to 1 and oil to 2; water gives 0.
    int idx = radio_sw_.Checked ? 0 : (radio_sg_.Checked ? 1 : (radio_so_.Checked ? 2 : 0));
-   updateDependencies(has_gas_phase_, idx);
+   updatePropertyPageDependencies(has_gas_phase_, idx);
   }
 }
 #endregion

@@ -12,7 +12,7 @@ namespace g
 		/// </summary>
 		public unsafe static void *create(UiWorkFlow ui_workflow,BaseCmd *cmd)
 		{
-			gcroot *context_root = (gcroot*)new_(4);
+			gcroot *context_root = (gcroot*)Module1.@new(4);
 			bool done = false;
 			gcroot *result;
 			try
@@ -30,7 +30,7 @@ namespace g
 			finally
 			{
 				if(!done)
-					delete(context_root);
+					Module1.delete(context_root);
 			}
 			return result;
 		}

@@ -10,7 +10,13 @@ namespace native
 		/// Points at a native slot holding one 32-bit object address; the slot is read and written
 		/// as an int, so this layout assumes 32-bit pointers.
 		/// </summary>
-		private unsafe shared.da* native_;
+		private unsafe shared.da* native_ = (shared.da*)Module1.@new(4u);
+
+		public unsafe IdSetHash() { *(int*)native_ = 0; }
+
+		public unsafe Shared* getPtr() { return (Shared*)*(int*)native_; }
+
+		public unsafe void setPtr(int value) { op_Assign((Shared*)value); }
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static unsafe bool operator == (IdSetHash a, Shared* b)

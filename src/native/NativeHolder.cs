@@ -8,7 +8,8 @@ namespace native
   /// </summary>
   class NativeHolder : IDisposable
   {
-    unsafe shared.ee* native_;
+    unsafe shared.ee* native_ = (shared.ee*)Module1.@new(4u);
+    public unsafe NativeHolder() { *(int*)native_ = 0; }
     unsafe void releaseOnFinalize()
     {
       shared.ee* tmp = native_;

@@ -49,7 +49,8 @@ namespace native
                 native_ = null;
             }
         }
-        unsafe shared.tf* native_;
+        unsafe shared.tf* native_ = (shared.tf*)Module1.@new(4u);
+        public unsafe ScopedStylePtr() { *(int*)native_ = 0; }
         /// <summary>
         /// Returns the holder, not the style. Callers dereference it to reach the
         /// PropertyUpscalingStyle pointer.

@@ -4,7 +4,8 @@ namespace native
 {
   class ViewHolder : IDisposable
   {
-    unsafe shared.uv* native_;
+    unsafe shared.uv* native_ = (shared.uv*)Module1.@new(4u);
+    public unsafe ViewHolder() { *(int*)native_ = 0; }
     unsafe void releaseOnFinalize()
     {
       shared.uv* tmp = native_;

@@ -8,7 +8,12 @@ namespace native
 	/// </summary>
 	class HistogramDescHolder : IDisposable
 	{
-		private unsafe HistogramDesc * native_;
+		private unsafe HistogramDesc * native_ = (HistogramDesc*)Module1.@new((uint)sizeof(HistogramDesc));
+
+		public unsafe HistogramDescHolder()
+		{
+			*native_ = default(HistogramDesc);
+		}
 
 		public unsafe void op_Assign(HistogramDesc * @in)
 		{
@@ -121,7 +126,7 @@ namespace native
 
 	class UiAxisHolder : IDisposable
 	{
-		private unsafe UiAxis * native_;
+		private unsafe UiAxis * native_ = (UiAxis*)Module1.@new((uint)sizeof(UiAxis));
 
 		protected virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
@@ -192,6 +197,13 @@ namespace native
         public unsafe UIntVector * op_FunctionCall()
         {
             return native_;
+        }
+
+        public unsafe void op_Assign(UIntVector * value)
+        {
+            native_->clear();
+            for (uint i = 0; value != null && i < value->size(); i++)
+                native_->push_back(*value->at(i));
         }
 	}
 }

@@ -121,8 +121,8 @@ namespace native {
         private unsafe USP_NS.COLORREFVector* native_ = Module1.hzw();
         public unsafe ColorRefVectorHolder() {}
         [System.Runtime.CompilerServices.SpecialName]
-        public unsafe USP_NS.COLORREFVector* op_FunctionCall() {
-            return native_;
+        public unsafe ref USP_NS.COLORREFVector op_FunctionCall() {
+            return ref *native_;
         }
     }
 
@@ -182,8 +182,8 @@ namespace native {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public unsafe USP_NS.DoubleVectorVector* op_FunctionCall() {
-            return native_;
+        public unsafe ref USP_NS.DoubleVectorVector op_FunctionCall() {
+            return ref *native_;
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -305,6 +305,11 @@ namespace native {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
+        public unsafe void op_Assign(Window2* value) {
+            *native_ = *value;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
         public static unsafe Window2* op_MemberSelection(Window2Holder holder) {
             return holder.native_;
         }
@@ -357,9 +362,13 @@ namespace native {
         private unsafe BoolVector* native_ = Module1.hzy();
         public unsafe BoolVectorHolder() {}
         [System.Runtime.CompilerServices.SpecialName]
-        public unsafe BoolVector* op_FunctionCall() {
-            return native_;
+        public unsafe ref BoolVector op_FunctionCall() {
+            return ref *native_;
         }
+
+        public uint size() { return op_FunctionCall().size(); }
+
+        public bool empty() { return size() == 0; }
 
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe void op_Assign(BoolVector* value) {

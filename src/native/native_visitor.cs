@@ -60,6 +60,10 @@ internal class ColorRefVectorHandle : IDisposable
 	public unsafe ColorRefVectorHandle() {
 	}
 
+	public unsafe uint* op_Subscript(UIntPtr i) {
+		return native_->at((uint)i);
+	}
+
 	/// <summary>
 	/// Returns the live pointer without transferring ownership; it is null after disposal, and
 	/// callers must not delete it.
@@ -71,7 +75,19 @@ internal class ColorRefVectorHandle : IDisposable
 
 internal class AngleHandle : IDisposable
 {
-	private unsafe Angle* native_;
+	private unsafe Angle* native_ = (Angle*)Module1.@new((uint)sizeof(Angle));
+
+	public unsafe AngleHandle() {
+		*native_ = default(Angle);
+	}
+
+	public unsafe void op_Assign(Angle* @in) {
+		*native_ = *@in;
+	}
+
+	public static unsafe implicit operator Angle*(AngleHandle @in) {
+		return @in.native_;
+	}
 	unsafe void FinalizeNative() {
 		if ((native_ != null)) {
 			Module1.delete((void*)native_);
@@ -113,7 +129,15 @@ internal class AngleHandle : IDisposable
 
 internal class Vertex2Handle : IDisposable
 {
-	private unsafe Vertex2* native_;
+	private unsafe Vertex2* native_ = (Vertex2*)Module1.@new((uint)sizeof(Vertex2));
+
+	public unsafe Vertex2Handle() {
+		*native_ = default(Vertex2);
+	}
+
+	public unsafe void op_Assign(Vertex2* @in) {
+		*native_ = *@in;
+	}
 	unsafe void FinalizeNative() {
 		if ((native_ != null)) {
 			Module1.delete((void*)native_);

@@ -18,12 +18,12 @@ namespace native
                 void* native_data = *(void**)native_ptr_size;
                 if (native_data != null)
                 {
-                    delete(native_data);
+                    Module1.delete(native_data);
                 }
                 *(void**)native_ptr_size = null;
                 *(void**)(((byte*)native) + 8) = null;
                 *(void**)(((byte*)native) + 12) = null;
-                delete(native_array);
+                Module1.delete(native_array);
                 native_ = null;
             }
             return;
@@ -60,6 +60,12 @@ namespace native
         {
             assign(native_, in_0);
         }
+        private static unsafe void assign(ColorVector* target, ColorVector* source)
+        {
+            target->clear();
+            for (uint i = 0; i < source->size(); i++)
+                target->push_back(*source->at(i));
+        }
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe ColorVector* op_FunctionCall()
         {
@@ -86,12 +92,12 @@ namespace native
                 int* native_data = (int*)(*(void**)native_ptr_size);
                 if (native_data != null)
                 {
-                    delete(native_data);
+                    Module1.delete(native_data);
                 }
                 *(void**)native_ptr_size = null;
                 *(void**)(((byte*)native) + 8) = null;
                 *(void**)(((byte*)native) + 12) = null;
-                delete(native_array);
+                Module1.delete(native_array);
                 native_ = null;
             }
             return;

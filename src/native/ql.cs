@@ -102,6 +102,20 @@ namespace native
         /// <summary>
         /// Use this type anywhere that a pointer to a Function2 is required
         /// </summary>
+        /// <summary>
+        /// Assigning 0 releases the held function.
+        /// </summary>
+        public unsafe void op_Assign(int a)
+        {
+            op_Assign((Function2*)a);
+        }
+
+        public unsafe ql()
+        {
+            native_ = (shared.ep*)Module1.@new(4u);
+            *(int*)native_ = 0;
+        }
+
         public static unsafe implicit operator Function2*(ql a)
         {
             // native_ is dereferenced without a check, so this is only valid before Dispose, which

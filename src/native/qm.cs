@@ -69,11 +69,17 @@ namespace native
         /// </summary>
         /// <returns>pointer to the C++ Function2Vector managed by this class</returns>
         [System.Runtime.CompilerServices.SpecialName]
-        public unsafe USP_NS.Function2Vector* op_FunctionCall()
+        public unsafe ref USP_NS.Function2Vector op_FunctionCall()
         {
             // The vector stays owned by this wrapper, which frees it in Dispose, so callers must
-            // not free it. After Dispose this returns null.
-            return native_;
+            // not free it. It is handed out by reference, so callers use it as the vector itself.
+            return ref *native_;
         }
+
+        public uint size() { return op_FunctionCall().size(); }
+
+        public bool empty() { return size() == 0; }
+
+        public unsafe Function2* at(int i) { return op_FunctionCall().at(i); }
     }
 }

@@ -11,7 +11,7 @@ namespace native
     /// </summary>
     class CorrelationDescHolder : IDisposable
     {
-        private unsafe CorrelationDesc* native_;
+        private unsafe CorrelationDesc* native_ = (CorrelationDesc*)Module1.@new((uint)sizeof(CorrelationDesc));
         private unsafe void finalizeNative()
         {
             CorrelationDesc* ptr;
@@ -88,7 +88,7 @@ namespace native
     /// </summary>
     class ColorHolder : IDisposable
     {
-        private unsafe Color* native_;
+        private unsafe Color* native_ = (Color*)Module1.@new((uint)sizeof(Color));
         private unsafe void finalizeNative()
         {
             Color* current = native_;

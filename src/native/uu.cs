@@ -14,7 +14,7 @@ namespace native
 			if(p0 != null)
 			{
 				Unique_delRef(Module1.toUnique(Module1.toRefd(p0)));
-				delete(p0);
+				Module1.delete(p0);
 				native_ = null;
 			}
 		}
@@ -26,7 +26,7 @@ namespace native
 			if(p0 != null)
 			{
 				Unique_delRef(Module1.toUnique(Module1.toRefd(p0)));
-				delete(p0);
+				Module1.delete(p0);
 				native_ = null;
 			}
 		}

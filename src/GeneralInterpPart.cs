@@ -1,0 +1,101 @@
+using System;
+using System.Windows.Forms;
+
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+
+namespace USP_NS
+{
+	/// <summary>
+	/// Common base of the interpolation, facies and method parts. It wires the reset button a
+	/// subclass names in getBtnReset and lets a part refresh the part and the tabs it sits in.
+	/// </summary>
+	internal class GeneralInterpPart : UiPart
+	{
+		public GeneralInterpPart()
+		{
+		}
+
+		/// <summary>
+		/// The reset button of the part, or null when it has none (or its controls are not yet
+		/// created).
+		/// </summary>
+		protected virtual Control getBtnReset()
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// Called when the reset button is clicked; subclasses put their defaults back here.
+		/// </summary>
+		public virtual void onReset()
+		{
+		}
+
+		protected void onResetClicked(object sender, EventArgs e)
+		{
+			using (new UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				onReset();
+				updateDependencies();
+			}
+		}
+
+		public override bool handleInternalEvents(bool subscribe)
+		{
+			if (!base.handleInternalEvents(subscribe))
+				return false;
+
+			Control btn_reset = getBtnReset();
+			if (btn_reset != null)
+			{
+				if (subscribe)
+					btn_reset.Click += new EventHandler(onResetClicked);
+				else
+					btn_reset.Click -= new EventHandler(onResetClicked);
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Writes the part's settings into the style of the given handle, as apply does for the
+		/// style the part holds itself.
+		/// </summary>
+		public bool apply(int style)
+		{
+			return apply();
+		}
+
+		/// <summary>
+		/// The nearest control above this part that is of the given type, or null.
+		/// </summary>
+		public Control getTypedParent(Type type)
+		{
+			for (Control parent = Parent; parent != null; parent = parent.Parent)
+				if (type.IsInstanceOfType(parent))
+					return parent;
+			return null;
+		}
+
+		/// <summary>
+		/// Lets the part this one sits in bring its own controls up to date.
+		/// </summary>
+		protected void onParentUpdateDependencies(object sender, EventArgs e)
+		{
+			UiPart parent = getTypedParent(typeof(UiPart)) as UiPart;
+			if (parent != null)
+				parent.updateDependencies();
+		}
+
+		/// <summary>
+		/// Lets the tabs this part sits in recompute which of their pages are active.
+		/// </summary>
+		protected void onUpdateParentTabDependencies(object sender, EventArgs e)
+		{
+			UiTabs tabs = getTypedParent(typeof(UiTabs)) as UiTabs;
+			if (tabs != null)
+				tabs.updateIsActive();
+		}
+	}
+}

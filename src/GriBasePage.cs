@@ -1,0 +1,71 @@
+using System;
+
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+
+namespace USP_NS
+{
+	/// <summary>
+	/// Common base of the gridding process pages. It wires the reset button a page names in
+	/// getBtnReset and offers the apply-now handler of the auto-apply buttons.
+	/// </summary>
+	internal class GriBasePage : UiPage
+	{
+		public GriBasePage()
+		{
+		}
+
+		/// <summary>
+		/// The reset button of the page, or null when it has none (or its controls are not yet
+		/// created).
+		/// </summary>
+		protected virtual UiButton getBtnReset()
+		{
+			return null;
+		}
+
+		protected UiUserControl.DisableEventScope disableEvents()
+		{
+			return new UiUserControl.DisableEventScope(this);
+		}
+
+		/// <summary>
+		/// Applies the page at once when its settings are valid.
+		/// </summary>
+		protected void onAutoApply(object sender, EventArgs e)
+		{
+			using (disableEvents())
+			{
+				onEvent();
+				if (isValid())
+					apply();
+			}
+		}
+
+		protected void onResetClicked(object sender, EventArgs e)
+		{
+			using (disableEvents())
+			{
+				onEvent();
+				reset();
+				updateDependencies();
+			}
+		}
+
+		public override bool handleInternalEvents(bool subscribe)
+		{
+			if (!base.handleInternalEvents(subscribe))
+				return false;
+
+			UiButton btn_reset = getBtnReset();
+			if (btn_reset != null)
+			{
+				if (subscribe)
+					btn_reset.Click += new EventHandler(onResetClicked);
+				else
+					btn_reset.Click -= new EventHandler(onResetClicked);
+			}
+			return true;
+		}
+	}
+}

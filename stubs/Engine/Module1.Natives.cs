@@ -1,0 +1,473 @@
+// Stand-in for the host engine's native free functions that the plug-in calls on Module1 (the
+// mixed-mode assembly's <Module> class): reference counts, casts and lookups over the stand-in's
+// engine objects, style getters and setters, std::vector helpers (first/last/end at +4/+8/+12,
+// as Module1.cs reads them), a few Win32/CRT calls and small math. Values an engine object keeps
+// that its stand-in struct does not lay out are kept per object address and name, so what a
+// setter stores its getter returns.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+	#region store kept per engine object
+	static readonly Dictionary<(long, string), object> vals_ = new Dictionary<(long, string), object>();
+	static unsafe T stored<T>(void* o, string k, T d = default) { lock (vals_) return o != null && vals_.TryGetValue(((long)o, k), out var v) ? (T)v : d; }
+	static unsafe void store<T>(void* o, string k, T v) { if (o != null) lock (vals_) vals_[((long)o, k)] = v; }
+	static unsafe void forget(void* o) { lock (vals_) foreach (var k in new List<(long, string)>(vals_.Keys)) if (k.Item1 == (long)o) vals_.Remove(k); }
+	/// <summary>The part object o owns (under k, when it has several of type T): made with default fields on first use when create is set.</summary>
+	static unsafe T* part<T>(void* o, string k = null, bool create = true) where T : unmanaged => o == null ? null : Engine.part<T>(o, k, create);
+	static unsafe T* vnew<T>() where T : unmanaged => (T*)Engine.alloc((uint)Math.Max(16, sizeof(T)));
+	/// <summary>The object whose Shared part (reference count) is at address h, or null for 0.</summary>
+	static unsafe T* owner<T>(long h) where T : unmanaged => h == 0 ? null : (T*)(uint)(h - 4);
+	/// <summary>dynamic_cast from an object's Identifyable part.</summary>
+	static unsafe T* cast<T>(Identifyable* i) where T : unmanaged => Engine.cast<T>(i);
+	static readonly Dictionary<string, IntPtr> texts_ = new Dictionary<string, IntPtr>();
+	/// <summary>A NUL-terminated UTF-16 copy of s that stays valid, for new string(char*).</summary>
+	static unsafe char* text(string s) { lock (texts_) { if (!texts_.TryGetValue(s, out var p)) texts_[s] = p = Marshal.StringToHGlobalUni(s); return (char*)p; } }
+	static uint rgb(System.Drawing.Color c) => (uint)System.Drawing.ColorTranslator.ToWin32(c);
+	#endregion
+
+	#region reference counts, allocation
+	// Add-ref and release of an engine object by its Shared part (4 bytes in, 12 for a Function2).
+	internal static unsafe void eeg(Shared* s) => Engine.addRef(s);
+	internal static unsafe void eeg(int s) => Engine.addRef((void*)(uint)s);
+	internal static unsafe void efq(uint s) => Engine.release((void*)s);
+	internal static unsafe void efq(int s) => efq((uint)s);
+	internal static unsafe void efq(shared.da h) => efq(*(int*)&h);
+	internal static unsafe void addRef(Shared* s) => eeg(s);
+	internal static unsafe void addReference(Shared* s) => eeg(s);
+	internal static unsafe void styleHolderReset(int s) => eeg(s);
+	internal static void release(uint s) => efq(s);
+	internal static void releaseReference(int s) => efq(s);
+	internal static void releaseStyle(int s) => efq(s);
+	internal static void der(uint s) => efq(s);
+	internal static void styleHolderFree(uint s) => efq(s);
+	internal static void InterpolateU_delete(uint s) => efq(s);
+	internal static void FREE(int s) => efq(s);
+	internal static unsafe void embRelease(IntPtr holder) { int p = *(int*)holder; efq(p != 0 ? p + 4 : 0); }
+	internal static unsafe void* NEW(int size) => @new((uint)size);
+	internal static void DELETE(int p) => delete(p);
+	internal static unsafe void operator_delete(void* p) => delete(p);
+	internal static unsafe void* allocate(uint size) => @new(size);
+	internal static unsafe void free(void* p) => delete(p);
+	internal static unsafe IntPtr embNew(int size) => (IntPtr)@new((uint)size);
+	internal static unsafe void embDelete(IntPtr p) => delete((void*)p);
+	internal static unsafe IntPtr embDeref(IntPtr holder) => holder == IntPtr.Zero ? IntPtr.Zero : (IntPtr)(uint)*(int*)holder;
+	internal static unsafe CCriticalSection* hzs() => Engine.alloc<CCriticalSection>();
+	internal static unsafe FullCenterRef* createFullCenterRef() => Engine.alloc<FullCenterRef>();
+	internal static unsafe ColorVector* createColorVector() => vnew<ColorVector>();
+	internal static unsafe DoubleVector* createDoubleVector() => vnew<DoubleVector>();
+	internal static unsafe UIntVector* createUIntVector() => vnew<UIntVector>();
+	internal static unsafe USP_NS.COLORREFVector* hzw() => vnew<USP_NS.COLORREFVector>();
+	internal static unsafe USP_NS.DoubleVectorVector* hzx() => vnew<USP_NS.DoubleVectorVector>();
+	internal static unsafe BoolVector* hzy() => vnew<BoolVector>();
+	internal static unsafe USP_NS.Function2Vector* iac() => vnew<USP_NS.Function2Vector>();
+	internal static unsafe USP_NS.Vertex2Vector* iag() => vnew<USP_NS.Vertex2Vector>();
+	internal static unsafe StringVector* iah() => vnew<StringVector>();
+	#endregion
+
+	#region CRT and Win32
+	internal static int _finite(double v) => double.IsNaN(v) || double.IsInfinity(v) ? 0 : 1;
+	/// <summary>The CRT's invalid-parameter report: the stand-in notes it and lets the caller go on.</summary>
+	internal static void _invalid_parameter_noinfo() => System.Diagnostics.Debug.WriteLine("engine: invalid parameter");
+	internal static unsafe int memmove_s(void* dest, uint size, void* src, uint count)
+	{
+		if (count > size) return 34;
+		Buffer.MemoryCopy(src, dest, size, count);
+		return 0;
+	}
+	internal static short GetKeyState(int key) =>
+		(short)((key == 16 && (System.Windows.Forms.Control.ModifierKeys & System.Windows.Forms.Keys.Shift) != 0) ||
+		        (key == 17 && (System.Windows.Forms.Control.ModifierKeys & System.Windows.Forms.Keys.Control) != 0) ||
+		        (key == 18 && (System.Windows.Forms.Control.ModifierKeys & System.Windows.Forms.Keys.Alt) != 0) ? -128 : 0);
+	internal static int GetFocus()
+	{
+		var f = System.Windows.Forms.Form.ActiveForm;
+		for (var c = f?.ActiveControl; c != null; c = (c as System.Windows.Forms.ContainerControl)?.ActiveControl)
+			if (!(c is System.Windows.Forms.ContainerControl)) return (int)c.Handle;
+		return f == null ? 0 : (int)f.Handle;
+	}
+	static readonly Random random_ = new Random();
+	/// <summary>A random int from lo to hi.</summary>
+	internal static int hat(int lo, int hi) => hi <= lo ? lo : random_.Next(lo, hi + 1);
+	internal static uint dgo() => rgb(System.Drawing.SystemColors.Window);
+	internal static uint ehu() => rgb(System.Drawing.SystemColors.Control);
+	internal static uint ema() => rgb(System.Drawing.SystemColors.GrayText);
+	internal static uint elz() => rgb(System.Drawing.SystemColors.WindowText);
+	internal static uint ely() => rgb(System.Drawing.SystemColors.GrayText);
+	internal static uint getRedColour() => rgb(System.Drawing.Color.Red);
+	internal static uint getGreenColour() => rgb(System.Drawing.Color.Green);
+	internal static uint getYellowColour() => rgb(System.Drawing.Color.Yellow);
+	#endregion
+
+	#region math
+	internal static bool clc(double v) => v != float.MaxValue && _finite(v) != 0;
+	internal static double roundValue(double v, int decimals) => Math.Round(v, decimals);
+	internal static double valueWithinBounds(double v, double min, double max, double dflt) => v >= min && v <= max ? v : dflt;
+	internal static int valueWithinBounds(int v, int min, int max, int dflt) => v >= min && v <= max ? v : dflt;
+	/// <summary>Density of the normal distribution at x.</summary>
+	internal static double normalFrequency(double x, double mean, double std) => Math.Exp(-0.5 * (x - mean) * (x - mean) / (std * std)) / (std * Math.Sqrt(2 * Math.PI));
+	/// <summary>Cumulative normal distribution at x (Abramowitz-Stegun 7.1.26 for erf).</summary>
+	internal static double normalProbability(double x, double mean, double std)
+	{
+		double z = (x - mean) / (std * Math.Sqrt(2)), t = 1 / (1 + 0.3275911 * Math.Abs(z));
+		double erf = 1 - t * (0.254829592 + t * (-0.284496736 + t * (1.421413741 + t * (-1.453152027 + t * 1.061405429)))) * Math.Exp(-z * z);
+		return 0.5 * (1 + (z < 0 ? -erf : erf));
+	}
+	internal static int s2i(uint v) => v > int.MaxValue ? int.MaxValue : (int)v;
+	internal static int s2i(long v) => v > int.MaxValue ? int.MaxValue : (int)v;
+	/// <summary>Progress of the running job, as the last hvp reported it (0 to 1).</summary>
+	internal static double progress_;
+	/// <summary>Reports progress; true while the run may go on (the stand-in host has no cancel button).</summary>
+	internal static bool hvp(int done, int total) { progress_ = total == 0 ? 1 : (double)done / total; return true; }
+	#endregion
+
+	#region std::vector: allocator word at +0, first +4, last +8, end of storage +12
+	static unsafe int* vw(void* v) => (int*)((byte*)v + 4);
+	static unsafe int vcount(void* v, int es) => vw(v)[0] == 0 ? 0 : (vw(v)[1] - vw(v)[0]) / es;
+	static unsafe byte* vat(void* v, uint i, int es) { if (i >= (uint)vcount(v, es)) _invalid_parameter_noinfo(); return (byte*)(uint)vw(v)[0] + i * es; }
+	static unsafe void vclear(void* v) => vw(v)[1] = vw(v)[0];
+	static unsafe void vfree(void* v) { int* w = vw(v); if (w[0] != 0) delete(w[0]); w[0] = w[1] = w[2] = 0; }
+	static unsafe bool vbuy(void* v, uint n, int es)
+	{
+		int* w = vw(v);
+		w[0] = w[1] = w[2] = 0;
+		if (n == 0) return false;
+		w[0] = w[1] = (int)@new((uint)(n * es));
+		w[2] = w[0] + (int)n * es;
+		return true;
+	}
+	/// <summary>Resizes to n elements; new ones are copies of fill (zeroed when fill is null).</summary>
+	static unsafe void vresize(void* v, int n, int es, void* fill = null)
+	{
+		int* w = vw(v);
+		int c = vcount(v, es);
+		if (w[0] == 0 || (w[2] - w[0]) / es < n)
+		{
+			int p = (int)@new((uint)(Math.Max(n, 1) * es));
+			if (c > 0) Buffer.MemoryCopy((void*)(uint)w[0], (void*)(uint)p, (long)n * es, (long)c * es);
+			if (w[0] != 0) delete(w[0]);
+			w[0] = p;
+			w[2] = p + Math.Max(n, 1) * es;
+		}
+		for (int i = c; i < n; i++)
+			for (int b = 0; b < es; b++) ((byte*)(uint)w[0])[i * es + b] = fill == null ? (byte)0 : ((byte*)fill)[b];
+		w[1] = w[0] + n * es;
+	}
+	static unsafe void vpush(void* v, void* e, int es)
+	{
+		byte* copy = stackalloc byte[es];
+		for (int b = 0; b < es; b++) copy[b] = e == null ? (byte)0 : ((byte*)e)[b];
+		vresize(v, vcount(v, es) + 1, es, copy);
+	}
+	static unsafe void verase(void* v, int index, int count, int es)
+	{
+		int c = vcount(v, es);
+		if (index < 0 || count <= 0 || index >= c) return;
+		count = Math.Min(count, c - index);
+		byte* f = (byte*)(uint)vw(v)[0];
+		Buffer.MemoryCopy(f + (index + count) * es, f + index * es, (long)(c - index) * es, (long)(c - index - count) * es);
+		vw(v)[1] -= count * es;
+	}
+	static unsafe void vassign(void* d, void* s, int es)
+	{
+		if (d == s) return;
+		int n = vcount(s, es);
+		vresize(d, n, es);
+		if (n > 0) Buffer.MemoryCopy((void*)(uint)vw(s)[0], (void*)(uint)vw(d)[0], (long)n * es, (long)n * es);
+	}
+	static unsafe void vconstruct(void* d, void* s, int es) { vw(d)[0] = vw(d)[1] = vw(d)[2] = 0; vassign(d, s, es); }
+	// Vectors of vectors: 16-byte vector headers as elements.
+	static unsafe void vfree2(void* v) { for (int i = 0, n = vcount(v, 16); i < n; i++) vfree(vat(v, (uint)i, 16)); vfree(v); }
+	static unsafe void vassign2(void* d, void* s, int es)
+	{
+		if (d == s) return;
+		for (int i = 0, n = vcount(d, 16); i < n; i++) vfree(vat(d, (uint)i, 16));
+		vresize(d, vcount(s, 16), 16);
+		for (int i = 0, n = vcount(s, 16); i < n; i++) vassign(vat(d, (uint)i, 16), vat(s, (uint)i, 16), es);
+	}
+	// Vectors of engine object pointers whose Shared part is 4 bytes in: each is released.
+	static unsafe void vfreeShared(void* v) { for (int i = 0, n = vcount(v, 4); i < n; i++) { int p = *(int*)vat(v, (uint)i, 4); efq(p != 0 ? p + 4 : 0); } vfree(v); }
+	// String vectors: elements are pointers to NUL-terminated UTF-16 copies.
+	static unsafe void vfreeStrings(void* v) { for (int i = 0, n = vcount(v, 4); i < n; i++) delete(*(int*)vat(v, (uint)i, 4)); vfree(v); }
+	static unsafe void vassignStrings(void* d, void* s)
+	{
+		if (d == s) return;
+		vfreeStrings(d);
+		for (int i = 0, n = vcount(s, 4); i < n; i++)
+		{
+			char* src = (char*)(uint)*(int*)vat(s, (uint)i, 4);
+			int len = 0;
+			while (src != null && src[len] != 0) len++;
+			char* copy = (char*)@new((uint)(2 * len + 2));
+			for (int c = 0; c < len; c++) copy[c] = src[c];
+			int e = (int)copy;
+			vpush(d, &e, 4);
+		}
+	}
+
+	internal static unsafe uint ccr(std.dr* v) => (uint)vcount(v, 4);
+	internal static unsafe bool ccs(std.dr* v, uint n) => vbuy(v, n, 4);
+	internal static unsafe uint ccx(std.dd* v) => (uint)vcount(v, 8);
+	internal static unsafe bool ceo(std.dd* v, uint n) => vbuy(v, n, 8);
+	internal static unsafe void ccv(std.dd* d, std.dd* s) => vconstruct(d, s, 8);
+	internal static unsafe void cgm(std.eg* d, std.eg* s) => vconstruct(d, s, 16);
+	internal static unsafe void cwm(std.eg* d, std.eg* s) => vassign(d, s, 16);
+	internal static unsafe void dcd(std.dd* v) => vclear(v);
+	internal static unsafe void dco(std.eu* v) => vclear(v);
+	internal static unsafe void dcq(std.dr* v) => vclear(v);
+	internal static unsafe uint* dcs(std.fs* al, uint n) => (uint*)@new(n * 4);
+	internal static unsafe DoubleVector* dcw(std.fq* al, uint n) => (DoubleVector*)@new(n * 16);
+	/// <summary>std::vector length error: reported, the caller goes on.</summary>
+	internal static void dct() => _invalid_parameter_noinfo();
+	internal static void dcx() => _invalid_parameter_noinfo();
+	internal static unsafe void ddt(dh* v) => vfree2(v);
+	internal static unsafe void ddw(di* v) => vfree2(v);
+	internal static unsafe void def(std.es* d, std.es* s) => vassign2(d, s, 8);
+	internal static unsafe void cle(std.dp* d, std.dp* s) => vassign(d, s, 1);
+	internal static unsafe int boolVectorSize(BoolVector* v) => vcount(v, 1);
+	internal static unsafe byte* boolVectorAt(BoolVector* v, uint i) => vat(v, i, 1);
+	internal static unsafe void cmo(std.ds* d, std.ds* s) => vassignStrings(d, s);
+	internal static unsafe void cdc(std.ds* v) => vfreeStrings(v);
+	internal static unsafe void cis(std.dj* v, uint n, int fill) => vresize(v, (int)n, 4, &fill);
+	internal static unsafe int* bui(std.dj* v, uint i) => (int*)vat(v, i, 4);
+	internal static unsafe void cpf(std.dq* v) => vclear(v);
+	internal static unsafe int cqt(cm* v) => vcount(v, 4);
+	internal static unsafe int csy(cp* v) => vcount(v, 8);
+	internal static unsafe int* isg(std.dq* v, uint i) => (int*)vat(v, i, 4);
+	internal static unsafe double* isi(std.dd* v, uint i) => (double*)vat(v, i, 8);
+	internal static unsafe int cub(df* v) => vcount(v, 80);
+	internal static unsafe void crr(std.qs* v) => vfreeShared(v);
+	internal static unsafe void crw(std.qt* v) => vfreeShared(v);
+	internal static unsafe FaciesBodyStyle** bodyAt(std.BodyStyleVector* v, uint i) => (FaciesBodyStyle**)vat(v, i, 4);
+	internal static unsafe void eraseBodies(BodyStyleVectorBase* v, int index, int count) => verase(v, index, count, 4);
+	// Unique tags are 16-byte values; kid tags 4-byte values (0 is no tag).
+	internal static unsafe void cjq(ed* v, UniqueTag* t) => vpush(v, t, 16);
+	internal static unsafe void ckt(ed* v) => vclear(v);
+	internal static unsafe int size(UniqueTagVector* v) => vcount(v, 16);
+	internal static unsafe bool ewz(int a, UniqueTag* b) { for (int i = 0; i < 16; i++) if (((byte*)(uint)a)[i] != (b == null ? 0 : ((byte*)b)[i])) return false; return a != 0; }
+	static unsafe int kid(KidTag* t) => t == null ? 0 : *(int*)t;
+	internal static unsafe bool eho(KidTag* t) => kid(t) != 0;
+	internal static unsafe int ckk(cv* v, KidTag* t) { for (int i = 0, n = vcount(v, 4); i < n; i++) if (*(int*)vat(v, (uint)i, 4) == kid(t)) return i; return -1; }
+	internal static unsafe void cnp(std.ef* v, KidTag* t) { int k = kid(t); vpush(v, &k, 4); }
+	internal static unsafe bool ekf(KidTag* a, KidTag* b) => kid(a) == kid(b);
+	internal static unsafe bool ejz(KidTag* a, KidTag* b) => kid(a) != kid(b);
+	internal static unsafe bool tagsDiffer(KidTag* a, KidTag* b) => kid(a) != kid(b);
+	static unsafe KidTag* noTag_;
+	/// <summary>The empty kid tag.</summary>
+	internal static unsafe KidTag* ees() => noTag_ != null ? noTag_ : (noTag_ = Engine.alloc<KidTag>());
+	#endregion
+
+	#region subjects and processes: casts and lookups over the stand-in's objects
+	/// <summary>Start of the object whose Identifyable part is at i.</summary>
+	static unsafe byte* start(void* i) { if (i == null) return null; Engine.typeOf(i, out byte* s); return s != null ? s : (byte*)i - 4; }
+	/// <summary>
+	/// The model (ModelProcess) an object works on: a model is its own; a process keeps its model in
+	/// model_ when its struct has one, otherwise as a part; made on first use.
+	/// </summary>
+	static unsafe ModelProcess* model(void* i)
+	{
+		if (i == null) return null;
+		Type t = Engine.typeOf(i, out byte* s);
+		if (t == typeof(ModelProcess)) return (ModelProcess*)s;
+		var f = t?.GetField("model_");
+		if (f == null || f.FieldType != typeof(int)) return part<ModelProcess>(start(i), "model");
+		int* m = (int*)(s + (int)Marshal.OffsetOf(t, "model_"));
+		if (*m == 0) *m = (int)Engine.alloc<ModelProcess>();
+		return (ModelProcess*)(uint)*m;
+	}
+	internal static unsafe ModelProcess* efa(Identifyable* i) => model(i);
+	internal static unsafe ModelProcess* findModelProcess(Identifyable* i) => model(i);
+	internal static unsafe ModelProcess* getModelProcess(Identifyable* i) => model(i);
+	internal static unsafe ModelProcess* getModelProcess(ProcessSubject* p) => p == null ? null : model(&p->identifyable_);
+	internal static unsafe ModelProcess* convertToModelEx(Identifyable* i) => model(i);
+	internal static unsafe ModelProcess* getModelEx(Identifyable* i) => model(i);
+	internal static unsafe PillarGridSubject* efy(ModelProcess* m) => m == null ? null : m->getPillarGridSubject();
+	internal static unsafe PillarGridSubject* getPillarGrid(ModelProcess* m) => efy(m);
+	internal static unsafe PillarGridSubject* getGridSubject(ModelProcess* m) => efy(m);
+	/// <summary>The grid a process made (grid_), null until it has one.</summary>
+	internal static unsafe PillarGridSubject* getOutput(ModelProcess* m) => m == null ? null : (PillarGridSubject*)(uint)m->grid_;
+	internal static unsafe PillarGridSubject* dex(ModelProcess* m) => getOutput(m);
+
+	internal static unsafe EditKeyPillarsProcess* asEditKeyPillarsProcess(Identifyable* i) => cast<EditKeyPillarsProcess>(i);
+	internal static unsafe EditKeyPillarsProcess* ewj(Identifyable* i) => cast<EditKeyPillarsProcess>(i);
+	internal static unsafe EditKeyPillarsProcess* toEditKeyPillarsProcess(Identifyable* i) => cast<EditKeyPillarsProcess>(i);
+	internal static unsafe SimpleGriddingProcess* asSimpleGriddingProcess(Identifyable* i) => cast<SimpleGriddingProcess>(i);
+	internal static unsafe EditPolygonsProcess* exq(Identifyable* i) => cast<EditPolygonsProcess>(i);
+	internal static unsafe MakeSurfaceProcess* fbs(Identifyable* i) => cast<MakeSurfaceProcess>(i);
+	internal static unsafe MakeSurfaceProcess* toMakeSurfaceProcess(Identifyable* i) => cast<MakeSurfaceProcess>(i);
+	internal static unsafe MakeSurfaceProcess* getEditSurfaceProcess(Identifyable* i) => cast<MakeSurfaceProcess>(i);
+	internal static unsafe ScaleUpPropProcess* gfu(Identifyable* i) => cast<ScaleUpPropProcess>(i);
+	internal static unsafe WellCorrelationProcess* findWellCorrelationProcess(Identifyable* i) => cast<WellCorrelationProcess>(i);
+	internal static unsafe MPFaciesPatternProcess* hvr(void* i) => Engine.cast<MPFaciesPatternProcess>(i);
+	internal static unsafe PropertySubject* asPropertySubject(Identifyable* i) => cast<PropertySubject>(i);
+	internal static unsafe PropertySubject* castDownToProperty(Identifyable* i) => cast<PropertySubject>(i);
+	internal static unsafe PropertySubject* getStaticCheckedCast(Identifyable* i) => cast<PropertySubject>(i);
+	internal static unsafe PropertySubject* hjm(Identifyable* i) => cast<PropertySubject>(i);
+	internal static unsafe PropertySubject* iut(Identifyable* i) => cast<PropertySubject>(i);
+	internal static unsafe PointsAttrSubject* castDownToPointsAttr(Identifyable* i) => cast<PointsAttrSubject>(i);
+	internal static unsafe PointsSubject* toPointsSubject(Identifyable* i) => cast<PointsSubject>(i);
+	internal static unsafe WellTopsSubject* toWellTopsSubject(Identifyable* i) => cast<WellTopsSubject>(i);
+	internal static unsafe SurfaceSubject* iuf(Identifyable* i) => cast<SurfaceSubject>(i);
+	internal static unsafe TemplateSubject* ffz(Identifyable* i) => cast<TemplateSubject>(i);
+	internal static unsafe PillarGridSubject* fax(Identifyable* i) => cast<PillarGridSubject>(i);
+	internal static unsafe PillarGridSubject* hje(Identifyable* i) => cast<PillarGridSubject>(i);
+	internal static unsafe PillarGridSubject* getPillarGridSubject(void* subject) => Engine.cast<PillarGridSubject>(subject);
+
+	// Grids and the folders a grid owns.
+	internal static unsafe PillarGrid2* getGrid(BaseGridSubject* g, bool load) => g == null ? null : g->getPillarGrid(load);
+	internal static unsafe PillarGrid2* getGrid(PillarGridSubject* g) => g == null ? null : &g->grid_;
+	internal static unsafe PillarGrid2* emk(BaseGridSubject* g, bool load) => getGrid(g, load);
+	internal static unsafe PillarGrid2* efv(PillarGridSubject* g) => getGrid(g);
+	/// <summary>Number of horizons (k levels) of the grid.</summary>
+	internal static unsafe int git(PillarGrid2* g) => g == null ? 0 : g->getNoKLevels();
+	internal static unsafe RegRotGrid3* getRegRotGrid(PillarGrid2* g) => g == null ? null : &g->grid;
+	/// <summary>Fills indices with the grid's horizon indices; false without a grid.</summary>
+	internal static unsafe bool fif(PillarGrid2* g, IntVector* indices)
+	{
+		if (g == null || indices == null) return false;
+		for (int k = 0, n = git(g); k < n; k++) vpush(indices, &k, 4);
+		return true;
+	}
+	internal static unsafe PropertyFolder* iur(BaseGridSubject* g) => part<PropertyFolder>(g);
+	internal static unsafe PropertyFolder* getPropertyFolder(BaseGridSubject* g) => part<PropertyFolder>(g);
+	internal static unsafe FaultFolder* getFaultFolder(PillarGridSubject* g) => g == null ? null : g->getFaultFolder();
+	internal static unsafe HorizonFolder* isw(PillarGridSubject* g) => part<HorizonFolder>(g);
+	internal static unsafe ZoneFolder* itm(PillarGridSubject* g) => g == null ? null : g->getZoneFolder();
+	internal static unsafe ZoneFolder* emv(PillarGridSubject* g) => itm(g);
+	internal static unsafe ParentSubject* iti(PillarGridSubject* g) => part<ParentSubject>(g, "segments");
+	internal static unsafe ParentSubject* ekl(PillarGridSubject* g) => iti(g);
+	internal static unsafe int horizonFolderSize(HorizonFolder* f) => f == null ? 0 : f->count_;
+	internal static unsafe HorizonSubject* horizonFolderSubscriptM(HorizonFolder* f, int i)
+	{
+		if (f == null || i < 0 || i >= f->count_) return null;
+		var h = part<HorizonSubject>(f, "horizon" + i);
+		h->index_ = i;
+		return h;
+	}
+	internal static unsafe Property* getProperty(BasePropertySubject* p, bool load) => p == null ? null : ((PropertySubject*)p)->getProperty(load);
+	internal static unsafe Property* fik(BasePropertySubject* p, bool load) => getProperty(p, load);
+	/// <summary>The property data of a property subject, null for other subjects.</summary>
+	internal static unsafe Property* getPropertyData(NamedSubject* s, bool load) { var p = cast<PropertySubject>(&s->identifyable_); return s == null || p == null ? null : p->getProperty(load); }
+	internal static unsafe Surface* fdg(SurfaceSubject* s, bool load) => s == null ? null : &s->surface_;
+	internal static unsafe PointsAttrSubject* getAttributes(PointsSubject* p) => part<PointsAttrSubject>(p);
+	internal static unsafe bool isSurfaceAttr(PointsAttrSubject* a) => stored(a, "surface", false);
+	/// <summary>Subject id of an Identifyable.</summary>
+	internal static unsafe int getIdentity(Identifyable* i) => i == null ? 0 : i->id_;
+	internal static unsafe int gjm(Identifyable* i) => getIdentity(i);
+	#endregion
+
+	#region process styles: what a setter stores its getter returns
+	/// <summary>The make-horizons style of a process; made with default settings when force_create is set.</summary>
+	internal static unsafe MakeHorizonsStyle* getMakeHorizonsStyleEx(ProcessSubject* p, bool force_create) => part<MakeHorizonsStyle>(p, null, force_create);
+	internal static unsafe bool allowInputOutside(MakeHorizonsStyle* s) => stored(s, "allowInputOutside", false);
+	internal static unsafe void allowInputOutside(MakeHorizonsStyle* s, bool v) => store(s, "allowInputOutside", v);
+	internal static unsafe bool autoRadius(MakeHorizonsStyle* s) => stored(s, "autoRadius", false);
+	internal static unsafe void autoRadius(MakeHorizonsStyle* s, bool v) => store(s, "autoRadius", v);
+	internal static unsafe bool doResample(MakeHorizonsStyle* s) => stored(s, "doResample", false);
+	internal static unsafe void doResample(MakeHorizonsStyle* s, bool v) => store(s, "doResample", v);
+	internal static unsafe bool forceValues(MakeHorizonsStyle* s) => stored(s, "forceValues", false);
+	internal static unsafe void forceValues(MakeHorizonsStyle* s, bool v) => store(s, "forceValues", v);
+	internal static unsafe bool iconizePoints(MakeHorizonsStyle* s) => stored(s, "iconizePoints", false);
+	internal static unsafe void iconizePoints(MakeHorizonsStyle* s, bool v) => store(s, "iconizePoints", v);
+	internal static unsafe bool matchByName(MakeHorizonsStyle* s) => stored(s, "matchByName", false);
+	internal static unsafe void matchByName(MakeHorizonsStyle* s, bool v) => store(s, "matchByName", v);
+	internal static unsafe bool useCollapse(MakeHorizonsStyle* s) => stored(s, "useCollapse", false);
+	internal static unsafe void useCollapse(MakeHorizonsStyle* s, bool v) => store(s, "useCollapse", v);
+	internal static unsafe bool useLocalMaxDz(MakeHorizonsStyle* s) => stored(s, "useLocalMaxDz", false);
+	internal static unsafe void useLocalMaxDz(MakeHorizonsStyle* s, bool v) => store(s, "useLocalMaxDz", v);
+	internal static unsafe bool useLockOnResampled(MakeHorizonsStyle* s) => stored(s, "useLockOnResampled", false);
+	internal static unsafe void useLockOnResampled(MakeHorizonsStyle* s, bool v) => store(s, "useLockOnResampled", v);
+	internal static unsafe bool useLockedRadius(MakeHorizonsStyle* s) => stored(s, "useLockedRadius", false);
+	internal static unsafe void useLockedRadius(MakeHorizonsStyle* s, bool v) => store(s, "useLockedRadius", v);
+	internal static unsafe bool useMatchLog(MakeHorizonsStyle* s) => stored(s, "useMatchLog", false);
+	internal static unsafe void useMatchLog(MakeHorizonsStyle* s, bool v) => store(s, "useMatchLog", v);
+	internal static unsafe bool usePreSmoothing(MakeHorizonsStyle* s) => stored(s, "usePreSmoothing", false);
+	internal static unsafe void usePreSmoothing(MakeHorizonsStyle* s, bool v) => store(s, "usePreSmoothing", v);
+	internal static unsafe double getCollapse(MakeHorizonsStyle* s) => stored(s, "Collapse", default(double));
+	internal static unsafe void setCollapse(MakeHorizonsStyle* s, double v) => store(s, "Collapse", v);
+	internal static unsafe geoEnums.EulerMethod getGlobalFaults(MakeHorizonsStyle* s) => stored(s, "GlobalFaults", default(geoEnums.EulerMethod));
+	internal static unsafe void setGlobalFaults(MakeHorizonsStyle* s, geoEnums.EulerMethod v) => store(s, "GlobalFaults", v);
+	internal static unsafe geoEnums.GlobalInterpType getGlobalInterp(MakeHorizonsStyle* s) => stored(s, "GlobalInterp", default(geoEnums.GlobalInterpType));
+	internal static unsafe void setGlobalInterp(MakeHorizonsStyle* s, geoEnums.GlobalInterpType v) => store(s, "GlobalInterp", v);
+	internal static unsafe int getInterpExponent(MakeHorizonsStyle* s) => stored(s, "InterpExponent", default(int));
+	internal static unsafe void setInterpExponent(MakeHorizonsStyle* s, int v) => store(s, "InterpExponent", v);
+	internal static unsafe geoEnums.GlobalInterpType getInterpMethod(MakeHorizonsStyle* s) => stored(s, "InterpMethod", default(geoEnums.GlobalInterpType));
+	internal static unsafe void setInterpMethod(MakeHorizonsStyle* s, geoEnums.GlobalInterpType v) => store(s, "InterpMethod", v);
+	internal static unsafe geoEnums.LocalInterpType getLocalInterp(MakeHorizonsStyle* s) => stored(s, "LocalInterp", default(geoEnums.LocalInterpType));
+	internal static unsafe void setLocalInterp(MakeHorizonsStyle* s, geoEnums.LocalInterpType v) => store(s, "LocalInterp", v);
+	internal static unsafe double getLocalMaxDz(MakeHorizonsStyle* s) => stored(s, "LocalMaxDz", default(double));
+	internal static unsafe void setLocalMaxDz(MakeHorizonsStyle* s, double v) => store(s, "LocalMaxDz", v);
+	internal static unsafe int getLockedRadius(MakeHorizonsStyle* s) => stored(s, "LockedRadius", default(int));
+	internal static unsafe void setLockedRadius(MakeHorizonsStyle* s, int v) => store(s, "LockedRadius", v);
+	internal static unsafe int getNoPreSmoothing(MakeHorizonsStyle* s) => stored(s, "NoPreSmoothing", default(int));
+	internal static unsafe void setNoPreSmoothing(MakeHorizonsStyle* s, int v) => store(s, "NoPreSmoothing", v);
+	internal static unsafe UncertaintyStyle* getUncertaintyStyle(MakeHorizonsStyle* s) => part<UncertaintyStyle>(s);
+	internal static unsafe UncertaintyStyle* getUncertaintyStyleM(MakeHorizonsStyle* s) => part<UncertaintyStyle>(s);
+	/// <summary>The style the process keeps for one horizon; made when force_create is set.</summary>
+	internal static unsafe HorizonStyle* getHorizonStyleEx(HorizonSubject* h, ProcessSubject* p, bool force_create) => h == null ? null : part<HorizonStyle>(p, "horizon" + (long)h, force_create);
+	internal static unsafe int getUncertaintyID(HorizonStyle* s) => stored(s, "uncertainty", 0);
+	internal static unsafe UniqueTagVector* getWellTops(HorizonStyle* s) => part<UniqueTagVector>(s);
+
+	// Edit key pillars: default height, extra height (0 to 100), increment.
+	internal static unsafe double exc(EditKeyPillarsProcess* p) => stored(p, "default_height", 0.0);
+	internal static unsafe void exd(EditKeyPillarsProcess* p, double v) => store(p, "default_height", v);
+	internal static unsafe double exe(EditKeyPillarsProcess* p) => stored(p, "extra_height", 0.0);
+	internal static unsafe void exf(EditKeyPillarsProcess* p, double v) => store(p, "extra_height", v);
+	internal static unsafe double exa(EditKeyPillarsProcess* p) => stored(p, "increment", 0.0);
+	internal static unsafe void exb(EditKeyPillarsProcess* p, double v) => store(p, "increment", v);
+
+	// Edit polygons.
+	internal static unsafe EditPolygonsStyle* eyc(EditPolygonsProcess* p) => part<EditPolygonsStyle>(p);
+	internal static unsafe bool exr(EditPolygonsStyle* s) => stored(s, "delete_cut", default(bool));
+	internal static unsafe void exr(EditPolygonsStyle* s, bool v) => store(s, "delete_cut", v);
+	internal static unsafe double exs(EditPolygonsStyle* s) => stored(s, "cut_angle", default(double));
+	internal static unsafe void ext(EditPolygonsStyle* s, double v) => store(s, "cut_angle", v);
+	internal static unsafe double exu(EditPolygonsStyle* s) => stored(s, "equal_space_interval", default(double));
+	internal static unsafe void exv(EditPolygonsStyle* s, double v) => store(s, "equal_space_interval", v);
+	internal static unsafe double exw(EditPolygonsStyle* s) => stored(s, "smooth_tolerance", default(double));
+	internal static unsafe void exx(EditPolygonsStyle* s, double v) => store(s, "smooth_tolerance", v);
+	internal static unsafe double exy(EditPolygonsStyle* s) => stored(s, "interpolate_tolerance", default(double));
+	internal static unsafe void exz(EditPolygonsStyle* s, double v) => store(s, "interpolate_tolerance", v);
+	internal static unsafe double eya(EditPolygonsStyle* s) => stored(s, "reduce_tolerance", default(double));
+	internal static unsafe void eyb(EditPolygonsStyle* s, double v) => store(s, "reduce_tolerance", v);
+
+	// Scale up properties.
+	internal static unsafe void ggg(ScaleUpPropStyle* s, bool v) => store(s, "filter", v);
+	internal static unsafe void ggj(ScaleUpPropStyle* s, bool v) => store(s, "ensure", v);
+	internal static unsafe void ggm(ScaleUpPropStyle* s, bool v) => store(s, "downscale", v);
+	internal static unsafe void ggk(ScaleUpPropStyle* s, bool v) => store(s, "layered_sampling", v);
+	internal static unsafe void gfw(ScaleUpPropStyle* s, bool v) => store(s, "simplified", v);
+	internal static unsafe void gfx(ScaleUpPropStyle* s, bool v) => store(s, "exact", v);
+	internal static unsafe void gga(ScaleUpPropStyle* s, bool v) => store(s, "accuracy_a", v);
+	internal static unsafe bool ggb(ScaleUpPropStyle* s) => stored(s, "accuracy_b", false);
+	internal static unsafe void ggb(ScaleUpPropStyle* s, bool v) => store(s, "accuracy_b", v);
+	internal static unsafe void ghi(ZoneMappingStyle* s, ZoneMappingStyle.ZoneMappingAlgorithm a) { if (s != null) s->algorithm_ = a; }
+	internal static unsafe void ghg(ZoneMappingStyle* s, bool v) => store(s, "customize", v);
+	internal static unsafe IntVector* ghf(ZoneMappingStyle* s) => s == null ? null : s->getUpzoned();
+	internal static unsafe IntVector* hlq(ZoneMappingStyle* s) => s == null ? null : s->getUpscaled();
+	internal static unsafe void gia(Style* s, bool v) { if (s != null) s->setMappingDefined(v); }
+
+	// Fault property calculations: per tab equal-zones flag and weights by zone and lithology.
+	internal static unsafe bool hgm(FaultPropCalcSubject* c) => stored(c, "equal_zones_shale", false);
+	internal static unsafe void hgm(FaultPropCalcSubject* c, bool v) => store(c, "equal_zones_shale", v);
+	internal static unsafe bool hgx(FaultPropCalcSubject* c) => stored(c, "equal_zones_thickness", false);
+	internal static unsafe bool getUseEqualZones(FaultPropCalcSubject* c) => hgx(c);
+	internal static unsafe void setUseEqualZones(FaultPropCalcSubject* c, bool v) => store(c, "equal_zones_thickness", v);
+	internal static unsafe bool hew(FaultPropCalcSubject* c) => stored(c, "equal_zones_perm", false);
+	/// <summary>Whether the calculation uses lithologies (the lithology controls apply).</summary>
+	internal static unsafe bool hfh(FaultPropCalcSubject* c) => stored(c, "uses_lithology", true);
+	static unsafe string weight(string tab, KidTag* zone, int lith) => tab + kid(zone) + ":" + lith;
+	internal static unsafe float hhp(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("shale", zone, lith), 0f);
+	internal static unsafe float hhn(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("thickness", zone, lith), 0f);
+	internal static unsafe float hho(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("perm", zone, lith), 0f);
+	internal static unsafe void hhm(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("shale", zone, lith), w);
+	internal static unsafe void hhk(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("thickness", zone, lith), w);
+	internal static unsafe void hhl(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("perm", zone, lith), w);
+	internal static unsafe KidTag* hgl(FaultPropCalcSubject* c) => part<KidTag>(c, "shale_property");
+	internal static unsafe void hev(FaultPropCalcSubject* c, KidTag* t) { if (c != null) hgl(c)->id_ = kid(t); }
+	internal static unsafe KidTag* getThicknessProperty(FaultPropCalcSubject* c) => part<KidTag>(c, "thickness_property");
+	internal static unsafe void setThicknessProperty(FaultPropCalcSubject* c, KidTag* t) { if (c != null) getThicknessProperty(c)->id_ = kid(t); }
+	#endregion
+}

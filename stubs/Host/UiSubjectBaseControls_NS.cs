@@ -1,0 +1,41 @@
+// Stand-in for the host's UiSubjectBaseControls_NS: subject-aware combo boxes, lists and command trees.
+using System.Windows.Forms;
+namespace UiSubjectBaseControls_NS
+{
+    using UiBaseControls_NS;
+    // Subject flag bits that tree filters test.
+    public static class BaseModelsBitFlags
+    {
+        public const uint property_current_bit = 0x100, useable_thematic_mask = 0x600;
+    }
+    public class UiTemplateComboBox : UiBitmapComboBox { }
+    public class UiDiscreteTemplateComboBox : UiBitmapComboBox
+    {
+        public void removeAt(int index) { if (index >= 0 && index < Items.Count) Items.RemoveAt(index); }
+    }
+    public unsafe class UiLogTemplateComboBox : UiBitmapComboBox
+    {
+        public LogTemplateSubject* getLogTemplate() => (LogTemplateSubject*)getList().getSubject();
+    }
+    public class UiDiscreteTemplateList : UiBitmapList
+    {
+        public void removeAt(int index) { if (index >= 0 && index < Items.Count) Items.RemoveAt(index); }
+        // The checked codes are the list's selected entries.
+        public void setCheckedAt(int index, bool check) { if (index >= 0 && index < Items.Count) SetSelected(index, check); }
+    }
+    public class UiCmdTree : UiBaseTree
+    {
+        public UiCmdTree() { }
+        public UiCmdTree(Control owner) { }
+    }
+    // A strip of command buttons for the subjects of one container.
+    public class UiCmdLociStrip : UserControl
+    {
+        public UiCmdLociStrip(Control owner) { }
+        public bool Checked { get; set; }
+        public bool IsTabStop { get => TabStop; set => TabStop = value; }
+        public bool ShowCueUiCommands { get; set; }
+        public Infragistics.Win.DefaultableBoolean ShowCueUiCommandsMode { get; set; }
+        public int SubjectContainerKey { get; set; }
+    }
+}

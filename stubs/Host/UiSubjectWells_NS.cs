@@ -1,0 +1,12 @@
+// Stand-in for the host's UiSubjectWells_NS: well trees.
+using System;
+using System.Windows.Forms;
+namespace UiSubjectWells_NS
+{
+    public class UiWellTree : UiBaseControls_NS.UiSubjectTree
+    {
+        public event EventHandler SelectedIndexChanged;
+        public void setEnable(bool enable) => Enabled = enable;
+        protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the host's unitsKit namespace: units.
+namespace unitsKit
+{
+    public enum DepthUnit { }
+}
