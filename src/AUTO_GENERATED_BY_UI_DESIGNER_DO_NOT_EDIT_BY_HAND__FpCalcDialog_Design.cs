@@ -256,7 +256,7 @@ using static Module1;
                 // The cell stores the subject address; a null subject skips the reference count
                 // and passes 0 to releaseShared.
                 FaultPropCalcSubject* subject = *(FaultPropCalcSubject**)ptr;
-                releaseShared(subject != null ? (uint)subject + 4u : 0u);
+                Module1.releaseShared(subject != null ? (uint)subject + 4u : 0u);
                 // The cell is freed only after the reference it held is released, and native_ is
                 // cleared so a second Dispose or a later finalizer does nothing.
                 Module1.delete((void*)ptr);
@@ -270,7 +270,7 @@ using static Module1;
             if (ptr != null)
             {
                 FaultPropCalcSubject* subject = *(FaultPropCalcSubject**)ptr;
-                releaseShared(subject != null ? (uint)subject + 4u : 0u);
+                Module1.releaseShared(subject != null ? (uint)subject + 4u : 0u);
                 Module1.delete((void*)ptr);
                 native_ = null;
             }
@@ -285,9 +285,9 @@ using static Module1;
             // The new reference is added before the old one is released. Assigning the same
             // subject twice then raises the count before lowering it, so the object is never freed
             // in between.
-            addRefShared(subject != null ? (Shared*)((byte*)subject + 4) : null);
+            Module1.addRefShared(subject != null ? (Shared*)((byte*)subject + 4) : null);
             FaultPropCalcSubject* previous = *target;
-            releaseShared(previous != null ? (uint)previous + 4u : 0u);
+            Module1.releaseShared(previous != null ? (uint)previous + 4u : 0u);
             *target = subject;
         }
 
@@ -340,7 +340,7 @@ using static Module1;
             if (ptr != null)
             {
                 FaultPropCalculationsFolder* folder = *(FaultPropCalculationsFolder**)ptr;
-                releaseShared(folder != null ? (uint)folder + 4u : 0u);
+                Module1.releaseShared(folder != null ? (uint)folder + 4u : 0u);
                 Module1.delete((void*)ptr);
                 native_ = null;
             }
@@ -352,7 +352,7 @@ using static Module1;
             if (ptr != null)
             {
                 FaultPropCalculationsFolder* folder = *(FaultPropCalculationsFolder**)ptr;
-                releaseShared(folder != null ? (uint)folder + 4u : 0u);
+                Module1.releaseShared(folder != null ? (uint)folder + 4u : 0u);
                 Module1.delete((void*)ptr);
                 native_ = null;
             }
@@ -364,9 +364,9 @@ using static Module1;
             FaultPropCalculationsFolder* folder = *(FaultPropCalculationsFolder**)@in;
             // Add the reference before releasing the previous one so that reassigning the same
             // folder does not free it.
-            addRefShared(folder != null ? (Shared*)((byte*)folder + 4) : null);
+            Module1.addRefShared(folder != null ? (Shared*)((byte*)folder + 4) : null);
             FaultPropCalculationsFolder* previous = *target;
-            releaseShared(previous != null ? (uint)previous + 4u : 0u);
+            Module1.releaseShared(previous != null ? (uint)previous + 4u : 0u);
             *target = folder;
         }
 
@@ -592,10 +592,10 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         FaultPropCalcSubject* calc = null;
         if (native.FaultPropCalculationsFolderRef.op_Inequality(local_calc_folder_, null))
         {
-            NamedSubject* kid = getKidByTag((ParentSubject*)native.FaultPropCalculationsFolderRef.op_MemberSelection(local_calc_folder_), tag);
+            NamedSubject* kid = Module1.getKidByTag((ParentSubject*)native.FaultPropCalculationsFolderRef.op_MemberSelection(local_calc_folder_), tag);
             // Converts the child through its Identifyable base, found 4 bytes into the object; a
             // null child stays null.
-            calc = asFaultPropCalcSubject(kid != null ? (Identifyable*)((byte*)kid + 4) : null);
+            calc = Module1.asFaultPropCalcSubject(kid != null ? (Identifyable*)((byte*)kid + 4) : null);
         }
         return calc;
     }

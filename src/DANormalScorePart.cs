@@ -479,6 +479,123 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// The histogram of the input data between the current limits, rebuilt after
+        /// touchInputHistogram; null without statistics.
+        /// </summary>
+        unsafe protected HistogramDesc* getInputHistogram()
+        {
+            StatDesc* stat = getStatDesc();
+            if (stat == null) return null;
+            if (input_histogram_desc_ == null)
+            {
+                input_histogram_desc_ = (HistogramDesc*)Module1.@new((uint)sizeof(HistogramDesc));
+                *input_histogram_desc_ = default(HistogramDesc);
+                input_histogram_valid_ = false;
+            }
+            if (!input_histogram_valid_)
+            {
+                double min = getHistogramMin(), max = getHistogramMax();
+                input_histogram_desc_->min_ = UiStaticFunction.isFloatValue((float)min) ? min : stat->getMin();
+                input_histogram_desc_->max_ = UiStaticFunction.isFloatValue((float)max) ? max : stat->getMax();
+                input_histogram_desc_->no_intervals_ = cb_histogram_no_columns_.getInt();
+                input_histogram_desc_->stat_ = *stat;
+                input_histogram_valid_ = true;
+            }
+            return input_histogram_desc_;
+        }
+
+        /// <summary>
+        /// The distribution becomes the normal density with the mean and deviation of the data.
+        /// </summary>
+        unsafe protected void onFitNormalDistribution(object sender, EventArgs e)
+        {
+            using (DisableEventScope disable = new DisableEventScope(this))
+            {
+                onEvent();
+                StatDesc* stat = getStatDesc();
+                if (stat == null) return;
+                edit_histogram_.fitNormalDistribution(stat->getMean(), stat->getStd());
+            }
+        }
+
+        /// <summary>
+        /// The distribution becomes the normal density with the mean and deviation typed in.
+        /// </summary>
+        protected void onSetNormalDistribution(object sender, EventArgs e)
+        {
+            using (DisableEventScope disable = new DisableEventScope(this))
+            {
+                onEvent();
+                edit_histogram_.fitNormalDistribution(ed_mean_.getDouble(), ed_std_.getDouble());
+            }
+        }
+
+        unsafe protected void onEstimateMeanStd(object sender, EventArgs e)
+        {
+            using (DisableEventScope disable = new DisableEventScope(this))
+            {
+                onEvent();
+                StatDesc* stat = getStatDesc();
+                if (stat == null) return;
+                ed_mean_.setValue(stat->getMean());
+                ed_std_.setValue(stat->getStd());
+            }
+        }
+
+        /// <summary>
+        /// The limits become the data range: 0% in relative mode, the data minimum and maximum in
+        /// absolute mode.
+        /// </summary>
+        unsafe protected void onEstimateMinMax(object sender, EventArgs e)
+        {
+            using (DisableEventScope disable = new DisableEventScope(this))
+            {
+                onEvent();
+                StatDesc* stat = getStatDesc();
+                if (stat == null) return;
+                ed_minimum_.setValue(min_mode_ == 1 ? stat->getMin() : 0.0);
+                ed_maximum_.setValue(max_mode_ == 1 ? stat->getMax() : 0.0);
+                touchInputHistogram();
+                edit_histogram_.setOriginalHistogram(getInputHistogram());
+            }
+        }
+
+        /// <summary>
+        /// Switching between relative and absolute keeps the limit: its value is converted.
+        /// </summary>
+        unsafe protected void onChangedMinMode(object sender, EventArgs e)
+        {
+            using (DisableEventScope disable = new DisableEventScope(this))
+            {
+                onEvent();
+                double min = getHistogramMin();
+                min_mode_ = cb_min_mode_.getInt();
+                StatDesc* stat = getStatDesc();
+                if (stat != null && UiStaticFunction.isFloatValue((float)min))
+                {
+                    double range = stat->getMax() - stat->getMin();
+                    ed_minimum_.setValue(min_mode_ == 1 ? min : (range > 0 ? (stat->getMin() - min) * 100.0 / range : 0.0));
+                }
+            }
+        }
+
+        unsafe protected void onChangedMaxMode(object sender, EventArgs e)
+        {
+            using (DisableEventScope disable = new DisableEventScope(this))
+            {
+                onEvent();
+                double max = getHistogramMax();
+                max_mode_ = cb_max_mode_.getInt();
+                StatDesc* stat = getStatDesc();
+                if (stat != null && UiStaticFunction.isFloatValue((float)max))
+                {
+                    double range = stat->getMax() - stat->getMin();
+                    ed_maximum_.setValue(max_mode_ == 1 ? max : (range > 0 ? (max - stat->getMax()) * 100.0 / range : 0.0));
+                }
+            }
+        }
+
+        /// <summary>
         /// The native histogram is freed only on explicit disposal; the finally ensures the base is
         /// disposed even if freeing throws.
         /// </summary>

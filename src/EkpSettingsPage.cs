@@ -1,6 +1,6 @@
 namespace USP_NS {
 	internal class EkpSettingsPage : EkpSettingsPage_Design {
-		protected override void onInitialize() {
+		public override void onInitialize() {
 			base.onInitialize();
 		}
 		public unsafe override bool apply() {

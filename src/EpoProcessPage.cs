@@ -30,7 +30,7 @@ namespace USP_NS
 internal class EpoProcessPage : EpoProcessPage_Design
 {
 #region Overrides
-protected override void onInitialize()
+public override void onInitialize()
 {
 	base.onInitialize();
 

@@ -26,10 +26,12 @@ namespace USP_NS
 		}
 
 		/// <summary>
-		/// Called when the reset button is clicked; subclasses put their defaults back here.
+		/// Called when the reset button is clicked; subclasses that keep more than the part's
+		/// reset does add to it.
 		/// </summary>
 		public virtual void onReset()
 		{
+			reset();
 		}
 
 		protected void onResetClicked(object sender, EventArgs e)

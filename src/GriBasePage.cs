@@ -42,16 +42,6 @@ namespace USP_NS
 			}
 		}
 
-		protected void onResetClicked(object sender, EventArgs e)
-		{
-			using (disableEvents())
-			{
-				onEvent();
-				reset();
-				updateDependencies();
-			}
-		}
-
 		public override bool handleInternalEvents(bool subscribe)
 		{
 			if (!base.handleInternalEvents(subscribe))
@@ -61,9 +51,9 @@ namespace USP_NS
 			if (btn_reset != null)
 			{
 				if (subscribe)
-					btn_reset.Click += new EventHandler(onResetClicked);
+					btn_reset.Click += new EventHandler(onReset);
 				else
-					btn_reset.Click -= new EventHandler(onResetClicked);
+					btn_reset.Click -= new EventHandler(onReset);
 			}
 			return true;
 		}

@@ -37,7 +37,7 @@ namespace USP_NS
         }
 
         private unsafe PillarGridSubject* src_grid_subject_;
-        private readonly native.ScopedStylePtr style_;
+        private readonly native.ScopedStylePtr style_ = new native.ScopedStylePtr();
         /// <summary>
         /// Clears the grid pointer and frees the held style, setting the slot to zero so
         /// UpscaleStyle then reads null and the item reports invalid.
@@ -51,6 +51,10 @@ namespace USP_NS
             // A zero pointer is passed as 0, not as 4.
             Module1.efq((num != 0u) ? (num + 4u) : 0u);
             *ptr = 0;
+        }
+        public override unsafe string getTreeDisplayName()
+        {
+            return new string(Module1.getName((NamedSubject*)this.src_grid_subject_));
         }
         public override unsafe string getTreeDisplayIcon()
         {

@@ -55,7 +55,7 @@ namespace USP_NS
         protected unsafe void onUpdateParentDependencies(Object sender, EventArgs e)
         {
             updateDependencies();
-            apply(*ptr_style_);
+            apply(*(int*)ptr_style_);
             onUpdateParentTabDependencies(sender, e);
         }
 
@@ -210,7 +210,7 @@ namespace USP_NS
 
 		private unsafe void localApply()
 		{
-			apply(*ptr_style_);
+			apply(*(int*)ptr_style_);
 		}
 
 

@@ -57,6 +57,14 @@ namespace USP_NS
       return true;
     }
 
+    /// <summary>
+    /// An active row needs the subject dropped into it.
+    /// </summary>
+    private unsafe bool isOk(NamedSubject* subject)
+    {
+      return subject != null;
+    }
+
     public bool isActive()
     {
       int i;

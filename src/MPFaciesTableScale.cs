@@ -64,6 +64,14 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// A row is fine when it is not active or holds the subject dropped into it.
+        /// </summary>
+        private unsafe bool isOk(NamedSubject* subject, int row)
+        {
+            return !getBool(row, ITEM_ACTIVE) || subject != null;
+        }
+
+        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         protected override void Dispose(bool disposing)

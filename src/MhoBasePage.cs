@@ -54,16 +54,6 @@ namespace USP_NS
 			return null;
 		}
 
-		protected void onResetClicked(object sender, EventArgs e)
-		{
-			using (new DisableEventScope(this))
-			{
-				onEvent();
-				reset();
-				updateDependencies();
-			}
-		}
-
 		public override bool handleInternalEvents(bool subscribe)
 		{
 			if (!base.handleInternalEvents(subscribe))
@@ -73,9 +63,9 @@ namespace USP_NS
 			if (btn_reset != null)
 			{
 				if (subscribe)
-					btn_reset.Click += new EventHandler(onResetClicked);
+					btn_reset.Click += new EventHandler(onReset);
 				else
-					btn_reset.Click -= new EventHandler(onResetClicked);
+					btn_reset.Click -= new EventHandler(onReset);
 			}
 			return true;
 		}

@@ -18,9 +18,9 @@ namespace USP_NS
 		/// <summary>
 		/// With a new property, getProperty is null and the tag is made without a property.
 		/// </summary>
-		protected UniqueTag getTemplateTag()
+		protected unsafe UniqueTag getTemplateTag()
 		{
-			PropertySubject property = getProperty();
+			PropertySubject* property = getProperty();
 			return (property != null ? ClassInfoManager.getNewTag(property) : ClassInfoManager.getNewTag());
 		}
 		/// <summary>
@@ -52,7 +52,15 @@ namespace USP_NS
 				cb_method_.Focus();
 			}
 		}
-		protected void onPropertyList(Object sender, System.EventArgs e)
+		/// <summary>
+		/// Shows the method of the style; nothing changes without a style.
+		/// </summary>
+		protected unsafe void resetStyle(MakePropertyStyle* style)
+		{
+			if (style != null)
+				cb_method_.getList().setEnum((uint)style->method_);
+		}
+		protected unsafe void onPropertyList(Object sender, System.EventArgs e)
 		{
 			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
 			{
@@ -67,7 +75,7 @@ namespace USP_NS
 				cb_property_list_.Focus();
 			}
 		}
-		protected void onUseNewOrExisting(Object sender, System.EventArgs e)
+		protected unsafe void onUseNewOrExisting(Object sender, System.EventArgs e)
 		{
 			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
 			{
@@ -88,13 +96,13 @@ namespace USP_NS
 					tabs.onInitialize(this);
 			}
 		}
-		public override void updateDependencies()
+		public override unsafe void updateDependencies()
 		{
 			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
 			{
 				base.updateDependencies();
 				bool has_dependencies = false;
-				ModelProcess model = ProcessManager.getPropertyModelInstance(base.getProcess());
+				ModelProcess* model = ProcessManager.getPropertyModelInstance(base.getProcess());
 				if (model != null)
 					has_dependencies = ProcessSubject.isUsedInOtherDialog(model);
 				// The name can only be regenerated for an existing property that no other dialog
@@ -164,7 +172,7 @@ namespace USP_NS
 			}
 			return true;
 		}
-		public PropertySubject getProperty()
+		public unsafe PropertySubject* getProperty()
 		{
 			// Null whenever a new property is being created, even if the list has a selection.
 			return (!useExisting() ? null : ClassInfoManager.asPropertySubject(cb_property_list_.getList().getSubject()));
@@ -187,7 +195,7 @@ namespace USP_NS
 				}
 				finally
 				{
-					tmp_style_.Dispose();
+					tmp_style_?.Dispose();
 				}
 			}
 			else

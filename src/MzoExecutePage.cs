@@ -33,7 +33,7 @@ internal class MzoExecutePage
       finally
       {
          // Runs in finally so tmp_style_ is still disposed when base.Dispose throws.
-         tmp_style_.Dispose ();
+         tmp_style_?.Dispose ();
       }
     }
     else
@@ -74,6 +74,25 @@ internal class MzoExecutePage
         enableUncertaintyPart(zones_.cb_use_uncertainty_.Checked);     
 
     updateTabsVisibility();
+  }
+
+  /// <summary>
+  /// Shows the interval chosen in the list: the settings of the interval left are applied to the
+  /// style first, then the page is reset from the style of the new one.
+  /// </summary>
+  private unsafe void changeInterval()
+  {
+    int interval = cb_interval_.getSelected();
+    if (interval != prev_interval_)
+    {
+      apply();
+      MakeZonesStyle* style = getStyleEx(true);
+      if (style != null)
+        Module1.setActiveInterval(style, interval);
+      prev_interval_ = interval;
+      reset();
+    }
+    updateControls();
   }
 
   protected void onChangeInterval(object sender, EventArgs e)

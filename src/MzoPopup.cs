@@ -127,7 +127,7 @@ namespace USP_NS
         /// Return ApplyBtn of dialog.
         /// </summary>
         /// <returns></returns>
-        public override UiBaseControls_NS.UiButton getBtnApply()
+        protected override UiBaseControls_NS.UiButton getBtnApply()
         {
             return btn_apply_;
         }
@@ -136,7 +136,7 @@ namespace USP_NS
         /// Return OK-button of dialog.
         /// </summary>
         /// <returns></returns>
-        public override UiBaseControls_NS.UiButton getBtnOk()
+        protected override UiBaseControls_NS.UiButton getBtnOk()
         {
             return btn_ok_;
         }
@@ -145,7 +145,7 @@ namespace USP_NS
         /// Return CancelBtn of dialog.
         /// </summary>
         /// <returns></returns>
-        public override UiBaseControls_NS.UiButton getBtnCancel()
+        protected override UiBaseControls_NS.UiButton getBtnCancel()
         {
             return btn_cancel_;
         }

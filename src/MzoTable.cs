@@ -117,6 +117,20 @@ internal partial class MzoTable:UiTable
 	{
 		return this.getThickness(row,false);
 	}
+	/// <summary>
+	/// The thickness type whose name column 3 shows; the first type when the text names none.
+	/// store_values stores pending edits first.
+	/// </summary>
+	public unsafe Thickness getThickness(int row, bool store_values)
+	{
+		if(store_values)
+			this.storeValues();
+		string text = this.getString(row,3);
+		foreach(Thickness type in System.Enum.GetValues(typeof(Thickness)))
+			if(new string(Module1.eme(type)) == text)
+				return type;
+		return default(Thickness);
+	}
 	public unsafe void setThickness(int row,Thickness value)
 	{	
 		this.setString(row,3,new string(Module1.eme(value)));
@@ -208,6 +222,37 @@ internal partial class MzoTable:UiTable
 	public unsafe void resetThickness(int row,MakeZoneStyle* style)
 	{
 		this.resetThickness(row,style,false);
+	}
+
+	/// <summary>
+	/// A zone's thickness input is a get button (column 7) with its container (column 8); a rest
+	/// zone takes its thickness from the others and has no input. Horizon rows are left alone.
+	/// </summary>
+	public unsafe void resetThickness(int row,MakeZoneStyle* style,bool store_values)
+	{
+		if(!this.isZone(row))
+			return;
+		if(this.getThickness(row,store_values) == Thickness.REST)
+		{
+			makeEmpty(row,7,8);
+			return;
+		}
+		makeButtonGet(row,7,"Get thickness input from selected item");
+		makeUniqueTag(row,8,"Container for the thickness input");
+	}
+
+	/// <summary>
+	/// Column 4 becomes a ticked box, column 5 the get button and column 6 the container of the
+	/// std. dev. surface, holding tag.
+	/// </summary>
+	public unsafe void resetUncertaintySurface(int row, UniqueTag* tag)
+	{
+		string mytext = "";
+		makeBool(row,4,mytext,mytext);
+		this.setBool(row,4,true);
+		makeButtonGet(row,5,"Get std. dev. surface from selected item");
+		makeUniqueTag(row,6,"Container for the std. dev. surface");
+		this.setUniqueTag(row,6,tag);
 	}
 
 	public unsafe void resetUncertaintyFactor(int row, FactorType type )

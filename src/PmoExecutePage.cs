@@ -31,6 +31,19 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     private unsafe shared.da * copy_of_style_;
 
     /// <summary>
+    /// The flag chooses the page for discrete (facies) or continuous (petrophysical) properties;
+    /// the zone settings part is made for the same kind.
+    /// </summary>
+    public unsafe PmoExecutePage(bool is_discrete)
+    {
+        is_discrete_ = is_discrete;
+        zones_ = new Interpolate3StylePart(is_discrete);
+        interp_seed_kit_ = new InterpSeedKit();
+        tmp_subject_ = createSharedPtr();
+        copy_of_style_ = createSharedPtr();
+    }
+
+    /// <summary>
     /// Allocated new empty shared data
     /// </summary>
     /// <returns>shared data pointer</returns>

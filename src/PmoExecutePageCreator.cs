@@ -14,5 +14,10 @@ namespace USP_NS
         {
             is_discrete_ = is_discrete;
         }
+
+        public override UiBaseDialogs_NS.UiPage create()
+        {
+            return new PmoExecutePage( is_discrete_ );
+        }
     }
 }

@@ -117,6 +117,30 @@ namespace USP_NS
             holder->pptr = null;
         }
         
+        /// <summary>
+        /// The single source property, found by its id in the property folder of the source grid.
+        /// Throws when it is not there.
+        /// </summary>
+        private unsafe PropertySubject* getSourceProperty()
+        {
+            PropertyUpscalingStyle* style = style_.op_FunctionCall()->pptr;
+            PropertyFolder* folder = getSourcePropertyFolder((UniqueTag*)style->source_grid_);
+            PropertySubject* property = folder != null ? Module1.getPropertyById(folder, style->source.property_ids[0]) : null;
+            if (property == null)
+                throw new InvalidOperationException("The source property of the upscaling is missing.");
+            return property;
+        }
+
+        /// <summary>
+        /// The name the new property gets, or the name of the single source property it overwrites.
+        /// </summary>
+        public unsafe override string getTreeDisplayName()
+        {
+            if (create_new_ || style_.op_FunctionCall()->pptr->source.property_ids.size() != 1)
+                return new_name_;
+            return new string(Module1.getName((NamedSubject*)getSourceProperty()));
+        }
+
         public unsafe override string getTreeDisplayIcon()
         {
             // More than one source property shows the generic upscaling icon. Otherwise the icon

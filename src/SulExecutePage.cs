@@ -337,7 +337,7 @@ internal partial class SulExecutePage : SulExecutePage_Design
     private SulWellLogsPart logs_part_;
     private SulPointsPart   points_part_;
     private SulWellTopsPart welltops_part_;
-    private readonly TempSubjectHolder tmp_subject_;
+    private readonly native.IdSetHash tmp_subject_ = new native.IdSetHash();
    
     protected void onDropPoints(object sender, EventArgs e)
     {

@@ -103,6 +103,20 @@ namespace USP_NS
 			}
 		}
 
+		/// <summary>
+		/// Refills the attribute list from the parent's current well tops. The list is emptied
+		/// when there are no well tops, then dependent controls are refreshed.
+		/// </summary>
+		public unsafe void resetByInput()
+		{
+			WellTopsSubject * input = parent_.getWellTops();
+			if(input == null)
+				cb_attr_list_.clear();
+			else
+				Module1.setSubject(cb_attr_list_, Module1.getAttributes(input));
+			updateDependencies();
+		}
+
 		public SulWellTopsPart(SulExecutePage parent)
 		{
 			parent_ = parent;

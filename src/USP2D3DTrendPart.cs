@@ -154,9 +154,9 @@ namespace USP_NS
         protected unsafe void resetVisibleFunction(DT2D3DTrend* local_transform, UiDAFunction ui_function)
         {
             resetAB(local_transform);
-            Function2* function = G2DBase.iwl(local_transform);
+            Function2* function = Module1.iwl(local_transform);
             ui_function.setFunction(function);
-            ui_function.setLinear(function == null || G2DBase.gsv(function));
+            ui_function.setLinear(function == null || Module1.gsv(function));
             ui_function.Invalidate();
         }
 
@@ -186,8 +186,8 @@ namespace USP_NS
             double d = n * sxx - sx * sx;
             if (n < 2 || d == 0) return;
             double a = (n * sxy - sx * sy) / d;
-            G2DBase.gtu(local_transform, a);
-            G2DBase.gtt(local_transform, (sy - a * sx) / n);
+            Module1.gtu(local_transform, a);
+            Module1.gtt(local_transform, (sy - a * sx) / n);
             resetAB(local_transform);
         }
 

@@ -54,6 +54,19 @@ namespace USP_NS
 		{
 			return null;
 		}
+		/// <summary>
+		/// Fills the part's template list with the property templates of the given types, in the
+		/// order given; a part without a template list is left alone.
+		/// </summary>
+		protected unsafe void initTemplateListWith(params propEnums.PropertyType[] types)
+		{
+			UiSubjectBaseControls_NS.UiTemplateComboBox list = getTemplateList();
+			if (list == null)
+				return;
+			list.getList().reset();
+			foreach (propEnums.PropertyType type in types)
+				list.getList().addEnum(type.ToString(), new String(Module1.ejs(type)), (uint)type);
+		}
 		public String getMethod()
 		{
 			return method_id_;

@@ -255,5 +255,171 @@ namespace USP_NS
     public static readonly UiCanvas_Redundant.CoordSystem CS_PROBABILITY_HISTOGRAM;
 
     public static readonly System.Int32 POINT_SIZE;
+
+    /// <summary>
+    /// Marks the cached limits stale; call this after any change to intervals or the distribution.
+    /// </summary>
+    protected void touchLimits()
+    {
+      prob_limit_touched_ = true;
+      histogram_limit_touched_ = true;
+    }
+
+    /// <summary>
+    /// The edited distribution, created empty on first use.
+    /// </summary>
+    protected unsafe Function2* getDistributionSmart()
+    {
+      if ((Function2*)distribution_ == null)
+      {
+        Function2* function = (Function2*)Module1.@new((uint)sizeof(Function2));
+        *function = default(Function2);
+        distribution_.op_Assign(function);
+      }
+      return (Function2*)distribution_;
+    }
+
+    /// <summary>
+    /// The histogram range against its density, up to the highest point of the distribution.
+    /// </summary>
+    protected unsafe void calcProbLimit(Window2* limit)
+    {
+      double max_y = 0;
+      Function2* function = (Function2*)distribution_;
+      for (uint i = 0; function != null && i < function->size(); i++)
+        max_y = Math.Max(max_y, function->op_Subscript(i)->y);
+      limit->xmin_ = hist_min_;
+      limit->xmax_ = hist_max_;
+      limit->ymin_ = 0;
+      limit->ymax_ = max_y > 0 ? max_y * 1.1 : 1;
+    }
+
+    /// <summary>
+    /// The histogram range against the highest density of the original histogram.
+    /// </summary>
+    protected unsafe void calcProbHistLimit(Window2* limit)
+    {
+      HistogramDesc* histogram = original_histogram_desc_.op_FunctionCall();
+      double max_y = 0;
+      for (uint i = 0; i < histogram->values_.size(); i++)
+        max_y = Math.Max(max_y, *histogram->values_.at(i));
+      limit->xmin_ = hist_min_;
+      limit->xmax_ = hist_max_;
+      limit->ymin_ = 0;
+      limit->ymax_ = max_y > 0 ? max_y * 1.1 : 1;
+    }
+
+    /// <summary>
+    /// Takes a copy of the histogram of the input data; its range and interval count become the
+    /// range of the distribution.
+    /// </summary>
+    public unsafe void setOriginalHistogram(HistogramDesc* histogram)
+    {
+      is_original_histogram_ok_ = histogram != null && histogram->max_ > histogram->min_;
+      if (histogram != null)
+      {
+        original_histogram_desc_.op_Assign(histogram);
+        hist_min_ = histogram->min_;
+        hist_max_ = histogram->max_;
+      }
+      touchLimits();
+      zoomAll();
+      redraw();
+    }
+
+    /// <summary>
+    /// The distribution becomes the density of the original histogram, one point per interval
+    /// centre with zero end points.
+    /// </summary>
+    public unsafe void fitToOriginalHistogram()
+    {
+      if (!is_original_histogram_ok_)
+        return;
+      HistogramDesc* histogram = original_histogram_desc_.op_FunctionCall();
+      int n = (int)histogram->values_.size();
+      if (n == 0)
+        return;
+      double interval = (hist_max_ - hist_min_) / n;
+      Points2* points = (Points2*)((byte*)getDistributionSmart() + 8);
+      points->resize(n + 2);
+      Vertex2* v = points->begin();
+      v[0].v1 = hist_min_;
+      v[0].v2 = 0;
+      for (int i = 0; i < n; i++)
+      {
+        v[i + 1].v1 = hist_min_ + (i + 0.5) * interval;
+        v[i + 1].v2 = *histogram->values_.at((uint)i);
+      }
+      v[n + 1].v1 = hist_max_;
+      v[n + 1].v2 = 0;
+      touchLimits();
+      redraw();
+    }
+
+    /// <summary>
+    /// Replaces every inner point by the mean of itself and its neighbours.
+    /// </summary>
+    public unsafe void smooth()
+    {
+      Function2* function = (Function2*)distribution_;
+      if (function == null || function->size() < 3)
+        return;
+      int n = (int)function->size();
+      double[] y = new double[n];
+      for (int i = 1; i < n - 1; i++)
+        y[i] = (function->op_Subscript((uint)(i - 1))->y + function->op_Subscript((uint)i)->y + function->op_Subscript((uint)(i + 1))->y) / 3;
+      for (int i = 1; i < n - 1; i++)
+        function->op_Subscript((uint)i)->y = y[i];
+      touchLimits();
+      redraw();
+    }
+
+    /// <summary>
+    /// Removes the selected inner points of the distribution; the end points stay.
+    /// </summary>
+    public unsafe void removeSelectedInteractive()
+    {
+      Function2* function = (Function2*)distribution_;
+      if (function == null)
+        return;
+      for (int k = (int)function->size() - 2; k >= 1; k--)
+      {
+        if (k >= (int)function->selection_.size() || !*function->selection_.at((uint)k))
+          continue;
+        int n = (int)function->size();
+        for (int m = k; m + 1 < n; m++)
+          *function->op_Subscript((uint)m) = *function->op_Subscript((uint)(m + 1));
+        function->points_.resize(n - 1);
+      }
+      function->selection_.clear();
+      touchLimits();
+      redraw();
+    }
+
+    /// <summary>
+    /// Linear draws straight lines between the points, otherwise a spline.
+    /// </summary>
+    public unsafe void setLinear(bool linear)
+    {
+      Function2* function = getDistributionSmart();
+      function->smooth(!linear, false);
+      redraw();
+    }
+
+    // State: the edited distribution, the input histogram it is fitted to and the cached limits.
+    private int no_intervals_ = 20;
+    private double hist_min_, hist_max_;
+    private bool is_original_histogram_ok_;
+    private bool histogram_limit_touched_ = true;
+    private bool prob_limit_touched_ = true;
+    private readonly native.ql distribution_ = new native.ql();
+    private readonly native.ql edit_distribution_ = new native.ql();
+    private readonly native.HistogramDescHolder original_histogram_desc_ = new native.HistogramDescHolder();
+    private readonly native.Window2Holder histogram_limit_ = new native.Window2Holder();
+    private readonly native.Window2Holder prob_limit_ = new native.Window2Holder();
+    private readonly native.DoubleVectorHolder probability_histogram_ = new native.DoubleVectorHolder();
+    private readonly native.CriticalSectionHolder probability_histogram_touched_ = new native.CriticalSectionHolder();
+    private readonly native.UiAxisHolder x_axis_ = new native.UiAxisHolder();
+    private readonly native.UiAxisHolder y_axis_ = new native.UiAxisHolder();
   }
 }

@@ -231,6 +231,50 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// The property folder of the target grid; null while no target grid is set.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [Browsable(false)]
+        public unsafe PropertyFolder* TargetPropertyFolder
+        {
+            get
+            {
+                GlobalGridSubject* grid = this.target_grid_subject_;
+                return grid != null ? Module1.iur((BaseGridSubject*)grid) : null;
+            }
+        }
+
+        /// <summary>
+        /// Shows the item's data: its name, and its icon as the item's image key.
+        /// </summary>
+        public void updateItem(UiTreeItem item)
+        {
+            ScaleUpPropTreeItemData data = item != null ? item.getClrPointer() as ScaleUpPropTreeItemData : null;
+            if (data == null)
+                return;
+            item.Text = data.getTreeDisplayName();
+            item.ImageKey = data.getTreeDisplayIcon();
+        }
+
+        /// <summary>
+        /// Removes the grid items whose source grid is the subject, searching the children first.
+        /// The next sibling is taken before a removal, since it deletes the current item.
+        /// </summary>
+        private unsafe void removeSubjectRecursive(NamedSubject* subject, UiTreeItem item)
+        {
+            UiTreeItem child = item.getChildItem();
+            while (child != null)
+            {
+                UiTreeItem next = child.getNextSiblingItem();
+                this.removeSubjectRecursive(subject, child);
+                child = next;
+            }
+            GridItemData grid_data = item.getClrPointer() as GridItemData;
+            if (grid_data != null && (NamedSubject*)grid_data.SourceGrid == subject)
+                this.deleteItemRecursive(item);
+        }
+
+        /// <summary>
         /// Returns null when the tag resolves to no pillar grid. The subject pointer is shifted by
         /// 4 to reach its Identifyable part before the grid lookup.
         /// </summary>

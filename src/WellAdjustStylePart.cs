@@ -18,7 +18,7 @@ public WellAdjustStylePart ()
 
 //--------------------------------------------------------------------------------------------
 // canBeActive
-public override bool canBeActive ()
+public override unsafe bool canBeActive ()
 {
 MzoExecutePage uppage = getPage() as MzoExecutePage;
 if ( uppage == null )
@@ -46,14 +46,14 @@ for (int i=0; i<tabs.getNoRealControls(); i++)
 	}
 
 // get style and nils
-MakeZonesStyle sty = uppage.getStyleEx(false);
+MakeZonesStyle* sty = uppage.getStyleEx(false);
 if ( sty == null )
 	{
 	return false;
 	}
 
 // This is reached only when no settings part in the tabs is initialized.
-return !sty.emn();
+return !Module1.emn(sty);
 }
 
 //--------------------------------------------------------------------------------------------

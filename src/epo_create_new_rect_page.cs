@@ -322,7 +322,7 @@ namespace USP_NS
     internal partial class EpoCreateNewRectPage : EpoCreateNewRectPage_Design
     {
         #region Construction / destruction / creation
-        protected override void onInitialize()
+        public override void onInitialize()
         {
             using ( new DisableEventScope( this ) )
             {

@@ -409,35 +409,35 @@ namespace USP_NS
 			{
 				// The subject list must be filled before the selected subject can be read back
 				// from it.
-				this.makeSubjectList(USP_NS.Enums.ESubjectType.Uncertainty);
+				this.makeSubjectList(Enums.ESubjectType.Uncertainty);
 				this.resetFromSelectedSubject();
 			}
 		}
 
-		unsafe public USP_NS.UncertaintySubject* getUncertaintySubject()
+		unsafe public UncertaintySubject* getUncertaintySubject()
 		{
 			// In create mode there is no existing study to edit, so the result is null.
 			if (this.edit_radio_.Checked)
 			{
-				USP_NS.NamedSubject* subject = (USP_NS.NamedSubject*)this.subjectList_.getSubject();
+				NamedSubject* subject = (NamedSubject*)this.subjectList_.getSubject();
 				// The NamedSubject pointer is moved 4 bytes forward to reach the Identifyable part
 				// that get_uncertainty takes. A null subject is passed on as null.
-				return get_uncertainty(subject != null ? (USP_NS.Identifyable*)((byte*)subject + 4) : null);
+				return get_uncertainty(subject != null ? (Identifyable*)((byte*)subject + 4) : null);
 			}
 			return null;
 		}
 
-		unsafe public USP_NS.CaseSubject* getCaseSubject()
+		unsafe public CaseSubject* getCaseSubject()
 		{
-			USP_NS.NamedSubject* subject = (USP_NS.NamedSubject*)this.drop_.getSubject();
+			NamedSubject* subject = (NamedSubject*)this.drop_.getSubject();
 			// Uses the same 4-byte shift as getUncertaintySubject. It yields null when no case is
 			// dropped in.
-			return get_case(subject != null ? (USP_NS.Identifyable*)((byte*)subject + 4) : null);
+			return get_case(subject != null ? (Identifyable*)((byte*)subject + 4) : null);
 		}
 
 		unsafe public PillarGridSubject* getPillarGridSubject()
 		{
-			USP_NS.CaseSubject* caseSubject = this.getCaseSubject();
+			CaseSubject* caseSubject = this.getCaseSubject();
 			// Without a case there is no pillar grid, so null is passed through without calling
 			// USP_Management.
 			return caseSubject == null ? null : USP_Management.getPillarGridSubject(caseSubject);

@@ -86,7 +86,7 @@ namespace native
     /// Owns one native Color. Release is only a delete, with no fcz, and the pointer is nulled so
     /// it happens once.
     /// </summary>
-    class ColorHolder : IDisposable
+    public class ColorHolder : IDisposable
     {
         private unsafe Color* native_ = (Color*)Module1.@new((uint)sizeof(Color));
         private unsafe void finalizeNative()

@@ -37,11 +37,13 @@ internal partial class Module1
 	internal static unsafe void efq(shared.da h) => efq(*(int*)&h);
 	internal static unsafe void addRef(Shared* s) => eeg(s);
 	internal static unsafe void addReference(Shared* s) => eeg(s);
+	internal static unsafe void addRefShared(Shared* s) => eeg(s);
 	internal static unsafe void styleHolderReset(int s) => eeg(s);
 	internal static void release(uint s) => efq(s);
 	internal static void releaseReference(int s) => efq(s);
 	internal static void releaseStyle(int s) => efq(s);
 	internal static void der(uint s) => efq(s);
+	internal static void releaseShared(uint s) => efq(s);
 	internal static void styleHolderFree(uint s) => efq(s);
 	internal static void InterpolateU_delete(uint s) => efq(s);
 	internal static void FREE(int s) => efq(s);
@@ -301,6 +303,7 @@ internal partial class Module1
 	internal static unsafe ScaleUpPropProcess* gfu(Identifyable* i) => cast<ScaleUpPropProcess>(i);
 	internal static unsafe WellCorrelationProcess* findWellCorrelationProcess(Identifyable* i) => cast<WellCorrelationProcess>(i);
 	internal static unsafe MPFaciesPatternProcess* hvr(void* i) => Engine.cast<MPFaciesPatternProcess>(i);
+	internal static unsafe FaultPropCalcSubject* asFaultPropCalcSubject(Identifyable* i) => cast<FaultPropCalcSubject>(i);
 	internal static unsafe PropertySubject* asPropertySubject(Identifyable* i) => cast<PropertySubject>(i);
 	internal static unsafe PropertySubject* castDownToProperty(Identifyable* i) => cast<PropertySubject>(i);
 	internal static unsafe PropertySubject* getStaticCheckedCast(Identifyable* i) => cast<PropertySubject>(i);
@@ -354,6 +357,25 @@ internal partial class Module1
 	internal static unsafe PointsAttrSubject* getAttributes(PointsSubject* p) => part<PointsAttrSubject>(p);
 	internal static unsafe bool isSurfaceAttr(PointsAttrSubject* a) => stored(a, "surface", false);
 	/// <summary>Subject id of an Identifyable.</summary>
+	/// <summary>The kid of a parent subject with kid tag t, or null.</summary>
+	internal static unsafe NamedSubject* getKidByTag(ParentSubject* p, KidTag* t)
+	{
+		for (int i = 0, n = p == null ? 0 : (int)p->kids_.size(); i < n; i++)
+		{
+			var kid = (NamedSubject*)(uint)p->kids_[i];
+			if (kid != null && kid->identifyable_.kid_ == kid(t)) return kid;
+		}
+		return null;
+	}
+	// Iterator over the kids of a parent subject.
+	internal static unsafe void ehk(BaseSubjectsItr* it)
+	{
+		if (it == null) return;
+		var p = (ParentSubject*)(uint)it->parent_;
+		it->index_++;
+		it->current_ = p != null && it->index_ >= 0 && it->index_ < (int)p->kids_.size() ? p->kids_[it->index_] : 0;
+	}
+	internal static unsafe NamedSubject* ehe(BaseSubjectsItr* it) => it == null ? null : (NamedSubject*)(uint)it->current_;
 	internal static unsafe int getIdentity(Identifyable* i) => i == null ? 0 : i->id_;
 	internal static unsafe int gjm(Identifyable* i) => getIdentity(i);
 	#endregion
@@ -361,7 +383,25 @@ internal partial class Module1
 	#region process styles: what a setter stores its getter returns
 	/// <summary>The make-horizons style of a process; made with default settings when force_create is set.</summary>
 	internal static unsafe MakeHorizonsStyle* getMakeHorizonsStyleEx(ProcessSubject* p, bool force_create) => part<MakeHorizonsStyle>(p, null, force_create);
-	internal static unsafe bool allowInputOutside(MakeHorizonsStyle* s) => stored(s, "allowInputOutside", false);
+	internal static unsafe FaultsPropertyProcessStyle* getFaultsPropertyProcessStyleEx(ProcessSubject* p, bool force_create) => part<FaultsPropertyProcessStyle>(p, null, force_create);
+	internal static unsafe MakeContactsStyle* getMakeContactsStyleEx(ProcessSubject* p, bool force_create) => part<MakeContactsStyle>(p, null, force_create);
+	internal static unsafe MakePropertyStyle* getMakePropertyStyleEx(ProcessSubject* p, bool force_create) => part<MakePropertyStyle>(p, null, force_create);
+	internal static unsafe MakeSurfaceStyle* getMakeSurfaceStyleEx(ProcessSubject* p, bool force_create) => part<MakeSurfaceStyle>(p, null, force_create);
+	internal static unsafe MakeZonesStyle* getMakeZonesStyleEx(ProcessSubject* p, bool force_create) => part<MakeZonesStyle>(p, null, force_create);
+	internal static unsafe ScaleUpLogStyle* getScaleUpLogStyleEx(ProcessSubject* p, bool force_create) => part<ScaleUpLogStyle>(p, null, force_create);
+	internal static unsafe WellAdjustStyle* getWellAdjustStyleEx(ProcessSubject* p, bool force_create) => part<WellAdjustStyle>(p, null, force_create);
+	/// <summary>The gridding style of a simple gridding process, by its Identifyable part.</summary>
+	internal static unsafe Identifyable* getSimpleGriddingStyleEx(ProcessSubject* p, bool force_create) { var st = part<Style>(p, "gridding", force_create); return st == null ? null : &st->identifyable_; }
+	internal static unsafe bool emn(MakeZonesStyle* s) => s != null && s->IsInvalid();
+	internal static unsafe void setActiveInterval(MakeZonesStyle* s, int interval) => store(s, "active_interval", interval);
+	/// <summary>The style the make-horizons style keeps for one segment; made when create is set.</summary>
+	internal static unsafe SegmentStyle* getSegmentStyle(MakeHorizonsStyle* s, SegmentSubject* seg, bool create) => seg == null ? null : part<SegmentStyle>(s, "segment" + (long)seg, create);
+	internal static unsafe bool useInput(SegmentStyle* s, int input) => stored(s, "input" + input, false);
+	internal static unsafe void setUseInput(SegmentStyle* s, int input, bool v) => store(s, "input" + input, v);
+	static readonly Dictionary<int, geoEnums.FactorType> factors_ = new Dictionary<int, geoEnums.FactorType>();
+	/// <summary>Factor type of an uncertainty (by id): constant until one is set.</summary>
+	internal static geoEnums.FactorType getUncertaintyFactorType(int id) { lock (factors_) return factors_.TryGetValue(id, out var f) ? f : geoEnums.FactorType.FT_CONSTANT; }
+	internal static void setUncertaintyFactorType(int id, geoEnums.FactorType f) { lock (factors_) factors_[id] = f; }	internal static unsafe bool allowInputOutside(MakeHorizonsStyle* s) => stored(s, "allowInputOutside", false);
 	internal static unsafe void allowInputOutside(MakeHorizonsStyle* s, bool v) => store(s, "allowInputOutside", v);
 	internal static unsafe bool autoRadius(MakeHorizonsStyle* s) => stored(s, "autoRadius", false);
 	internal static unsafe void autoRadius(MakeHorizonsStyle* s, bool v) => store(s, "autoRadius", v);
@@ -465,9 +505,411 @@ internal partial class Module1
 	internal static unsafe void hhm(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("shale", zone, lith), w);
 	internal static unsafe void hhk(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("thickness", zone, lith), w);
 	internal static unsafe void hhl(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("perm", zone, lith), w);
+	/// <summary>Whether the fault has its own settings (not the defaults).</summary>
+	internal static unsafe bool hfn(FaultPropertyProcessStyle* s) => s != null && !s->useDefault();
 	internal static unsafe KidTag* hgl(FaultPropCalcSubject* c) => part<KidTag>(c, "shale_property");
 	internal static unsafe void hev(FaultPropCalcSubject* c, KidTag* t) { if (c != null) hgl(c)->id_ = kid(t); }
 	internal static unsafe KidTag* getThicknessProperty(FaultPropCalcSubject* c) => part<KidTag>(c, "thickness_property");
 	internal static unsafe void setThicknessProperty(FaultPropCalcSubject* c, KidTag* t) { if (c != null) getThicknessProperty(c)->id_ = kid(t); }
+	#endregion
+
+	#region interpolation styles, facies
+	// Handles that hold a style by its Shared part (style + 4).
+	internal static unsafe Interpolate3Style* fhj(int h) => owner<Interpolate3Style>(h);
+	internal static unsafe Interpolate3Style* fhj(shared.da h) => owner<Interpolate3Style>(h.ptr_);
+	internal static unsafe Interpolate3Style* toInterpolate3Style(int h) => owner<Interpolate3Style>(h);
+	internal static unsafe Interpolate3Style* getInterpolate3Style(int h) => owner<Interpolate3Style>(h);
+	internal static unsafe InterpolateStyle* getInterpolateStyle(int h) => owner<InterpolateStyle>(h);
+	internal static unsafe InterpolateStyle* eyy(int h) => owner<InterpolateStyle>(h);
+	internal static unsafe ModelingStyle* toModelingStyle(int h) => owner<ModelingStyle>(h);
+	internal static unsafe ModelingStyle* fki(int h) => owner<ModelingStyle>(h);
+	internal static unsafe DirectionalAveragingStyle* hjh(int h) => owner<DirectionalAveragingStyle>(h);
+	internal static unsafe AveragingStyle* hjl(int h) => owner<AveragingStyle>(h);
+
+	/// <summary>Zones are modelled until locked.</summary>
+	internal static unsafe bool doModeling(Interpolate3Style* s) => stored(s, "do_modeling", true);
+	internal static unsafe void setDoModeling(Interpolate3Style* s, bool v) => store(s, "do_modeling", v);
+	internal static unsafe void setIndependent(Interpolate3Style* s, bool v) => store(s, "independent", v);
+	internal static unsafe void setCodeIndex(Interpolate3Style* s, int v) => store(s, "code_index", v);
+	internal static unsafe bool hasCokriging(Interpolate3Style* s) => stored(s, "cokriging", false);
+	internal static unsafe void setUseCodes(ZoneFaciesDistribStyles* s, bool v) => store(s, "use_codes", v);
+	internal static unsafe void setFaciesTag(ZoneFaciesDistribStyles* s, KidTag* t) { if (s != null) s->facies_tag_.id_ = kid(t); }
+	internal static unsafe bool followedByNormalScore(DistributionStyle* d) => d != null && d->followed_by_normal_score_;
+	internal static unsafe bool followedByLogarithm(InterpolateStyle* s) => stored(s, "logarithmic", false);
+	internal static unsafe void setLogarithmic(InterpolateStyle* s, bool v) => store(s, "logarithmic", v);
+	internal static unsafe void flh(InterpolateStyle* s, bool v) => store(s, "logarithmic", v);
+	internal static unsafe int fcm(InterpolateStyle* s) => stored(s, "method", 0);
+	internal static unsafe bool isNoInterp(InterpolateStyle* s) => stored(s, "no_interp", false);
+	internal static unsafe void fja(DsKriging* k, bool v) { if (k != null) k->use_upscaled_attribute_ = v ? (byte)1 : (byte)0; }
+	/// <summary>Whether the seed can be edited (not drawn at random).</summary>
+	internal static unsafe bool flr(DsSeed* s) => s != null && s->use_random_ == 0;
+	internal static unsafe bool toManagedSeed(DsSeed* s) => flr(s);
+	// Cokriging settings of the style.
+	internal static unsafe bool fiu(Interpolate3Style* s) => stored(s, "cokriging_allowed", true);
+	internal static unsafe bool fiv(Interpolate3Style* s) => stored(s, "secondary_transformed", false);
+	internal static unsafe bool fiw(Interpolate3Style* s) => stored(s, "secondary_used", false);
+	internal static unsafe bool fix(Interpolate3Style* s) => stored(s, "secondary_is_y", false);
+	internal static unsafe bool fiy(Interpolate3Style* s) => stored(s, "corr_coeff_from_data", false);
+	internal static unsafe bool fiz(Interpolate3Style* s) => stored(s, "corr_coeff_fixed", false);
+	internal static unsafe bool fju(Interpolate3Style* s) => stored(s, "client_active", false);
+
+	/// <summary>Settings of src given to dst (its identity kept).</summary>
+	internal static unsafe void copyStyle(Interpolate3Style* dst, Interpolate3Style* src)
+	{
+		if (dst == null || src == null || dst == src) return;
+		dst->method_ = src->method_;
+		dst->seed = src->seed;
+		dst->seed_param1 = src->seed_param1;
+		dst->ids_distribution_style_ = src->ids_distribution_style_;
+		dst->kriging_ = src->kriging_;
+		dst->zns_facies_distrib_styles_.facies_tag_ = src->zns_facies_distrib_styles_.facies_tag_;
+		copyStored(dst, src);
+	}
+	internal static unsafe void fnv(Interpolate3Style* dst, Interpolate3Style* src) => copyStyle(dst, src);
+	static unsafe void copyStored(void* dst, void* src)
+	{
+		lock (vals_)
+			foreach (var kv in new List<KeyValuePair<(long, string), object>>(vals_))
+				if (kv.Key.Item1 == (long)src) vals_[((long)dst, kv.Key.Item2)] = kv.Value;
+	}
+	internal static unsafe Interpolate3Style* getCodeStyle(Interpolate3Style* zone, int code, bool create) => part<Interpolate3Style>(zone, "code" + code, create);
+	internal static unsafe BoolVector* getSelectedCodes(Interpolate3Style* zone, int property, PillarGrid2* grid) => part<BoolVector>(zone, "codes" + property);
+	internal static unsafe Interpolate3Style* getStyleAt(Interpolate3Styles* v, int i) => v == null ? null : v->at(i);
+	internal static unsafe Interpolate3Style* foi(Interpolate3Styles* v, int i) => getStyleAt(v, i);
+	internal static unsafe int getFaciesCode(Interpolate3Style* s) => stored(s, "facies_code", 0);
+	internal static unsafe int fjn(Interpolate3Style* s) => getFaciesCode(s);
+	// Facies styles of a Sisim style: the list of pointers at +924.
+	static unsafe Interpolate3Styles* facies(Interpolate3Style* s) => (Interpolate3Styles*)((byte*)s + 924);
+	internal static unsafe Interpolate3Style* getFaciesStyleByCode(Interpolate3Style* s, int code, bool create)
+	{
+		if (s == null) return null;
+		for (int i = 0; i < facies(s)->Size(); i++) if (facies(s)->at(i) != null && getFaciesCode(facies(s)->at(i)) == code) return facies(s)->at(i);
+		if (!create) return null;
+		var f = Engine.alloc<Interpolate3Style>();
+		store(f, "facies_code", code);
+		facies(s)->push_back(f);
+		return f;
+	}
+	internal static unsafe Interpolate3Style* getFaciesStyle(Interpolate3Style* s, int code, bool create) => getFaciesStyleByCode(s, code, create);
+	internal static unsafe void removeStyleByCode(Interpolate3Styles* v, int code)
+	{
+		for (int i = v == null ? 0 : v->Size() - 1; i >= 0; i--)
+			if (v->at(i) != null && getFaciesCode(v->at(i)) == code) verase(v, i, 1, 4);
+	}
+	// Tgsim facies: 80-byte records at +1736, the code first, the fraction value (DsValue) at +48.
+	static unsafe DsTgsimFaciesVector* tgsim(Interpolate3Style* s) => (DsTgsimFaciesVector*)((byte*)s + 1736);
+	internal static unsafe int getDiscreteFaciesCode(DsTgsimFacies* f) => f == null ? int.MaxValue : *(int*)f;
+	internal static unsafe void setDiscreteFaciesCode(DsTgsimFacies* f, int code) { if (f != null) *(int*)f = code; }
+	internal static unsafe DsTgsimFacies* getDiscreteFaciesByCode(Interpolate3Style* s, int code)
+	{
+		for (int i = 0, n = s == null ? 0 : vcount(tgsim(s), 80); i < n; i++)
+			if (*(int*)vat(tgsim(s), (uint)i, 80) == code) return (DsTgsimFacies*)vat(tgsim(s), (uint)i, 80);
+		return null;
+	}
+	/// <summary>The facies record of code, added when the style has none yet.</summary>
+	internal static unsafe void getDiscreteStyle(Interpolate3Style* s, int code)
+	{
+		if (s == null || getDiscreteFaciesByCode(s, code) != null) return;
+		vresize(tgsim(s), vcount(tgsim(s), 80) + 1, 80);
+		*(int*)vat(tgsim(s), (uint)vcount(tgsim(s), 80) - 1, 80) = code;
+	}
+	internal static unsafe void removeDiscreteFaciesByCode(DsTgsimFaciesVector* v, int code)
+	{
+		for (int i = vcount(v, 80) - 1; i >= 0; i--) if (*(int*)vat(v, (uint)i, 80) == code) verase(v, i, 1, 80);
+	}
+	internal static unsafe bool isFractionFixed(DsTgsimFacies* f) => stored(f, "fraction_fixed", false);
+	internal static unsafe DsFraction.FractionType getFractionType(DsTgsimFacies* f) => stored(f, "fraction_type", DsFraction.FractionType.FRACTION_TYPE_NONE);
+	internal static unsafe double getDouble(DsValue* v) => v == null ? float.MaxValue : v->value_;
+	internal static unsafe bool isFixed(DsFraction* f) => stored(f, "fixed", false);
+	internal static unsafe DsFraction.FractionType getType(DsFraction* f) => f == null ? DsFraction.FractionType.FRACTION_TYPE_NONE : f->type_;
+	// Statistics of the data: first and second values and counts per facies code.
+	internal static unsafe DoubleVector* fzd(DsStatistics* s) => s == null ? null : &s->first_values_;
+	internal static unsafe DoubleVector* gcp(DsStatistics* s) => s == null ? null : &s->second_values_;
+	internal static unsafe IntVector* fov(DsStatistics* s) => part<IntVector>(s, "first_counts");
+	internal static unsafe IntVector* fow(DsStatistics* s) => part<IntVector>(s, "second_counts");
+	internal static unsafe void gco(DsFraction* f, double v) => store(f, "first_value", v);
+	internal static unsafe void gcn(DsFraction* f, int n) => store(f, "first_count", n);
+	internal static unsafe void gcm(DsFraction* f, double v) => store(f, "second_value", v);
+	internal static unsafe void gcl(DsFraction* f, int n) => store(f, "second_count", n);
+	#endregion
+
+	#region statistics, histograms, correlation, trend transformations
+	// StatDesc: min, max, sum, sum of squares, count at the offsets Module1.dbe writes.
+	internal static unsafe double eyj(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->min_;
+	internal static unsafe double eyk(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->max_;
+	internal static unsafe double getMin(StatDesc* s) => eyj(s);
+	internal static unsafe double getMax(StatDesc* s) => eyk(s);
+	internal static unsafe double eyn(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->sum_ / s->count_;
+	/// <summary>Standard deviation; sample selects the n - 1 divisor.</summary>
+	internal static unsafe double eym(StatDesc* s, bool sample)
+	{
+		int n = s == null ? 0 : s->count_;
+		if (n == 0 || (sample && n == 1)) return n == 1 ? 0 : float.MaxValue;
+		double var = (s->sum2_ - s->sum_ * s->sum_ / n) / (sample ? n - 1 : n);
+		return Math.Sqrt(Math.Max(0, var));
+	}
+	internal static unsafe int gnj(StatDesc* s) => s == null ? 0 : s->count_;
+	internal static unsafe int gqr(StatDesc* s) => gnj(s);
+
+	// HistogramDesc: no_histograms_ histograms (one per facies), current_ the one values go to.
+	internal static unsafe int gls(HistogramDesc* h) => h == null ? 0 : h->no_histograms_;
+	internal static unsafe void gmz(HistogramDesc* h, int i) { if (h != null) h->current_ = i; }
+	/// <summary>Adds a value to the current histogram.</summary>
+	internal static unsafe void dbd(HistogramDesc* h, float v, bool weighted)
+	{
+		if (h == null) return;
+		double d = v;
+		vpush(part<DoubleVector>(h, "values" + h->current_), &d, 8);
+		h->values_.push_back(v);
+		dbe(&h->stat_, v);
+	}
+	internal static unsafe void clearHistogram(HistogramDesc* h)
+	{
+		if (h == null) return;
+		for (int i = 0; i <= Math.Max(h->no_histograms_, h->current_); i++) { var v = part<DoubleVector>(h, "values" + i, false); if (v != null) vclear(v); }
+		vfree(&h->values_);
+		vfree(&h->counts_);
+		*h = default;
+	}
+	internal static unsafe void destroyHistogramDesc(HistogramDesc* h) => clearHistogram(h);
+	internal static unsafe void glx(HistogramDesc* h) => clearHistogram(h);
+	internal static unsafe void assignHistogram(HistogramDesc* d, HistogramDesc* s)
+	{
+		if (d == null || s == null || d == s) return;
+		DoubleVector values = d->values_;
+		UIntVector counts = d->counts_;
+		*d = *s;
+		d->values_ = values;
+		d->counts_ = counts;
+		vassign(&d->values_, &s->values_, 8);
+		vassign(&d->counts_, &s->counts_, 4);
+		for (int i = 0; i <= Math.Max(s->no_histograms_, s->current_); i++) { var v = part<DoubleVector>(s, "values" + i, false); if (v != null) vassign(part<DoubleVector>(d, "values" + i), v, 8); }
+	}
+	internal static unsafe void destroyDistribution(DiscreteDistribution* d)
+	{
+		if (d == null) return;
+		clearHistogram(&d->histograms_);
+		vfree(&d->codes_);
+		vfree(&d->fractions_);
+	}
+
+	// CorrelationDesc: the cross-plotted points (x_, y_), their count and regression.
+	/// <summary>Statistics of the correlated points (their count).</summary>
+	internal static unsafe StatDesc* gwb(CorrelationDesc* c) { if (c == null) return null; var s = part<StatDesc>(c); s->count_ = c->count_; return s; }
+	internal static unsafe void hay(CorrelationDesc* c)
+	{
+		if (c == null) return;
+		vclear(&c->x_);
+		vclear(&c->y_);
+		c->count_ = 0;
+		c->a_ = c->b_ = c->r_ = 0;
+		c->min_x_ = c->min_y_ = float.MaxValue;
+		c->max_x_ = c->max_y_ = -float.MaxValue;
+	}
+	internal static unsafe void ham(CorrelationDesc* c, bool log) => store(c, "log_x", log);
+	internal static unsafe void han(CorrelationDesc* c, bool log) => store(c, "log_y", log);
+	internal static unsafe void fcz(CorrelationDesc* c) { if (c == null) return; vfree(&c->x_); vfree(&c->y_); forget(c); }
+	static unsafe Window2* empty_;
+	/// <summary>An empty window (min above max), to reset limits from.</summary>
+	internal static unsafe Window2* gdx()
+	{
+		if (empty_ == null) { empty_ = Engine.alloc<Window2>(); empty_->xmin_ = empty_->ymin_ = float.MaxValue; empty_->xmax_ = empty_->ymax_ = -float.MaxValue; }
+		return empty_;
+	}
+	/// <summary>Frees the plot's shared drawing resources; the stand-in keeps none between plots.</summary>
+	internal static void ikv() { }
+
+	// Trend transformations, held by pointer (as an int).
+	internal static unsafe DT2D3DTrend.Scaling gts(DT2D3DTrend* t) => t == null ? DT2D3DTrend.Scaling.NONE : t->scaling_;
+	internal static unsafe void gtv(DT2D3DTrend* t, DT2D3DTrend.Scaling s) { if (t != null) t->scaling_ = s; }
+	internal static unsafe double gtr(DT2D3DTrend* t) => t == null ? float.MaxValue : t->a_;
+	internal static unsafe double gtq(DT2D3DTrend* t) => t == null ? float.MaxValue : t->b_;
+	internal static unsafe void gtu(DT2D3DTrend* t, double a) { if (t != null) t->a_ = a; }
+	internal static unsafe void gtt(DT2D3DTrend* t, double b) { if (t != null) t->b_ = b; }
+	/// <summary>The spline fitted to the trend, when it has one.</summary>
+	internal static unsafe Function2* iwl(DT2D3DTrend* t) => part<Function2>(t, "spline", false);
+	/// <summary>Whether the function is drawn as a polyline (not a spline).</summary>
+	internal static unsafe bool gsv(Function2* f) => f != null && f->spline_ == 0;
+	internal static unsafe void gtf(int t, bool active) => store((void*)(uint)t, "active", active);
+	internal static unsafe void gwz(int t, UniqueTag* property) { if (t != 0 && property != null) *part<UniqueTag>((void*)(uint)t, "property") = *property; }
+	internal static unsafe void gwy(int t, bool v) => store((void*)(uint)t, "filter_nth", v);
+	internal static unsafe void gwx(int t, bool v) => store((void*)(uint)t, "filter_random", v);
+	internal static unsafe void gww(int t, int n) => store((void*)(uint)t, "max_points", n);
+	/// <summary>A new input for the trend: its fitted coefficients are undefined until fitted again.</summary>
+	internal static unsafe void gxg(int t) { if (t != 0) { gtu((DT2D3DTrend*)(uint)t, float.MaxValue); gtt((DT2D3DTrend*)(uint)t, float.MaxValue); } }
+	// Direction of an along-vector trend: X is azimuth 90 and dip 0, Y azimuth 0 and dip 0, Z dip 90.
+	static unsafe bool along(int t, double azimuth, double dip) { var d = (DTAlongVector*)(uint)t; return d != null && Math.Abs(d->dip_ - dip) < 1e-9 && (dip == 90 || Math.Abs(((d->azimuth_ % 180) + 180) % 180 - azimuth) < 1e-9); }
+	internal static bool gwa(int t) => along(t, 90, 0);
+	internal static bool gvz(int t) => along(t, 0, 0);
+	internal static bool gvy(int t) => along(t, 0, 90);
+	internal static unsafe NamedSubject* gvs(int h) => owner<NamedSubject>(h);
+	/// <summary>The unique tag of a subject.</summary>
+	internal static unsafe UniqueTag* efs(NamedSubject* s)
+	{
+		if (s == null) return null;
+		var t = part<UniqueTag>(s);
+		t->id_ = s->identifyable_.id_;
+		t->kid_ = s->identifyable_.kid_;
+		t->name_ = s->identifyable_.name_;
+		t->subject_ = (int)s;
+		return t;
+	}
+	internal static unsafe NamedSubject* ftu(UniqueTag* t, NamedSubject** found) { var s = t == null ? null : (NamedSubject*)(uint)t->subject_; if (found != null) *found = s; return s; }
+	internal static unsafe NamedSubject* ftu(UniqueTag* t, int unused) => ftu(t, null);
+	/// <summary>The null unique tag.</summary>
+	internal static unsafe UniqueTag* ejf() => UniqueTag.ntag();
+	/// <summary>A new copy of a kid tag.</summary>
+	internal static unsafe KidTag* eeh(KidTag* t) { var c = Engine.alloc<KidTag>(); c->id_ = kid(t); return c; }
+	#endregion
+
+	#region host state, commands, viewers, plots
+	internal static unsafe ProcessSubject* getActiveProcessSubject(int viewer) => UiBase_NS.UiActions.getActiveProcess();
+	internal static unsafe ProcessSubject* hph(int viewer) => UiBase_NS.UiActions.getActiveProcess();
+	internal static unsafe void setViewerEditState(UiViewer* v, editState.EditState s) { if (v != null) v->setEditState(s); }
+	internal static unsafe geoEnums.SelectMode getSelectMode(EditPillarProcess* p) => p == null ? default : p->GetSelectMode();
+	internal static unsafe int getPillarNoNodes(EditPillarProcess* p) => stored(p, "no_nodes", 0);
+	internal static unsafe int getSurfaceNoNodes(MakeSurfaceProcess* p) => stored(p, "no_nodes", 0);
+	/// <summary>The z value of the edited surface or process.</summary>
+	internal static unsafe double hsx(ProcessSubject* p) => stored(p, "z", 0.0);
+	internal static unsafe double getSurfaceZvalue(ProcessSubject* p) => hsx(p);
+	/// <summary>The shift that brings the process to z value v.</summary>
+	internal static unsafe double hsy(ProcessSubject* p, double v) => v - hsx(p);
+	internal static unsafe bool isUsedByCase(ProcessSubject* p) => stored(p, "used_by_case", false);
+	internal static unsafe bool isPhantom(ProcessSubject* p) => stored(p, "phantom", false);
+	/// <summary>Whether the surface process writes into an existing folder (no folder choice then).</summary>
+	internal static unsafe bool eih(ProcessSubject* p) => stored(p, "in_folder", false);
+	internal static unsafe bool processHasVsh(ProcessSubject* p) => stored(p, "has_vsh", false);
+	/// <summary>A zone is done once it has been built (its process run).</summary>
+	internal static unsafe bool erp(ZoneSubject* z) => stored(z, "done", false);
+	/// <summary>The subject's value for facies item i.</summary>
+	internal static unsafe double dwf(NamedSubject* s, int item) => stored(s, "facies" + item, 0.0);
+	internal static unsafe void insertWellSection(WellCorrelationProcess* p, bool update) => store(p, "sections", stored(p, "sections", 0) + 1);
+	internal static unsafe MPFaciesPatternStyle* hvt(MPFaciesPatternProcess* p) => part<MPFaciesPatternStyle>(p);
+	internal static unsafe VolCalcReportStyle* getVolCalcReportStyle() => Engine.part<VolCalcReportStyle>(null);
+	internal static unsafe geoEnums.BodyShape getBodyShape(FaciesBodyStyle* s) => s == null ? default : (geoEnums.BodyShape)s->shape_;
+	internal static unsafe bool isBodyPartUsed(FaciesBodyStyle* s, int bodyPart) => stored(s, "part" + bodyPart, false);
+	internal static unsafe bool isImmutable(DanAttrProbability* p) => p != null && p->is_immutable_ != 0;
+	/// <summary>The style of one facies code of a zone style; made when create is set.</summary>
+	internal static unsafe DanZoneStyle* findStyle(DanZoneStyle* s, int code, bool create) => part<DanZoneStyle>(s, "facies" + code, create);
+	internal static unsafe DanZoneStyle* gmb(DanZoneStyle* s, int code, bool create) => findStyle(s, code, create);
+	internal static unsafe DanZoneStyle* iwg(DanZoneStyle* s, int code, bool create) => findStyle(s, code, create);
+	internal static unsafe double angleValue(Angle* a) => a == null ? float.MaxValue : a->value_;
+	// Methods that use a variogram (kriging, Gaussian and indicator simulation) and those that
+	// also take a Gaussian transformation (not the indicator ones).
+	internal static bool canUseDanVariogram(geoEnums.GlobalInterpType m) { string n = m.ToString(); return n.Contains("KRIG") || n.Contains("SIM") || n.Contains("GRF"); }
+	internal static bool canUseDanTransform(geoEnums.GlobalInterpType m) { string n = m.ToString(); return canUseDanVariogram(m) && !n.Contains("INDICATOR") && !n.Contains("SISIM") && !n.Contains("ISIMULATION"); }
+	/// <summary>Whether kriging interpolation is offered for upscaled logs (a host setting).</summary>
+	internal static bool use_kriging_interpolation_ = true;
+	internal static bool useKrigingInterpolation() => use_kriging_interpolation_;
+	/// <summary>Length unit of the project (the unit lengths are entered in).</summary>
+	internal static int length_unit_;
+	internal static int epu() => length_unit_;
+	/// <summary>A length entered in the project's unit, as stored.</summary>
+	internal static double lit(double v) => v;
+	internal static unsafe bool hasUpsc(BasePropertySubject* p) => p != null && ((PropertySubject*)p)->getNoLogs(true) > 0;
+	internal static unsafe bool getDirtyCrossPlot(CrossPlotSubject* c) => stored(c, "dirty", true);
+	internal static unsafe void setDirtyCrossPlot(CrossPlotSubject* c, bool v) => store(c, "dirty", v);
+	internal static unsafe int getGotMax(Interpolate3Style* s) => stored(s, "top_zone", 0);
+	internal static unsafe int getGotMin(Interpolate3Style* s) => stored(s, "base_zone", 0);
+	internal static unsafe int getFaciesU(Interpolate3Style* s) => stored(s, "facies_code", 0);
+	/// <summary>Limits of the property's values (in the zones and facies asked for); false without values.</summary>
+	internal static unsafe bool getPropertyLimits(PropertySubject* p, int top, int bottom, PropertySubject* facies, int code, double* min, double* max)
+	{
+		var st = part<StatDesc>(p, "values");
+		if (st == null || st->count_ == 0) return false;
+		*min = st->min_;
+		*max = st->max_;
+		return true;
+	}
+	// Upscaling styles.
+	static unsafe bool vequal(void* a, void* b, int es)
+	{
+		int n = vcount(a, es);
+		if (n != vcount(b, es)) return false;
+		for (int i = 0; i < n * es; i++) if (((byte*)(uint)vw(a)[0])[i] != ((byte*)(uint)vw(b)[0])[i]) return false;
+		return true;
+	}
+	internal static unsafe bool areGridStylesEqual(PropertyUpscalingStyle* a, PropertyUpscalingStyle* b) =>
+		a == b || (a != null && b != null && a->source_grid_ == b->source_grid_ && a->average_tree.method_ == b->average_tree.method_ && a->average_tree.search_distance == b->average_tree.search_distance);
+	internal static unsafe bool areStylesEqual(PropertyUpscalingStyle* a, PropertyUpscalingStyle* b) =>
+		a == b || (areGridStylesEqual(a, b) && a->mRepresentation == b->mRepresentation && vequal(&a->source.property_ids, &b->source.property_ids, 4) && vequal(&a->target_tags_, &b->target_tags_, 4));
+	/// <summary>A usable upscaling: it has a source property.</summary>
+	internal static unsafe bool hln(PropertyUpscalingStyle* s) => s != null && s->source.property_ids.size() > 0;
+	// Commands of the workflow.
+	internal static unsafe UniqueTagVector* hls(UtilityCmd* c) => c == null ? null : &c->subjects_;
+	internal static unsafe UniqueTagVector* hlt(UtilityCmd* c) => c == null ? null : &c->headers_;
+	/// <summary>The unique tag of the command's result.</summary>
+	internal static unsafe UniqueTag* fcn(BaseCmd* c, BaseCmd** owner) => part<UniqueTag>(c, "result");
+	/// <summary>Whether argument i of the command is hidden from the workflow table.</summary>
+	internal static unsafe bool hnw(BaseCmd* c, int i) => stored(c, "hidden" + i, false);
+	internal static unsafe PillarGridCmd* toPillarGridCmd(BaseCmd* c) => Engine.cast<PillarGridCmd>(c);
+	internal static unsafe BaseCmd.Arg.Type argType(PillarGridCmd* c, int i) =>
+		c == null || i < 0 || i >= c->base_.no_args_ || c->base_.args_ == 0 ? default : ((BaseCmd.Arg*)(uint)c->base_.args_)[i].type_;
+	internal static unsafe Identifyable* toIdentifyable(void* p) => p == null ? null : (Identifyable*)((byte*)p + 4);
+	internal static unsafe ParentSubject* toParentSubject(Identifyable* i) => cast<ParentSubject>(i);
+	internal static unsafe PillarGridSubject* toPillarGridSubject(Identifyable* i) => cast<PillarGridSubject>(i);
+	/// <summary>The object a holder refers to.</summary>
+	internal static unsafe void* toRefd(shared.la* h) => h == null ? null : (void*)(uint)*(int*)h;
+	/// <summary>The object as its uniquely referenced (counted) base.</summary>
+	internal static unsafe void* toUnique(void* p) => p;
+	/// <summary>
+	/// Closes one subject dialog that was opened from the control for the subject; false when none
+	/// is left (the stand-in host opens none from workflow controls).
+	/// </summary>
+	internal static unsafe bool subjectHasBeenOpenedFromControl(void* subject, native.ViewHolder view) => false;
+	// Tgsim geometry canvas.
+	internal static unsafe void ggv(UiHitter* h, double tolerance) { if (h != null) h->tolerance_x_ = h->tolerance_y_ = tolerance; }
+	/// <summary>Whether the hitter's cursor is on point c; the stand-in's UiHitter carries no cursor point, so it never is.</summary>
+	internal static unsafe bool ggu(UiHitter* h, Vertex2* c) => false;
+	internal static unsafe void gfo(UiGraphic* g) { if (g != null) { g->setPen(System.Drawing.Color.Black, 1, System.Drawing.Drawing2D.DashStyle.Dash, 0); g->setNoBrush(); } }
+	/// <summary>Draws the limit polygon held at h (the stand-in's polygons hold no points).</summary>
+	internal static unsafe void ggm(UiGraphic* g, int h) { }
+	/// <summary>Deletes the selected point of a Tgsim facies; false when none was selected.</summary>
+	internal static unsafe bool gga(int f) { int i = stored((void*)(uint)f, "selected_point", -1); store((void*)(uint)f, "selected_point", -1); return i >= 0; }
+	// Sisim fraction tables of the sizing style.
+	internal static unsafe int slice_count(int seed) => stored(owner<byte>(seed), "slice", 0);
+	internal static unsafe List<double> fractions(DoubleVector* v) { var l = new List<double>(); for (uint i = 0, n = v == null ? 0 : v->size(); i < n; i++) l.Add(*v->at(i)); return l; }
+	internal static unsafe List<uint> maps(UIntVector* v) { var l = new List<uint>(); for (int i = 0, n = v == null ? 0 : vcount(v, 4); i < n; i++) l.Add(*(uint*)vat(v, (uint)i, 4)); return l; }
+	internal static unsafe List<uint> samples(UIntVector* v) => maps(v);
+	// Trend datasets of a multipoint style.
+	static unsafe sbyte* nullString_;
+	internal static unsafe sbyte* mpilAppGetNullString() => nullString_ != null ? nullString_ : (nullString_ = Engine.str(""));
+	internal static unsafe void mpilAppAssignDsTrend2(IntPtr t, sbyte* name) => store((void*)t, "trend", (long)name);
+	internal static unsafe void mpilAppSetDsTrendRefFacies2(IntPtr t, sbyte* name) => store((void*)t, "ref_facies", (long)name);
+	// Colour tables.
+	internal static unsafe int getColorTableSize(ColorTableStyle* c) => c == null ? 0 : (int)c->codes_.size();
+	internal static unsafe int getColorTableCode(ColorTableStyle* c, int i) => c == null || i < 0 || i >= getColorTableSize(c) ? int.MaxValue : *c->codes_.at((uint)i);
+	internal static unsafe char* getColorTableName(ColorTableStyle* c, int code) => text(stored(c, "name" + code, "Facies " + code));
+	// Controls the engine fills.
+	internal static void cso(UiBaseControls_NS.UiTrackBar t, int v) => t?.setValue(v);
+	/// <summary>Lists the scale-up averaging methods in the combo box (once) and ties the hint to it.</summary>
+	internal static void setScaleUpResMethodComponents(UiBaseControls_NS.UiComboBox cb, UiBaseControls_NS.UiHelper hint, bool discrete)
+	{
+		if (cb == null) return;
+		cb.initialize(hint, hint != null);
+		if (cb.getNoItems() == 0) foreach (mathEnums.AverageMethod m in Enum.GetValues(typeof(mathEnums.AverageMethod))) cb.addItem(m.ToString(), (int)m);
+	}
+	/// <summary>Lists the attribute subject in the combo box.</summary>
+	internal static unsafe void setSubject(UiBaseControls_NS.UiBitmapComboBox cb, PointsAttrSubject* a)
+	{
+		if (cb == null) return;
+		cb.getList().reset();
+		if (a != null) cb.getList().addSubject(new string(name(&a->identifyable_)), null, a, null);
+	}
+	#endregion
+
+	#region names and texts
+	internal static unsafe char* getName(NamedSubject* s) => name(s == null ? null : &s->identifyable_);
+	static unsafe char* name(Identifyable* i) => text(i == null || i->name_ == 0 ? "" : new string((sbyte*)(uint)i->name_));
+	internal static unsafe char* ejs(NamedSubject* s) => s == null ? text("") : text(Engine.typeOf(s, out _)?.Name ?? "NamedSubject");
+	internal static unsafe char* ejs(propEnums.PropertyType t) => text(t.ToString());
+	internal static unsafe char* eme(geoEnums.ZoneDivision v) => text(v.ToString());
+	internal static unsafe char* eme(geoEnums.HorizonType v) => text(v.ToString());
+	internal static unsafe char* eme(geoEnums.Thickness v) => text(v.ToString());
+	internal static unsafe char* emf(HorizonStyle.ConformType v) => text(v.ToString());
+	internal static unsafe char* horizon_type_name(geoEnums.HorizonType v) => text(v.ToString());
+	internal static unsafe char* skeleton_limit_name(mathEnums.InputType v) => text(v.ToString());
+	internal static unsafe char* getMethodDescription(geoEnums.GlobalInterpType v) => text(v.ToString());
+	internal static string forwardGlobalMethodToStr(geoEnums.GlobalInterpType v) => v.ToString();
 	#endregion
 }

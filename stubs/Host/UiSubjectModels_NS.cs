@@ -10,7 +10,7 @@ namespace UiSubjectModels_NS
     }
     public unsafe class UiZoneComboBox : UiBitmapComboBox
     {
-        public void* getZoneAt(int index) => index >= 0 && index < Items.Count ? ((UiListEntry)Items[index]).Subject : null;
+        public void* getZoneAt(int index) => index >= 0 && index < Items.Count && Items[index] is UiListEntry e ? e.Subject : null;
     }
     public class UiFaultsPropertyComboBox : UiBitmapComboBox { }
     public class UiPropertyTree : UiSubjectTree { }

@@ -10,7 +10,7 @@ namespace UiSubjectShapes_NS
         {
             void* s = UiBaseControls_NS.UiDropSite.selection_;
             if (s == null) return;
-            if (unique) for (int i = 0; i < Items.Count; i++) if (((UiBaseControls_NS.UiListEntry)Items[i]).Subject == s) return;
+            if (unique) for (int i = 0; i < Items.Count; i++) if (Items[i] is UiBaseControls_NS.UiListEntry e && e.Subject == s) return;
             getList().addSubject("(" + ((System.IntPtr)s).ToString("X") + ")", null, s, null);
             if (select) setSelected(Items.Count - 1);
         }

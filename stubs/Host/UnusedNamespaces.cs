@@ -200,5 +200,4 @@ namespace geoshared { }
 namespace mpBase { }
 namespace ui { }
 namespace uiRsrc { }
-namespace UiSubjectCases_NS.Forms { }
 namespace mathEnums_NS { }
