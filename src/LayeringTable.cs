@@ -57,6 +57,80 @@ namespace USP_NS
             return getZoneDivision(nRow, false);
         }
 
+        /// <summary>
+        /// The division whose name the division column shows; the first division when the text
+        /// names none. store_values stores pending edits first.
+        /// </summary>
+        public unsafe ZoneDivision getZoneDivision(int nRow, bool store_values)
+        {
+            if (store_values)
+                this.storeValues();
+            string text = getString(nRow, (int)ITEM_DIVISION);
+            foreach (ZoneDivision division in Enum.GetValues(typeof(ZoneDivision)))
+                if (new string(Module1.eme(division)) == text)
+                    return division;
+            return default(ZoneDivision);
+        }
+
+        /// <summary>
+        /// The division column holds the name of the division, set by setZoneDivision.
+        /// </summary>
+        public void makeZoneDivision(int nRow, string tip)
+        {
+            makeString(nRow, (int)ITEM_DIVISION, tip);
+        }
+
+        /// <summary>
+        /// After a change of division the row keeps the given thickness pointer and its label names
+        /// the division.
+        /// </summary>
+        public unsafe void resetDivision(int nRow, int thickness, bool store_values)
+        {
+            setPointer(nRow, (int)ITEM_THICKNESS, thickness);
+            setString(nRow, (int)ITEM_LABEL, new string(Module1.eme(getZoneDivision(nRow, store_values))));
+        }
+
+        /// <summary>
+        /// A division by fractions needs the thickness the column col points to; the others need
+        /// nothing more. message says which zone, for the warning shown when it is missing.
+        /// </summary>
+        public bool isZoneDivisionOk(int nRow, int col, ZoneDivision division, string message)
+        {
+            if (division != ZoneDivision.zd_Fraction || getPointer(nRow, col) != 0)
+                return true;
+            System.Windows.Forms.MessageBox.Show("The fractions of the zone division are missing" + message + ".");
+            return false;
+        }
+
+        /// <summary>
+        /// Gives the zones colors spread over the hue circle, from the first row to the last.
+        /// </summary>
+        public void fillZoneColors()
+        {
+            int count = getNoRows();
+            for (int nRow = 1; nRow <= count; nRow++)
+                setColor(nRow, (int)ITEM_COLOR, hueColor(6.0 * (nRow - 1) / count));
+        }
+
+        /// <summary>
+        /// The fully saturated color at a hue given in sixths of the circle (0 red, 2 green, 4
+        /// blue).
+        /// </summary>
+        internal static System.Drawing.Color hueColor(double hue)
+        {
+            int sector = (int)Math.Floor(hue) % 6;
+            int up = (int)(255 * (hue - Math.Floor(hue))), down = 255 - up;
+            switch (sector)
+            {
+                case 0: return System.Drawing.Color.FromArgb(255, up, 0);
+                case 1: return System.Drawing.Color.FromArgb(down, 255, 0);
+                case 2: return System.Drawing.Color.FromArgb(0, 255, up);
+                case 3: return System.Drawing.Color.FromArgb(0, down, 255);
+                case 4: return System.Drawing.Color.FromArgb(up, 0, 255);
+                default: return System.Drawing.Color.FromArgb(255, 0, down);
+            }
+        }
+
         public unsafe void setZoneDivision(int nRow, ZoneDivision value)
         {
             setString(nRow, (int)this.ITEM_DIVISION, new string(Module1.eme(value)));

@@ -384,25 +384,6 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// The fully saturated color at a hue given in sixths of the circle (0 red, 2 green, 4
-        /// blue).
-        /// </summary>
-        private static Color hueColor(double hue)
-        {
-            int sector = (int)Math.Floor(hue) % 6;
-            int up = (int)(255 * (hue - Math.Floor(hue))), down = 255 - up;
-            switch (sector)
-            {
-                case 0: return Color.FromArgb(255, up, 0);
-                case 1: return Color.FromArgb(down, 255, 0);
-                case 2: return Color.FromArgb(0, 255, up);
-                case 3: return Color.FromArgb(0, down, 255);
-                case 4: return Color.FromArgb(up, 0, 255);
-                default: return Color.FromArgb(255, 0, down);
-            }
-        }
-
-        /// <summary>
         /// Gives the rows colors spread over the hue circle, from the first row to the last.
         /// </summary>
         private void onFillColor(object sender, EventArgs e)
@@ -412,7 +393,7 @@ namespace USP_NS
                 onEvent();
                 int count = tbl_table_.getNoRows();
                 for (int nRow = 1; nRow <= count; nRow++)
-                    tbl_table_.setColor(nRow, 3, hueColor(6.0 * (nRow - 1) / count));
+                    tbl_table_.setColor(nRow, 3, LayeringTable.hueColor(6.0 * (nRow - 1) / count));
             }
         }
 

@@ -204,6 +204,20 @@ namespace USP_NS
         /// <summary>
         /// Slot for when drop is modified.
         /// </summary>
+        /// <summary>
+        /// Refills the attribute list with the attributes of the points the tag names; the list is
+        /// emptied when the tag names no points.
+        /// </summary>
+        public static unsafe void rebuildAttributes(UiDropComboBox drop_attr, UniqueTag* input_tag)
+        {
+            NamedSubject* input = input_tag != null ? Module1.ftu(input_tag, (NamedSubject**)null) : null;
+            PointsSubject* points = Module1.toPointsSubject(input != null ? (Identifyable*)((byte*)input + 4) : null);
+            if (points == null)
+                drop_attr.getList().clear();
+            else
+                Module1.setSubject(drop_attr.getList(), Module1.getAttributes(points));
+        }
+
         protected unsafe void onDropWellTops(System.Object sender, System.EventArgs e)
         {
             // The using block ends the scope even if rebuilding or updating throws.

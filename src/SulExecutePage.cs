@@ -397,6 +397,41 @@ internal partial class SulExecutePage : SulExecutePage_Design
         updateDependencies();
     }
 
+    /// <summary>
+    /// The logs, points and well tops parts share the place of the position control;
+    /// updateDependencies shows the ones the choices ask for.
+    /// </summary>
+    public override void onInitialize()
+    {
+        using (new DisableEventScope(this))
+        {
+        base.onInitialize();
+        logs_part_ = new SulWellLogsPart(this);
+        points_part_ = new SulPointsPart(this);
+        welltops_part_ = new SulWellTopsPart(this);
+        foreach (UiBaseDialogs_NS.UiPart part in new UiBaseDialogs_NS.UiPart[] { logs_part_, points_part_, welltops_part_ })
+        {
+            part.Bounds = pos_position_.Bounds;
+            Controls.Add(part);
+            part.BringToFront();
+            part.initializePart();
+        }
+        }
+    }
+
+    /// <summary>
+    /// The parts read their settings from the style the page gives them, so a new style resets
+    /// the parts and refills the attribute lists from the current input.
+    /// </summary>
+    public unsafe void resetStyle(ScaleUpLogStyle* style)
+    {
+        if (logs_part_ == null)
+            return;
+        logs_part_.reset();
+        points_part_.resetByInput();
+        welltops_part_.resetByInput();
+    }
+
     public override void updateDependencies()
     {
         // Setting Enabled or Visible below must not raise the handlers again, or

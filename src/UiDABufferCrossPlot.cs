@@ -126,6 +126,36 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// One point per cell of the property's grid that the filter keeps: the trend value of the
+        /// cell against the property value.
+        /// </summary>
+        protected override unsafe void addCrossPoints()
+        {
+            if (prop_subject_ == null)
+                return;
+            PillarGrid2* grid = Module1.getPropertyGrid(prop_subject_);
+            if (grid == null)
+                return;
+            Index3 cell;
+            for (cell.k = 0; cell.k < grid->grid.nk; cell.k++)
+                for (cell.j = 0; cell.j < grid->grid.nj; cell.j++)
+                    for (cell.i = 0; cell.i < grid->grid.ni; cell.i++)
+                    {
+                        if (prop_filter_ != null && !Module1.isCellUsed(prop_filter_, &cell))
+                            continue;
+                        addCrossPoint(getValueAt(&cell, grid, null), Module1.getCellValue(prop_subject_, &cell));
+                    }
+        }
+
+        /// <summary>
+        /// The property values run along the y axis.
+        /// </summary>
+        protected override unsafe string getYAxisLabel()
+        {
+            return prop_subject_ != null ? new string(Module1.getName((NamedSubject*)prop_subject_)) : "Property";
+        }
+
+        /// <summary>
         /// ikv runs only on explicit disposal, and the base is disposed even if it throws.
         /// </summary>
         protected override void Dispose(bool disposing) 

@@ -107,6 +107,16 @@ namespace USP_NS
             touchLimit();
             update();
         }
+
+        /// <summary>
+        /// The distance of the cell along the transform's vector; undefined without a transform.
+        /// </summary>
+        protected override unsafe float getValueAt(Index3 * cell, PillarGrid2 * grid, IntVector * horizon_indices, LogInCell * log_in_cell, int log_index)
+        {
+            if (*(int*)transform_ == 0)
+                return float.MaxValue;
+            return (float)Module1.getAlongVectorValue((DTAlongVector*)*(int*)transform_, grid, cell);
+        }
         
         /// <summary>
         /// Passes the held transform to efq with the same offset, then frees the holder itself.

@@ -63,6 +63,22 @@ namespace USP_NS
             *(uint*)a_ = (uint)surface;
         }
 
+        /// <summary>
+        /// The value of the trend surface above the cell; undefined without a surface.
+        /// </summary>
+        protected override unsafe float getValueAt(Index3* cell, PillarGrid2* grid, IntVector* horizon_indices, LogInCell* log_in_cell, int log_index)
+        {
+            if (*(uint*)surface_ == 0)
+                return float.MaxValue;
+            return (float)Module1.getSurfaceValue((Surface*)*(uint*)surface_, grid, cell);
+        }
+
+        protected override unsafe string getXAxisLabel()
+        {
+            NamedSubject* subject = getSubject();
+            return subject != null ? new string(Module1.getName(subject)) : "Trend surface";
+        }
+
         /// <param name="a"></param>
         protected override void Dispose(bool a)
         {

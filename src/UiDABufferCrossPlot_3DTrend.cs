@@ -67,6 +67,22 @@ namespace USP_NS
         }
 
         /// <param name="a"></param>
+        /// <summary>
+        /// The value of the trend property in the cell; undefined without a trend property.
+        /// </summary>
+        protected override unsafe float getValueAt(Index3* cell, PillarGrid2* grid, IntVector* horizon_indices, LogInCell* log_in_cell, int log_index)
+        {
+            if (*(uint*)property_ == 0)
+                return float.MaxValue;
+            return (float)Module1.getPropertyValue((Property*)*(uint*)property_, cell);
+        }
+
+        protected override unsafe string getXAxisLabel()
+        {
+            NamedSubject* subject = getSubject();
+            return subject != null ? new string(Module1.getName(subject)) : "Trend property";
+        }
+
         protected override void Dispose(bool a)
         {
             if (a)

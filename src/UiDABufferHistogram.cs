@@ -29,6 +29,11 @@ namespace USP_NS
     {
       raise_PaintingFinish(this, new System.EventArgs());
     }
+
+    /// <summary>
+    /// The histogram of the data, drawn into this control.
+    /// </summary>
+    private UiBufferHistogram histogram_;
     /// <summary>
     /// If creating the histogram fails, the base control is disposed before rethrowing so a
     /// half-built control does not keep its handle.
@@ -58,7 +63,7 @@ namespace USP_NS
     {
       return histogram_;
     }
-    public unsafe UiBaseDataAccess_NS.StatDesc* getStatDesc()
+    public unsafe StatDesc* getStatDesc()
     {
       return histogram_.getStatDesc();
     }

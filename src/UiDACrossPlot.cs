@@ -174,5 +174,67 @@ protected override void Dispose(
     return;}
   base.Dispose(false);
 }
+
+/// <summary>
+/// Marks the limits stale; the next calcLimit or paint recomputes them from the points.
+/// </summary>
+protected void touchLimit() {
+  limit_touched_= true;}
+
+/// <summary>
+/// Keeps every every-th point, or with randomly a random share of 1 in every.
+/// </summary>
+public void setFilterEveryNth(int every, [MarshalAs(UnmanagedType.U1)] bool randomly) {
+  filter_every_= every > 0 ? every : 1;
+  filter_randomly_= randomly;
+  filter_no_= 0;
+  touchLimit();
+  update();}
+
+/// <summary>
+/// The points are collected on the painting thread itself, so no worker is left to stop.
+/// </summary>
+public void killThreads() {}
+
+/// <summary>
+/// Adds one point when the point filter keeps it.
+/// </summary>
+protected unsafe void addCrossPoint(double x, double y) {
+  if(double.IsNaN(x) || double.IsNaN(y) || x == float.MaxValue || y == float.MaxValue) return;
+  if(!isPointFilterDef()) return;
+  CorrelationDesc* corr= corr_descr_.op_FunctionCall();
+  corr->x_.push_back(x);
+  corr->y_.push_back(y);}
+
+/// <summary>
+/// Collects the points again and fits the regression line and limits to them.
+/// </summary>
+public unsafe void calcLimit() {
+  CorrelationDesc* corr= corr_descr_.op_FunctionCall();
+  corr->x_.clear();
+  corr->y_.clear();
+  filter_no_= 0;
+  addCrossPoints();
+  int n= (int)corr->x_.size();
+  double sx= 0, sy= 0, sxx= 0, syy= 0, sxy= 0;
+  Window2* limit= limit_.op_FunctionCall();
+  limit->xmin_= limit->ymin_= double.MaxValue;
+  limit->xmax_= limit->ymax_= -double.MaxValue;
+  for(uint i= 0; i < n; i++){
+    double x= *corr->x_.at(i), y= *corr->y_.at(i);
+    sx+= x; sy+= y; sxx+= x*x; syy+= y*y; sxy+= x*y;
+    limit->xmin_= Math.Min(limit->xmin_, x); limit->xmax_= Math.Max(limit->xmax_, x);
+    limit->ymin_= Math.Min(limit->ymin_, y); limit->ymax_= Math.Max(limit->ymax_, y);}
+  double dx= n*sxx - sx*sx, dy= n*syy - sy*sy;
+  corr->count_= n;
+  corr->a_= dx != 0 ? (n*sxy - sx*sy)/dx : 0;
+  corr->b_= n > 0 ? (sy - corr->a_*sx)/n : 0;
+  corr->r_= dx > 0 && dy > 0 ? (n*sxy - sx*sy)/Math.Sqrt(dx*dy) : 0;
+  corr->min_x_= limit->xmin_; corr->max_x_= limit->xmax_;
+  corr->min_y_= limit->ymin_; corr->max_y_= limit->ymax_;
+  limit_touched_= false;}
+
+protected override void localPaint() {
+  if(limit_touched_) calcLimit();}
 }
 }

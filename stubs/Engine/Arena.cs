@@ -24,7 +24,9 @@ public static unsafe class CastHelper
 
 public static unsafe class Engine
 {
-	const uint Size = 0x20000000, Live = 0xA110C8ED;
+	// Each block has a 16-byte header (size, live mark) and 16 zero bytes of slack after it, so that
+	// a 64-bit pointer read or written where the code keeps a 32-bit one stays inside the block.
+	const uint Size = 0x20000000, Live = 0xA110C8ED, Slack = 16;
 	static byte* base_, top_, end_;
 	static readonly Dictionary<uint, Stack<IntPtr>> free_ = new Dictionary<uint, Stack<IntPtr>>();
 	static readonly Dictionary<IntPtr, Type> types_ = new Dictionary<IntPtr, Type>();
@@ -64,13 +66,13 @@ public static unsafe class Engine
 			if (free_.TryGetValue(n, out var list) && list.Count > 0)
 			{
 				p = (byte*)list.Pop();
-				for (uint i = 0; i < n; i += 8) *(long*)(p + i) = 0;
+				for (uint i = 0; i < n + Slack; i += 8) *(long*)(p + i) = 0;
 			}
 			else
 			{
-				if (top_ + n + 16 > end_) throw new OutOfMemoryException("engine arena exhausted");
+				if (top_ + 16 + n + Slack > end_) throw new OutOfMemoryException("engine arena exhausted");
 				p = top_ + 16;
-				top_ = p + n;
+				top_ = p + n + Slack;
 				*(uint*)(p - 16) = n;
 			}
 			*(uint*)(p - 12) = Live;

@@ -26,13 +26,15 @@ public struct StatDesc
 	public double getMin() => min_;
 	public double getMax() => max_;
 	public double getMean() => count_ == 0 ? 0 : sum_ / count_;
+	public double getStd() => count_ == 0 ? 0 : System.Math.Sqrt(System.Math.Max(0, sum2_ / count_ - getMean() * getMean()));
 }
 
-/// <summary>A set of histograms (one per facies or one in all): values, interval counts and statistics.</summary>
+/// <summary>A set of histograms (one per facies or one in all): values, interval counts (largest max_n, total n_tot) and statistics.</summary>
 public unsafe struct HistogramDesc
 {
 	public double min_, max_;
 	public int no_intervals_, current_, no_histograms_;
+	public uint max_n, n_tot;
 	public byte use_percent_, log_;
 	public DoubleVector values_;
 	public UIntVector counts_;

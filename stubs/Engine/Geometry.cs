@@ -15,7 +15,14 @@ public struct Vertex2
 /// <summary>An angle in degrees.</summary>
 public struct Angle { public double value_; }
 
-public struct Window2 { public double xmin_, ymin_, xmax_, ymax_; }
+public struct Window2
+{
+	public double xmin_, ymin_, xmax_, ymax_;
+	public bool isEmpty() => !(xmax_ > xmin_ && ymax_ > ymin_);
+	/// <summary>The window as limit, in data and in transformed coordinates (the same here).</summary>
+	public Window2 getLimit() => this;
+	public Window2 getTransLimit() => this;
+}
 
 public struct Index3 { public int i, j, k; }
 

@@ -34,7 +34,7 @@ internal partial class Module1
 	internal static unsafe void eeg(int s) => Engine.addRef((void*)(uint)s);
 	internal static unsafe void efq(uint s) => Engine.release((void*)s);
 	internal static unsafe void efq(int s) => efq((uint)s);
-	internal static unsafe void efq(shared.da h) => efq(*(int*)&h);
+	internal static void efq(shared.da h) => efq(h.ptr_);
 	internal static unsafe void addRef(Shared* s) => eeg(s);
 	internal static unsafe void addReference(Shared* s) => eeg(s);
 	internal static unsafe void addRefShared(Shared* s) => eeg(s);
@@ -352,9 +352,25 @@ internal partial class Module1
 	internal static unsafe Property* getProperty(BasePropertySubject* p, bool load) => p == null ? null : ((PropertySubject*)p)->getProperty(load);
 	internal static unsafe Property* fik(BasePropertySubject* p, bool load) => getProperty(p, load);
 	/// <summary>The property data of a property subject, null for other subjects.</summary>
-	internal static unsafe Property* getPropertyData(NamedSubject* s, bool load) { var p = cast<PropertySubject>(&s->identifyable_); return s == null || p == null ? null : p->getProperty(load); }
+	internal static unsafe Property* getPropertyData(NamedSubject* s, bool load) { var p = s == null ? null : cast<PropertySubject>(&s->identifyable_); return p == null ? null : p->getProperty(load); }
 	internal static unsafe Surface* fdg(SurfaceSubject* s, bool load) => s == null ? null : &s->surface_;
 	internal static unsafe PointsAttrSubject* getAttributes(PointsSubject* p) => part<PointsAttrSubject>(p);
+	internal static unsafe PointsAttrSubject* getAttributes(WellTopsSubject* w) => part<PointsAttrSubject>(w);
+	/// <summary>The property of a folder with subject id, when the folder has it.</summary>
+	internal static unsafe PropertySubject* getPropertyById(PropertyFolder* f, int id) => part<PropertySubject>(f, "property" + id, false);
+	/// <summary>The grid geometry of a property (its cells).</summary>
+	internal static unsafe PillarGrid2* getPillarGrid(PropertySubject* p) => part<PillarGrid2>(p, "grid");
+	/// <summary>The property's value in a cell (values i fastest, then j, then k); float.MaxValue where it has none.</summary>
+	internal static unsafe double getCellValue(PropertySubject* p, Index3* c)
+	{
+		var g = getPillarGrid(p);
+		var v = part<DoubleVector>(p, "values");
+		if (g == null || c == null) return float.MaxValue;
+		long i = c->i + (long)g->grid.ni * (c->j + (long)g->grid.nj * c->k);
+		return i >= 0 && i < v->size() ? *v->at((uint)i) : float.MaxValue;
+	}
+	/// <summary>Whether the filter keeps a cell: every cell while no filter is on.</summary>
+	internal static unsafe bool isCellUsed(PropertyFilter* f, Index3* c) => f == null || f->use_filter_ == 0 || f->no_filters_ == 0;
 	internal static unsafe bool isSurfaceAttr(PointsAttrSubject* a) => stored(a, "surface", false);
 	/// <summary>Subject id of an Identifyable.</summary>
 	/// <summary>The kid of a parent subject with kid tag t, or null.</summary>
@@ -362,8 +378,8 @@ internal partial class Module1
 	{
 		for (int i = 0, n = p == null ? 0 : (int)p->kids_.size(); i < n; i++)
 		{
-			var kid = (NamedSubject*)(uint)p->kids_[i];
-			if (kid != null && kid->identifyable_.kid_ == kid(t)) return kid;
+			var k = (NamedSubject*)(uint)p->kids_[i];
+			if (k != null && k->identifyable_.kid_ == kid(t)) return k;
 		}
 		return null;
 	}

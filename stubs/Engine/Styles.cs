@@ -165,7 +165,7 @@ public struct DistributionStyle { public int type_; public bool do_normal_score_
 /// <summary>Facies distribution of the zones: codes used and the facies tag.</summary>
 public struct ZoneFaciesDistribStyles { public KidTag facies_tag_; public BoolVector use_codes_; }
 
-/// <summary>The interpolation style; its kriging settings sit at +1328.</summary>
+/// <summary>The interpolation style; its body styles sit at +892 and its kriging settings at +1328.</summary>
 [StructLayout(LayoutKind.Explicit, Size = 1400)]
 public unsafe struct Interpolate3Style
 {
@@ -176,6 +176,7 @@ public unsafe struct Interpolate3Style
 	[FieldOffset(40)] public DsSeed seed_param1;
 	[FieldOffset(48)] public DistributionStyle ids_distribution_style_;
 	[FieldOffset(96)] public ZoneFaciesDistribStyles zns_facies_distrib_styles_;
+	[FieldOffset(892)] public BodyStyleVectorBase bodies_;
 	[FieldOffset(1328)] public DsKriging kriging_;
 }
 
