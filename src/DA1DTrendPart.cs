@@ -43,6 +43,49 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// The transform lives in a 4-byte holder whose first word is the DTAlongVector pointer;
+        /// it starts empty.
+        /// </summary>
+        unsafe public DA1DTrendPart()
+        {
+            local_transform_ = (shared.rl*)Module1.@new(4u);
+            *(int*)local_transform_ = 0;
+        }
+
+        /// <summary>
+        /// Writes the vector of the azimuth and dip edits into the transform and refreshes the
+        /// plot; with fit_function the trend function is fitted to the new points.
+        /// </summary>
+        unsafe protected void onChangedVector(bool fit_function)
+        {
+            DTAlongVector* transform = *(DTAlongVector**)local_transform_;
+            if (transform != null)
+            {
+                Module1.setAlongVectorDirection(transform, cb_azimuth_.getDouble(), ed_dip_.getDouble());
+            }
+            updateVectorControls();
+            updateXYZdirectionButtons();
+            ui_cross_plot_.getCrossPlot().setTransformation(transform);
+            ui_cross_plot_.calcLimit();
+            if (fit_function)
+            {
+                ui_cross_plot_.fitRegressionCurve();
+            }
+            ui_cross_plot_.resetFunctionLimits();
+        }
+
+        /// <summary>
+        /// A new coordinate system moves every point along the x axis, so the points are collected
+        /// again and the function limits follow.
+        /// </summary>
+        protected void remapXCoords()
+        {
+            ui_cross_plot_.touchTransform();
+            ui_cross_plot_.calcLimit();
+            ui_cross_plot_.resetFunctionLimits();
+        }
+
         protected void updateVectorControls()
         {
             double d = ed_dip_.getDouble();

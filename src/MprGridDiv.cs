@@ -113,6 +113,10 @@ namespace USP_NS
         }
         public override UiTemplateComboBox getTemplateList()
         { return this.cb_template_list_; }
+        public MprGridDiv(String method_id)
+            : base(method_id)
+        {
+        }
         static public UiMprBasePart create(String method_id)
         {
             return new MprGridDiv(method_id);

@@ -297,5 +297,86 @@ namespace USP_NS
         //-----------------------------------------------------------------------
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) 
         { if (disposing) try { dispose(); } finally { base.Dispose(true); } else base.Dispose(false); }
+
+        //-----------------------------------------------------------------------
+        /// <summary> The values of the property in the cells the filter keeps.
+        /// </summary>
+        //-----------------------------------------------------------------------
+        private System.Collections.Generic.List<double> collectValues()
+        { var values = new System.Collections.Generic.List<double>();
+          PillarGrid2 *grid = prop_subject_ != null ? Module1.getPropertyGrid(prop_subject_) : null;
+          if (grid == null) return values;
+          Index3 cell;
+          for (cell.k = 0; cell.k < grid->grid.nk; cell.k++)
+            for (cell.j = 0; cell.j < grid->grid.nj; cell.j++)
+              for (cell.i = 0; cell.i < grid->grid.ni; cell.i++)
+              { if (prop_filter_ != null && !Module1.isCellUsed(prop_filter_, &cell)) continue;
+                double v = Module1.getCellValue(prop_subject_, &cell);
+                if (v != float.MaxValue && !double.IsNaN(v)) values.Add(v);
+              }
+          return values;
+        }
+
+        //-----------------------------------------------------------------------
+        /// <summary> The member function makeStatDesc recomputes the statistics
+        /// when they are stale; false when there is no data.
+        /// </summary>
+        //-----------------------------------------------------------------------
+        private bool makeStatDesc()
+        { if (!stats_dirty_) return stats_ != null && stats_->count_ > 0;
+          if (stats_ == null) stats_ = (StatDesc*)Module1.@new((uint)sizeof(StatDesc));
+          *stats_ = default(StatDesc);
+          var values = collectValues();
+          stats_->min_ = double.MaxValue; stats_->max_ = -double.MaxValue;
+          foreach (double v in values)
+          { stats_->min_ = System.Math.Min(stats_->min_, v); stats_->max_ = System.Math.Max(stats_->max_, v);
+            stats_->sum_ += v; stats_->sum2_ += v * v; stats_->count_++;
+          }
+          stats_dirty_ = false; histogram_dirty_ = true;
+          return stats_->count_ > 0;
+        }
+
+        //-----------------------------------------------------------------------
+        /// <summary> The member function makeHistogram counts the values in
+        /// no_intervals_ equal bins between the minimum and maximum.
+        /// </summary>
+        //-----------------------------------------------------------------------
+        private void makeHistogram()
+        { if (!histogram_dirty_ || stats_ == null) return;
+          if (histogram_desc_ == null) { histogram_desc_ = (HistogramDesc*)Module1.@new((uint)sizeof(HistogramDesc)); *histogram_desc_ = default(HistogramDesc); }
+          int n = no_intervals_ > 0 ? no_intervals_ : 1;
+          histogram_desc_->min_ = stats_->min_; histogram_desc_->max_ = stats_->max_;
+          histogram_desc_->no_intervals_ = n; histogram_desc_->no_histograms_ = 1;
+          histogram_desc_->use_percent_ = (byte)(is_percent_ ? 1 : 0);
+          histogram_desc_->counts_.resize((uint)n, 0);
+          for (uint b = 0; b < n; b++) *histogram_desc_->counts_.at(b) = 0;
+          double width = (stats_->max_ - stats_->min_) / n;
+          foreach (double v in collectValues())
+          { int b = width > 0 ? (int)((v - stats_->min_) / width) : 0;
+            (*histogram_desc_->counts_.at((uint)System.Math.Min(System.Math.Max(b, 0), n - 1)))++;
+          }
+          histogram_desc_->values_.resize((uint)n, 0);
+          histogram_max_ = 0; histogram_sum_ = stats_->count_;
+          for (uint b = 0; b < n; b++)
+          { double count = *histogram_desc_->counts_.at(b);
+            *histogram_desc_->values_.at(b) = is_percent_ && histogram_sum_ > 0 ? 100.0 * count / histogram_sum_ : count;
+            histogram_max_ = System.Math.Max(histogram_max_, *histogram_desc_->values_.at(b));
+          }
+          histogram_desc_->stat_ = *stats_;
+          histogram_dirty_ = false;
+        }
+
+        //-----------------------------------------------------------------------
+        /// <summary> The member function killThreads stops the statistics work;
+        /// it runs on the painting thread here, so nothing is left running.
+        /// </summary>
+        //-----------------------------------------------------------------------
+        public void killThreads()
+        { }
+
+        private void dispose()
+        { if (stats_ != null) { Module1.delete((void*)stats_); stats_ = null; }
+          if (histogram_desc_ != null) { Module1.delete((void*)histogram_desc_); histogram_desc_ = null; }
+        }
     }
 }

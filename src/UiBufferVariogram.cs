@@ -227,6 +227,100 @@ internal partial class UiBufferVariogram : UiBitmapBuffer
 		paint( pcdc, rect );
 	}
 
+	/// <summary>
+	/// The buffer draws into view once attachBufferView is called; all values start unset.
+	/// </summary>
+	public UiBufferVariogram( System.Windows.Forms.Control view )
+	{
+		view_ = view;
+		nugget_ = sill_ = range_ = UNDEF_AS_DOUBLE;
+		setRegressionCurveUndef();
+	}
+
+	private static void Sleep( int milli_sec )
+	{
+		System.Threading.Thread.Sleep( milli_sec );
+	}
+
+	/// <summary>
+	/// The colour as a 32-bit ARGB value; 0 (transparent) for none.
+	/// </summary>
+	private static unsafe uint getARGB( Color* color )
+	{
+		return color != null ? *(uint*)color : 0u;
+	}
+
+	/// <summary>
+	/// A new function type invalidates the curve fitted for the previous one.
+	/// </summary>
+	private void estimateVariogramFunction()
+	{
+		setRegressionCurveUndef();
+		touchVariogramAlg();
+	}
+
+	/// <summary>
+	/// gamma(h) of the model: the nugget plus the structured part (sill less nugget) times the
+	/// normalised structure of the function type at h / range.
+	/// </summary>
+	public static double getVariogramValue( double h, double nugget, double sill, double range, mathEnums.VariogramFunc function_type )
+	{
+		if( h <= 0 ) return 0;
+		double r = range > 0 ? h / range : 1;
+		double f;
+		switch( function_type )
+		{
+			case mathEnums.VariogramFunc.VARIOGRAM_EXPONENTIAL: f = 1 - System.Math.Exp( -3 * r ); break;
+			case mathEnums.VariogramFunc.VARIOGRAM_GAUSSIAN: f = 1 - System.Math.Exp( -3 * r * r ); break;
+			default: f = r >= 1 ? 1 : 1.5 * r - 0.5 * r * r * r; break;
+		}
+		return nugget + ( sill - nugget ) * f;
+	}
+
+	/// <summary>
+	/// Draws the model curve from 0 to twice the range, and the nugget and sill levels when asked;
+	/// with dashed the curve is dashed.
+	/// </summary>
+	public unsafe
+	void drawVariogramCharacteristics( UiGraphic* graphic, double nugget, double sill, double range, mathEnums.VariogramFunc function_type, Color* nugget_color, Color* sill_color, Color* line_color, [ MarshalAs( UnmanagedType.U1 )] bool draw_nugget, [ MarshalAs( UnmanagedType.U1 ) ] bool draw_sill, [ MarshalAs( UnmanagedType.U1 ) ] bool dashed )
+	{
+		if( graphic == null || range <= 0 ) return;
+		DoubleVector line = default( DoubleVector );
+		graphic->setNoBrush();
+		if( draw_nugget )
+		{
+			graphic->setPen( System.Drawing.Color.FromArgb( (int) getARGB( nugget_color ) ), 1, System.Drawing.Drawing2D.DashStyle.Dot, int.MaxValue );
+			line.push_back( 0 ); line.push_back( nugget ); line.push_back( 2 * range ); line.push_back( nugget );
+			graphic->drawLines( &line, true, 1, 0, 0 );
+			line.clear();
+		}
+		if( draw_sill )
+		{
+			graphic->setPen( System.Drawing.Color.FromArgb( (int) getARGB( sill_color ) ), 1, System.Drawing.Drawing2D.DashStyle.Dot, int.MaxValue );
+			line.push_back( 0 ); line.push_back( sill ); line.push_back( 2 * range ); line.push_back( sill );
+			graphic->drawLines( &line, true, 1, 0, 0 );
+			line.clear();
+		}
+		graphic->setPen( System.Drawing.Color.FromArgb( (int) getARGB( line_color ) ), 1, dashed ? System.Drawing.Drawing2D.DashStyle.Dash : System.Drawing.Drawing2D.DashStyle.Solid, int.MaxValue );
+		for( int i = 0; i <= 100; i++ )
+		{
+			double h = 2 * range * i / 100;
+			line.push_back( h );
+			line.push_back( getVariogramValue( h, nugget, sill, range, function_type ) );
+		}
+		graphic->drawLines( &line, true, 1, 0, 0 );
+		Module1.delete( (void*) (uint) line._First );
+	}
+
+	/// <summary>
+	/// The variogram is computed on the painting thread, so nothing is left running.
+	/// </summary>
+	public void killThreads()
+	{
+	}
+
+	private System.Windows.Forms.Control view_;
+
 	#endregion
 	
 	protected

@@ -10,6 +10,8 @@ namespace USP_NS
 {
     internal partial class UiCrossPlot_1DTrend : UiDAFunction
     {
+      private UiDABufferCrossPlot_1DTrend cross_plot_;
+
       // CONSTRUCTOR
       public UiCrossPlot_1DTrend()
       {

@@ -11,6 +11,9 @@ namespace USP_NS
 {
   internal partial class UiCrossPlot_2DTrend : UiDAFunction
   {
+    private UiDABufferCrossPlot_2DTrend cross_plot_;
+    private unsafe shared_ptr_of_dtsurface* dt_2dtrend_;
+
     /// <summary>
     /// Creates an empty shared holder of 4 bytes whose pointer slot starts at 0, so
     /// releaseResources and setTransformation can run before any surface is set.

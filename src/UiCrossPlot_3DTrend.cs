@@ -11,6 +11,9 @@ namespace USP_NS
 {
   internal partial class UiCrossPlot_3DTrend : UiDAFunction
   {
+    private UiDABufferCrossPlot_3DTrend cross_plot_;
+    private unsafe shared_ptr_of_dtproperty* dt_3dtrend_;
+
     /// <summary>
     /// Creates an empty shared holder of 4 bytes whose pointer slot starts at 0, so
     /// releaseResources and setTransformation can run before any property is set.

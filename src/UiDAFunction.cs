@@ -122,6 +122,46 @@ namespace USP_NS
         { 
             resetLimits(buffer_cross_plot_);
         }
+
+        /// <summary>
+        /// The function becomes the regression line of the plotted points, over their x range.
+        /// </summary>
+        public unsafe void fitRegressionCurve()
+        {
+            Function2* function = (Function2*)getFunction();
+            CorrelationDesc* corr = getCorrDesc();
+            if (function == null || corr == null || corr->count_ < 2)
+                return;
+            function->points_.resize(2);
+            function->op_Subscript(0)->x = corr->min_x_;
+            function->op_Subscript(0)->y = corr->a_ * corr->min_x_ + corr->b_;
+            function->op_Subscript(1)->x = corr->max_x_;
+            function->op_Subscript(1)->y = corr->a_ * corr->max_x_ + corr->b_;
+            function->selection_.clear();
+            redraw();
+        }
+
+        /// <summary>
+        /// Removes the selected points of the function, keeping at least two.
+        /// </summary>
+        public unsafe void removeSelectedInteractive()
+        {
+            Function2* function = (Function2*)getFunction();
+            if (function == null)
+                return;
+            for (int k = (int)function->size() - 1; k >= 0 && function->size() > 2; k--)
+            {
+                if (k >= (int)function->selection_.size() || !*function->selection_.at((uint)k))
+                    continue;
+                int n = (int)function->size();
+                for (int m = k; m + 1 < n; m++)
+                    *function->op_Subscript((uint)m) = *function->op_Subscript((uint)(m + 1));
+                function->points_.resize(n - 1);
+            }
+            function->selection_.clear();
+            resetAB();
+            redraw();
+        }
         
         /// <summary>
         /// Resources are released only on explicit disposal. The base is disposed even if

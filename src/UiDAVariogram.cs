@@ -109,6 +109,9 @@ namespace USP_NS
 		//	CONSTRUCTION
 		////////////////////////////////////////////////////////
 		
+		private UiBufferVariogram buffer_variogram_;
+		private double nugget_, sill_, range_;
+
 		public UiDAVariogram(){
 			bool constructed=false;
 			try {

@@ -118,7 +118,6 @@ internal partial class Module1
 		return 0.5 * (1 + (z < 0 ? -erf : erf));
 	}
 	internal static int s2i(uint v) => v > int.MaxValue ? int.MaxValue : (int)v;
-	internal static int s2i(long v) => v > int.MaxValue ? int.MaxValue : (int)v;
 	/// <summary>Progress of the running job, as the last hvp reported it (0 to 1).</summary>
 	internal static double progress_;
 	/// <summary>Reports progress; true while the run may go on (the stand-in host has no cancel button).</summary>
