@@ -28,9 +28,9 @@ static unsafe class Program
             Type t = Lib.GetTypes().FirstOrDefault(x => x.Name == name && typeof(Form).IsAssignableFrom(x));
             jobs[name] = t == null ? (Func<Form>)null : () => MakeDialog(t);
         }
-        foreach (Type t in Lib.GetTypes().Where(x => typeof(UiActions).IsAssignableFrom(x) && !x.IsAbstract))
+        foreach (UiActions actions in UiActions.getRegistered())
         {
-            var actions = (UiActions)Activator.CreateInstance(t, true);
+            Type t = actions.GetType();
             foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
                 foreach (UiCommandHandlerAttribute a in m.GetCustomAttributes<UiCommandHandlerAttribute>())
                 {

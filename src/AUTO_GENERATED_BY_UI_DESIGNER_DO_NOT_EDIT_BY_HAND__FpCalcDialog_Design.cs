@@ -248,6 +248,12 @@ using static Module1;
         /// </summary>
         private unsafe shared.FaultPropCalcSubjectPtr* native_;
 
+        /// <summary>Starts with an empty cell.</summary>
+        public unsafe FaultPropCalcSubjectRef()
+        {
+            native_ = (shared.FaultPropCalcSubjectPtr*)Module1.@new((uint)sizeof(shared.FaultPropCalcSubjectPtr));
+        }
+
         private unsafe void releaseOnFinalize()
         {
             shared.FaultPropCalcSubjectPtr* ptr = native_;
@@ -334,6 +340,12 @@ using static Module1;
     {
         private unsafe shared.FaultPropCalculationsFolderPtr* native_;
 
+        /// <summary>Starts with an empty cell.</summary>
+        public unsafe FaultPropCalculationsFolderRef()
+        {
+            native_ = (shared.FaultPropCalculationsFolderPtr*)Module1.@new((uint)sizeof(shared.FaultPropCalculationsFolderPtr));
+        }
+
         private unsafe void releaseOnFinalize()
         {
             shared.FaultPropCalculationsFolderPtr* ptr = native_;
@@ -405,6 +417,43 @@ using static Module1;
             GC.SuppressFinalize(this);
         }
     }
+
+    /// <summary>
+    /// Owns a heap cell holding one kid tag (a value, not a counted reference); a null tag clears it.
+    /// </summary>
+    internal class KidTagRef : IDisposable
+    {
+        private unsafe KidTag* native_ = (KidTag*)Module1.@new((uint)sizeof(KidTag));
+
+        public unsafe void op_Assign(KidTag* @in)
+        {
+            if (native_ != null)
+                native_->id_ = @in == null ? 0 : @in->id_;
+        }
+
+        public static unsafe implicit operator KidTag*(KidTagRef @in)
+        {
+            return @in.native_;
+        }
+
+        protected virtual unsafe void Dispose(bool disposing)
+        {
+            if (native_ != null)
+                Module1.delete((void*)native_);
+            native_ = null;
+        }
+
+        ~KidTagRef()
+        {
+            Dispose(false);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
 } // Namespace native
 
 namespace USP_NS
@@ -437,6 +486,150 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
     internal unsafe std.KidTagVector* deleted_tags_;
 
     internal readonly native.FaultPropCalculationsFolderRef local_calc_folder_;
+
+    private unsafe FaultPropCalculationsFolder* calc_folder_;
+
+    /// <summary>
+    /// Edits a local copy of the folder's list of calculations (the calculations themselves are
+    /// shared); apply writes the list back, so added ones are kept and deleted ones dropped.
+    /// </summary>
+    public unsafe FpCalcDialog(FaultPropCalculationsFolder* calc_folder)
+    {
+        calc_folder_ = calc_folder;
+        calc_copy_ = new native.FaultPropCalcSubjectRef();
+        calc_tag_ = new native.KidTagRef();
+        local_calc_folder_ = new native.FaultPropCalculationsFolderRef();
+        deleted_tags_ = (std.KidTagVector*)Engine.alloc<KidTagVector>();
+        // op_Assign reads a whole pointer from the cell, so the cell is pointer-sized.
+        ulong local = (uint)Engine.subject<FaultPropCalculationsFolder>("local calculations");
+        local_calc_folder_.op_Assign((shared.FaultPropCalculationsFolderPtr*)&local);
+        ParentSubject* from = (ParentSubject*)calc_folder;
+        for (int i = 0; from != null && i < (int)from->kids_.size(); i++)
+            getLocalFolder()->add((NamedSubject*)(uint)from->kids_[i]);
+        rebuildList();
+    }
+
+    private unsafe ParentSubject* getLocalFolder()
+    {
+        return (ParentSubject*)native.FaultPropCalculationsFolderRef.op_MemberSelection(local_calc_folder_);
+    }
+
+    /// <summary>
+    /// Lists the local calculations by name; the one whose tag calc_tag_ holds stays selected,
+    /// else the first.
+    /// </summary>
+    private unsafe void rebuildList()
+    {
+        using (UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope disableEventScope = new UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope(this))
+        {
+            ParentSubject* folder = getLocalFolder();
+            UiItemList list = list_list_.getList();
+            list.reset();
+            int selected = 0;
+            for (int i = 0; i < (int)folder->kids_.size(); i++)
+            {
+                NamedSubject* calc = (NamedSubject*)(uint)folder->kids_[i];
+                KidTag* tag = (KidTag*)&calc->identifyable_.kid_;
+                list.addSubject(new string(Module1.getName(calc)), "IDB_DIALOG_DOT_GREEN", calc, tag);
+                if (Module1.ekf(tag, calc_tag_))
+                    selected = i;
+            }
+            list_list_.setSelected(selected);
+        }
+    }
+
+    /// <summary>Puts a calculation into the local folder under a kid tag of its own and selects it.</summary>
+    private unsafe void addCalc(FaultPropCalcSubject* calc)
+    {
+        calc->identifyable_.kid_ = calc->identifyable_.id_;
+        getLocalFolder()->add((NamedSubject*)calc);
+        calc_tag_.op_Assign((KidTag*)&calc->identifyable_.kid_);
+        rebuildList();
+        onCalcSelected(this, EventArgs.Empty);
+    }
+
+    protected unsafe void onAdd(object sender, EventArgs e)
+    {
+        addCalc(Engine.subject<FaultPropCalcSubject>("Calculation " + (getLocalFolder()->kids_.size() + 1)));
+    }
+
+    /// <summary>The selected calculation leaves the local folder; its tag is kept in deleted_tags_.</summary>
+    protected unsafe void onDelete(object sender, EventArgs e)
+    {
+        FaultPropCalcSubject* calc = getSelectedCalc();
+        if (calc == null)
+            return;
+        ParentSubject* folder = getLocalFolder();
+        for (int i = (int)folder->kids_.size() - 1; i >= 0; i--)
+            if (folder->kids_[i] == (int)calc)
+                Vec.erase(&folder->kids_._Proxy, (uint)i, 4);
+        ((KidTagVector*)deleted_tags_)->push_back((KidTag*)&calc->identifyable_.kid_);
+        rebuildList();
+        onCalcSelected(this, EventArgs.Empty);
+    }
+
+    protected unsafe void onCopy(object sender, EventArgs e)
+    {
+        FaultPropCalcSubject* calc = getSelectedCalc();
+        if (calc == null)
+            return;
+        ulong ptr = (uint)calc;
+        calc_copy_.op_Assign((shared.FaultPropCalcSubjectPtr*)&ptr);
+        updateDependencies();
+    }
+
+    /// <summary>Adds a new calculation with the settings of the copied one.</summary>
+    protected unsafe void onPaste(object sender, EventArgs e)
+    {
+        FaultPropCalcSubject* from = calc_copy_;
+        if (from == null)
+            return;
+        FaultPropCalcSubject* calc = Engine.subject<FaultPropCalcSubject>(new string(Module1.getName((NamedSubject*)from)) + " copy");
+        Module1.copyFaultPropCalc(calc, from);
+        addCalc(calc);
+    }
+
+    /// <summary>Shows the newly selected calculation: its name, and the tabs reset from it.</summary>
+    protected unsafe void onCalcSelected(object sender, EventArgs e)
+    {
+        FaultPropCalcSubject* calc = getSelectedCalc();
+        calc_tag_.op_Assign(calc == null ? null : (KidTag*)&calc->identifyable_.kid_);
+        setNameBox(calc == null ? "" : new string(Module1.getName((NamedSubject*)calc)));
+        using (UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope disableEventScope = new UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope(this))
+            if (list_list_.getSize() != 0)
+                tabs_.reset(0);
+        updateDependencies();
+    }
+
+    /// <summary>Renames the selected calculation as the user types.</summary>
+    protected unsafe void onNameChanged(object sender, EventArgs e)
+    {
+        FaultPropCalcSubject* calc = getSelectedCalc();
+        if (calc == null)
+            return;
+        string name = ed_name_.getString();
+        calc->identifyable_.name_ = (int)Engine.str(name);
+        using (UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope disableEventScope = new UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope(this))
+            list_list_.getList().setStringAt(list_list_.SelectedIndex, name);
+        setTitle("Edit property calculation: " + name);
+    }
+
+    /// <summary>The folder gets the local list of calculations.</summary>
+    public override unsafe bool apply()
+    {
+        if (!base.apply())
+            return false;
+        ParentSubject* to = (ParentSubject*)calc_folder_;
+        ParentSubject* from = getLocalFolder();
+        if (to != null)
+        {
+            to->kids_.clear();
+            for (int i = 0; i < (int)from->kids_.size(); i++)
+                to->kids_.push_back(from->kids_[i]);
+        }
+        ((KidTagVector*)deleted_tags_)->clear();
+        return true;
+    }
 
     /// <summary>
     /// Events are turned off while the box is filled, so a programmatic name change does not reach

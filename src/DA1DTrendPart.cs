@@ -47,7 +47,8 @@ namespace USP_NS
         /// The transform lives in a 4-byte holder whose first word is the DTAlongVector pointer;
         /// it starts empty.
         /// </summary>
-        unsafe public DA1DTrendPart()
+        unsafe public DA1DTrendPart(string transformation, int index)
+            : base(transformation, index)
         {
             local_transform_ = (shared.rl*)Module1.@new(4u);
             *(int*)local_transform_ = 0;

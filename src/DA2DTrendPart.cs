@@ -41,6 +41,15 @@ namespace USP_NS
 
 		}
 
+		/// <summary>
+		/// The transform lives in a 4-byte holder, empty until a surface is chosen.
+		/// </summary>
+		public unsafe DA2DTrendPart(string transformation, int index)
+			: base(transformation, index)
+		{
+			local_transform_ = createDT2DTrendPtr();
+		}
+
 		protected override System.Windows.Forms.CheckBox getChkSpline()
 		{
 			return (chk_spline_);

@@ -63,6 +63,15 @@ namespace USP_NS
 
 		}
 
+		/// <summary>
+		/// The transform lives in a 4-byte holder, empty until a trend property is chosen.
+		/// </summary>
+		public unsafe DA3DTrendPart(string transformation, int index)
+			: base(transformation, index)
+		{
+			local_transform_ = createDT3DTrendPtr();
+		}
+
 		protected override System.Windows.Forms.CheckBox getChkSpline()
 		{
 			return (chk_spline_);

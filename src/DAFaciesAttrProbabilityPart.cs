@@ -388,6 +388,163 @@ namespace USP_NS{
       }
     }
 
+    /// <summary>
+    /// The cells the filter keeps, each with the value of property there; the visitor gets the
+    /// cell and the value.
+    /// </summary>
+    private void
+    forEachValue(PropertySubject* property, System.Action<System.IntPtr, double> visit){
+      if (property == null) return;
+      PillarGrid2* grid = Module1.getPillarGrid(property);
+      if (grid == null) return;
+      PropertyFilter* filter = getPropertyFilter();
+      Index3 cell;
+      for (cell.k = 0; cell.k < grid->grid.nk; cell.k++)
+        for (cell.j = 0; cell.j < grid->grid.nj; cell.j++)
+          for (cell.i = 0; cell.i < grid->grid.ni; cell.i++){
+            if (filter != null && !Module1.isCellUsed(filter, &cell)) continue;
+            double v = Module1.getCellValue(property, &cell);
+            if (v != System.Single.MaxValue && !System.Double.IsNaN(v)) visit((System.IntPtr)(&cell), v);
+          }
+    }
+
+    private PropertySubject*
+    getAttrProperty(){
+      NamedSubject* subject = (NamedSubject*)cb_property_list_.getList().getSubject();
+      return subject != null ? (PropertySubject*)subject->getIdentifyable() : null;
+    }
+
+    /// <summary>
+    /// Statistics of the attribute property over the cells the filter keeps.
+    /// </summary>
+    private bool
+    findAttrStatistics(){
+      if (attr_stats_ == null) attr_stats_ = (StatDesc*)Module1.allocate((uint)sizeof(StatDesc));
+      *attr_stats_ = default(StatDesc);
+      attr_stats_->min_ = System.Double.MaxValue;
+      attr_stats_->max_ = -System.Double.MaxValue;
+      StatDesc* stats = attr_stats_;
+      forEachValue(getAttrProperty(), (cell, v) => {
+        if (v < stats->min_) stats->min_ = v;
+        if (v > stats->max_) stats->max_ = v;
+        stats->sum_ += v; stats->sum2_ += v * v; stats->count_++;
+      });
+      attr_stats_touched_ = false;
+      return attr_stats_->count_ > 0;
+    }
+
+    /// <summary>
+    /// The facies codes of the probability list, in list order.
+    /// </summary>
+    private bool
+    findUsedCodes(){
+      if (used_codes_ == null) { used_codes_ = (UIntVector*)Module1.allocate((uint)sizeof(UIntVector)); *used_codes_ = default(UIntVector); }
+      used_codes_->clear();
+      for (System.Int32 i = 0; i < list_property_prob_list_.getSize(); i++)
+        used_codes_->push_back(list_property_prob_list_.getList().getEnumAt(i));
+      used_codes_touched_ = false;
+      return used_codes_->size() > 0;
+    }
+
+    /// <summary>
+    /// For every code, its index in the used codes.
+    /// </summary>
+    private bool
+    findCodeIndices(){
+      UIntVector* used = getUsedCodes();
+      if (used == null) return false;
+      if (code_indices_ == null) { code_indices_ = (UIntVector*)Module1.allocate((uint)sizeof(UIntVector)); *code_indices_ = default(UIntVector); }
+      code_indices_->clear();
+      for (System.UInt32 i = 0; i < used->size(); i++)
+        code_indices_->push_back(i);
+      code_indices_touched_ = false;
+      return true;
+    }
+
+    /// <summary>
+    /// Counts the cells in each interval of the attribute, and for each facies the share of the
+    /// cells of each interval that hold it.
+    /// </summary>
+    private bool
+    findProbabilityHistograms(){
+      if (!findAttributeInterval()) return false;
+      UIntVector* used = getUsedCodes();
+      if (used == null) return false;
+      System.Int32 no_codes = (System.Int32)used->size();
+      if (attr_histogram_desc_ == null) { attr_histogram_desc_ = (HistogramDesc*)Module1.allocate((uint)sizeof(HistogramDesc)); *attr_histogram_desc_ = default(HistogramDesc); }
+      if (facies_histograms_ == null) { facies_histograms_ = (DiscreteDistribution*)Module1.allocate((uint)sizeof(DiscreteDistribution)); *facies_histograms_ = default(DiscreteDistribution); }
+      HistogramDesc* attr = attr_histogram_desc_;
+      attr->min_ = attr_min_; attr->max_ = attr_max_; attr->no_intervals_ = attr_no_bins_; attr->no_histograms_ = 1;
+      attr->counts_.resize((System.UInt32)attr_no_bins_, 0);
+      for (System.UInt32 b = 0; b < attr_no_bins_; b++) *attr->counts_.at(b) = 0;
+      double[,] per_code = new double[no_codes, attr_no_bins_];
+      double width = (attr_max_ - attr_min_) / attr_no_bins_;
+      PropertySubject* facies = getPropertySubject();
+      System.Int32 bins = attr_no_bins_;
+      double min = attr_min_;
+      forEachValue(getAttrProperty(), (cell, v) => {
+        System.Int32 b = System.Math.Min(bins - 1, System.Math.Max(0, (System.Int32)((v - min) / width)));
+        (*attr->counts_.at((System.UInt32)b))++;
+        if (facies == null) return;
+        System.UInt32 code = (System.UInt32)Module1.getCellValue(facies, (Index3*)cell);
+        for (System.Int32 c = 0; c < no_codes; c++)
+          if (*used->at((System.UInt32)c) == code) per_code[c, b]++;
+      });
+      DiscreteDistribution* dist = facies_histograms_;
+      dist->codes_.clear();
+      dist->fractions_.clear();
+      for (System.Int32 c = 0; c < no_codes; c++){
+        dist->codes_.push_back(*used->at((System.UInt32)c));
+        for (System.UInt32 b = 0; b < attr_no_bins_; b++){
+          System.UInt32 n = *attr->counts_.at(b);
+          dist->fractions_.push_back(n > 0 ? per_code[c, b] / n : 0.0);
+        }
+      }
+      histogram_touched_ = false;
+      return true;
+    }
+
+    /// <summary>
+    /// The editor shows the attribute histogram and the facies shares of the current data.
+    /// </summary>
+    private void
+    resetHistograms(){
+      HistogramDesc* attr = getAttrHistogramDesc();
+      DiscreteDistribution* facies = getFaciesHistograms();
+      ed_probability_.setHistograms(attr, facies, attr_state_);
+    }
+
+    /// <summary>
+    /// The probability curve of each code comes from the code's settings in style; a code
+    /// without a curve gets its facies share.
+    /// </summary>
+    private void
+    resetFunctions(DanZoneStyle* style){
+      UIntVector* used = getUsedCodes();
+      if (style == null || used == null) return;
+      ed_probability_.setCodes(used);
+      for (System.UInt32 c = 0; c < used->size(); c++){
+        DanZoneStyle* code_style = Module1.findStyle(style, (System.Int32)(*used->at(c)), true);
+        DanAttrProbability* probability = code_style != null ? &code_style->attr_probability_ : null;
+        ed_probability_.setFunctionAt((System.Int32)c, probability != null && probability->functions_.size() > 0 ? probability->functions_.at(0) : null, probability != null && probability->is_immutable_ != 0);
+      }
+      ed_probability_.Invalidate();
+    }
+
+    /// <summary>
+    /// Lists the facies codes of the dialog, each with its name.
+    /// </summary>
+    private void
+    resetCodesList(UiSubjectBaseControls_NS.UiDiscreteTemplateList list, DanZoneStyle* style, System.Boolean all){
+      DataAnalysisDialog dialog = getDanDialog() as DataAnalysisDialog;
+      list.Items.Clear();
+      if (dialog == null) return;
+      UiSubjectBaseControls_NS.UiDiscreteTemplateComboBox codes = dialog.cb_facies_code_;
+      for (System.Int32 i = 0; i < codes.getSize(); i++)
+        list.getList().addEnum(codes.Items[i].ToString(), null, codes.getList().getEnumAt(i));
+      touchUsedCodes();
+    }
+
     public override void
     updateDependencies(){
       // Events are disabled so that base updates do not trigger this panel's handlers.

@@ -102,7 +102,7 @@ namespace USP_NS
             }
             else
             {
-                return parent.getFunctionType();
+                return (mathEnums.VariogramFunc)parent.getFunctionType();
             }
         }
 
@@ -144,6 +144,24 @@ namespace USP_NS
             if (parent != null)
             {
                 parent.setMajorDir(major_dir);
+            }
+        }
+
+        protected unsafe void getMajorDir(Angle* major)
+        {
+            IDAVariogramPart parent = getVariogramPart();
+            if (parent != null)
+            {
+                parent.getMajorDir(major);
+            }
+        }
+
+        protected unsafe void getDip(Angle* dip)
+        {
+            IDAVariogramPart parent = getVariogramPart();
+            if (parent != null)
+            {
+                parent.getDip(dip);
             }
         }
 

@@ -12,6 +12,11 @@ namespace USP_NS
         /// built.
         /// </summary>
         unsafe HistogramDesc* input_histogram_desc_;
+
+        public DANormalScorePart(string transformation, int index)
+            : base(transformation, index)
+        {
+        }
         /// <summary>
         /// Cleared by touchInputHistogram so the next getInputHistogram call rebuilds the histogram
         /// from the current limits and data.

@@ -164,6 +164,23 @@ namespace USP_NS
 		public static readonly sbyte* uniqueFirst = toNative(Common_NS.UiResources.Strings.INPUT_DATA);
 		public static readonly sbyte* uniqueSecond = toNative(Common_NS.UiResources.Strings.OUTPUT_DATA);
 		public static readonly sbyte* lastOnly = toNative(typeof(DANormalScorePart).Name);
+		public static readonly sbyte* trend1D = toNative(typeof(DA1DTrendPart).Name);
+		public static readonly sbyte* trend2D = toNative(typeof(DA2DTrendPart).Name);
+		public static readonly sbyte* trend3D = toNative(typeof(DA3DTrendPart).Name);
+
+		/// <summary>
+		/// The name of a transformation class in the lists.
+		/// </summary>
+		public static string getName(sbyte* id)
+		{
+			if (id == uniqueFirst) return "Input truncation";
+			if (id == uniqueSecond) return "Output truncation";
+			if (id == lastOnly) return "Normal score";
+			if (id == trend1D) return "1D trend";
+			if (id == trend2D) return "2D trend";
+			if (id == trend3D) return "3D trend";
+			return new string(id);
+		}
 
 		private static sbyte* toNative(string id)
 		{

@@ -238,6 +238,7 @@ namespace USP_NS
           uiComboBox2.addItem("Final", HistogramChoice.HISTOGRAM_FINAL);
           uiComboBox2.EndUpdate();
         }
+        this.localReset();
         UiToolTip toolTip = ClrDialogHelper.getToolTip();
         if (toolTip == null)
         {
@@ -938,11 +939,262 @@ namespace USP_NS
       }
     }
 
+    public override void reset()
+    {
+      this.localReset();
+    }
+
+    public unsafe DataTransformations* getTransforms()
+    {
+      if (this.local_transforms_ == null)
+      {
+        return null;
+      }
+      return (DataTransformations*)ThreadDataTransformations.fromDanTransformations(this.local_transforms_);
+    }
+
+    /// <summary>
+    /// The transformation classes offered for insertion, in the recommended order, with their
+    /// names in the candidate list.
+    /// </summary>
+    private unsafe void localResetTransformsSelection()
+    {
+      if (this.transforms_selection_ids_ == null)
+      {
+        this.transforms_selection_ids_ = (ClassIdVector*)Module1.@new((uint)sizeof(ClassIdVector));
+        *this.transforms_selection_ids_ = default(ClassIdVector);
+        ClassIdVector.push_back(this.transforms_selection_ids_, TransformationClassIds.uniqueFirst);
+        ClassIdVector.push_back(this.transforms_selection_ids_, TransformationClassIds.trend1D);
+        ClassIdVector.push_back(this.transforms_selection_ids_, TransformationClassIds.trend2D);
+        ClassIdVector.push_back(this.transforms_selection_ids_, TransformationClassIds.trend3D);
+        ClassIdVector.push_back(this.transforms_selection_ids_, TransformationClassIds.lastOnly);
+        ClassIdVector.push_back(this.transforms_selection_ids_, TransformationClassIds.uniqueSecond);
+      }
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        list_transforms_selection_.removeAll();
+        for (int k = 0; k < ClassIdVector.size(this.transforms_selection_ids_); k++)
+        {
+          list_transforms_selection_.addItem(TransformationClassIds.getName(*ClassIdVector.at(this.transforms_selection_ids_, (uint)k)));
+        }
+      }
+    }
+
+    /// <summary>
+    /// Starts the chain again, empty; the kid parts and their list entries go with it.
+    /// </summary>
+    private unsafe void localResetTransforms()
+    {
+      if (this.local_transforms_ == null)
+      {
+        this.local_transforms_ = (DanTransformations*)Module1.@new((uint)sizeof(DanTransformations));
+        *this.local_transforms_ = default(DanTransformations);
+      }
+      if (this.kid_parts_ == null)
+      {
+        this.kid_parts_ = new ArrayList();
+      }
+      this.killWorkerThreadsStartingWith(0);
+      for (int i = this.kid_parts_.Count - 1; i >= 0; i--)
+      {
+        this.deleteKidPart(i);
+      }
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        list_transforms_.removeAll();
+      }
+      this.transforms_touched_ = false;
+      this.prev_selected_ = 0x7fffffff;
+    }
+
+    /// <summary>
+    /// A new panel for one transformation of class id at index, placed where the layout keeps
+    /// room for it.
+    /// </summary>
+    private unsafe DATransformationKidPart createKidPart(sbyte* id, int index)
+    {
+      DATransformationKidPart kid_part;
+      if (id == TransformationClassIds.uniqueFirst)
+        kid_part = new DAInputTruncPart(index);
+      else if (id == TransformationClassIds.uniqueSecond)
+        kid_part = new DAOutputTruncPart(index);
+      else if (id == TransformationClassIds.lastOnly)
+        kid_part = new DANormalScorePart(new string(id), index);
+      else if (id == TransformationClassIds.trend1D)
+        kid_part = new DA1DTrendPart(new string(id), index);
+      else if (id == TransformationClassIds.trend2D)
+        kid_part = new DA2DTrendPart(new string(id), index);
+      else
+        kid_part = new DA3DTrendPart(new string(id), index);
+      kid_part.setDialog(this.getDanDialog());
+      kid_part.Bounds = this.tabs_.Bounds;
+      kid_part.Anchor = this.tabs_.Anchor;
+      return kid_part;
+    }
+
+    private unsafe void insert(InsertOperation operation)
+    {
+      int candidate = list_transforms_selection_.getSelected();
+      if (candidate == 0x7fffffff || candidate >= ClassIdVector.size(this.transforms_selection_ids_))
+        return;
+      sbyte* id = *ClassIdVector.at(this.transforms_selection_ids_, (uint)candidate);
+      int selected = list_transforms_.getSelected();
+      int index = this.kid_parts_.Count;
+      if (operation == InsertOperation.INSERT_ABOVE && selected != 0x7fffffff)
+        index = selected;
+      else if (operation == InsertOperation.INSERT_BELOW && selected != 0x7fffffff)
+        index = selected + 1;
+      // A transformation that must stay last keeps its place after any insertion.
+      if (index == this.kid_parts_.Count && index > 0 && id != TransformationClassIds.lastOnly
+        && (this.kid_parts_[index - 1] as DATransformationKidPart).getTransformationClassId().Equals(new string(TransformationClassIds.lastOnly)))
+        index--;
+      this.killWorkerThreadsStartingWith(index);
+      DATransformationKidPart kid_part = this.createKidPart(id, index);
+      this.kid_parts_.Insert(index, kid_part);
+      base.Controls.Add(kid_part);
+      kid_part.BringToFront();
+      kid_part.initializePart();
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        list_transforms_.insertAt(index, TransformationClassIds.getName(id));
+        list_transforms_.setSelectedAt(index, true);
+      }
+      this.updateKidPartsSuccession();
+      this.touchTransforms();
+      this.touchStatDescStartingWith(index);
+      kid_part.initOnInsert();
+      kid_part.copyPrecedingTransformsFrom(this.getTransforms());
+      this.setSelectedKidPartVisible();
+      this.updateHistogram();
+      this.updateButtons();
+      this.updateKidPartsMark();
+    }
+
+    private void move(MoveOperation operation)
+    {
+      int selected = list_transforms_.getSelected();
+      int target = operation == MoveOperation.MOVE_UP ? selected - 1 : selected + 1;
+      if (selected == 0x7fffffff || target < 0 || target >= this.kid_parts_.Count)
+        return;
+      this.killWorkerThreadsStartingWith(Math.Min(selected, target));
+      object kid_part = this.kid_parts_[selected];
+      this.kid_parts_.RemoveAt(selected);
+      this.kid_parts_.Insert(target, kid_part);
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        bool active = list_transforms_.isEnabled(selected);
+        object item = list_transforms_.Items[selected];
+        list_transforms_.removeAt(selected);
+        list_transforms_.insertAt(target, item.ToString());
+        list_transforms_.setEnableAt(target, active);
+        list_transforms_.setSelectedAt(target, true);
+      }
+      this.updateKidPartsSuccession();
+      this.touchTransforms();
+      this.touchStatDescStartingWith(Math.Min(selected, target));
+      this.setSelectedKidPartVisible();
+      this.updateHistogram();
+      this.updateButtons();
+      this.updateKidPartsMark();
+    }
+
+    private void remove(RemoveOperation operation)
+    {
+      int index = operation == RemoveOperation.REMOVE_LAST ? this.kid_parts_.Count - 1 : list_transforms_.getSelected();
+      if (index == 0x7fffffff || index < 0 || index >= this.kid_parts_.Count)
+        return;
+      this.killWorkerThreadsStartingWith(index);
+      this.deleteKidPart(index);
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        list_transforms_.removeAt(index);
+        if (list_transforms_.getSize() > 0)
+          list_transforms_.setSelectedAt(Math.Min(index, list_transforms_.getSize() - 1), true);
+      }
+      this.updateKidPartsSuccession();
+      this.touchTransforms();
+      this.touchStatDescStartingWith(index);
+      this.setSelectedKidPartVisible();
+      this.updateHistogram();
+      this.updateButtons();
+      this.updateKidPartsMark();
+    }
+
+    /// <summary>
+    /// Applies the kid part's settings, then refreshes what follows it in the chain.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    private unsafe bool localApplyKidPart(int kid_part_number, int reserved)
+    {
+      if (kid_part_number < 0 || kid_part_number >= this.kid_parts_.Count)
+      {
+        return this.updateHistogram();
+      }
+      DATransformationKidPart kid_part = this.kid_parts_[kid_part_number] as DATransformationKidPart;
+      if (kid_part.isInitialized() && !kid_part.apply())
+      {
+        return false;
+      }
+      this.touchTransforms();
+      this.touchStatDescStartingWith(kid_part_number + 1);
+      this.updateKidPartsMark(true);
+      return this.updateHistogram();
+    }
+
+    protected void onChangedSelectedTransform(object sender, EventArgs e)
+    {
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        this.onEvent();
+        // The settings of the panel left behind are applied before the next one is shown.
+        if (this.prev_selected_ != 0x7fffffff)
+        {
+          this.localApplyKidPart(this.prev_selected_);
+        }
+        this.prev_selected_ = list_transforms_.getSelected();
+        this.setSelectedKidPartVisible();
+        this.updateHistogram();
+        this.updateButtons();
+      }
+    }
+
+    protected void onActivateToggled(object sender, EventArgs e)
+    {
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        this.onEvent();
+        int selected = list_transforms_.getSelected();
+        if (selected == 0x7fffffff)
+          return;
+        this.showTransformActive(selected, !this.isTransformActive(selected));
+        this.localApplyKidPart(selected);
+        this.updateButtons();
+        this.updateKidPartsMark();
+      }
+    }
+
+    protected void onActivateAll(object sender, EventArgs e)
+    {
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        this.onEvent();
+        for (int i = 0; i < this.kid_parts_.Count; i++)
+        {
+          this.showTransformActive(i, true);
+        }
+        this.touchTransforms();
+        this.touchStatDesc();
+        this.updateHistogram();
+        this.updateButtons();
+        this.updateKidPartsMark();
+      }
+    }
+
     /// <summary>
     /// Holds DATransformationKidPart items, one per entry of list_transforms_ and in the same
     /// order.
     /// </summary>
-    private ArrayList kid_parts_;
+    private ArrayList kid_parts_ = new ArrayList();
 
     private unsafe DanTransformations* local_transforms_;
 

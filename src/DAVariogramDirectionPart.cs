@@ -363,6 +363,59 @@ namespace USP_NS
 			cb_variogram_.Invalidate();
 		}
 
+		protected unsafe void onKillFocusSearchAngle( System.Object sender, EventArgs e )
+		{
+			if( ui_search_angle_ != UNDEF_AS_DOUBLE &&
+				Module1._finite( ui_search_angle_ ) != 0 )
+			{
+				double new_val = ed_search_angle_.getDouble();
+				if( !is_valUeq( ui_search_angle_, new_val, 1e-05 ) )
+				{
+					ui_search_angle_ = DAVariogramPart.getValueWithinBounds( new_val, 0.0, 90.0, 45.0 );
+					ed_search_angle_.setValue( ui_search_angle_ );
+					Angle angle;
+					angle.value_ = ui_search_angle_;
+					cone_search_cone_.setSearchAngle( &angle );
+					resetVariogramAlg();
+				}
+			}
+		}
+
+		/// <summary>
+		/// The search cone follows the current direction and dip, and the variogram is computed
+		/// again for the new search.
+		/// </summary>
+		protected unsafe void resetVariogramAlg()
+		{
+			Angle dip, direction;
+			getVariogramDip( &dip );
+			getVariogramDirection( &direction );
+			cone_search_cone_.setDip( &dip );
+			cone_search_cone_.setDirection( &direction );
+			cb_variogram_.getVariogram().resetVariogram();
+		}
+
+		protected static bool is_valUeq( double a, double b, double tolerance )
+		{
+			return Math.Abs( a - b ) <= tolerance;
+		}
+
+		/// <summary>
+		/// Rounds to a multiple of step, so 26.666 with step 0.1 gives 26.7.
+		/// </summary>
+		protected static double roundToNDecimals( double value, double step )
+		{
+			return Math.Round( value / step ) * step;
+		}
+
+		private static unsafe void grzsubbitmap( HBITMAP__* hbitmap, uint old_color, uint new_color )
+		{
+			Module1.grzsubbitmap( hbitmap, old_color, new_color );
+		}
+
+		[DllImport( "gdi32.dll" )]
+		private static extern unsafe int DeleteObject( HBITMAP__* hbitmap );
+
 		public DAVariogramDirectionPart( string title )
 		{
 			// If an assignment throws, ok stays false and the base is disposed before the

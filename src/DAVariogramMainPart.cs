@@ -396,6 +396,111 @@ namespace USP_NS
 			return Module1.eym(stats, true);
 		}
 
+		protected bool isDiscrete()
+		{
+			DataAnalysisDialog dialog = getDanDialog() as DataAnalysisDialog;
+			return dialog != null && dialog.isDiscrete();
+		}
+
+		/// <summary>
+		/// The variogram of the code shown (the common one with median IK) is copied for pasting.
+		/// </summary>
+		protected unsafe void onCodeCopy(Object sender, EventArgs e)
+		{
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope scope = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				DanVariogram* variogram = getVariogramStyle(getActiveStyle(), false, getActiveCode());
+				if (variogram == null)
+					return;
+				if (copy_style_ == null)
+					copy_style_ = (DanVariogram*)Module1.@new((uint)sizeof(DanVariogram));
+				*copy_style_ = *variogram;
+				copy_style_set_ = true;
+				updateDependencies();
+			}
+		}
+
+		private uint getActiveCode()
+		{
+			return isDiscrete() && !chk_use_median_ik_.Checked ? cb_facies_code_.getList().getEnum() : (uint)Int32.MaxValue;
+		}
+
+		private unsafe void pasteTo(uint facies_code)
+		{
+			DanVariogram* variogram = getUnconstVariogramStyle(getActiveStyle(), true, facies_code);
+			if (variogram == null || !copy_style_set_)
+				return;
+			*variogram = *copy_style_;
+			DAVariogramPart part = getVariogramPartForFacies((Int32)facies_code);
+			if ((part != null) && part.isInitialized())
+			{
+				part.reset();
+				part.updateDependencies();
+			}
+		}
+
+		protected void onCodePaste(Object sender, EventArgs e)
+		{
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope scope = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				pasteTo(getActiveCode());
+			}
+		}
+
+		protected void onCodePasteAll(Object sender, EventArgs e)
+		{
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope scope = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				for (int i = 0; i < cb_facies_code_.getSize(); i++)
+					pasteTo(cb_facies_code_.getList().getEnumAt(i));
+				pasteTo((uint)Int32.MaxValue);
+			}
+		}
+
+		/// <summary>
+		/// The data the variograms are computed from: the property (or its logs) selected in the
+		/// dialog, 4 bytes in being its Identifyable part. Null without such data.
+		/// </summary>
+		public unsafe Identifyable* getTransformedProperty()
+		{
+			PropertySubject* property = getPropertySubject();
+			return property != null && !useLogs() ? &property->identifyable_ : null;
+		}
+
+		public unsafe Identifyable* getTransformedLogsInCells()
+		{
+			PropertySubject* property = getPropertySubject();
+			return property != null && useLogs() ? &property->identifyable_ : null;
+		}
+
+		/// <summary>
+		/// The cached transformed data is dropped; the next request takes the data selection again.
+		/// </summary>
+		protected unsafe void resetTransformedProperty()
+		{
+			if (transformed_property_ != null)
+				*(int*)transformed_property_ = 0;
+		}
+
+		protected unsafe void resetTransformedLogsInCells()
+		{
+			if (transformed_logs_in_cells_ != null)
+				*(int*)transformed_logs_in_cells_ = 0;
+		}
+
+		private unsafe void FinalizationHelper()
+		{
+			killThreads();
+			if (copy_style_ != null)
+			{
+				Module1.delete((void*)copy_style_);
+				copy_style_ = null;
+			}
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			try

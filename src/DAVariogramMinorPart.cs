@@ -24,6 +24,19 @@ namespace USP_NS
 			return ( DanDirVariogram* )&main_style -> vert_;
 		}
 
+		/// <summary>
+		/// The minor direction lies in the horizontal plane, square to the major direction.
+		/// </summary>
+		protected unsafe override void getSearchDip( Angle* dip_in_out )
+		{
+			dip_in_out->value_ = 0;
+		}
+
+		protected unsafe override void getSearchDirection( Angle* major_direction_in_out )
+		{
+			major_direction_in_out->value_ = ( major_direction_in_out->value_ + 90.0 ) % 360.0;
+		}
+
 		protected unsafe override LogInCells* getVisibleLogInCells()
 		{
 			return null;

@@ -540,6 +540,91 @@ namespace USP_NS
             ed_vertical_range_.setValue(Module1.roundValue(range, 1));
         }
         
+        public virtual unsafe void getMajorDir(Angle* major)
+        {
+            major->value_ = ed_major_direction_.getDouble();
+        }
+
+        public virtual unsafe void getDip(Angle* dip)
+        {
+            dip->value_ = ed_dip_.getDouble();
+        }
+
+        public virtual unsafe void setMajorDir(Angle* major_dir)
+        {
+            ed_major_direction_.setValue(Module1.angleValue(major_dir));
+            onKillFocusMajorDir(this, null);
+        }
+
+        /// <summary>
+        /// The minor range takes the major range.
+        /// </summary>
+        public virtual void copyMajorSettingsToMinor()
+        {
+            ed_minor_range_.setValue(ed_major_range_.getDouble());
+            onChangedMinorRange(this, null);
+        }
+
+        /// <summary>
+        /// The minor direction is square to the major one; every tab follows the new direction.
+        /// </summary>
+        protected void onKillFocusMajorDir(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                double major = ed_major_direction_.getDouble() % 360.0;
+                if (major < 0)
+                    major += 360.0;
+                ed_major_direction_.setValue(major);
+                ed_minor_direction_.setValue((major + 90.0) % 360.0);
+                for (int i = tabs_.getNoRealControls() - 1; i >= 0; i--)
+                {
+                    DAVariogramKidPart kid_part = getDirectionPartAt(i);
+                    if ((kid_part != null) && (kid_part.isInitialized()))
+                        kid_part.onChangedMajorDir();
+                }
+            }
+        }
+
+        protected void onChangedDip(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                ed_dip_.setValue(getValueWithinBounds(ed_dip_.getDouble(), -90.0, 90.0, 0.0));
+                for (int i = tabs_.getNoRealControls() - 1; i >= 0; i--)
+                {
+                    DAVariogramKidPart kid_part = getDirectionPartAt(i);
+                    if ((kid_part != null) && (kid_part.isInitialized()))
+                        kid_part.onChangedDip();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The nugget stays between 0 and the sill.
+        /// </summary>
+        protected void onChangedNugget(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                ed_nugget_.setValue(getValueWithinBounds(ed_nugget_.getDouble(), 0.0, ed_sill_.getDouble(), 0.0));
+                for (int i = tabs_.getNoRealControls() - 1; i >= 0; i--)
+                {
+                    DAVariogramKidPart kid_part = getDirectionPartAt(i);
+                    if ((kid_part != null) && (kid_part.isInitialized()))
+                        kid_part.onChangedNugget();
+                }
+            }
+        }
+
+        private void releaseResources()
+        {
+            killThreads();
+        }
+
         public void setFaciesCode(int value)
         {
             facies_code_ = value;

@@ -19,6 +19,18 @@ namespace USP_NS
 		/// <summary>
 		/// Uses the major direction as it is; the base version would also apply getSearchDirection.
 		/// </summary>
+		/// <summary>
+		/// The vertical search looks straight down; the direction is kept.
+		/// </summary>
+		protected unsafe override void getSearchDip( Angle* dip_in_out )
+		{
+			dip_in_out->value_ = 90.0;
+		}
+
+		protected unsafe override void getSearchDirection( Angle* major_direction_in_out )
+		{
+		}
+
 		protected unsafe override void getVariogramDirection( Angle* @out )
 		{
 			getMajorDir( @out );

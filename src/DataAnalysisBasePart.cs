@@ -68,7 +68,8 @@ namespace USP_NS
 
 		public IDataAnalysisDialog getDanDialog()
 		{
-			return dialog_;
+			// Until setDialog is called the part answers for the dialog it is shown in.
+			return dialog_ ?? FindForm() as IDataAnalysisDialog;
 		}
 
 		public unsafe PropertySubject* getPropertySubject()

@@ -522,6 +522,394 @@ namespace USP_NS
             }
         }
 
+        public bool isDiscrete()
+        {
+            return is_discrete_;
+        }
+
+        /// <summary>
+        /// The settings of the zone shown, or of the whole grid when zones are not used.
+        /// </summary>
+        protected unsafe DanZoneStyle* getActiveZoneStyle()
+        {
+            DataAnalysisStyle* das = getDataAnalysisStyle();
+            if (das == null) return null;
+            int zone = chk_use_zones_.Checked ? cb_zone_list_.getSelected() : int.MaxValue;
+            return Module1.getZoneStyle(das, zone < 0 ? int.MaxValue : zone);
+        }
+
+        public unsafe DanZoneStyle* getActiveStyle()
+        {
+            return getActiveZoneStyle();
+        }
+
+        /// <summary>
+        /// Marks the facies codes in use: with all_layers every code of the list, otherwise only
+        /// the code shown. False without facies codes.
+        /// </summary>
+        public unsafe bool findUseCodes(BoolVector* use_codes, bool all_layers)
+        {
+            if (use_codes == null || !prev_use_facies_) return false;
+            int size = cb_facies_code_.getSize();
+            int selected = cb_facies_code_.getSelected();
+            use_codes->clear();
+            for (int i = 0; i < size; i++)
+                use_codes->push_back(all_layers || i == selected);
+            return size > 0;
+        }
+
+        /// <summary>
+        /// The dialog edits a copy of the data-analysis style; the property list offers every
+        /// property, the facies list the discrete ones.
+        /// </summary>
+        private unsafe void initializePropertyList()
+        {
+            if (style_copy_ == null)
+            {
+                style_copy_ = (shared.StyleHolder*)Module1.@new((uint)sizeof(shared.StyleHolder));
+                DataAnalysisStyle* das = (DataAnalysisStyle*)Module1.@new((uint)sizeof(DataAnalysisStyle));
+                *das = default(DataAnalysisStyle);
+                das->use_property_ = true;
+                style_copy_->data_analysis_ = (int)das;
+            }
+            if (filter_ == null)
+            {
+                filter_ = (ThreadPropertyFilter*)Module1.@new((uint)sizeof(ThreadPropertyFilter));
+                *filter_ = default(ThreadPropertyFilter);
+            }
+            cb_property_list_.getList().useContinuous(true);
+            cb_property_list_.getList().useDiscrete(true);
+            cb_property_list_.rebuild();
+            cb_facies_list_.getList().useDiscrete(true);
+            cb_facies_list_.rebuild();
+            DataAnalysisStyle* style = getDataAnalysisStyle();
+            chk_use_upscaled_.setBool(style->use_upscaled_);
+            chk_use_logs_.setBool(style->use_logs_);
+            chk_use_property_.setBool(style->use_property_ || !(style->use_upscaled_ || style->use_logs_));
+            chk_use_filter_.Checked = style->use_filter_;
+            prev_property_ = (NamedSubject*)cb_property_list_.getList().getSubject();
+            resetFaciesProperty();
+            resetZones();
+            touchFilter();
+        }
+
+        private unsafe void resetFaciesProperty()
+        {
+            PropertySubject* property = getPropertySubject();
+            is_discrete_ = property != null && Module1.isDiscreteProperty(property);
+        }
+
+        /// <summary>
+        /// The filter follows the filter toggle; upscaled cells are taken as they are.
+        /// </summary>
+        private unsafe bool calcPropertyFilter(PropertyFilter* filter, Index3Vector* upscaled_cells)
+        {
+            if (filter == null) return false;
+            filter->use_filter_ = (byte)(chk_use_filter_.Checked ? 1 : 0);
+            return true;
+        }
+
+        private unsafe void resetUseFacies()
+        {
+            DanZoneStyle* dzs = getActiveZoneStyle();
+            prev_use_facies_ = dzs != null && dzs->facies_proportion_.use_facies_ && canUseFacies();
+            chk_use_codes_.setBool(prev_use_facies_);
+        }
+
+        private unsafe void resetFaciesList()
+        {
+            prev_facies_ = (NamedSubject*)cb_facies_list_.getList().getSubject();
+        }
+
+        private void resetCodeList()
+        {
+            prev_code_ = cb_facies_code_.getSelected();
+        }
+
+        private void resetTabs()
+        {
+            tabs_.updateIsActive();
+            tabs_.reset(0);
+        }
+
+        /// <summary>
+        /// The edits the parts made for the code left are written into the style.
+        /// </summary>
+        private void applyPrevCode()
+        {
+            for (int i = 0; i < tabs_.getNoRealControls(); i++)
+            {
+                DataAnalysisBasePart part = getPartAt(i);
+                if (part != null && part.isInitialized())
+                    part.apply();
+            }
+            prev_code_ = cb_facies_code_.getSelected();
+        }
+
+        /// <summary>
+        /// The data changed: every initialised part takes the new selection.
+        /// </summary>
+        protected void onChangedDataSelection(object sender, EventArgs e)
+        {
+            touchFilter();
+            for (int i = tabs_.getNoRealControls() - 1; i >= 0; i--)
+            {
+                DataAnalysisBasePart part = getPartAt(i);
+                if (part != null && part.isInitialized())
+                    part.onChangedDataSelection();
+            }
+            updateDependencies();
+        }
+
+        private void update(uint what, int reserved)
+        {
+            onChangedDataSelection(this, EventArgs.Empty);
+        }
+
+        public override void updateDependencies()
+        {
+            base.updateDependencies();
+            updateZoneButtonsDependencies();
+            updateCodeDependencies();
+            chk_use_zones_.Enabled = hasZones();
+            cb_facies_list_.Enabled = prev_use_facies_;
+        }
+
+        private unsafe void selectZone(int zone)
+        {
+            applyPrevZone();
+            cb_zone_list_.setSelected(zone);
+            prev_zone_ = (NamedSubject*)cb_zone_list_.getZoneAt(cb_zone_list_.getSelected());
+            resetFacies();
+            onChangedDataSelection(this, EventArgs.Empty);
+        }
+
+        protected void onZoneFirst(object sender, EventArgs e) { selectZone(0); }
+        protected void onZonePrev(object sender, EventArgs e) { selectZone(Math.Max(0, cb_zone_list_.getSelected() - 1)); }
+        protected void onZoneNext(object sender, EventArgs e) { selectZone(Math.Min(cb_zone_list_.getSize() - 1, cb_zone_list_.getSelected() + 1)); }
+        protected void onZoneLast(object sender, EventArgs e) { selectZone(cb_zone_list_.getSize() - 1); }
+        protected void onZoneList(object sender, EventArgs e) { selectZone(cb_zone_list_.getSelected()); }
+
+        /// <summary>
+        /// Copies the zone's settings, keeping which zone they belong to.
+        /// </summary>
+        private static unsafe void copyStyle(DanZoneStyle* target, DanZoneStyle* source)
+        {
+            if (target == null || source == null) return;
+            int zone = target->zone_;
+            *target = *source;
+            target->zone_ = zone;
+        }
+
+        private static unsafe void keepCopy(shared.StyleHolder* holder, DanZoneStyle* source)
+        {
+            if (source == null) return;
+            DanZoneStyle* copy = (DanZoneStyle*)*(int*)holder;
+            if (copy == null)
+            {
+                copy = (DanZoneStyle*)Module1.@new((uint)sizeof(DanZoneStyle));
+                *(int*)holder = (int)copy;
+            }
+            *copy = *source;
+        }
+
+        private static unsafe void clearStyle(DanZoneStyle* style)
+        {
+            if (style == null) return;
+            int zone = style->zone_;
+            *style = default(DanZoneStyle);
+            style->zone_ = zone;
+            style->changes_ = 1;
+        }
+
+        private unsafe DanZoneStyle* getZoneStyleAt(int zone)
+        {
+            DataAnalysisStyle* das = getDataAnalysisStyle();
+            return das == null ? null : Module1.getZoneStyle(das, zone);
+        }
+
+        protected unsafe void onZoneCopy(object sender, EventArgs e)
+        {
+            applyPrevZone();
+            keepCopy(zone_style_copy_, getActiveZoneStyle());
+            is_zone_style_copy_discrete_ = is_discrete_;
+            updateDependencies();
+        }
+
+        protected unsafe void onZonePaste(object sender, EventArgs e)
+        {
+            copyStyle(getActiveZoneStyle(), (DanZoneStyle*)*(int*)zone_style_copy_);
+            resetFacies();
+            onChangedDataSelection(this, EventArgs.Empty);
+        }
+
+        protected unsafe void onZonePasteAll(object sender, EventArgs e)
+        {
+            for (int zone = 0; zone < cb_zone_list_.getSize(); zone++)
+                copyStyle(getZoneStyleAt(zone), (DanZoneStyle*)*(int*)zone_style_copy_);
+            resetFacies();
+            onChangedDataSelection(this, EventArgs.Empty);
+        }
+
+        protected unsafe void onZoneReset(object sender, EventArgs e)
+        {
+            clearStyle(getActiveZoneStyle());
+            resetFacies();
+            onChangedDataSelection(this, EventArgs.Empty);
+        }
+
+        protected unsafe void onZoneResetAll(object sender, EventArgs e)
+        {
+            for (int zone = 0; zone < cb_zone_list_.getSize(); zone++)
+                clearStyle(getZoneStyleAt(zone));
+            resetFacies();
+            onChangedDataSelection(this, EventArgs.Empty);
+        }
+
+        protected void onUseZones(object sender, EventArgs e)
+        {
+            applyPrevZone();
+            prev_use_zones_ = chk_use_zones_.getBool();
+            resetFacies();
+            onChangedDataSelection(sender, e);
+        }
+
+        protected void onUseFilter(object sender, EventArgs e)
+        {
+            onChangedDataSelection(sender, e);
+        }
+
+        protected unsafe void onPropertyList(object sender, EventArgs e)
+        {
+            applyPrevZone();
+            prev_property_ = (NamedSubject*)cb_property_list_.getList().getSubject();
+            resetFaciesProperty();
+            resetZones();
+            updateTabsEnabled();
+            onChangedDataSelection(sender, e);
+        }
+
+        protected unsafe void onFaciesList(object sender, EventArgs e)
+        {
+            applyPrevCode();
+            prev_facies_ = (NamedSubject*)cb_facies_list_.getList().getSubject();
+            resetCodeList();
+            onChangedDataSelection(sender, e);
+        }
+
+        protected void onUseCodes(object sender, EventArgs e)
+        {
+            applyPrevCode();
+            prev_use_facies_ = chk_use_codes_.getBool() && canUseFacies();
+            onChangedDataSelection(sender, e);
+        }
+
+        private void selectCode(int index)
+        {
+            applyPrevCode();
+            cb_facies_code_.setSelected(index);
+            prev_code_ = cb_facies_code_.getSelected();
+            tabs_.reset(0);
+            onChangedDataSelection(this, EventArgs.Empty);
+        }
+
+        protected void onCodeFirst(object sender, EventArgs e) { selectCode(0); }
+        protected void onCodePrev(object sender, EventArgs e) { selectCode(Math.Max(0, cb_facies_code_.getSelected() - 1)); }
+        protected void onCodeNext(object sender, EventArgs e) { selectCode(Math.Min(cb_facies_code_.getSize() - 1, cb_facies_code_.getSelected() + 1)); }
+        protected void onCodeLast(object sender, EventArgs e) { selectCode(cb_facies_code_.getSize() - 1); }
+        protected void onCodeList(object sender, EventArgs e) { selectCode(cb_facies_code_.getSelected()); }
+
+        private unsafe DanZoneStyle* getCodeStyleAt(int index)
+        {
+            DanZoneStyle* dzs = getActiveZoneStyle();
+            if (dzs == null || index < 0 || index >= cb_facies_code_.getSize()) return dzs;
+            return Module1.findStyle(dzs, (int)cb_facies_code_.getList().getEnumAt(index), true);
+        }
+
+        protected unsafe void onCodeCopy(object sender, EventArgs e)
+        {
+            applyPrevCode();
+            keepCopy(code_style_copy_, getCodeStyleAt(cb_facies_code_.getSelected()));
+            updateDependencies();
+        }
+
+        protected unsafe void onCodePaste(object sender, EventArgs e)
+        {
+            copyStyle(getCodeStyleAt(cb_facies_code_.getSelected()), (DanZoneStyle*)*(int*)code_style_copy_);
+            tabs_.reset(0);
+            onChangedDataSelection(sender, e);
+        }
+
+        protected unsafe void onCodePasteAll(object sender, EventArgs e)
+        {
+            for (int i = 0; i < cb_facies_code_.getSize(); i++)
+                copyStyle(getCodeStyleAt(i), (DanZoneStyle*)*(int*)code_style_copy_);
+            tabs_.reset(0);
+            onChangedDataSelection(sender, e);
+        }
+
+        protected unsafe void onCodeReset(object sender, EventArgs e)
+        {
+            clearStyle(getCodeStyleAt(cb_facies_code_.getSelected()));
+            tabs_.reset(0);
+            onChangedDataSelection(sender, e);
+        }
+
+        protected unsafe void onCodeResetAll(object sender, EventArgs e)
+        {
+            for (int i = 0; i < cb_facies_code_.getSize(); i++)
+                clearStyle(getCodeStyleAt(i));
+            tabs_.reset(0);
+            onChangedDataSelection(sender, e);
+        }
+
+        /// <summary>
+        /// Adds the next free facies code and tells the parts about it; a part may refuse.
+        /// </summary>
+        protected unsafe void onAddFaciesCode(object sender, EventArgs e)
+        {
+            uint code = 0;
+            for (int i = 0; i < cb_facies_code_.getSize(); i++)
+                code = Math.Max(code, cb_facies_code_.getList().getEnumAt(i) + 1);
+            for (int i = 0; i < tabs_.getNoRealControls(); i++)
+            {
+                DataAnalysisBasePart part = getPartAt(i);
+                if (part != null && part.isInitialized() && !part.onAppendFaciesCode(code, null, "Code " + code))
+                    return;
+            }
+            cb_facies_code_.addItem("Code " + code, (int)code);
+            selectCode(cb_facies_code_.getSize() - 1);
+        }
+
+        protected void onRemoveFaciesCode(object sender, EventArgs e)
+        {
+            int index = cb_facies_code_.getSelected();
+            if (index < 0 || index >= cb_facies_code_.getSize()) return;
+            uint code = cb_facies_code_.getList().getEnumAt(index);
+            for (int i = 0; i < tabs_.getNoRealControls(); i++)
+            {
+                DataAnalysisBasePart part = getPartAt(i);
+                if (part != null && part.isInitialized())
+                    part.onRemoveFaciesCode(code);
+            }
+            cb_facies_code_.removeAt(index);
+            selectCode(Math.Min(index, cb_facies_code_.getSize() - 1));
+        }
+
+        /// <summary>
+        /// The style copy and the filter belong to the dialog.
+        /// </summary>
+        private unsafe void disposeNative()
+        {
+            if (filter_ != null) { Module1.delete((void*)filter_); filter_ = null; }
+            if (style_copy_ != null)
+            {
+                Module1.delete((void*)(uint)style_copy_->data_analysis_);
+                Module1.delete((void*)style_copy_);
+                style_copy_ = null;
+            }
+        }
+
         // Static Fields
         private static unsafe shared.StyleHolder* zone_style_copy_;
 

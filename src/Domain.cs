@@ -213,6 +213,24 @@ namespace USP_NS {
 
 
         /// <summary>
+        /// Takes the host's selected model into the drop site.
+        /// </summary>
+        protected void onGetModel(Object sender, EventArgs e) {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this)) {
+                onEvent();
+                drop_model_.setSelectedSubject();
+                updateDependencies();
+            }
+        }
+
+        protected void onDropModel(Object sender, EventArgs e) {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this)) {
+                onEvent();
+                updateDependencies();
+            }
+        }
+
+        /// <summary>
         /// The discrete flag is fixed for the life of the part. style_ is allocated here, and its
         /// count is zeroed only when the allocation returned non-null.
         /// </summary>

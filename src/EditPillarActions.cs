@@ -8,6 +8,15 @@ internal unsafe class EditPillarActions : UiActions
    #region private member functions
 
    /// <summary>
+   /// The viewer picks with the process's new select mode: it shows the process and selects.
+   /// </summary>
+   private void onChangeSelectMode(EditPillarProcess* process, UiViewer* viewer)
+   {
+      viewer->setProcess((ProcessSubject*)process);
+      viewer->SetActiveEditState(editState.EditState.S_SELECT);
+   }
+
+   /// <summary>
    /// Applies a pillar command to the active edit process. Select-mode commands return straight
    /// after onChangeSelectMode, so they skip grid re-initialisation and the tool refresh below.
    /// Geometry-degree commands break out of the switch so both of those steps run. Nothing happens

@@ -43,6 +43,67 @@ namespace USP_NS
             }
         }
 
+        private unsafe EditKeyPillarsProcess* getEditProcess()
+        {
+            ProcessSubject* pSubject = (ProcessSubject*)this.getProcess();
+            return Module1.ewj(pSubject != null ? (Identifyable*)((byte*)pSubject + 4) : null);
+        }
+
+        /// <summary>
+        /// Cuts and/or extends the key pillars (all or the selected ones) at the used top and base
+        /// levels; an unused level is passed as float.MaxValue.
+        /// </summary>
+        protected unsafe void onCutExtend(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope p1 = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                EditKeyPillarsProcess* pProcess = getEditProcess();
+                if (pProcess == null)
+                {
+                    return;
+                }
+                double top = chk_top_use_.Checked ? ed_ztop_.getDouble() : float.MaxValue;
+                double bottom = chk_base_use_.Checked ? ed_zbase_.getDouble() : float.MaxValue;
+                Module1.cutExtendKeyPillars(pProcess, chk_use_cut_.Checked, chk_use_extend_.Checked, top, bottom, radio_use_selected_.Checked, chk_include_truncated_pillars_.Checked);
+                updateDependencies();
+            }
+        }
+
+        protected unsafe void onAutoConnect(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope p1 = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                EditKeyPillarsProcess* pProcess = getEditProcess();
+                if (pProcess == null)
+                {
+                    return;
+                }
+                Module1.autoConnectKeyPillars(pProcess, ed_extend_distance_.getDouble(), ed_remove_distance_.getDouble(), chk_use_visible_faults_.Checked);
+                updateDependencies();
+            }
+        }
+
+        protected unsafe void onUndo(object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope p1 = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                Module1.undoKeyPillars(getEditProcess());
+                updateDependencies();
+            }
+        }
+
+        public unsafe override void updateDependencies()
+        {
+            base.updateDependencies();
+            // The level inputs follow their use boxes.
+            cb_input_type_top_.Enabled = ed_ztop_.Enabled = drop_top_drop_surface_.Enabled = btn_top_get_surface_.Enabled = chk_top_use_.Checked;
+            cb_input_type_base_.Enabled = ed_zbase_.Enabled = drop_base_drop_surface_.Enabled = btn_base_get_surface_.Enabled = chk_base_use_.Checked;
+            btn_undo_.Enabled = Module1.canUndoKeyPillars(getEditProcess());
+        }
+
         public EkpOperationsPage()
         {
         }

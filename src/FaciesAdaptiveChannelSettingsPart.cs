@@ -31,6 +31,38 @@ namespace USP_NS
     }
     private unsafe DoubleVector* org_fractions_;
 
+    /// <summary>
+    /// The fraction of a facies code in the data of the zone (0 when it has none).
+    /// </summary>
+    private unsafe double getOrgFraction(UiSubjectBaseControls_NS.UiDiscreteTemplateComboBox code_list)
+    {
+      uint code = code_list.getList().getEnum();
+      if (org_fractions_ == null || code >= org_fractions_->size())
+        return 0.0;
+      return *org_fractions_->at(code);
+    }
+
+    /// <summary>
+    /// Takes the fractions of the channel (and levee, when used) codes in the data of the zone,
+    /// shows them and makes their sum the fraction of the body.
+    /// </summary>
+    protected unsafe void onGetFraction(object sender, EventArgs e)
+    {
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        onEvent();
+        Interpolate3Style* zone_style = getActiveZoneStyle();
+        org_fractions_ = zone_style != null ? Module1.fzd(&zone_style->statistics_) : null;
+
+        double channel = getOrgFraction(cb_code_channel_);
+        double levee = getOrgFraction(cb_code_levee_);
+        ed_org_fraction_channel_.setValue(channel);
+        ed_org_fraction_levee_.setValue(levee);
+        ed_fraction_.setValue(chk_use_levee_.Checked ? channel + levee : channel);
+        onParentUpdateDependencies(sender, e);
+      }
+    }
+
     #region Aint generated code
 
     public unsafe FaciesAdaptiveChannelSettingsPart()

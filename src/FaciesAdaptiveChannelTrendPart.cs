@@ -36,6 +36,23 @@ namespace USP_NS
       }
     }
 
+    /// <summary>
+    /// Opens the settings of the function in the drop site, taking the selected one first when the
+    /// site is empty.
+    /// </summary>
+    protected unsafe void onEditFunction(Object sender, EventArgs e)
+    {
+      using (DisableEventScope ui_local = new DisableEventScope(this))
+      {
+        onEvent();
+        if (!drop_drop_function_.hasSubject())
+          drop_drop_function_.setSelectedSubject();
+        NamedSubject* function = drop_drop_function_.getSubject();
+        if (function != null)
+          new UiSettingsDialog(new string(Module1.getName(function)), function, null).Show(this);
+      }
+    }
+
     public FaciesAdaptiveChannelTrendPart()
     {
     }

@@ -216,4 +216,20 @@ namespace USP_NS
         private UiSubjectBaseDialogs_NS.UiDistValue width_relation_;
         private UiSubjectBaseDialogs_NS.UiDistValue thickness_;
     }
+
+    /// <summary>
+    /// Free helper functions of the facies pages.
+    /// </summary>
+    internal static class AllFunctions
+    {
+        /// <summary>
+        /// The bitmap id of the preview picture of a body shape (IDB_SHAPE_FAN for the fan).
+        /// </summary>
+        public static string bodyGeometryShapeImagePath(geoEnums.BodyShape shape)
+        {
+            if (shape == geoEnums.BodyShape.RADIAL_FAN)
+                return "IDB_SHAPE_FAN";
+            return "IDB_SHAPE_" + shape.ToString().ToUpperInvariant();
+        }
+    }
 }

@@ -66,6 +66,24 @@ internal class FaciesBodyTrendPart : FaciesBodyTrendPart_Design
 			drop_drop_source_.setSelectedSubject();
 		}
 	}
+	/// <summary>
+	/// Opens the settings of the function in the drop site, taking the selected one first when the
+	/// site is empty.
+	/// </summary>
+	protected unsafe void onEditFunction( System.Object sender, System.EventArgs e ) 
+	{
+		using ( DisableEventScope disable_events = new DisableEventScope( this )) 
+		{
+			base.onEvent();
+
+			if ( !drop_drop_function_.hasSubject() )
+				drop_drop_function_.setSelectedSubject();
+
+			NamedSubject* function = drop_drop_function_.getSubject();
+			if ( function != null )
+				new UiSettingsDialog( new string( Module1.getName( function )), function, null ).Show( this );
+		}
+	}
 
 	public override void updateDependencies() {
 		using ( DisableEventScope disable_events = new DisableEventScope ( this )) 

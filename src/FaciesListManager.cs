@@ -241,7 +241,7 @@ namespace USP_NS
 				return (RegRotGrid3*) 0;
 			}
 			PillarGrid2* grid2;
-			if ((grid2 = SubjectClassify.getPillarGrid((BaseGridSubject*) grid, true)) ==
+			if ((grid2 = Module1.getPillarGrid((BaseGridSubject*) grid, true)) ==
 				(PillarGrid2*) 0)
 			{
 				return (RegRotGrid3*) 0;

@@ -134,6 +134,7 @@ namespace USP_NS
         public unsafe FaciesObjectBodiesPart()
         {
             bool constructed = false;
+            prev_index_ = int.MaxValue;
             try
             {
                 StyleHandle* style = (StyleHandle*)Module1.@new(4u);
@@ -527,6 +528,299 @@ namespace USP_NS
                 Module1.eraseBodies((BodyStyleVectorBase*)((byte*)ptr + 892), num, 1);
                 updateBodyList();
                 tabs_.updateIsActive();
+                resetSelectedBody();
+                updateDependencies();
+            }
+        }
+
+
+        /// <summary>
+        /// The zone style the part shows, kept by its handle (the style's Shared part); the body
+        /// list is rebuilt from it and the tabs show its first body.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            Module1.eeg(style);
+            Module1.releaseStyle(*(int*)style_);
+            *(int*)style_ = style;
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                prev_index_ = int.MaxValue;
+                updateBodyList();
+                if (list_body_list_.getSize() > 0 && list_body_list_.getSelected() == int.MaxValue)
+                {
+                    list_body_list_.setSelected(0);
+                }
+                tabs_.updateIsActive();
+                resetSelectedBody();
+            }
+            updateDependencies();
+        }
+
+
+        public override bool apply(int style)
+        {
+            applySelectedBody();
+            return base.apply(style);
+        }
+
+
+        protected unsafe BodyStyleVectorBase* getBodies()
+        {
+            Interpolate3Style* ptr = getStyle();
+            return ptr == null ? null : &ptr->bodies_;
+        }
+
+
+        protected unsafe int getNoBodies()
+        {
+            BodyStyleVectorBase* bodies = getBodies();
+            return bodies == null || bodies->_First == 0 ? 0 : (bodies->_Last - bodies->_First) >> 2;
+        }
+
+
+        protected unsafe FaciesBodyStyle* getBodyAt(int index)
+        {
+            if (index < 0 || index >= getNoBodies())
+            {
+                return null;
+            }
+            return *Module1.bodyAt((std.BodyStyleVector*)getBodies(), (uint)index);
+        }
+
+
+        /// <summary>
+        /// Rebuilds the list from the bodies of the style; the selection stays on the same
+        /// position while there is one.
+        /// </summary>
+        protected unsafe void updateBodyList()
+        {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                int selected = list_body_list_.getSelected();
+                list_body_list_.getList().reset();
+                for (int i = 0; i < getNoBodies(); i++)
+                {
+                    list_body_list_.getList().addEnum(new string(Module1.getBodyName(getBodyAt(i), i)), null, (uint)i);
+                }
+                if (selected != int.MaxValue)
+                {
+                    list_body_list_.setSelected(Math.Min(selected, list_body_list_.getSize() - 1));
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// The tabs shown for a body write their settings into it (by its handle, the body's
+        /// Shared part), or read them from it.
+        /// </summary>
+        private unsafe void applyBody(FaciesBodyStyle* body)
+        {
+            if (body == null)
+            {
+                return;
+            }
+            for (int i = 0; i < tabs_.getNoRealControls(); i++)
+            {
+                GeneralInterpPart part = tabs_.getPartAt(i) as GeneralInterpPart;
+                if (part != null && part.isInitialized() && tabs_.isEnabledRealAt(i))
+                {
+                    part.apply((int)body + 4);
+                }
+            }
+        }
+
+
+        protected unsafe void applySelectedBody()
+        {
+            applyBody(getActiveBodyStyle());
+        }
+
+
+        protected unsafe void applyPrevBody()
+        {
+            applyBody(getBodyAt(prev_index_));
+        }
+
+
+        /// <summary>
+        /// The selected body becomes the one shown (and later applied): its tabs read it.
+        /// </summary>
+        protected unsafe void resetSelectedBody()
+        {
+            FaciesBodyStyle* body = getActiveBodyStyle();
+            prev_index_ = list_body_list_.getSelected();
+            for (int i = 0; i < tabs_.getNoRealControls(); i++)
+            {
+                GeneralInterpPart part = tabs_.getPartAt(i) as GeneralInterpPart;
+                if (part != null && part.isInitialized())
+                {
+                    part.resetStyle(body != null ? (int)body + 4 : 0);
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// The copy buffer keeps its own body style, made on the first copy.
+        /// </summary>
+        protected unsafe void onListCopy(object sender, EventArgs e)
+        {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                FaciesBodyStyle* body = getActiveBodyStyle();
+                if (body == null)
+                {
+                    return;
+                }
+                applySelectedBody();
+                if (*(int*)copy_style_ == 0)
+                {
+                    FaciesBodyStyle* copy = Module1.createBodyStyle();
+                    Module1.eeg((int)copy + 4);
+                    *(int*)copy_style_ = (int)copy + 4;
+                }
+                Module1.copyBody((FaciesBodyStyle*)(*(int*)copy_style_ - 4), body);
+                updateDependencies();
+            }
+        }
+
+
+        protected unsafe void onListPaste(object sender, EventArgs e)
+        {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                FaciesBodyStyle* body = getActiveBodyStyle();
+                if (body == null || *(int*)copy_style_ == 0)
+                {
+                    return;
+                }
+                Module1.copyBody(body, (FaciesBodyStyle*)(*(int*)copy_style_ - 4));
+                tabs_.updateIsActive();
+                resetSelectedBody();
+                updateBodyList();
+                updateDependencies();
+            }
+        }
+
+
+        protected unsafe void onListReset(object sender, EventArgs e)
+        {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                FaciesBodyStyle* body = getActiveBodyStyle();
+                if (body == null)
+                {
+                    return;
+                }
+                Module1.resetBody(body);
+                tabs_.updateIsActive();
+                resetSelectedBody();
+                updateBodyList();
+                updateDependencies();
+            }
+        }
+
+
+        /// <summary>
+        /// Moves the selected body by dir (-1 up, +1 down); the buttons are enabled only when the
+        /// neighbour exists. The selection follows the body.
+        /// </summary>
+        private unsafe void moveSelectedBody(int dir)
+        {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                int num = list_body_list_.getSelected();
+                if (num == int.MaxValue || num + dir < 0 || num + dir >= getNoBodies())
+                {
+                    return;
+                }
+                applySelectedBody();
+                Module1.exchangeBodies(getBodies(), num, num + dir);
+                updateBodyList();
+                list_body_list_.setSelected(num + dir);
+                prev_index_ = num + dir;
+                updateDependencies();
+            }
+        }
+
+
+        protected void onListUp(object sender, EventArgs e)
+        {
+            moveSelectedBody(-1);
+        }
+
+
+        protected void onListDown(object sender, EventArgs e)
+        {
+            moveSelectedBody(1);
+        }
+
+
+        /// <summary>
+        /// Adds a body of the shape at the end of the list and selects it.
+        /// </summary>
+        private unsafe void addBody(geoEnums.BodyShape shape)
+        {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                BodyStyleVectorBase* bodies = getBodies();
+                if (bodies == null)
+                {
+                    return;
+                }
+                applySelectedBody();
+                Module1.addBody(bodies, shape);
+                updateBodyList();
+                list_body_list_.setSelected(list_body_list_.getSize() - 1);
+                tabs_.updateIsActive();
+                resetSelectedBody();
+                updateDependencies();
+            }
+        }
+
+
+        protected void onListAddBody(object sender, EventArgs e)
+        {
+            addBody(geoEnums.BodyShape.RADIAL_FAN);
+        }
+
+
+        protected void onListAddChannel(object sender, EventArgs e)
+        {
+            addBody(geoEnums.BodyShape.FluvialChannel);
+        }
+
+
+        protected void onListAddAdaptiveChannel(object sender, EventArgs e)
+        {
+            addBody(geoEnums.BodyShape.AdaptiveChannel);
+        }
+
+
+        /// <summary>
+        /// The channel body takes the fractions of its facies in the data of the zone.
+        /// </summary>
+        protected unsafe void onEstimateFractions(object sender, EventArgs e)
+        {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                FaciesBodyStyle* body = getActiveBodyStyle();
+                Interpolate3Style* ptr = getStyle();
+                if (body == null || ptr == null)
+                {
+                    return;
+                }
+                applySelectedBody();
+                Module1.estimateBodyFractions(body, &ptr->statistics_);
                 resetSelectedBody();
                 updateDependencies();
             }

@@ -16,8 +16,8 @@ internal unsafe partial class FaciesSettingsPartBase : GeneralInterpPart
    /// </summary>
    private UiPropertyComboBox property_list_;
    /// <summary>
-   /// Native style block read by updateDependencies. Nothing in this class assigns it past the
-   /// constructor, so while it is null the seed and enable updates are skipped.
+   /// Native style block read by updateDependencies, set by resetStyle; while it is null the seed
+   /// and enable updates are skipped.
    /// </summary>
    private Interpolate3Style* style_;
    private InterpSeedKit interp_seed_kit_;
@@ -222,6 +222,34 @@ public override void updateDependencies()
          ((Control)k).Enabled = use;
          ((Control)importance).Enabled = use;
       }
+   }
+}
+
+/// <summary>
+/// Keeps the zone style the part shows (the handle is the style's Shared part).
+/// </summary>
+public override void resetStyle(int style)
+{
+   base.resetStyle(style);
+   style_ = Module1.fhj(style);
+}
+
+/// <summary>
+/// The create button: a new continuous property is made in the model's grid, listed and chosen
+/// for the trend output.
+/// </summary>
+protected void onCreateTrend(object sender, EventArgs e)
+{
+   using (new UiUserControl.DisableEventScope(this))
+   {
+      onEvent();
+      PropertySubject* property = Module1.createProperty(getPillarGridSubject(), false);
+      if (property != null && property_list_ != null)
+      {
+         property_list_.getList().addSubject(new string(Module1.getName((NamedSubject*)property)), null, property, property);
+         property_list_.setSelected(property_list_.getSize() - 1);
+      }
+      updateDependencies();
    }
 }
 

@@ -271,6 +271,143 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// The codes and colours of the template of the property being modelled, or null.
+        /// </summary>
+        unsafe protected ColorTableStyle* getColorTableStyle()
+        {
+            PropertySubject* property = property_subject_;
+            if (property == null)
+            {
+                return null;
+            }
+            return Module1.getStyle(Module1.getTemplate((NamedSubject*)property));
+        }
+
+        /// <summary>
+        /// The tabs shown for a facies write their settings into its style (by its handle, the
+        /// style's Shared part).
+        /// </summary>
+        unsafe private void applyFacies(Interpolate3Style* facies_style)
+        {
+            if (facies_style == null)
+            {
+                return;
+            }
+            for (int i = 0; i < tabs_.getNoRealControls(); i++)
+            {
+                GeneralInterpPart part = tabs_.getPartAt(i) as GeneralInterpPart;
+                if (part != null && part.isInitialized() && tabs_.isEnabledRealAt(i))
+                {
+                    part.apply((int)facies_style + 4);
+                }
+            }
+        }
+
+        unsafe protected void applySelectedFacies()
+        {
+            applyFacies(getActiveFaciesStyle());
+        }
+
+        /// <summary>
+        /// Writes the tabs into the facies that was shown before the selection changed.
+        /// </summary>
+        unsafe protected void applyPrevFacies()
+        {
+            Interpolate3Style* style = getStyle();
+            if (style == null || list_manager_ == null || prev_code_ == int.MaxValue)
+            {
+                return;
+            }
+            applyFacies(list_manager_.getStyleByFaciesCode(style, prev_code_));
+        }
+
+        /// <summary>
+        /// The selected facies becomes the one shown: its tabs read its style.
+        /// </summary>
+        unsafe protected void resetSelectedFacies()
+        {
+            Interpolate3Style* facies_style = getActiveFaciesStyle();
+            prev_code_ = facies_style != null ? (int)list_body_slist_.getList().getEnum() : int.MaxValue;
+            tabs_.updateIsActive();
+            for (int i = 0; i < tabs_.getNoRealControls(); i++)
+            {
+                GeneralInterpPart part = tabs_.getPartAt(i) as GeneralInterpPart;
+                if (part != null && part.isInitialized())
+                {
+                    part.resetStyle(facies_style != null ? (int)facies_style + 4 : 0);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The copy buffer keeps its own style, made on the first copy.
+        /// </summary>
+        unsafe protected void onListCopy(object sender, System.EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                Interpolate3Style* source = getActiveFaciesStyle();
+                if (source == null)
+                {
+                    return;
+                }
+                applySelectedFacies();
+                if (*((int*)copy_style_) == 0)
+                {
+                    Interpolate3Style* copy = Module1.createInterpolate3Style();
+                    Module1.eeg((int)copy + 4);
+                    *((int*)copy_style_) = (int)copy + 4;
+                }
+                Module1.fnv(Module1.fhj(*((int*)copy_style_)), source);
+                updateDependencies();
+            }
+        }
+
+        unsafe protected void onListReset(object sender, System.EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                Interpolate3Style* target = getActiveFaciesStyle();
+                if (target == null)
+                {
+                    return;
+                }
+                Module1.resetFaciesStyle(target);
+                resetSelectedFacies();
+                updateSelectedFaciesList();
+                updateDependencies();
+            }
+        }
+
+        /// <summary>
+        /// The zone style the part shows, kept by its handle; both lists are rebuilt from it and
+        /// the tabs show the selected facies.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            Module1.eeg(style);
+            Module1.efq(*((int*)style_));
+            *((int*)style_) = style;
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                prev_code_ = int.MaxValue;
+                updateFaciesList();
+                updateSelectedFaciesList();
+                resetSelectedFacies();
+            }
+            updateDependencies();
+        }
+
+        public override bool apply(int style)
+        {
+            applySelectedFacies();
+            return base.apply(style);
+        }
+
         protected void selectFacies()
         {
             int has_selection;
@@ -561,6 +698,7 @@ namespace USP_NS
         public unsafe FaciesSisimBodiesPart()
         {
             style_ = tempFunc();
+            prev_code_ = int.MaxValue;
             bool constructed = false;
             try
             {

@@ -14,6 +14,19 @@ using UiResources_NS;
 
 namespace USP_NS
 {
+	/// <summary>
+	/// Process parameters of a fraction part: the handle of the style (seed) and the fractions and
+	/// counts of the data, per slice (conditionals) and for the whole zone (scalars).
+	/// </summary>
+	internal unsafe class SizingStyle
+	{
+		public struct Fractions { public DoubleVector* fracs, log_fracs; public double frac, log_frac, prop_frac; }
+		public struct Indicators { public UIntVector* maps, nsamples; public int code, nsample; }
+		public struct Values { public Fractions fractions; public Indicators indicators; }
+		public int seed;
+		public Values conditionals, scalars;
+	}
+
 	partial class FaciesSisimFractionPartBase : GeneralInterpPart
 	{
 		// Members
@@ -102,7 +115,7 @@ namespace USP_NS
         /// source is selected but its fraction is zero or below, the manual source is selected
         /// instead.
         /// </summary>
-        void resetDataDependent()
+        unsafe void resetDataDependent()
         {
             if (style_.seed == 0)
                 return;
@@ -183,6 +196,18 @@ namespace USP_NS
                         radioUseManual.Checked = true;
                 }
             }        
+        }
+
+        /// <summary>
+        /// Shows the fractions of the data again after the property (property_changed) or a trend
+        /// (trend_changed) changed; the fraction edit follows the source that is chosen.
+        /// </summary>
+        void computeFraction(bool property_changed, bool trend_changed)
+        {
+            resetDataDependent();
+            RadioButton radioUseProperty = getRadioUseProperty();
+            if (property_changed && radioUseProperty != null && radioUseProperty.Checked)
+                onUsePropertyFraction(this, EventArgs.Empty);
         }
 
         /// <summary>

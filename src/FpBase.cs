@@ -34,6 +34,21 @@ internal class FpBase : UiBaseDialogs_NS.UiPart
 	}
 
 
+	static unsafe ProcessSubject* genericCastProcessSubject( ProcessSubject* process )
+	{
+		return process;
+	}
+
+	static unsafe ModelProcess* getOwnerOfMember( ProcessSubject* process )
+	{
+		return Module1.getModelProcess( process );
+	}
+
+	static unsafe PillarGridSubject* getOwnerOfMember( ModelProcess* model_process )
+	{
+		return Module1.efy( model_process );
+	}
+
 	protected
 	unsafe
 	PropertyFolder* getPropertyFolder()

@@ -184,7 +184,121 @@ namespace USP_NS {
 			in_reset_ = false;
 		}
 
+		/// <summary>
+		/// Whether the row stands for an IJK fault, or has a child row that does.
+		/// </summary>
+		protected bool hasIJKFaultChild(UiTreeItem item)
+		{
+			if (Module1.isIJKFault((NamedSubject*)(IntPtr)(item.Tag ?? IntPtr.Zero)))
+				return true;
+			foreach (TreeNode kid in item.Nodes)
+				if (kid is UiTreeItem kid_item && hasIJKFaultChild(kid_item))
+					return true;
+			return false;
+		}
+
+		/// <summary>
+		/// Lists the fault property calculations. With an IJK fault selected only those usable on
+		/// IJK faults (constant or lithology juxtaposition) are offered.
+		/// </summary>
+		protected void makeCalculationsComboBox(bool ijk_fault_selected)
+		{
+			UiItemList list = cb_combo_calculations_.getList();
+			list.reset();
+			ParentSubject* calcs = (ParentSubject*)Module1.getFaultPropCalculationsFolder(getFaultsPropertyFolder(), false);
+			for (int i = 0; calcs != null && i < (int)calcs->kids_.size(); i++)
+			{
+				FaultPropCalcSubject* calc = (FaultPropCalcSubject*)(uint)calcs->kids_[i];
+				if (ijk_fault_selected && !Module1.isLocal(calc) && !Module1.isVolumeGrid(calc))
+					continue;
+				list.addSubject(new string(Module1.getName((NamedSubject*)calc)), "IDB_DIALOG_DOT_GREEN", calc, &calc->identifyable_.kid_);
+			}
+		}
+
+		/// <summary>
+		/// Loads the controls from the first selected style; the check boxes leave their mixed state.
+		/// </summary>
+		protected void resetControlsFromStyle(FaultPropertyProcessStyle* style)
+		{
+			in_reset_ = true;
+			chk_check_use_default_.ThreeState = false;
+			chk_check_use_default_.Checked = style->useDefault();
+			chk_export_thresh_pres_.ThreeState = false;
+			chk_export_thresh_pres_.Checked = style->exportThresholdPressure();
+			ed_edit_pressure_.setValue(style->pressure_);
+			ed_edit_constant_.setValue(style->constant_);
+			radio_radio_use_calc_.Checked = style->use_calc_;
+			radio_radio_use_constant_.Checked = !style->use_calc_;
+			cb_combo_calculations_.SelectedIndex = -1;
+			for (int i = 0; i < cb_combo_calculations_.Items.Count; i++)
+				if (cb_combo_calculations_.Items[i] is UiListEntry entry && entry.Tag != null && ((KidTag*)entry.Tag)->id_ == style->calc_)
+					cb_combo_calculations_.SelectedIndex = i;
+			in_reset_ = false;
+		}
+
+		/// <summary>
+		/// Writes the controls into a style; a control in its mixed state (indeterminate check box,
+		/// empty edit) leaves that value of the style as it is.
+		/// </summary>
+		protected void applyControlsToStyle(FaultPropertyProcessStyle* style)
+		{
+			if (chk_check_use_default_.CheckState != CheckState.Indeterminate)
+				style->use_default_ = chk_check_use_default_.Checked;
+			if (chk_export_thresh_pres_.CheckState != CheckState.Indeterminate)
+				style->export_threshold_pressure_ = chk_export_thresh_pres_.Checked;
+			if (ed_edit_pressure_.Text != string.Empty)
+				style->pressure_ = ed_edit_pressure_.getFloat();
+			if (ed_edit_constant_.Text != string.Empty)
+				style->constant_ = ed_edit_constant_.getFloat();
+			style->use_calc_ = radio_radio_use_calc_.Checked;
+			KidTag* calc = (KidTag*)cb_combo_calculations_.getList().getKidTag();
+			if (calc != null)
+				style->calc_ = calc->id_;
+		}
+
+		/// <summary>
+		/// to gets from's settings, those of each fault of the model included.
+		/// </summary>
+		private void copyStyle(FaultsPropertyProcessStyle* to, FaultsPropertyProcessStyle* from)
+		{
+			to->copyFrom(from);
+			ParentSubject* faults = (ParentSubject*)getAFaultFolder();
+			for (int i = 0; faults != null && i < (int)faults->kids_.size(); i++)
+			{
+				NamedSubject* fault = (NamedSubject*)(uint)faults->kids_[i];
+				*Module1.getFaultPropertyStyle(to, fault) = *Module1.getFaultPropertyStyle(from, fault);
+			}
+		}
+
 		// Event Handlers
+		/// <summary>
+		/// Opens the calculations dialog on the model's folder of calculations, then offers its
+		/// result in the calculations combo.
+		/// </summary>
+		protected void onCalcs(object sender, EventArgs e)
+		{
+			FaultPropCalculationsFolder* calcs = Module1.getFaultPropCalculationsFolder(getFaultsPropertyFolder(true), true);
+			if (calcs == null)
+				return;
+			using (FpCalcDialog dialog = new FpCalcDialog(calcs))
+				dialog.ShowDialog(this);
+			using (UiUserControl.DisableEventScope events = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+				onSelectedChanged(sender, e);
+			}
+		}
+
+		protected void onDisplay(object sender, EventArgs e)
+		{
+			using (UiUserControl.DisableEventScope events = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+				fault_display_on_ = !fault_display_on_;
+				updateDependencies();
+			}
+		}
+
 		protected void onCalcSelected(object sender, EventArgs e)
 		{
 			using (UiUserControl.DisableEventScope events = new UiUserControl.DisableEventScope(this))
@@ -424,6 +538,28 @@ namespace USP_NS {
 				tree_epm_tree_.rebuild(fault_folder, getLocalStyle());
 				tree_epm_tree_.setSelectedAt(tree_epm_tree_.getFirstItem(), true);
 			}
+		}
+
+		/// <summary>
+		/// The working copy gets the process's style again, and the tree is rebuilt from it.
+		/// </summary>
+		public override void reset()
+		{
+			FaultsPropertyProcessStyle* style = getStyleEx(true);
+			if (style != null)
+				copyStyle(getLocalStyle(), style);
+			activate();
+		}
+
+		/// <summary>
+		/// The process's style gets the working copy.
+		/// </summary>
+		public override bool apply()
+		{
+			FaultsPropertyProcessStyle* style = getStyleEx(true);
+			if (style != null)
+				copyStyle(style, getLocalStyle());
+			return base.apply();
 		}
 
 		/// <summary>

@@ -44,6 +44,28 @@ namespace USP_NS
 		}
 
 
+		/// <summary>
+		/// The lithology codes used by the selected property head both the rows and the columns;
+		/// each cell stands for the two lithologies meeting across a fault.
+		/// </summary>
+		private void makeTable(FaultPropCalcSubject* calc)
+		{
+			Module1.getUsedCodes((PropertySubject*)property_list_.getPropertySubject(), used_property_values_);
+			int n = used_property_values_.Count;
+			table_.clear();
+			table_.setColCount(n);
+			table_.setNoRows(n);
+			table_.makeHeader(0, 0, "Lithology", null);
+			for (int i = 0; i < n; i++)
+			{
+				table_.makeHeader(0, i + 1, "Code " + used_property_values_[i], null);
+				table_.makeLabel(i + 1, 0, "Code " + used_property_values_[i]);
+				for (int j = 0; j < n; j++)
+					table_.makeDouble(i + 1, j + 1, null);
+			}
+		}
+
+
 		//
 		//
 		// Callbacks
@@ -60,7 +82,7 @@ namespace USP_NS
 				if (ClrDialogHelper.isActive(property_list_))
 				{
 					KidTag* tag = (KidTag*)property_list_.getList().getKidTag();
-					Serialize.faultPropSelectedProperty(calc, tag);
+					Module1.faultPropSelectedProperty(calc, tag);
 					rebuildTable(calc);
 				}
 				// This runs even when the combo is inactive, but not when there is no calculation.

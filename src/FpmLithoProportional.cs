@@ -39,7 +39,7 @@ namespace USP_NS
 					KidTag* tag = (KidTag*)cb_property_list_.getList().getKidTag();
 					// The selection is stored on the calculation before the table is rebuilt from
 					// it.
-					Serialize.faultPropSelectedProperty(calc, tag);
+					Module1.faultPropSelectedProperty(calc, tag);
 					tbl_table_.rebuildTable(calc, cb_property_list_, FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB);
 				}
 				// This runs even when the combo is inactive, but not when there is no calculation.
@@ -57,9 +57,9 @@ namespace USP_NS
 				if (ClrDialogHelper.isActive(chk_equal_zones_))
 				{
 					bool afs = chk_equal_zones_.Checked;
-					if (afs != Serialize.faultPropEqualZoneProperty(calc))
+					if (afs != Module1.faultPropEqualZoneProperty(calc))
 					{
-						Serialize.faultPropEqualZoneProperty(calc, afs);
+						Module1.faultPropEqualZoneProperty(calc, afs);
 						tbl_table_.rebuildTable(calc, cb_property_list_, FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB);
 					}
 				}

@@ -381,6 +381,39 @@ namespace USP_NS
 			}
 		}
 
+		/// <summary>
+		/// One row per fault of the folder, holding that fault's settings in style; the row keeps
+		/// the fault's name and the fault.
+		/// </summary>
+		public unsafe void rebuild(FaultFolder* folder, FaultsPropertyProcessStyle* style)
+		{
+			clear();
+			ParentSubject* faults = (ParentSubject*)folder;
+			for (int i = 0; faults != null && i < (int)faults->kids_.size(); i++)
+			{
+				NamedSubject* fault = (NamedSubject*)(uint)faults->kids_[i];
+				UiTreeItem item = insertItem(null, new string(Module1.getName(fault)), Module1.getFaultPropertyStyle(style, fault));
+				item.Name = item.Text;
+				item.Tag = (System.IntPtr)fault;
+				updateItemInfo(item);
+			}
+		}
+
+		/// <summary>
+		/// Shows the row's multiplier (constant or calculation) and threshold pressure beside the
+		/// fault name.
+		/// </summary>
+		public unsafe void updateItemInfo(UiTreeItem item)
+		{
+			FaultPropertyProcessStyle* style = getStyleAt(item);
+			if (style == null)
+				return;
+			string multiplier = style->use_calc_ ? "calculation" : style->constant_.ToString();
+			string pressure = style->exportThresholdPressure() ? style->pressure_.ToString() : "";
+			item.Text = item.Name + "    " + multiplier + "    " + pressure;
+			onPickTextColors(item);
+		}
+
 		#region Reflection
 		public unsafe FaultPropertyProcessStyle* getStyleAt (UiTreeItem item)
 		{

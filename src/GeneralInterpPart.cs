@@ -64,9 +64,72 @@ namespace USP_NS
 		/// Writes the part's settings into the style of the given handle, as apply does for the
 		/// style the part holds itself.
 		/// </summary>
-		public bool apply(int style)
+		public virtual bool apply(int style)
 		{
 			return apply();
+		}
+
+		/// <summary>
+		/// Reads the part's settings from the style of the given handle (the style's Shared part,
+		/// style + 4; 0 for none). Parts that edit a style keep the handle and fill their controls.
+		/// </summary>
+		public virtual void resetStyle(int style)
+		{
+		}
+
+		/// <summary>
+		/// The zone panel this part is a tab of, or null.
+		/// </summary>
+		protected Interpolate3StylePart getStylePart()
+		{
+			return getTypedParent(typeof(Interpolate3StylePart)) as Interpolate3StylePart;
+		}
+
+		protected unsafe Interpolate3Style* getActiveZoneStyle()
+		{
+			Interpolate3StylePart part = getStylePart();
+			return part == null ? null : part.getActiveZoneStyle();
+		}
+
+		/// <summary>
+		/// The pillar grid of the model the dialog's process works on, or null.
+		/// </summary>
+		protected unsafe PillarGridSubject* getPillarGridSubject()
+		{
+			ProcessSubject* proc = getProcess();
+			ModelProcess* model = Module1.efa(proc != null ? (Identifyable*)((byte*)proc + 4) : null);
+			return model != null ? Module1.efy(model) : null;
+		}
+
+		/// <summary>
+		/// The property the page models, the facies property chosen in the zone panel, and whether
+		/// the modelled property has upscaled logs.
+		/// </summary>
+		protected unsafe PropertySubject* property_subject_
+		{
+			get
+			{
+				PmoExecutePage page = getTypedParent(typeof(PmoExecutePage)) as PmoExecutePage;
+				return page == null ? null : page.getProperty();
+			}
+		}
+
+		protected unsafe PropertySubject* facies_subject_
+		{
+			get
+			{
+				Interpolate3StylePart part = getStylePart();
+				return part == null ? null : part.getFaciesSubject();
+			}
+		}
+
+		protected unsafe bool is_upscaled_
+		{
+			get
+			{
+				PropertySubject* property = property_subject_;
+				return property != null && Module1.hasUpsc((BasePropertySubject*)property);
+			}
 		}
 
 		/// <summary>

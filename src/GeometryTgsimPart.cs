@@ -7,7 +7,7 @@ using UiBaseDialogs_NS;
 
 namespace USP_NS
 {
-	partial class GeometryTgsimPart : GeometryTgsimPart_Design, IClrGeometryTgsimPart
+	unsafe partial class GeometryTgsimPart : GeometryTgsimPart_Design, IClrGeometryTgsimPart
 	{
 		/// <summary>
 		/// float.MaxValue is the "nothing captured" sentinel for the focus-tracking fields below.
@@ -20,10 +20,10 @@ namespace USP_NS
 		private RegRotGrid3 grid_;
 		private shared.da style_;
 		private ColorTableStyle color_table_style_;
-		private Vertex2Vector well_heads_;
-		private LogsInCells well_logs_;
-		private IntVector well_log_indices_;
-		private StringVector well_names_;
+		private Vertex2Vector* well_heads_;
+		private LogsInCells* well_logs_;
+		private IntVector* well_log_indices_;
+		private StringVector* well_names_;
 		private double radius_;
 		private float curvature_;
 		private double default_angle_;
@@ -31,7 +31,22 @@ namespace USP_NS
 		private double azimuth_angle_;
 		private bool is_line_source_;
 		private bool progradational_;
-		private Vertex2 azimuth_center_;
+		private Vertex2* azimuth_center_;
+
+		/// <summary>
+		/// The well data and the azimuth centre are native blocks the part owns, empty until the
+		/// geometry is reset from a style; the focus captures start at the sentinel.
+		/// </summary>
+		public GeometryTgsimPart()
+		{
+			well_heads_ = (Vertex2Vector*)Module1.@new((uint)sizeof(Vertex2Vector));
+			well_logs_ = (LogsInCells*)Module1.@new((uint)sizeof(LogsInCells));
+			well_log_indices_ = (IntVector*)Module1.@new((uint)sizeof(IntVector));
+			well_names_ = (StringVector*)Module1.@new((uint)sizeof(StringVector));
+			azimuth_center_ = (Vertex2*)Module1.@new((uint)sizeof(Vertex2));
+			radius_ = curvature_ = float.MaxValue;
+			default_angle_ = azimuth_angle_ = invalid_value_;
+		}
 
 		/// <summary>
 		/// A value counts as real only if it is not the sentinel, not infinite and not NaN. Editor
@@ -44,7 +59,7 @@ namespace USP_NS
 
 		protected int getSelectedWellIndex()
 		{
-			return well_names_.indexOf(getStyle().selected_well.m_name);
+			return well_names_->indexOf(Module1.getTgsimSelectedWell(getStyle()));
 		}
 
 		protected double getDefaultAngle()
@@ -54,38 +69,35 @@ namespace USP_NS
 
 		protected double getDiffHeight()
 		{
-			Interpolate3StylePart interpolateStylePart = getTypedParent(typeof(UiPart)) as Interpolate3StylePart;
-			return UiTgsimGeometry.getDiffHeight(getStyle(), interpolateStylePart, getTarget(), grid_.diff);
+			// The layer height of the model's grid, or of the grid last reset when there is none.
+			RegRotGrid3* grid = getGrid();
+			return grid != null ? grid->diff : grid_.diff;
 		}
 
 		/// <summary>
-		/// A missing process or non-model process yields null. A model that is not a
-		/// PillarGridSubject makes the cast throw rather than return null.
+		/// A missing process or non-model process yields null.
 		/// </summary>
-		protected PillarGridSubject getTarget()
+		protected PillarGridSubject* getTarget()
 		{
-			ModelProcess modelProcess = getProcess() as ModelProcess;
+			ProcessSubject* process = getProcess();
+			ModelProcess* modelProcess = Module1.efa(process != null ? (Identifyable*)((byte*)process + 4) : null);
 			if (modelProcess == null)
 				return null;
 
-			ModelSubject modelSubject = modelProcess.model;
-			return (PillarGridSubject)modelSubject;
+			return Module1.efy(modelProcess);
 		}
 
 		/// <summary>
 		/// Null propagates from a missing target or a missing pillar grid.
 		/// </summary>
-		protected RegRotGrid3 getGrid()
+		protected RegRotGrid3* getGrid()
 		{
-			PillarGridSubject target = getTarget();
+			PillarGridSubject* target = getTarget();
 			if (target == null)
 				return null;
 
-			PillarGrid2 grid = target.getGrid(true);
-			if (grid == null)
-				return null;
-			
-			return grid.grid;
+			PillarGrid2* grid = &target->grid_;
+			return &grid->grid;
 		}
 
 		/// <summary>
@@ -97,9 +109,22 @@ namespace USP_NS
 			return (!chk_edit_lines_.Checked || chk_select_line_.Checked);
 		}
 
-		protected Interpolate3Style getStyle()
+		protected Interpolate3Style* getStyle()
 		{
-			return style_.get() as Interpolate3Style;
+			return style_.get();
+		}
+
+		/// <summary>
+		/// The Tgsim facies records of the style, 80 bytes each.
+		/// </summary>
+		private static int getNoFacies(Interpolate3Style* style)
+		{
+			return Module1.cub((df*)&style->facies);
+		}
+
+		private static DsTgsimFacies* getFaciesAt(Interpolate3Style* style, int index)
+		{
+			return (DsTgsimFacies*)(*(int*)((byte*)&style->facies + 4) + index * 80);
 		}
 
 		/// <summary>
@@ -107,25 +132,25 @@ namespace USP_NS
 		/// </summary>
 		protected void clearFacies()
 		{
-			Interpolate3Style style = getStyle();
+			Interpolate3Style* style = getStyle();
 			if (style == null)
 				return;
 			
-			for (int i = 0; i < style.facies.Count; ++i)
+			for (int i = 0; i < getNoFacies(style); ++i)
 			{
-				style.facies[i].clear();
+				Module1.clearTgsimFacies(getFaciesAt(style, i));
 			}
 		}
 
 		protected void switchInnerOuter()
 		{
-			Interpolate3Style style = getStyle();
+			Interpolate3Style* style = getStyle();
 			if (style == null)
 				return;
 
-			for (int i = 0; i < style.facies.Count; ++i)
+			for (int i = 0; i < getNoFacies(style); ++i)
 			{
-				style.facies[i].switchInnerOuter();
+				Module1.switchInnerOuter(getFaciesAt(style, i));
 			}
 		}
 
@@ -456,6 +481,85 @@ namespace USP_NS
 			}
 		}
 
+		protected void onEditLines(object sender, EventArgs e)
+		{
+			using (DisableEventScope disable = new DisableEventScope(this))
+			{
+				onEvent();
+				btn_geometry_.editLines(chk_edit_lines_.Checked);
+				updateDependencies();
+			}
+		}
+
+		/// <summary>
+		/// Counterpart of onDifferentAngle: every facies takes the default angle, so the geometry
+		/// is made again.
+		/// </summary>
+		protected void onSameAngle(object sender, EventArgs e)
+		{
+			using (DisableEventScope disable = new DisableEventScope(this))
+			{
+				onEvent();
+
+				use_default_angle_ = true;
+				btn_geometry_.useDefaultAngle(true);
+				updateGeometry();
+				updateDependencies();
+			}
+		}
+
+		protected void onShowWells(object sender, EventArgs e)
+		{
+			using (DisableEventScope disable = new DisableEventScope(this))
+			{
+				onEvent();
+				btn_geometry_.Invalidate();
+				inter_well_intersection_.Invalidate();
+				updateDependencies();
+			}
+		}
+
+		/// <summary>
+		/// Like onKillFocusAzimuth: a changed, accepted default angle makes the geometry again, a
+		/// rejected one puts the captured value back; the capture is reset on every path.
+		/// </summary>
+		protected void onKillFocusDefaultAngle(object sender, EventArgs e)
+		{
+			using (DisableEventScope disable = new DisableEventScope(this))
+			{
+				onEvent();
+
+				if (!isValidValue(default_angle_))
+					return;
+
+				double angle = ed_default_angle_.getDouble();
+				if (!isValidValue(angle) || !validateAzimuthAngle(angle))
+					ed_default_angle_.setValue(default_angle_);
+				else if (angle != default_angle_)
+					updateGeometry();
+
+				default_angle_ = invalid_value_;
+			}
+		}
+
+		/// <summary>
+		/// Angles are degrees from 0 to 360, radii above zero and curvatures from 0 to 1.
+		/// </summary>
+		private static bool validateAzimuthAngle(double angle)
+		{
+			return angle >= 0.0 && angle <= 360.0;
+		}
+
+		private static bool validateRadius(double radius)
+		{
+			return radius > 0.0;
+		}
+
+		private static bool validateCurvature(float curvature)
+		{
+			return curvature >= 0.0f && curvature <= 1.0f;
+		}
+
 		/// <summary>
 		/// Drops references so the panel no longer holds the well data, centre and style holder
 		/// after disposal.
@@ -463,19 +567,28 @@ namespace USP_NS
 		private void releaseData()
 		{
 			if (well_heads_ != null)
-				well_heads_ = null;
+				Module1.delete(well_heads_);
+			well_heads_ = null;
+
+			if (well_logs_ != null)
+				Module1.delete(well_logs_);
+			well_logs_ = null;
 
 			if (well_log_indices_ != null)
-				well_log_indices_ = null;
+				Module1.delete(well_log_indices_);
+			well_log_indices_ = null;
 
 			if (well_names_ != null)
-				well_names_ = null;
+				Module1.delete(well_names_);
+			well_names_ = null;
 
 			if (azimuth_center_ != null)
-				azimuth_center_ = null;
+				Module1.delete(azimuth_center_);
+			azimuth_center_ = null;
 
-			if (style_ != null)
-				style_ = null;
+			if (style_.ptr_ != 0)
+				Module1.efq(style_.ptr_);
+			style_.ptr_ = 0;
 		}
 
 		/// <summary>
@@ -493,6 +606,8 @@ namespace USP_NS
 				inter_well_intersection_.setParent(this);
 				
 				cb_azimuth_.setValue(0.0);
+				is_line_source_ = radio_line_source_.Checked;
+				progradational_ = radio_progradational_.Checked;
 			}
 		}
 
@@ -757,22 +872,51 @@ namespace USP_NS
 
 		public virtual string getSelectedWellName()
 		{
-			return getStyle().selected_well.m_name.ToString();
-		}
-
-		public virtual DsTgsimFaciesVector getFacies()
-		{
-			return getStyle().facies;
+			return Module1.getTgsimSelectedWell(getStyle());
 		}
 
 		/// <summary>
-		/// The helper's return value is not used. The caller always gets back the same Vertex2
-		/// instance it passed in.
+		/// The log of the selected well, or null when no well is selected.
 		/// </summary>
-		public virtual Vertex2 getPointCenter(Vertex2 a)
+		public virtual LogInCells* getSelectedWellLog()
 		{
-			UiTgsimGeometry.getPointCenter(a, getAzimuthAngle(), getAzimuthCenter(), getRadius());
+			int index = getSelectedWellIndex();
+			if (index < 0 || index >= (int)well_log_indices_->size())
+				return null;
+			return well_logs_->getItemAt(*well_log_indices_->at((uint)index));
+		}
+
+		public virtual DsTgsimFaciesVector* getFacies()
+		{
+			Interpolate3Style* style = getStyle();
+			return style != null ? &style->facies : null;
+		}
+
+		/// <summary>
+		/// The point source lies one radius from the azimuth centre in the azimuth direction
+		/// (degrees clockwise from north). The caller always gets back the Vertex2 it passed in.
+		/// </summary>
+		public virtual Vertex2* getPointCenter(Vertex2* a)
+		{
+			double angle = getAzimuthAngle() * Math.PI / 180.0;
+			a->x = azimuth_center_->x + getRadius() * Math.Sin(angle);
+			a->y = azimuth_center_->y + getRadius() * Math.Cos(angle);
 			return a;
+		}
+
+		/// <summary>
+		/// The azimuth line runs through the azimuth centre, one radius to each side, in the
+		/// azimuth direction; the caller's Line2 is filled and returned.
+		/// </summary>
+		public virtual Line2* getAzimuthLine(Line2* line)
+		{
+			double angle = getAzimuthAngle() * Math.PI / 180.0;
+			double dx = getRadius() * Math.Sin(angle), dy = getRadius() * Math.Cos(angle);
+			line->v1.x = azimuth_center_->x - dx;
+			line->v1.y = azimuth_center_->y - dy;
+			line->v2.x = azimuth_center_->x + dx;
+			line->v2.y = azimuth_center_->y + dy;
+			return line;
 		}
 
 		public virtual double getAzimuthAngle()
@@ -780,27 +924,27 @@ namespace USP_NS
 			return cb_azimuth_.getDouble();
 		}
 
-		public virtual Vertex2 getAzimuthCenter()
+		public virtual Vertex2* getAzimuthCenter()
 		{
 			return azimuth_center_;
 		}
 
-		public virtual Vertex2Vector getWellHeads()
+		public virtual Vertex2Vector* getWellHeads()
 		{
 			return well_heads_;
 		}
 
-		public virtual StringVector getWellNames()
+		public virtual StringVector* getWellNames()
 		{
 			return well_names_;
 		}
 
-		public virtual LogsInCells getLogInCells()
+		public virtual LogsInCells* getLogInCells()
 		{
 			return well_logs_;
 		}
 
-		public virtual IntVector getWellLogIndices()
+		public virtual IntVector* getWellLogIndices()
 		{
 			return well_log_indices_;
 		}
@@ -828,9 +972,81 @@ namespace USP_NS
 			inter_well_intersection_.Invalidate();
 		}
 
+		/// <summary>
+		/// Shows the well of the given index of the well names in the intersection.
+		/// </summary>
+		public virtual void setWellName(int well_name_index)
+		{
+			string name = well_name_index >= 0 && well_name_index < (int)well_names_->size()
+				? new string(well_names_->at((uint)well_name_index)) : "";
+			Module1.setTgsimSelectedWell(getStyle(), name);
+			lbl_static_well_name_.Text = name;
+			inter_well_intersection_.Invalidate();
+		}
+
+		public virtual void setAzimuthCenter(Vertex2* azimuth_center)
+		{
+			*azimuth_center_ = *azimuth_center;
+			btn_geometry_.Invalidate();
+			inter_well_intersection_.Invalidate();
+		}
+
 		public virtual void hasChanged()
 		{
 			has_changed_ = true;
+		}
+
+		/// <summary>
+		/// Gives the radius a start value, half the larger extent of the grid, while it has none.
+		/// True when the radius is usable.
+		/// </summary>
+		public virtual bool calculateRadiuses()
+		{
+			if (!isValidValue(ed_radius_.getDouble()) || ed_radius_.getDouble() <= 0.0)
+			{
+				RegRotGrid3* grid = getGrid();
+				if (grid == null)
+					return false;
+				ed_radius_.setValue(0.5 * Math.Max(grid->ni * grid->di, grid->nj * grid->dj));
+			}
+			return ed_radius_.getDouble() > 0.0;
+		}
+
+		/// <summary>
+		/// The facies lines are made again from the current settings: the old ones are dropped and
+		/// both views are redrawn.
+		/// </summary>
+		public virtual void calculateFacies()
+		{
+			clearFacies();
+			btn_geometry_.Invalidate();
+			inter_well_intersection_.Invalidate();
+		}
+
+		/// <summary>
+		/// Turns every facies by degree about the azimuth centre.
+		/// </summary>
+		public virtual void rotateFacies(double degree)
+		{
+			Interpolate3Style* style = getStyle();
+			if (style == null)
+				return;
+
+			for (int i = 0; i < getNoFacies(style); ++i)
+			{
+				Module1.rotateTgsimFacies(getFaciesAt(style, i), azimuth_center_, degree);
+			}
+			btn_geometry_.Invalidate();
+		}
+
+		/// <summary>
+		/// After a change the radius is checked again and, when the facies depend on it, they are
+		/// made again.
+		/// </summary>
+		private void recalculateRadiuses()
+		{
+			if (calculateRadiuses() && has_changed_)
+				calculateFacies();
 		}
 
 		/// <summary>
@@ -859,7 +1075,7 @@ namespace USP_NS
 		/// </summary>
 		public virtual bool isReset()
 		{
-			return style_.get() != null ? true : false;
+			return style_.ptr_ != 0 && style_.get() != null ? true : false;
 		}
 
 		/// <summary>

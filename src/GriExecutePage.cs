@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using UiBaseDialogs_NS;
+using static Module1;
 
 namespace USP_NS
 {

@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using UiBaseControls_NS ;
 using MPFacies ;
+using USP_API = Module1;
+using SBC_API = Module1;
 
 namespace  USP_NS
 {
@@ -55,6 +57,19 @@ namespace  USP_NS
 		
 		public GriSettingsPage()
 		{}
+		
+		/// <summary>
+		/// The minimum-curvature settings are edited in a dialog of the host; on this page the press
+		/// only counts as an edit and refreshes the dependent controls.
+		/// </summary>
+		protected void onMinCurvatureSettings(object sender, EventArgs e)
+		{
+			using (new UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				updateDependencies();
+			}
+		}
 		
 		
 		public override void reset()

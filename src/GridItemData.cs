@@ -39,6 +39,16 @@ namespace USP_NS
         private unsafe PillarGridSubject* src_grid_subject_;
         private readonly native.ScopedStylePtr style_ = new native.ScopedStylePtr();
         /// <summary>
+        /// The item of a source grid; it holds a reference to the grid's upscaling style, which
+        /// releaseStyle gives back.
+        /// </summary>
+        public unsafe GridItemData(PillarGridSubject* grid, PropertyUpscalingStyle* style)
+        {
+            this.src_grid_subject_ = grid;
+            Module1.eeg(style != null ? (Shared*)((byte*)style + 4) : null);
+            this.style_.op_FunctionCall()->pptr = style;
+        }
+        /// <summary>
         /// Clears the grid pointer and frees the held style, setting the slot to zero so
         /// UpscaleStyle then reads null and the item reports invalid.
         /// </summary>
@@ -69,7 +79,7 @@ namespace USP_NS
         {
             get
             {
-                return *(PropertyUpscalingStyle**)this.style_.op_FunctionCall();
+                return this.style_.op_FunctionCall()->pptr;
             }
         }
         public unsafe PillarGridSubject* SourceGrid
@@ -86,7 +96,7 @@ namespace USP_NS
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool isGridItemValid()
         {
-            return this.src_grid_subject_ != null && *(PropertyUpscalingStyle**)this.style_.op_FunctionCall() != null;
+            return this.src_grid_subject_ != null && this.style_.op_FunctionCall()->pptr != null;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool isValid()

@@ -30,6 +30,18 @@ namespace USP_NS
             }
         }
 
+        protected void onEditFunction (object sender, System.EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope (this))
+            {
+                onEvent ();
+                // An empty drop site takes the host's selected function first.
+                if (!drop_function_site_.hasSubject ())
+                    drop_function_site_.setSelectedSubject ();
+                updateDependencies ();
+            }
+        }
+
         protected void onGetSeismic (object sender, System.EventArgs e)
         {
             // The using block disposes the scope even if onEvent or the selection throws.

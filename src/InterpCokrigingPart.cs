@@ -428,6 +428,116 @@ namespace USP_NS
         }
 
 
+		#region working data
+
+        /// <summary>
+        /// The cross-plot of primary against secondary values the correlation coefficient is
+        /// estimated from; built on demand and dropped whenever the secondary variable changes.
+        /// </summary>
+        private unsafe CorrelationDesc* working_data_;
+
+        private unsafe void deleteWorkingData()
+        {
+            if (working_data_ == null)
+                return;
+            Module1.fcz(working_data_);
+            Module1.delete((void*)working_data_);
+            working_data_ = null;
+        }
+
+        /// <summary>
+        /// Estimates the coefficient from the working data and runs the active zone with it; with
+        /// no correlated points nothing is written.
+        /// </summary>
+        protected unsafe void onGetCorrCoeff(Object sender, EventArgs e)
+        {
+            using (var block = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+
+                if (working_data_ == null)
+                {
+                    working_data_ = (CorrelationDesc*)Module1.@new((uint)sizeof(CorrelationDesc));
+                    Module1.hay(working_data_);
+                }
+                if (working_data_->count_ == 0)
+                    return;
+
+                ed_corr_coeff_.setValue(Math.Max(-1.0, Math.Min(1.0, working_data_->r_)));
+                updateCorrSlider();
+                executeOneZone(ed_corr_coeff_.getDouble(), true);
+            }
+        }
+
+        protected void onEditSecFunction(Object sender, EventArgs e)
+        {
+            using (var block = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+
+                // An empty drop site takes the host's selected function first.
+                if (!drop_function_site_.hasSubject())
+                    drop_function_site_.setSelectedSubject();
+
+                deleteWorkingData();
+                updateDependencies();
+            }
+        }
+
+        /// <summary>
+        /// Gives the coefficient to the active zone's style and runs the process for it; with
+        /// apply_part the part's other settings are written to the style first.
+        /// </summary>
+        private unsafe void executeOneZone(double coefficient, bool apply_part)
+        {
+            Interpolate3Style* zone_style = getActiveZoneStyle();
+            if (zone_style == null)
+                return;
+
+            if (apply_part)
+                localApply();
+            Module1.setCorrCoeff(zone_style, coefficient);
+            ProcessSubject.run(getProcess());
+        }
+
+        public override unsafe void resetStyle(int style)
+        {
+            Module1.eeg(style);
+            Module1.efq(*(int*)ptr_style_);
+            *(int*)ptr_style_ = style;
+
+            Interpolate3Style* interp_style = Module1.fhj(style);
+            if (interp_style == null)
+                return;
+
+            int source = Module1.getSecondarySource(interp_style);
+            chk_use_property_.Checked = source == 1;
+            chk_use_surface_.Checked = source == 2;
+            chk_use_function_.Checked = source == 3;
+            radio_use_colc_.Checked = Module1.useCollocated(interp_style);
+            radio_use_lvm_.Checked = !radio_use_colc_.Checked;
+            chk_trans_acc_to_wells_.Checked = interp_style->kriging_.use_upscaled_attribute_ != 0;
+            ed_corr_coeff_.setValue(Module1.getCorrCoeff(interp_style));
+            updateCorrSlider();
+            deleteWorkingData();
+        }
+
+        public override unsafe bool apply(int style)
+        {
+            Interpolate3Style* interp_style = Module1.fhj(style);
+            if (interp_style != null)
+            {
+                Module1.setSecondarySource(interp_style, chk_use_property_.Checked ? 1 : chk_use_surface_.Checked ? 2 : chk_use_function_.Checked ? 3 : 0);
+                Module1.setUseCollocated(interp_style, radio_use_colc_.Checked);
+                if (ed_corr_coeff_.canVerify())
+                    Module1.setCorrCoeff(interp_style, ed_corr_coeff_.getDouble());
+            }
+            return base.apply(style);
+        }
+
+		#endregion working data
+
+
 		#region private member functions
 
         /// <summary>
@@ -436,6 +546,7 @@ namespace USP_NS
         /// </summary>
         private unsafe void deleteNativeMembers()
 		{
+			deleteWorkingData();
 			Module1.delete((void*)zone_hierarchy_tag_);
 
             var ptr_style = ptr_style_;

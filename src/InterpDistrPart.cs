@@ -471,6 +471,112 @@ namespace USP_NS
 			}
 		}
 
+		protected unsafe void onGetMeanStd(object sender, System.EventArgs e)
+		{
+			using ( DisableEventScope disable_scope = new DisableEventScope( this ) )
+			{
+				onEvent();
+
+				// Mean and std are estimated from the modelled property's upscaled values; without
+				// values the edits keep what they show.
+				StatDesc *stat = Module1.getPropertyValues( property_subject_ );
+				if ( Module1.gnj( stat ) == 0 )
+					return;
+
+				ed_mean_.setValue( Module1.eyn( stat ) );
+				ed_std_.setValue( Module1.eym( stat, true ) );
+				updateDependencies();
+			}
+		}
+
+		protected unsafe void onGetDistr(object sender, System.EventArgs e)
+		{
+			using ( DisableEventScope disable_scope = new DisableEventScope( this ) )
+			{
+				onEvent();
+
+				// The button also fills the drop site (attached in onInitialize); the general
+				// distribution is then the one used.
+				drop_distr_site_.setSelectedSubject();
+				int interpolate_u = *(int*)style_;
+				apply( interpolate_u != 0 ? interpolate_u + 4 : 0 );
+				updateDependencies();
+			}
+		}
+
+		protected unsafe void onGetCrossPlot(object sender, System.EventArgs e)
+		{
+			using ( DisableEventScope disable_scope = new DisableEventScope( this ) )
+			{
+				onEvent();
+
+				drop_crossplot_site_.setSelectedSubject();
+				// Both combos list the ranges of the crossplot now in the drop site.
+				CrossPlotSubject *crossplot = (CrossPlotSubject *)drop_crossplot_site_.getSubject();
+				cb_crossplot_combo1_.setParent( crossplot );
+				cb_crossplot_combo2_.setParent( crossplot );
+				updateDependencies();
+			}
+		}
+
+		/// <summary>
+		/// Keeps the style (style_ holds its address, the handle less 4) and shows its
+		/// distribution, seed, logarithmic and normal-score settings.
+		/// </summary>
+		public override unsafe void resetStyle(int style)
+		{
+			Module1.eeg( style );
+			int interpolate_u = *(int*)style_;
+			Module1.InterpolateU_delete( interpolate_u != 0 ? (uint)interpolate_u + 4u : 0u );
+			*(int*)style_ = style != 0 ? style - 4 : 0;
+
+			Interpolate3Style *i3s_style = getInterpolate3Style();
+			if ( i3s_style == null )
+				return;
+
+			DistributionStyle *distr = &i3s_style->ids_distribution_style_;
+			bool use_bt = Module1.useBivariate( i3s_style );
+			distr_type_ = (DsDistribution.DistrType)distr->type_;
+			bt_distr_type_ = Module1.getBivariateDistrType( i3s_style );
+			radio_use_bt_.Checked = use_bt;
+			radio_use_standard_.Checked = !use_bt;
+			setUiDistrType( use_bt ? bt_distr_type_ : distr_type_ );
+			ed_mean_.setValue( distr->mean_ );
+			ed_std_.setValue( distr->std_dev_ );
+
+			interp_seed_kit_.reset( &i3s_style->seed, false );
+			interp_logarithm_kit_.reset( (Identifyable *)style );
+			interp_do_normal_score_kit_.reset( (Identifyable *)style );
+		}
+
+		public override unsafe bool apply(int style)
+		{
+			Interpolate3Style *i3s_style = Module1.getInterpolate3Style( style );
+			if ( i3s_style != null )
+			{
+				bool use_bt = ClrDialogHelper.isActive( radio_use_bt_ ) && radio_use_bt_.Checked;
+				DistributionStyle *distr = &i3s_style->ids_distribution_style_;
+				Module1.setUseBivariate( i3s_style, use_bt );
+				if ( use_bt )
+					Module1.setBivariateDistrType( i3s_style, getDistrTypeFromUI() );
+				else
+					distr->type_ = (int)getDistrTypeFromUI();
+				if ( ed_mean_.canVerify() )
+					distr->mean_ = ed_mean_.getDouble();
+				if ( ed_std_.canVerify() )
+					distr->std_dev_ = ed_std_.getDouble();
+
+				// An unticked seed box leaves the seed to be drawn at random.
+				i3s_style->seed.use_random_ = (byte)( chk_seed_use_.Checked ? 0 : 1 );
+				if ( chk_seed_use_.Checked && ed_seed_.canVerify() )
+					i3s_style->seed.seed_ = ed_seed_.getInt();
+
+				interp_logarithm_kit_.apply( (Identifyable *)style );
+				interp_do_normal_score_kit_.apply( (Identifyable *)style );
+			}
+			return base.apply( style );
+		}
+
 		protected void onCrossPlotCombo1(object sender, System.EventArgs e)
 		{
 			using ( DisableEventScope disable_scope = new DisableEventScope( this ) )

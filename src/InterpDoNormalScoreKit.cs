@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Emerge.Data;
-using static Emerge.Data.NativeFunctions;
 
 namespace USP_NS
 {
@@ -35,24 +34,24 @@ namespace USP_NS
 
         public unsafe void reset(Identifyable* ident)
         {
-            InterpolateStyle* style = ptr_interpolate_style(ident);
+            InterpolateStyle* style = Module1.ptr_interpolate_style(ident);
             if (style != null && chk_do_normal_score_ != null)
             {
                 // The flag lives in the style's data_distribution, not in the style itself, so the
                 // distribution's address is passed.
-                chk_do_normal_score_.Checked = distribution_get_do_normal_score(&style->data_distribution);
+                chk_do_normal_score_.Checked = Module1.distribution_get_do_normal_score(&style->data_distribution);
             }
         }
 
         public unsafe void apply(Identifyable* ident)
         {
-            InterpolateStyle* style = ptr_interpolate_style(ident);
+            InterpolateStyle* style = Module1.ptr_interpolate_style(ident);
             if (style != null)
             {
                 // Skipping a disabled checkbox keeps the stored distribution flag unchanged.
                 if (chk_do_normal_score_ != null && chk_do_normal_score_.Enabled)
                 {
-                    distribution_set_do_normal_score(&style->data_distribution, chk_do_normal_score_.Checked);
+                    Module1.distribution_set_do_normal_score(&style->data_distribution, chk_do_normal_score_.Checked);
                 }
             }
         }

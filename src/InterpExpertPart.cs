@@ -278,6 +278,18 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Each second while the panel is visible the cross-validation property list is redrawn,
+        /// so renamed properties show their current names.
+        /// </summary>
+        private void onTimedEvent(object sender, EventArgs e)
+        {
+            using (UiBaseControls_NS.UiUserControl.DisableEventScope ds = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                cb_bcv_property_list_.rebuild();
+            }
+        }
+
+        /// <summary>
         /// This only stores the method. The controls reflect it after the next updateDependencies
         /// call.
         /// </summary>

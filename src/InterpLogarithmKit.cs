@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Emerge.Data;
-using static Emerge.Data.NativeFunctions;
 
 namespace USP_NS
 {
@@ -38,20 +37,20 @@ namespace USP_NS
         public unsafe void reset(Identifyable* ident)
         {
             // A null style leaves the checkbox as it was.
-            InterpolateStyle* style = ptr_interpolate_style(ident);
+            InterpolateStyle* style = Module1.ptr_interpolate_style(ident);
             if (style != null && chk_logarithmic_ != null)
-                chk_logarithmic_.Checked = interpolate_style_get_logarithmic(style);
+                chk_logarithmic_.Checked = Module1.interpolate_style_get_logarithmic(style);
         }
 
         public unsafe void apply(Identifyable* ident)
         {
-            InterpolateStyle* style = ptr_interpolate_style(ident);
+            InterpolateStyle* style = Module1.ptr_interpolate_style(ident);
             if (style != null)
             {
                 // A disabled checkbox is not written back, so the stored flag keeps its previous
                 // value.
                 if (chk_logarithmic_ != null && chk_logarithmic_.Enabled)
-                    interpolate_style_set_logarithmic(style, chk_logarithmic_.Checked);
+                    Module1.interpolate_style_set_logarithmic(style, chk_logarithmic_.Checked);
             }
         }
 

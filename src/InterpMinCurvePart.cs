@@ -9,6 +9,19 @@ namespace USP_NS
 			return this.btn_reset_;
 		}
 		
+		/// <summary>
+		/// The minimum-curvature settings are edited in a dialog of the host; on this part the
+		/// press only counts as an edit and refreshes the dependent controls.
+		/// </summary>
+		protected void onMinCurvatureSettings(object sender, EventArgs e)
+		{
+			using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				updateDependencies();
+			}
+		}
+		
 		public InterpMinCurvePart()
 			: base()
 		{

@@ -27,6 +27,72 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// The values of the page's input points (their attribute values); false when there are
+        /// none.
+        /// </summary>
+        private unsafe bool getInputValues(out double min, out double max, out double mean, out double std)
+        {
+            min = max = mean = std = 0;
+            MsuExecutePage page = getPage() as MsuExecutePage;
+            NamedSubject* input = page == null ? null : page.getInput();
+            PointsSubject* points = Module1.toPointsSubject(input != null ? (Identifyable*)((byte*)input + 4) : null);
+            PointsAttrSubject* attr = points == null ? null : Module1.getAttributes(points);
+            int n = attr == null ? 0 : (int)attr->values_.size();
+            if (n == 0)
+                return false;
+            double sum = 0, sum2 = 0;
+            min = double.MaxValue;
+            max = -double.MaxValue;
+            for (int i = 0; i < n; i++)
+            {
+                double v = attr->values_[i];
+                min = Math.Min(min, v);
+                max = Math.Max(max, v);
+                sum += v;
+                sum2 += v * v;
+            }
+            mean = sum / n;
+            std = Math.Sqrt(Math.Max(0, sum2 / n - mean * mean));
+            return true;
+        }
+
+        /// <summary>
+        /// Takes the truncation limits from the input values, as absolute values.
+        /// </summary>
+        protected void onLimitsGet(object sender, EventArgs e)
+        {
+            using( new UiBaseControls_NS.UiUserControl.DisableEventScope( this ))
+            {
+                onEvent();
+                double min, max, mean, std;
+                if (!getInputValues(out min, out max, out mean, out std))
+                    return;
+                cb_min_mode_.setValue(1);
+                cb_max_mode_.setValue(1);
+                ed_min_.setValue(min);
+                ed_max_.setValue(max);
+                updateDependencies();
+            }
+        }
+
+        /// <summary>
+        /// Takes the normal distribution's mean and standard deviation from the input values.
+        /// </summary>
+        protected void onDistGet(object sender, EventArgs e)
+        {
+            using( new UiBaseControls_NS.UiUserControl.DisableEventScope( this ))
+            {
+                onEvent();
+                double min, max, mean, std;
+                if (!getInputValues(out min, out max, out mean, out std))
+                    return;
+                ed_mean_.setValue(mean);
+                ed_std_.setValue(std);
+                updateDependencies();
+            }
+        }
+
         public override void onInitialize()
         {
             using( new UiBaseControls_NS.UiUserControl.DisableEventScope( this ))

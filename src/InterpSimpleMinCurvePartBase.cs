@@ -63,6 +63,19 @@ internal partial class InterpSimpleMinCurvePartBase : GeneralInterpPart
 	    return null;
     }
 
+    /// <summary>
+    /// The minimum-curvature settings are edited in a dialog of the host; on this part the press
+    /// only counts as an edit and refreshes the dependent controls.
+    /// </summary>
+    protected void onMinCurvatureSettings(object sender, System.EventArgs e)
+    {
+        using (new UiUserControl.DisableEventScope(this))
+        {
+            onEvent();
+            updateDependencies();
+        }
+    }
+
     public override void onInitialize()
     {
         base.onInitialize();

@@ -151,6 +151,51 @@ internal class InterpTrendsPart : InterpTrendsPart_Design
 			}
 		}
 	}
+	protected void onEditFunction(Object sender, EventArgs e) {
+		using (UiUserControl.DisableEventScope scope = UiUserControl.getDisableEventScope(this)) {
+			base.onEvent();
+
+			// An empty drop site takes the host's selected function first.
+			if (!drop_drop_function_.hasSubject())
+				drop_drop_function_.setSelectedSubject();
+			updateDependencies();
+		}
+	}
+
+	/// <summary>
+	/// Keeps the style (style_ holds its address, the handle less 4) and shows which trends it
+	/// uses.
+	/// </summary>
+	public override unsafe void resetStyle(int style) {
+		Module1.eeg(style);
+		Module1.embRelease(style_);
+		*(int*)style_ = style != 0 ? style - 4 : 0;
+
+		Interpolate3Style* i3s_style = Module1.getInterpolate3Style(style);
+		if (i3s_style == null)
+			return;
+		chk_use_property_.Checked = Module1.getStyleFlag(i3s_style, "trend_property");
+		chk_use_surface_.Checked = Module1.getStyleFlag(i3s_style, "trend_surface");
+		chk_use_function_.Checked = Module1.getStyleFlag(i3s_style, "trend_function");
+		chk_use_depth_.Checked = Module1.getStyleFlag(i3s_style, "trend_depth");
+		chk_scale_trends_.Checked = Module1.getStyleFlag(i3s_style, "trend_scale");
+		chk_property_log_.Checked = Module1.getStyleFlag(i3s_style, "trend_property_log");
+	}
+
+	public override unsafe bool apply(int style) {
+		Interpolate3Style* i3s_style = Module1.getInterpolate3Style(style);
+		if (i3s_style != null) {
+			// Only boxes that are active count, as in updateDependencies.
+			Module1.setStyleFlag(i3s_style, "trend_property", ClrDialogHelper.isActive(chk_use_property_) && chk_use_property_.Checked);
+			Module1.setStyleFlag(i3s_style, "trend_surface", ClrDialogHelper.isActive(chk_use_surface_) && chk_use_surface_.Checked);
+			Module1.setStyleFlag(i3s_style, "trend_function", ClrDialogHelper.isActive(chk_use_function_) && chk_use_function_.Checked);
+			Module1.setStyleFlag(i3s_style, "trend_depth", ClrDialogHelper.isActive(chk_use_depth_) && chk_use_depth_.Checked);
+			Module1.setStyleFlag(i3s_style, "trend_scale", ClrDialogHelper.isActive(chk_scale_trends_) && chk_scale_trends_.Checked);
+			Module1.setStyleFlag(i3s_style, "trend_property_log", chk_property_log_.Checked);
+		}
+		return base.apply(style);
+	}
+
 	#region *** Events handling and testing ***
 	/// <summary>
 	/// Each trend check box reruns onUpdateDependencies on click, so the enabled states follow
@@ -230,7 +275,7 @@ internal class InterpTrendsPart : InterpTrendsPart_Design
 	/// The base reset runs first. Then the two dataset values reached through the native block are
 	/// set to the null string. Nothing is assigned when embDeref returns zero.
 	/// </summary>
-	public override void onReset()
+	public override unsafe void onReset()
   {
 		base.onReset();
 		IntPtr trend_struct;

@@ -42,6 +42,25 @@ internal class InterpUserGeometryPart : InterpUserGeometryPart_Design
 	#endregion
 
 	#region *** Handlers ***
+	/// <summary>
+	/// Writes the geometry of the model's grid (origin, increments, rotation, dimensions) into
+	/// ed_edit_, one value a line, for the user's algorithm; without a grid the text is cleared.
+	/// </summary>
+	protected unsafe void onCalculate(Object sender, EventArgs e) {
+		using (UiUserControl.DisableEventScope scope = UiUserControl.getDisableEventScope(this)) {
+			base.onEvent();
+
+			PillarGridSubject* pg = getPillarGridSubject();
+			if (pg == null) {
+				ed_edit_.setString(string.Empty);
+				return;
+			}
+			RegRotGrid3 g = Module1.efv(pg)->grid;
+			ed_edit_.setString(string.Join(Environment.NewLine, new string[] {
+				"x0 " + g.x0, "y0 " + g.y0, "z0 " + g.z0, "di " + g.di, "dj " + g.dj, "dk " + g.diff,
+				"rotation " + g.rotation, "ni " + g.ni, "nj " + g.nj, "nk " + g.nk }));
+		}
+	}
 
 	#endregion
 

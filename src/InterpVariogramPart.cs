@@ -131,6 +131,55 @@ namespace USP_NS
             }
         }
         
+        /// <summary>
+        /// The variogram is fetched or made in a window of the host; on this part the press only
+        /// counts as an edit and refreshes the dependent controls.
+        /// </summary>
+        protected void onGetVariogram(Object sender, EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                onEvent();
+                updateDependencies();
+            }
+        }
+
+        protected void onMakeVariogram(Object sender, EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                onEvent();
+                updateDependencies();
+            }
+        }
+
+        /// <summary>
+        /// Asks for a new output property: its box is ticked, and the run creates the property.
+        /// </summary>
+        protected void onCreateLvaCorr(Object sender, EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                onEvent();
+                CheckBox chk = getChkUseLvaCorrOutput();
+                if (chk != null)
+                    chk.Checked = true;
+                updateDependencies();
+            }
+        }
+
+        protected void onCreateVariance(Object sender, EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                onEvent();
+                CheckBox chk = getChkUseVarianceOutput();
+                if (chk != null)
+                    chk.Checked = true;
+                updateDependencies();
+            }
+        }
+
         protected void onUseLVA(Object sender, EventArgs e)
         {
             using (DisableEventScope scope = new DisableEventScope(this))

@@ -326,6 +326,469 @@ namespace USP_NS
 			return (getMethod() == geoEnums.GlobalInterpType.GIT_MPS_FILTERSIM);
 		}
 		//++
+		private bool IsInterpTrendsPartActive()
+		{
+			// Trends apply to the methods that estimate around a mean: the kriging methods and
+			// the Gaussian simulations.
+			switch(getMethod())
+			{
+			case geoEnums.GlobalInterpType.GIT_FIND:
+			case geoEnums.GlobalInterpType.GIT_KRIGING:
+			case geoEnums.GlobalInterpType.GIT_GSLIB_KRIGING:
+			case geoEnums.GlobalInterpType.GIT_SGSIM:
+			case geoEnums.GlobalInterpType.GIT_GRF:
+				return true;
+			default:
+				return false;
+			}
+		}
+		// ================================================================================
+		// STYLE: the modeling style, its zone and code styles, and the tab parts
+		// ================================================================================
+		private bool	is_discrete_;
+		//++
+		/// <summary>
+		/// Gives the panel the modeling style it edits (held by its Shared part, style + 4). An
+		/// initialized panel reloads at once unless a delayed reset is running.
+		/// </summary>
+		public unsafe void setStyle(ModelingStyle* style)
+		{
+			Shared*	shared_ptr = style != null ? (Shared*)((byte*)style + 4) : null;
+
+			Module1.addReference(shared_ptr);
+			Module1.releaseReference(*(int*)style_);
+			*(int*)style_ = (int)shared_ptr;
+
+			if(is_delayed_reset_ == false && isInitialized() == true)
+				reset();
+		}
+		//++
+		public unsafe override void reset()
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				prev_zone_		= null;
+				use_prev_zone_	= false;
+				prev_code_		= Int32.MaxValue;
+				use_prev_code_	= false;
+
+				// Until the page gives a style, the panel edits the process's own one.
+				if(getStyle() == null)
+				{
+					ProcessSubject*	process = getProcess();
+					Shared*			shared_ptr = process != null ? (Shared*)((byte*)Module1.getModelingStyleEx(process, true) + 4) : null;
+
+					Module1.addReference(shared_ptr);
+					*(int*)style_ = (int)shared_ptr;
+				}
+
+				resetZoneList();
+				resetFaciesList();
+				resetSelectedZone();
+				updateDependencies();
+			}
+		}
+		//++
+		/// <summary>
+		/// Writes the panel into the selected zone's (and code's) style and the zone choice into
+		/// the modeling style.
+		/// </summary>
+		public unsafe override bool apply()
+		{
+			ModelingStyle*	mstyle = getStyle();
+
+			if(mstyle != null)
+				Module1.setUseZones(mstyle, useZones());
+
+			applySelectedZone();
+
+			return base.apply();
+		}
+		//++
+		protected unsafe PillarGridSubject* getActivePillarGrid()
+		{
+			return getPillarGridSubject();
+		}
+		//++
+		protected unsafe ZoneSubject* getActiveZone()
+		{
+			// Without zones every zone is edited through the first one.
+			int	index = useZones() == true ? cb_zone_list_.getSelected() : 0;
+
+			return (ZoneSubject*) cb_zone_list_.getZoneAt(index);
+		}
+		//++
+		/// <summary>
+		/// The style of the zone in the modeling style (by the zone's place in the zone list; a
+		/// null zone is the first), or null without a modeling style.
+		/// </summary>
+		protected unsafe Interpolate3Style* getZoneStyleAt(ZoneSubject* zone)
+		{
+			int	index = 0;
+			int	i;
+
+			for(i=0; i<cb_zone_list_.getSize(); ++i)
+			{
+				if(zone != null && cb_zone_list_.getZoneAt(i) == zone)
+					index = i;
+			}
+
+			return Module1.getZoneStyle(getStyle(), index);
+		}
+		//++
+		/// <summary>
+		/// The handle (Shared part) the tab parts get for a style.
+		/// </summary>
+		private static unsafe int toHandle(Interpolate3Style* style)
+		{
+			return style != null ? (int)style + 4 : 0;
+		}
+		//++
+		protected unsafe void resetZoneList()
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				cb_zone_list_.getList().reset();
+
+				PillarGridSubject*	pg = getActivePillarGrid();
+				ZoneFolder*			folder = pg != null ? pg->getZoneFolder() : null;
+				int					count = folder != null ? folder->count_ : 0;
+				int					i;
+
+				for(i=0; i<count; ++i)
+				{
+					ZoneSubject*	zone = folder->getZone(i);
+					string			name = new string(Module1.getName((NamedSubject*)zone));
+
+					cb_zone_list_.getList().addSubject(name.Length != 0 ? name : (i+1).ToString(), null, zone, null);
+				}
+
+				max_zone_index_ = count - 1;
+
+				ModelingStyle*	mstyle = getStyle();
+
+				chk_use_zones_.setBool(count > 1 && mstyle != null && Module1.useZones(mstyle));
+				chk_use_zones_.Enabled = count > 1;
+				cb_zone_list_.setSelected(count > 0 ? 0 : -1);
+			}
+		}
+		//++
+		/// <summary>
+		/// Lists the discrete properties of the grid, the facies the codes can come from.
+		/// </summary>
+		protected unsafe void resetFaciesList()
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				cb_facies_list_.getList().reset();
+
+				PillarGridSubject*	pg = getActivePillarGrid();
+				PropertyFolder*		folder = pg != null ? pg->getPropertyFolder() : null;
+				int					id;
+
+				for(id=1; folder != null && id<=folder->count_; ++id)
+				{
+					PropertySubject*	property = Module1.getPropertyById(folder, id);
+
+					if(property != null && Module1.isDiscreteProperty(property) == true)
+					{
+						cb_facies_list_.getList().addSubject(new string(Module1.getName((NamedSubject*)property)),
+							null, property, &property->identifyable_.kid_);
+					}
+				}
+
+				cb_facies_list_.setSelected(cb_facies_list_.getSize() > 0 ? 0 : -1);
+			}
+		}
+		//++
+		/// <summary>
+		/// Lists the codes the zone has of the selected facies property, and selects the code the
+		/// zone style keeps.
+		/// </summary>
+		protected unsafe void resetCodeList(Interpolate3Style* zone_style)
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				cb_facies_code_.getList().reset();
+
+				PropertySubject*	prop_sbj = getFaciesSubject();
+				PillarGridSubject*	pg_sbj = getActivePillarGrid();
+
+				if(zone_style == null || prop_sbj == null || pg_sbj == null)
+					return;
+
+				BoolVector*	sel_codes = Module1.getSelectedCodes(zone_style, Module1.getIdentity(&prop_sbj->identifyable_), Module1.getGrid((BaseGridSubject*)pg_sbj, true));
+				int			i;
+
+				for(i=0; i<Module1.boolVectorSize(sel_codes); ++i)
+				{
+					if(*(byte*)Module1.boolVectorAt(sel_codes, (uint)i) != 0)
+						cb_facies_code_.getList().addEnum(new string(Module1.getColorTableName(null, i)), null, (uint)i);
+				}
+
+				int	index = Module1.getCodeIndex(zone_style);
+
+				cb_facies_code_.setSelected(index >= 0 && index < cb_facies_code_.getSize() ? index : 0);
+			}
+		}
+		//++
+		/// <summary>
+		/// Loads the active zone's style into the panel and remembers the zone, so the panel is
+		/// written back to it before another zone is loaded.
+		/// </summary>
+		protected unsafe void resetSelectedZone()
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				prev_zone_		= getActiveZone();
+				use_prev_zone_	= true;
+
+				Interpolate3Style*	style = getActiveZoneStyle();
+
+				if(style != null)
+				{
+					btn_leave_unchanged_.setBool(Module1.doModeling(style) == false);
+					chk_together_.Checked = (Module1.isIndependent(style) == false);
+					chk_use_codes_.setBool(canUseCodes() == true && Module1.useCodes(&style->zns_facies_distrib_styles_));
+
+					int	i;
+					for(i=0; i<cb_facies_list_.getSize(); ++i)
+					{
+						cb_facies_list_.setSelected(i);
+						if(Module1.tagsDiffer((KidTag*)cb_facies_list_.getList().getKidTag(), &style->zns_facies_distrib_styles_.facies_tag_) == false)
+							break;
+					}
+					if(i == cb_facies_list_.getSize())
+						cb_facies_list_.setSelected(cb_facies_list_.getSize() > 0 ? 0 : -1);
+				}
+
+				resetMethod();
+				resetCodeList(style);
+				resetSelectedCode();
+			}
+		}
+		//++
+		/// <summary>
+		/// Loads the active style (the code's, or the zone's) into the method, the data-analysis
+		/// toggles and the tab parts, and remembers the code.
+		/// </summary>
+		protected unsafe void resetSelectedCode()
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				prev_code_		= getActiveCode();
+				use_prev_code_	= true;
+
+				Interpolate3Style*	style = getActiveStyle();
+
+				if(style == null)
+					return;
+
+				if(cb_method_.getList().getIndex(style->method_) != Int32.MaxValue)
+					cb_method_.getList().setEnum((uint) style->method_);
+				else
+					cb_method_.setSelected(cb_method_.getSize() > 0 ? 0 : -1);
+
+				chk_use_dan_trans_.setBool(Module1.getStyleFlag(style, "use_dan_trans"));
+				chk_use_dan_variogram_.setBool(Module1.getStyleFlag(style, "use_dan_variogram"));
+				chk_use_dan_fractions_.setBool(Module1.getStyleFlag(style, "use_dan_fractions"));
+				chk_use_dan_vertical_.setBool(Module1.getStyleFlag(style, "use_dan_vertical"));
+
+				tabs_.updateIsActive();
+				onUseDanVariogram(this, EventArgs.Empty);
+
+				int	i;
+				for(i=0; i<tabs_.getNoRealControls(); ++i)
+				{
+					GeneralInterpPart	part = tabs_.getPartAt(i) as GeneralInterpPart;
+
+					if(part != null && part.isInitialized() == true)
+						part.resetStyle(toHandle(style));
+				}
+			}
+		}
+		//++
+		/// <summary>
+		/// Writes the panel into the style of the code in the zone style (the zone style itself
+		/// when code is Int32.MaxValue): method, data-analysis toggles and the active tab parts.
+		/// </summary>
+		protected unsafe void applyCode(Interpolate3Style* zone_style, int code)
+		{
+			Interpolate3Style*	style = (code == Int32.MaxValue) ? zone_style : Module1.getCodeStyle(zone_style, code, true);
+
+			if(style == null)
+				return;
+
+			if(cb_method_.getSelected() >= 0)
+				style->method_ = (int) getMethod();
+
+			Module1.setStyleFlag(style, "use_dan_trans", chk_use_dan_trans_.getBool());
+			Module1.setStyleFlag(style, "use_dan_variogram", chk_use_dan_variogram_.getBool());
+			Module1.setStyleFlag(style, "use_dan_fractions", chk_use_dan_fractions_.getBool());
+			Module1.setStyleFlag(style, "use_dan_vertical", chk_use_dan_vertical_.getBool());
+
+			int	i;
+			for(i=0; i<tabs_.getNoRealControls(); ++i)
+			{
+				GeneralInterpPart	part = tabs_.getPartAt(i) as GeneralInterpPart;
+
+				if(part != null && part.isInitialized() == true && tabs_.isEnabledRealAt(i) == true)
+					part.apply(toHandle(style));
+			}
+		}
+		//++
+		/// <summary>
+		/// Selects the zone at index (-1 or past the end: the last) after writing the panel into
+		/// the zone shown, and loads it.
+		/// </summary>
+		protected void setActiveZoneIndex(int index)
+		{
+			int	size = cb_zone_list_.getSize();
+
+			if(size == 0)
+				return;
+
+			cb_zone_list_.setSelected((index < 0 || index >= size) ? size-1 : index);
+			doZoneList();
+		}
+		//++
+		protected void setActiveCodeIndex(int index)
+		{
+			int	size = cb_facies_code_.getSize();
+
+			if(size == 0)
+				return;
+
+			cb_facies_code_.setSelected((index < 0 || index >= size) ? size-1 : index);
+			applyPrevCode();
+			resetSelectedCode();
+		}
+		//++
+		/// <summary>
+		/// A locked zone needs nothing; otherwise a method is chosen and the active tab parts
+		/// accept their settings.
+		/// </summary>
+		protected bool isSelectedZoneOk()
+		{
+			if(btn_leave_unchanged_.getBool() == true)
+				return true;
+
+			if(cb_method_.getSelected() < 0)
+				return false;
+
+			int	i;
+			for(i=0; i<tabs_.getNoRealControls(); ++i)
+			{
+				UiPart	part = tabs_.getPartAt(i);
+
+				if(part.isInitialized() == true && tabs_.isEnabledRealAt(i) == true && part.isValid() == false)
+				{
+					tabs_.ActiveTab = (UiTabPage) part.Parent;
+					return false;
+				}
+			}
+
+			return true;
+		}
+		//++
+		/// <summary>
+		/// A tab part, once initialized, reads the active style and updates its controls.
+		/// </summary>
+		protected new unsafe void onPartPostInit(object sender, PartPostInitEventArgs e)
+		{
+			GeneralInterpPart	part = e.getPart() as GeneralInterpPart;
+
+			if(part == null)
+				return;
+
+			part.initializePart();
+			part.resetStyle(toHandle(getActiveStyle()));
+			part.updateDependencies();
+		}
+		//++
+		protected unsafe void onZoneCopy(object sender, System.EventArgs e)
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+
+				// The panel is written first, so the copy holds what is shown.
+				applySelectedZone();
+				setCopyZoneStyle(getActiveZoneStyle());
+				updateZoneButtonsDependencies();
+			}
+		}
+		//++
+		protected unsafe void onZoneReset(object sender, System.EventArgs e)
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+
+				Module1.resetInterpolate3Style(getActiveZoneStyle());
+				resetSelectedZone();
+				updateDependencies();
+			}
+		}
+		//++
+		protected unsafe void onZoneResetAll(object sender, System.EventArgs e)
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+
+				ModelingStyle*	mstyle = getStyle();
+				int				i;
+
+				for(i=0; mstyle != null && i<mstyle->ss_styles_.Size(); ++i)
+					Module1.resetInterpolate3Style(Module1.getStyleAt(&(mstyle->ss_styles_), i));
+
+				resetSelectedZone();
+				updateDependencies();
+			}
+		}
+		//++
+		protected unsafe void onCodeCopy(object sender, System.EventArgs e)
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+
+				applySelectedCode();
+				setCopyCodeStyle(getActiveCodeStyle());
+				updateCodeButtonsDependencies();
+			}
+		}
+		//++
+		protected unsafe void onCodeReset(object sender, System.EventArgs e)
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+
+				Module1.resetInterpolate3Style(getActiveCodeStyle());
+				resetSelectedCode();
+				updateDependencies();
+			}
+		}
+		//++
+		protected unsafe void onCodeResetAll(object sender, System.EventArgs e)
+		{
+			using(UiUserControl.DisableEventScope	scope = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+
+				Interpolate3Style*	zone_style = getActiveZoneStyle();
+				int					i;
+
+				for(i=0; zone_style != null && i<cb_facies_code_.getSize(); ++i)
+					Module1.resetInterpolate3Style(Module1.getCodeStyle(zone_style, (int) cb_facies_code_.getList().getEnumAt(i), false));
+
+				resetSelectedCode();
+				updateDependencies();
+			}
+		}
+		//++
 		protected unsafe Interpolate3Style* getActiveStyle()
 		{
 			// With codes on, edits go to the style of the selected code inside the active zone.
@@ -333,7 +796,7 @@ namespace USP_NS
 			return useCodes() == true ? getActiveCodeStyle() : getActiveZoneStyle();
 		}
 		//++
-		protected unsafe Interpolate3Style* getActiveZoneStyle()
+		internal new unsafe Interpolate3Style* getActiveZoneStyle()
 		{
 			ZoneSubject*	zone = getActiveZone();
 
@@ -1247,6 +1710,7 @@ namespace USP_NS
 				resetMethod();
 				resetZoneList();
 				resetFaciesList();
+				reset();
 
 				tabs_.setInvisibleWhenDisable(true);
 
@@ -1829,10 +2293,16 @@ namespace USP_NS
 		//++
 		public void startDelayedZoneReset()
 		{
+			is_delayed_reset_ = true;
 		}
 		//++
 		public void endDelayedZoneReset ()
 		{
+			// The reset held back while the delay ran is done now.
+			is_delayed_reset_ = false;
+
+			if(isInitialized() == true)
+				reset();
 		}
 		//++
 		[return:MarshalAs(UnmanagedType.U1)]

@@ -169,6 +169,83 @@ namespace USP_NS
             this.updateNoVoxels();
         }
 
+        private void onDrop(object sender, EventArgs e)
+        {
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope((UiBaseControls_NS.UiUserControl) this))
+            {
+                this.onEvent();
+                this.drop_.setSelectedSubject();
+                this.updateDependencies();
+            }
+        }
+
+        /// <summary>
+        /// The pattern chosen in the list lends its settings to the process style; its identity
+        /// stays that of the process.
+        /// </summary>
+        private unsafe void copyStyleFromSelectedSubject()
+        {
+            MPFaciesPatternStyle* style = this.getStyle();
+            MPFaciesPatternStyle* from = Module1.getPatternStyle((NamedSubject*) this.subjectList_.getSubject());
+            if (style == null || from == null || style == from)
+            {
+                return;
+            }
+            Identifyable identifyable = style->identifyable_;
+            *style = *from;
+            style->identifyable_ = identifyable;
+        }
+
+        private unsafe void resetFromStyle()
+        {
+            MPFaciesPatternStyle* style = this.getStyle();
+            if (style == null)
+            {
+                return;
+            }
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope((UiBaseControls_NS.UiUserControl) this))
+            {
+                this.ni_.setValue(style->ni_);
+                this.nj_.setValue(style->nj_);
+                this.nk_.setValue(style->nk_);
+                this.ellipsoid_.Checked = style->ellipsoid_ != 0;
+                this.rectangular_.Checked = style->ellipsoid_ == 0;
+                this.n_multigrids_.setValue(style->n_multigrids_);
+                this.max_uninformed_.setValue(style->max_uninformed_);
+            }
+            this.updateNoVoxels();
+        }
+
+        /// <summary>
+        /// Shows how many voxels the search template of the entered size and shape holds.
+        /// </summary>
+        private void updateNoVoxels()
+        {
+            this.nvoxels_.Text = Module1.CountSearchVoxels(this.ni_.getInt(), this.nj_.getInt(), this.nk_.getInt(), this.ellipsoid_.Checked).ToString();
+        }
+
+        public override void reset()
+        {
+            base.reset();
+            this.resetFromStyle();
+            this.updateSubjectList();
+        }
+
+        public override unsafe bool apply()
+        {
+            MPFaciesPatternStyle* style = this.getStyle();
+            if (style != null)
+            {
+                style->ni_ = this.ni_.getInt();
+                style->nj_ = this.nj_.getInt();
+                style->nk_ = this.nk_.getInt();
+                style->ellipsoid_ = (byte) (this.ellipsoid_.Checked ? 1 : 0);
+                style->n_multigrids_ = this.n_multigrids_.getInt();
+                style->max_uninformed_ = this.max_uninformed_.getInt();
+            }
+            return base.apply();
+        }
+
         private void updateSubjectList()
         {
             // The scope is disposed even if a step throws, so the dialog never stays in its

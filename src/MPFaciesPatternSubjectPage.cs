@@ -94,12 +94,12 @@ namespace USP_NS
 
         NamedSubject* nn = (NamedSubject*)cb_list_.getList().getSubject();
 
-        ProcessUnitHead* head = Processconnect.getController(nn);
+        ProcessUnitHead* head = Module1.getController(nn);
         
         if (head == null)
           return;
 
-        ColorTableStyle* new_style = Processconnect.getStyle(head);
+        ColorTableStyle* new_style = Module1.getStyle(head);
 
         if (new_style == null)
           return;
@@ -108,12 +108,12 @@ namespace USP_NS
         // to a processed template, orig_style stays null.
         NamedSubject* named = parent->find(mop->getTemplateId());
         
-        TemplateSubject* tmp = ClrShapeHelper.getProcessedTemplate(named);
+        TemplateSubject* tmp = Module1.getProcessedTemplate(named);
         
         ColorTableStyle* orig_style = null;
         
         if (tmp != null)
-          orig_style = Processconnect.getStyle(tmp);
+          orig_style = Module1.getStyle(tmp);
 
         // The selected entry's style becomes the new target, and the pattern's stored from-codes,
         // frequencies and to-codes are mapped onto it.

@@ -51,6 +51,32 @@ namespace USP_NS
 				}
 			}
 		}
+		/// <summary>
+		/// One row per facies of the training image (from-codes with their frequencies): the code
+		/// it maps to in the new template, its colour and name, the frequency, then the original
+		/// code with the colour and name of the original template (when there is one).
+		/// </summary>
+		public unsafe void reset(ColorTableStyle* style, IntVector* from, DoubleVector* frequency, ColorTableStyle* orig_style, IntVector* to)
+		{
+			int rows = from != null ? (int)from->size() : 0;
+			this.clear();
+			this.setColCount(this.ITEM_ORIG_NAME);
+			this.setNoRows(rows);
+			for (int i = 0; i < rows; i++)
+			{
+				int row = i + 1;
+				int orig_code = *from->at((uint)i);
+				int code = to != null && i < (int)to->size() ? *to->at((uint)i) : orig_code;
+				this.makeColor(row, this.ITEM_COLOR, null);
+				this.makeColor(row, this.ITEM_ORIG_COLOR, null);
+				this.makeLabel(row, this.ITEM_FACIES, code.ToString());
+				this.makeLabel(row, this.ITEM_NAME, new string(Module1.getColorTableName(style, code)));
+				this.makeDouble(row, this.ITEM_VALUE, null);
+				this.setDouble(row, this.ITEM_VALUE, frequency != null && i < (int)frequency->size() ? *frequency->at((uint)i) : 0.0);
+				this.makeLabel(row, this.ITEM_ORIG_FACIES, orig_code.ToString());
+				this.makeLabel(row, this.ITEM_ORIG_NAME, orig_style != null ? new string(Module1.getColorTableName(orig_style, orig_code)) : "");
+			}
+		}
 		[DebuggerStepThrough]
 		private void DisposeComponents()
 		{

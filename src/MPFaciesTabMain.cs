@@ -155,6 +155,15 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// The facies template of the property being modelled.
+        /// </summary>
+        private unsafe TemplateSubject* getTemplateSubject()
+        {
+            PropertySubject* property = property_subject_;
+            return property != null ? Module1.getTemplate((NamedSubject*)property) : null;
+        }
+
         private void onIgnoreValues(object sender, System.EventArgs e)
         {
             // Only the ignore flag is passed on; the rows are not rebuilt.

@@ -23,6 +23,94 @@ namespace USP_NS {
          return;
       }
       
+      public MPFaciesTableMain()
+      {
+         // Fixed column positions; the facies groups of three start after ITEM_FACIES.
+         ITEM_0 = 0;
+         ITEM_COLOR = 1;
+         ITEM_NAME = 2;
+         ITEM_ACTIVE = 3;
+         ITEM_DROP = 4;
+         ITEM_SUBJECT = 5;
+         ITEM_SUM = 6;
+         ITEM_FACIES = 7;
+         
+         canDeleteRows(false);
+         canDeleteCols(false);
+      }
+      
+      /// <summary>
+      /// An active row needs the subject dropped into it; an empty table passes.
+      /// </summary>
+      public unsafe bool
+      isOk()
+      {
+         for (int row = 1; row <= base.getNoRows(); ++row) {
+            if (base.getBool(row, ITEM_ACTIVE) && base.getSubject(row, ITEM_SUBJECT) == null) {
+               return false;
+            } /* fi */
+         } /* next row */
+         
+         return true;
+      }
+      
+      /// <summary>
+      /// Rebuilds the table: one row per region code of the region property (one row for the
+      /// whole zone without one) and, per facies of the template, a group of three columns headed
+      /// by the facies name, holding the subject's value and the user's value. style is the handle
+      /// of the zone style the rows belong to (0 for none).
+      /// </summary>
+      public unsafe void
+      reset(int style, TemplateSubject* template_subject, PropertySubject* region_property)
+      {
+         ColorTableStyle* facies = Module1.getStyle(template_subject);
+         ColorTableStyle* regions = region_property != null ?
+            Module1.getStyle(Module1.getTemplate((NamedSubject*)region_property)) : null;
+         int no_facies = Module1.getColorTableSize(facies);
+         int no_rows = regions != null ? Module1.getColorTableSize(regions) : 1;
+         
+         base.clear();
+         base.setColCount(getCol(no_facies) - 2);
+         base.setNoRows(no_rows);
+         for (int item = 0; item < no_facies; ++item) {
+            base.makeHeader(0, getCol(item) - 1, new string(Module1.getColorTableName(facies, Module1.getColorTableCode(facies, item))), null);
+         } /* next item */
+         
+         for (int row = 1; row <= no_rows; ++row) {
+            int code = regions != null ? Module1.getColorTableCode(regions, row - 1) : int.MaxValue;
+            base.makeLabel(row, ITEM_0, regions != null ? code.ToString() : "");
+            base.makeColor(row, ITEM_COLOR, null);
+            base.makeLabel(row, ITEM_NAME, regions != null ? new string(Module1.getColorTableName(regions, code)) : "");
+            base.makeBool(row, ITEM_ACTIVE, null, null);
+            base.makeButtonGet(row, ITEM_DROP, null);
+            base.makeUniqueTag(row, ITEM_SUBJECT, null);
+            base.makeStatus(row, ITEM_SUM);
+            for (int item = 0; item < no_facies; ++item) {
+               base.makeEmpty(row, getCol(item) - 1, getCol(item) - 1);
+               base.makeDouble(row, getCol(item), null);
+               base.makeDouble(row, getCol(item) + 1, null);
+            } /* next item */
+            
+            updateSum(row);
+         } /* next row */
+         
+         return;
+      }
+      
+      /// <summary>
+      /// The get button of a row takes the selected subject.
+      /// </summary>
+      public override void
+      onClickedButtonRowCol(int row, int col)
+      {
+         base.onClickedButtonRowCol(row, col);
+         if (row != 0 && col == ITEM_DROP) {
+            base.setDropIconFromSelected(row, ITEM_SUBJECT);
+         } /* fi */
+         
+         return;
+      }
+      
       public override void
       onModifyCell(int row, int col)
       {

@@ -11,8 +11,8 @@ namespace USP_NS
     /// <derived class="McoHintsPage_Design"/>
     class McoHintsPage : McoHintsPage_Design
     {
-        [System.Runtime.InteropServices.DllImport("UspApplication.dll")]
-        private static extern uint EPCL_get_color();
+        // The host application's colour of the process steps, through the engine.
+        private static uint EPCL_get_color() { return Module1.EPCL_get_color(); }
 
         public McoHintsPage()
         {

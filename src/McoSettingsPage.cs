@@ -1,6 +1,7 @@
 using System;
 using UiCommands_NS;
 using UiRoot_NS.SessionData;
+using geoEnumExtension = Module1;
 
 namespace USP_NS
 {
@@ -74,19 +75,162 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// Copies the given style into the page's working copy; a null style leaves everything
+        /// Copies the page's working copy into the given style; a null style leaves everything
         /// unchanged.
         /// </summary>
         private unsafe void applyStyle(MakeContactsStyle* style)
         {
             if (style == null)
                 return;
-            // The contact being edited is written back before copying, so edits in the controls
-            // are not lost when the style copy is overwritten.
+            // The contact being edited is written back to the working copy first, so edits in the
+            // controls reach the style.
             localApplyContact(true, list_contacts_list_.getSelected());
             MakeContactsStyle* style_copy = getStyleCopy();
             if (style_copy != null)
                 MakeContactsStyle.copy(style, style_copy);
+        }
+
+        /// <summary>
+        /// Loads a style into the page: the working copy (made on first use) takes the style's
+        /// contacts, and the list and the selected contact's controls show them.
+        /// </summary>
+        private unsafe void resetStyle(MakeContactsStyle* style)
+        {
+            MakeContactsStyle* style_copy = getStyleCopy();
+            if (style_copy == null)
+            {
+                style_copy = Engine.alloc<MakeContactsStyle>();
+                style_copy_.op_Assign((Shared*)&style_copy->identifyable_);
+            }
+            if (style != null)
+                MakeContactsStyle.copy(style_copy, style);
+            resetContactsList(style_copy);
+        }
+
+        /// <summary>
+        /// Lists the contacts of the style, keeping the selected position where it still exists,
+        /// and loads the selected contact into the controls.
+        /// </summary>
+        private unsafe void resetContactsList(MakeContactsStyle* style)
+        {
+            int selected = list_contacts_list_.getSelected();
+            using (new DisableEventScope(this))
+            {
+                list_contacts_list_.getList().reset();
+                for (int i = 0; i < style->count(); i++)
+                    list_contacts_list_.getList().addEnum(new String(MakeContactsStyle.its(style, i)->getName()->CastToBase()), null, (uint)i);
+                list_contacts_list_.setSelected(Math.Min(selected, style->count() - 1));
+            }
+            prev_selection_ = list_contacts_list_.getSelected();
+            resetContactControls(prev_selection_, style);
+        }
+
+        /// <summary>
+        /// Writes the controls of contact i (name, type, equal flags and table) into the working
+        /// copy; with store_values the cell being edited is committed first.
+        /// </summary>
+        private unsafe void localApplyContact(bool store_values, int i)
+        {
+            MakeContactsStyle* style_copy = getStyleCopy();
+            AllZonesSegmentsContactStyle* acs_style = MakeContactsStyle.its(style_copy, i);
+            if (acs_style == null)
+                return;
+            if (store_values)
+                tbl_table_.storeValues();
+            acs_style->setName(ed_contact_name_.Text);
+            acs_style->setSet(cb_contact_type_.getInt());
+            acs_style->setEqualZones(chk_equal_zones_.Checked);
+            acs_style->setEqualSegments(chk_equal_segments_.Checked);
+            applyTable(i, style_copy);
+        }
+
+        /// <summary>The zones of the process's grid; a grid without zones counts as one.</summary>
+        private unsafe int getNoZones()
+        {
+            ZoneFolder* zones = Module1.itm(Module1.efy(Module1.getModelProcess((ProcessSubject*)getProcess())));
+            return zones == null || zones->count_ < 1 ? 1 : zones->count_;
+        }
+
+        /// <summary>The segments of the process; none counts as one.</summary>
+        private unsafe int getNoSegments()
+        {
+            KidTagVector segment_tags = default(KidTagVector);
+            int no_segments = findSegmentTags(&segment_tags) ? (int)segment_tags.size() : 0;
+            Vec.destroy(&segment_tags._Proxy);
+            return Math.Max(1, no_segments);
+        }
+
+        /// <summary>
+        /// Table columns: the zone name, then per segment (one for equal segments) three: the
+        /// surface flag, the button that gets the surface and the value (surface or constant).
+        /// </summary>
+        private unsafe void makeHeader(AllZonesSegmentsContactStyle* acs_style)
+        {
+            int no_groups = acs_style->isEqualSegments() ? 1 : getNoSegments();
+            tbl_table_.clearTable();
+            tbl_table_.setColCount(3 * no_groups);
+            tbl_table_.makeHeader(0, 0, "Zone", "Zone of the contact", first_field_width_);
+            for (int g = 0, col = 1; g < no_groups; g++, col += 3)
+            {
+                string segment = acs_style->isEqualSegments() ? "All segments" : "Segment " + (g + 1);
+                tbl_table_.makeHeader(0, col, "Surface", "Use a surface instead of a constant");
+                tbl_table_.makeHeader(0, col + 1, "", "Get the surface from the selected item");
+                tbl_table_.makeHeader(0, col + 2, segment, "Contact surface or constant", second_field_width_);
+            }
+        }
+
+        /// <summary>One row per zone (one for equal zones), with the cells the header lays out.</summary>
+        private unsafe void makeTable(AllZonesSegmentsContactStyle* acs_style)
+        {
+            int no_rows = acs_style->isEqualZones() ? 1 : getNoZones();
+            tbl_table_.setNoRows(no_rows);
+            for (int row = 1; row <= no_rows; row++)
+            {
+                tbl_table_.makeLabel(row, 0, acs_style->isEqualZones() ? "All zones" : "Zone " + row);
+                for (int col = 1; col + 2 <= tbl_table_.getNoCols(); col += 3)
+                {
+                    tbl_table_.makeBool(row, col, "", "Use a surface instead of a constant");
+                    tbl_table_.makeButtonGet(row, col + 1, "Get the surface from the selected item");
+                    tbl_table_.makeDouble(row, col + 2, "Contact surface or constant");
+                }
+            }
+        }
+
+        /// <summary>Fills the table cells from contact i of the style.</summary>
+        private unsafe void resetTable(int i, MakeContactsStyle* style)
+        {
+            AllZonesSegmentsContactStyle* acs_style = MakeContactsStyle.its(style, i);
+            if (acs_style == null)
+                return;
+            bool undo_state = tbl_table_.disableUndo();
+            for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                for (int g = 0, col = 1; col + 2 <= tbl_table_.getNoCols(); g++, col += 3)
+                {
+                    bool use_surface = acs_style->useSurface(row - 1, g);
+                    tbl_table_.setBool(row, col, use_surface);
+                    tbl_table_.setEnable(row, col + 1, use_surface);
+                    tbl_table_.setUniqueTag(row, col + 2, use_surface ? acs_style->getSurface(row - 1, g) : null);
+                    if (!use_surface)
+                        tbl_table_.setDouble(row, col + 2, acs_style->getConstant(row - 1, g));
+                }
+            tbl_table_.enableUndo(undo_state);
+        }
+
+        /// <summary>Writes the table cells into contact i of the style.</summary>
+        private unsafe void applyTable(int i, MakeContactsStyle* style)
+        {
+            AllZonesSegmentsContactStyle* acs_style = MakeContactsStyle.its(style, i);
+            if (acs_style == null)
+                return;
+            tbl_table_.storeValues();
+            for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                for (int g = 0, col = 1; col + 2 <= tbl_table_.getNoCols(); g++, col += 3)
+                {
+                    bool use_surface = tbl_table_.getBool(row, col);
+                    acs_style->setCell(row - 1, g, use_surface,
+                        use_surface ? tbl_table_.getUniqueTag(row, col + 2) : null,
+                        use_surface ? acs_style->getConstant(row - 1, g) : tbl_table_.getDouble(row, col + 2));
+                }
         }
 
         private unsafe void initializeContactType()
@@ -163,6 +307,57 @@ namespace USP_NS
                 // Keeps the list entry in step with the name box as the user types.
                 list_contacts_list_.getList().setStringAt(list_contacts_list_.getSelected(), ed_contact_name_.Text);
                 list_contacts_list_.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// The selected contact takes the chosen type, and its name follows the type.
+        /// </summary>
+        private unsafe void onChangedContactType(System.Object sender, System.EventArgs e)
+        {
+            using (new DisableEventScope(this))
+            {
+                onEvent();
+                int i = list_contacts_list_.getSelected();
+                AllZonesSegmentsContactStyle* acs_style = MakeContactsStyle.its(getStyleCopy(), i);
+                if (acs_style == null)
+                    return;
+                acs_style->setSet(cb_contact_type_.getInt());
+                ed_contact_name_.Text = cb_contact_type_.Text;
+                acs_style->setName(ed_contact_name_.Text);
+                list_contacts_list_.getList().setStringAt(i, ed_contact_name_.Text);
+            }
+        }
+
+        /// <summary>Appends a contact of the first type to the working copy and selects it.</summary>
+        private unsafe void onAddContact(System.Object sender, System.EventArgs e)
+        {
+            using (new DisableEventScope(this))
+            {
+                onEvent();
+                MakeContactsStyle* style_copy = getStyleCopy();
+                if (style_copy == null)
+                    return;
+                localApplyContact(false, list_contacts_list_.getSelected());
+                style_copy->add();
+                list_contacts_list_.getList().addEnum("", null, (uint)(style_copy->count() - 1));
+                list_contacts_list_.setSelected(style_copy->count() - 1);
+                resetContactsList(style_copy);
+                onChangedContactType(null, null);
+            }
+        }
+
+        /// <summary>Removes the selected contact from the working copy.</summary>
+        private unsafe void onDeleteContact(System.Object sender, System.EventArgs e)
+        {
+            using (new DisableEventScope(this))
+            {
+                onEvent();
+                MakeContactsStyle* style_copy = getStyleCopy();
+                if (style_copy == null || MakeContactsStyle.its(style_copy, list_contacts_list_.getSelected()) == null)
+                    return;
+                style_copy->remove(list_contacts_list_.getSelected());
+                resetContactsList(style_copy);
             }
         }
 
@@ -324,6 +519,32 @@ namespace USP_NS
                     updateDependencies();
                 }
             }
+        }
+
+        public override unsafe void reset()
+        {
+            using (new DisableEventScope(this))
+            {
+                base.reset();
+                resetStyle(getStyleEx());
+            }
+        }
+
+        public override bool isValid()
+        {
+            return isTableOk() && base.isValid();
+        }
+
+        /// <summary>
+        /// Writes the working copy into the process's contacts style, which is made when missing.
+        /// </summary>
+        public override unsafe bool apply()
+        {
+            MakeContactsStyle* style = getStyleEx(true);
+            if (style == null || getStyleCopy() == null)
+                return false;
+            applyStyle(style);
+            return base.apply();
         }
 
         public override void onInitialize()

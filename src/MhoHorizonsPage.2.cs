@@ -171,7 +171,7 @@ namespace USP_NS
 		        int count = Module1.size(wellTops);
                 // tag is the byte offset of the current element. For example, index 2 reads the
                 // value 2 * sizeof(UniqueTagValue) bytes past the start of the array, whose
-                // pointer is stored 4 bytes into the vector.
+                // 32-bit pointer is stored 4 bytes into the vector.
                 for (int index = 0, tag = 0; index < count; index++, tag += sizeof(UniqueTagValue))
                 {
 			        int nCol = tbl_table_.getInputCol(index);
@@ -179,7 +179,7 @@ namespace USP_NS
 			        // than the table has input columns.
 			        if( index >= tbl_table_.getNoInputs())
 				        addInputField();
-			        tbl_table_.setUniqueTag(nRow, nCol, (UniqueTagValue*)(*(byte**)((byte*)wellTops + 4) + tag));
+			        tbl_table_.setUniqueTag(nRow, nCol, (UniqueTagValue*)((byte*)(uint)*(int*)((byte*)wellTops + 4) + tag));
                 }
 		        tbl_table_.enableUndo(undo_state);
             }

@@ -20,6 +20,18 @@ namespace USP_NS
 
         #endregion Lifetime
         /// <summary>
+        /// The minimum-curvature settings are edited in a dialog of the host; on this page the
+        /// press only counts as an edit and refreshes the dependent controls.
+        /// </summary>
+        protected void onMinCurvatureSettings (Object sender, EventArgs e)
+        {
+          using (new UiBaseControls_NS.UiUserControl.DisableEventScope (this))
+            {
+              onEvent ();
+              updateDependencies ();
+            }
+        }
+        /// <summary>
         /// Writes the page controls back into the style. It returns false and writes nothing when
         /// the process, model process, pillar grid, grid or style is missing. Only active controls
         /// are written, so a disabled option keeps its stored value rather than taking the

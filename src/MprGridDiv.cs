@@ -85,6 +85,61 @@ namespace USP_NS
                 return false;
             return asm_mp->getSegmentTags(segment_tags);
         }
+        /// <summary>
+        /// Lays the table out: a row per zone (one for equal zones) and, per segment (one for
+        /// equal segments), a get button and the surface that divides the grid there. With all
+        /// surfaces every surface of the grid is used, so the cells stay disabled.
+        /// </summary>
+        protected void makeTable(bool equal_zones, bool equal_segments, bool all_surfaces)
+        {
+            KidTagVector segment_tags = default(KidTagVector);
+            int no_groups = equal_segments || !findSegmentTags(&segment_tags) ? 1 : Math.Max(1, (int)segment_tags.size());
+            Vec.destroy(&segment_tags._Proxy);
+            ZoneFolder* zones = Module1.itm(Module1.efy(this.getProcess()->findAsmProcess()));
+            int no_rows = equal_zones || zones == null ? 1 : Math.Max(1, zones->count_);
+            tbl_table_.clear();
+            tbl_table_.setColCount(2 * no_groups);
+            tbl_table_.makeHeader(0, 0, "Zone", "Zone of the grid", first_field_width_);
+            for (int col = 1; col < 2 * no_groups; col += 2)
+            {
+                tbl_table_.makeHeader(0, col, "", "Get the surface from the selected item");
+                tbl_table_.makeHeader(0, col + 1, equal_segments ? "All segments" : "Segment " + (col / 2 + 1), "Surface dividing the grid", second_field_width_);
+            }
+            tbl_table_.setNoRows(no_rows);
+            for (int row = 1; row <= no_rows; row++)
+            {
+                tbl_table_.makeLabel(row, 0, equal_zones ? "All zones" : "Zone " + row);
+                for (int col = 1; col < 2 * no_groups; col += 2)
+                {
+                    tbl_table_.makeButtonGet(row, col, "Get the surface from the selected item");
+                    tbl_table_.makeUniqueTag(row, col + 1, "Surface dividing the grid");
+                }
+            }
+        }
+        /// <summary>
+        /// The cells follow the style's all-surfaces choice: enabled only when surfaces are picked.
+        /// </summary>
+        protected void resetTable(MakePropertyStyle* style)
+        {
+            if (style == null)
+                return;
+            for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                for (int col = 1; col <= tbl_table_.getNoCols(); col++)
+                    tbl_table_.setEnable(row, col, !style->equal_surfaces_);
+        }
+        /// <summary>
+        /// Unless all surfaces are used, every surface cell must hold a surface.
+        /// </summary>
+        protected bool isTableOk()
+        {
+            if (chk_all_surfaces_.Checked)
+                return true;
+            for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                for (int col = 2; col <= tbl_table_.getNoCols(); col += 2)
+                    if (tbl_table_.getUniqueTag(row, col) == null)
+                        return false;
+            return true;
+        }
         public override void onInitialize()
         {
             base.onInitialize();

@@ -12,10 +12,19 @@ namespace USP_NS
     internal class MprGridDivTable : UiTable
     {
         /// <summary>
-        /// Adds nothing to UiTable; late-bound callers reach Item as the default member.
+        /// Late-bound callers reach Item as the default member.
         /// </summary>
         public MprGridDivTable()
         {
+        }
+
+        /// <summary>
+        /// A get button (odd columns) puts the selected item into the surface cell beside it.
+        /// </summary>
+        public override void onClickedButtonRowCol(int row, int col)
+        {
+            if (col % 2 == 1)
+                setDropIconFromSelected(row, col + 1);
         }
 	}
 }

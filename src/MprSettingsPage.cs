@@ -1,6 +1,8 @@
 using System;
 
 using String = System.String;
+using ClassInfoManager = Module1;
+using ProcessManager = Module1;
 
 namespace USP_NS
 {
@@ -86,11 +88,45 @@ namespace USP_NS
 				updateDependencies();
 			}
 		}
+		/// <summary>
+		/// Lists the fill methods under the names their parts are registered with in MprTabs; the
+		/// first is chosen until a style says otherwise.
+		/// </summary>
+		protected unsafe void initMethodList()
+		{
+			cb_method_.getList().reset();
+			foreach (MakePropertyStyle.PropertyMethods method in Enum.GetValues(typeof(MakePropertyStyle.PropertyMethods)))
+				cb_method_.getList().addEnum(new String(MakePropertyStyle.getMethodName(method)), null, (uint)method);
+			cb_method_.setSelected(0);
+		}
+		public override unsafe void reset()
+		{
+			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				base.reset();
+				resetStyle(getStyleEx(false));
+			}
+		}
+		/// <summary>
+		/// Writes the chosen method into the property style, which is made when missing; the parts
+		/// on the page apply their own inputs.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			MakePropertyStyle* style = getStyleEx(true);
+			if (style == null)
+				return false;
+			uint method = cb_method_.getList().getEnum();
+			if (method != uint.MaxValue)
+				style->method_ = (MakePropertyStyle.PropertyMethods)method;
+			return base.apply();
+		}
 		public override void onInitialize()
 		{
 			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
 			{
 				base.onInitialize();
+				initMethodList();
 				var tabs = getMprTabs();
 				if (tabs != null)
 					tabs.onInitialize(this);

@@ -274,6 +274,127 @@ namespace USP_NS {
 	    }
 	}
 	
+	/*************************
+	 *	parts and style      *
+	 *************************/
+	/// <summary>
+	/// Makes the page's parts as tabs; the attribute drop box is tied to its list and drop site
+	/// (the get button is wired to onGetAttr).
+	/// </summary>
+	public override void onInitialize() {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onInitialize();
+		drop_attr_ = new UiDropComboBox();
+		drop_attr_.attach(cb_attr_list_, drop_drop_attr_, null);
+
+		input_part_ = new MsuMultiInputPart();
+		tabs_.addPart(input_part_);
+		pre_part_ = new MsuPrePart();
+		tabs_.addPart(pre_part_);
+		tab_index_interp_ = tabs_.getNoRealControls();
+		interpolate_part_ = new MsuInterpolatePart();
+		tabs_.addPart(interpolate_part_, "IDB_BUTTON_SETTINGS");
+		post_part_ = new MsuPostPart();
+		tabs_.addPart(post_part_);
+		well_part_ = new MsuWellPart();
+		tabs_.addPart(well_part_);
+		hints_part_ = new MsuHintsPart();
+		tabs_.addPart(hints_part_, "IDB_SUBJECT_UNKNOWN");
+		tabs_.part_post_init_ += onTabPartPostInit;
+	    }
+	}
+
+	/// <summary>
+	/// A tab part is initialised, then loads the page's values, then updates its controls.
+	/// </summary>
+	private void onTabPartPostInit(object sender, PartPostInitEventArgs e) {
+	    UiPart part = e.getPart() as UiPart;
+	    if (part == null)
+		return;
+	    part.initializePart();
+	    resetPart(part);
+	    part.updateDependencies();
+	}
+
+	/// <summary>
+	/// Loads the page's values into a part: an interpolation part reads the surface style, the
+	/// interpolation method part its method; any other part takes its defaults.
+	/// </summary>
+	public void resetPart(UiPart part) {
+	    MakeSurfaceStyle* style = getStyleEx(true);
+	    GeneralInterpPart interp = part as GeneralInterpPart;
+	    if (interp != null)
+		interp.resetStyle(style != null ? (int)style + 4 : 0);
+	    else if (part == interpolate_part_ && style != null)
+		interpolate_part_.setMethod((GlobalInterpType)Module1.fcm((InterpolateStyle*)style));
+	    else
+		part.reset();
+	}
+
+	public override void reset() {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.reset();
+		for (int i = 0; i < tabs_.getNoRealControls(); i++)
+		    if (tabs_.getPartAt(i).isInitialized())
+			resetPart(tabs_.getPartAt(i));
+	    }
+	}
+
+	/// <summary>
+	/// Stores the chosen interpolation method in the surface style.
+	/// </summary>
+	public override bool apply() {
+	    MakeSurfaceStyle* style = getStyleEx(true);
+	    if (style != null && interpolate_part_ != null && interpolate_part_.isInitialized())
+		Module1.setMethod((InterpolateStyle*)style, (int)interpolate_part_.getMethod());
+	    return base.apply();
+	}
+
+	/// <summary>
+	/// Enables the input and fault drops as the method uses them, and keeps whether the method
+	/// needs input at all.
+	/// </summary>
+	public void updateInput(bool use_input, bool use_faults, bool need_input_if_in_use) {
+	    need_input_if_in_use_ = need_input_if_in_use;
+	    drop_input_.Enabled = use_input;
+	    btn_get_input_.Enabled = use_input;
+	    drop_faults_.Enabled = use_faults;
+	    btn_get_faults_.Enabled = use_faults;
+	}
+
+	/// <summary>
+	/// The output surface was dropped or removed: a dropped surface gives its name to the name
+	/// field.
+	/// </summary>
+	protected void onDropSurface(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		NamedSubject* surface = drop_surface_.getSubject();
+		if (surface != null)
+		    ed_name_.setString(new string(Module1.getName(surface)));
+		updateDependencies();
+	    }
+	}
+
+	protected void onGetInput(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		if (drop_input_.setSelectedSubject())
+		    onDropInput(sender, e);
+	    }
+	}
+
+	/// <summary>
+	/// Shows the interpolation tab, where the algorithm is configured.
+	/// </summary>
+	protected void onConfigure(object sender, EventArgs e) {
+	    using (DisableEventScope a = new DisableEventScope(this)) {
+		base.onEvent();
+		if (tabs_.isVisibleRealAt(tab_index_interp_))
+		    tabs_.ActiveTab = (UiTabPage)interpolate_part_.Parent;
+	    }
+	}
+
 	public virtual NamedSubject* getInput() {
 	    return (NamedSubject*)drop_input_.getSubject();
 	}

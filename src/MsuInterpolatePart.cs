@@ -251,6 +251,18 @@ namespace USP_NS
         public geoEnums.GlobalInterpType getMethod() { return (geoEnums.GlobalInterpType)cb_method_.getInt(); }
 
         /// <summary>
+        /// Selects the method and shows its tabs; a method with no entry leaves the selection.
+        /// </summary>
+        public void setMethod(geoEnums.GlobalInterpType method)
+        {
+            using (UiUserControl.DisableEventScope noevent = new UiUserControl.DisableEventScope(this))
+            {
+                cb_method_.setValue((int)method);
+                tabs_.updateIsActive();
+            }
+        }
+
+        /// <summary>
         /// The method handler is attached only if the base class agrees to subscribe. Unsubscribing
         /// mirrors it, so the handler is never added twice.
         /// </summary>

@@ -87,6 +87,43 @@ internal partial class MsuKt3DPart : MsuKt3DPart_Design
         }
     }
 
+    /// <summary>
+    /// Estimates the correlation coefficient between the input values and the secondary surface
+    /// at the input points; with fewer than two points on the surface the edit is kept.
+    /// </summary>
+    protected unsafe void onGetCorrCoeff(object sender, EventArgs e)
+    {
+        using (new DisableEventScope(this))
+        {
+            base.onEvent();
+            MsuExecutePage page = getPage() as MsuExecutePage;
+            NamedSubject* input = page == null ? null : page.getInput();
+            PointsSubject* points = Module1.toPointsSubject(input != null ? (Identifyable*)((byte*)input + 4) : null);
+            PointsAttrSubject* attr = points == null ? null : Module1.getAttributes(points);
+            NamedSubject* secondary = drop_surface_site_.getSubject();
+            Surface* surface = Module1.fdg(Module1.iuf(secondary != null ? (Identifyable*)((byte*)secondary + 4) : null), true);
+            if (attr == null || surface == null)
+                return;
+
+            int n = 0;
+            double sx = 0, sy = 0, sxx = 0, syy = 0, sxy = 0;
+            for (uint i = 0; i < points->points_.size() && i < attr->values_.size(); i++)
+            {
+                Vertex2* p = points->points_.at(i);
+                double x = *attr->values_.at(i), y = Module1.getSurfaceValueAt(surface, p->x, p->y);
+                if (y == float.MaxValue)
+                    continue;
+                n++;
+                sx += x; sy += y; sxx += x * x; syy += y * y; sxy += x * y;
+            }
+            double r = (n * sxy - sx * sy) / Math.Sqrt((n * sxx - sx * sx) * (n * syy - sy * sy));
+            if (n < 2 || double.IsNaN(r) || double.IsInfinity(r))
+                return;
+            ed_corr_coeff_.setValue(r);
+            updateDependencies();
+        }
+    }
+
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool handleInternalEvents(
         [MarshalAs(UnmanagedType.U1)] bool subscribe)

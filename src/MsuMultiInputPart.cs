@@ -414,6 +414,59 @@ namespace USP_NS
         // slots ---------------------------------------------
 
         /// <summary>
+        /// The table row (1-based) of the current cell, or 0 when none is current.
+        /// </summary>
+        private int getCurrentRow()
+        {
+            return tbl_table_.CurrentCell == null ? 0 : tbl_table_.CurrentCell.RowIndex + 1;
+        }
+
+        public void onRowAppend(System.Object sender, System.EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                base.onEvent();
+                insertRow(tbl_table_.getNoRows() + 1);
+            }
+        }
+
+        /// <summary>
+        /// Inserts above the current row; with no current row the new row goes first.
+        /// </summary>
+        public void onRowInsertAbove(System.Object sender, System.EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                base.onEvent();
+                insertRow(System.Math.Max(1, getCurrentRow()));
+            }
+        }
+
+        /// <summary>
+        /// Inserts below the current row; with no current row the new row goes last.
+        /// </summary>
+        public void onRowInsertBelow(System.Object sender, System.EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                base.onEvent();
+                int row = getCurrentRow();
+                insertRow(row == 0 ? tbl_table_.getNoRows() + 1 : row + 1);
+            }
+        }
+
+        public void onRowDelete(System.Object sender, System.EventArgs e)
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                base.onEvent();
+                int row = getCurrentRow();
+                if (row != 0)
+                    tbl_table_.removeRows(row, row);
+            }
+        }
+
+        /// <summary>
         /// Slot for btn_reset_.
         /// </summary>
         public void onReset(System.Object sender, System.EventArgs e)

@@ -51,6 +51,19 @@ namespace USP_NS
 
 
         /// <summary>
+        /// Ties the attribute drop box to its list and drop site; the get button is wired to
+        /// onGetAttr, so it is not attached to the drop a second time.
+        /// </summary>
+        public override void onInitialize()
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                base.onInitialize();
+                drop_attr_.attach(cb_attr_list_, drop_drop_attr_, null);
+            }
+        }
+
+        /// <summary>
         /// Handles internal events (subscribe or unsubscribe).
         /// </summary>
         /// <param name="subscribe">True if subscribing, false if unsubscribing</param>

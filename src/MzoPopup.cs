@@ -11,14 +11,12 @@ namespace USP_NS
     class MzoPopup : MzoPopup_Design
     {
         /// <summary>
-        /// The native descriptor is allocated and freed only through these two imports, so both
-        /// sides use the same library's heap.
+        /// The native descriptor is allocated and freed only through these two helpers, on the
+        /// engine's heap.
         /// </summary>
-        [System.Runtime.InteropServices.DllImport("UspApplication.dll")]
-        private static extern unsafe void delete(MzoPopupDesc *desc);
+        private static unsafe void delete(MzoPopupDesc *desc) { Module1.delete(desc); }
 
-        [System.Runtime.InteropServices.DllImport("UspApplication.dll")]
-        private static extern unsafe MzoPopupDesc *new_(uint size);
+        private static unsafe MzoPopupDesc *new_(uint size) { return (MzoPopupDesc*)Module1.@new(size); }
 
         unsafe MzoPopupDesc *desc_;
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -109,6 +107,27 @@ namespace USP_NS
                     base.Dispose(true);
                 }
             }
+        }
+
+        /// <summary>
+        /// Shows the dialog modally and disposes it afterwards; OK and Apply hand the choices to
+        /// the zones part.
+        /// </summary>
+        public DialogResult execute()
+        {
+            using (this)
+                return ShowDialog(part_ != null ? part_.FindForm() : null);
+        }
+
+        /// <summary>
+        /// The type list offers the thickness types; the controls then show the descriptor.
+        /// </summary>
+        public override unsafe void onInitialize()
+        {
+            base.onInitialize();
+            foreach (geoEnums.Thickness type in System.Enum.GetValues(typeof(geoEnums.Thickness)))
+                cb_type_.addItem(new string(Module1.eme(type)), (int)type);
+            reset();
         }
 
         private void destruct()

@@ -219,6 +219,15 @@ internal partial class MzoTable:UiTable
 		return this.isHorizonAtStart() == tmp;
 	}
 
+	/// <summary>
+	/// The thickness type of a zone row, by name in column 3; it starts as the first type.
+	/// </summary>
+	public void makeThickness(int row, string tip)
+	{
+		makeString(row,3,tip);
+		this.setThickness(row,default(Thickness));
+	}
+
 	public unsafe void resetThickness(int row,MakeZoneStyle* style)
 	{
 		this.resetThickness(row,style,false);

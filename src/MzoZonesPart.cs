@@ -31,7 +31,7 @@ namespace USP_NS
         /// are built, so the insertion is not recorded cell by cell, and the previous undo state is
         /// restored afterwards.
         /// </summary>
-        protected unsafe void insertHorizon(int row, GridProcess.HorizonSubject* subject)
+        protected unsafe void insertHorizon(int row, HorizonSubject* subject)
         {
             tbl_table_.insertRow(row);
 
@@ -59,7 +59,7 @@ namespace USP_NS
         /// Same layout as a horizon row, but columns 3 to 6 hold the thickness input and column 9
         /// holds the correction flag.
         /// </summary>
-        protected unsafe void insertSubZone(int row, GridProcess.ZoneSubject* subject)
+        protected unsafe void insertSubZone(int row, ZoneSubject* subject)
         {
             tbl_table_.insertRow(row);
 
@@ -82,6 +82,133 @@ namespace USP_NS
             insertSubZone(row, null);
         }
 
+        /// <summary>
+        /// Loads a horizon row from the horizon: its name, the uncertainty of its depth and its
+        /// status. A new row (no horizon) keeps its default name, gets a constant uncertainty
+        /// and is marked new.
+        /// </summary>
+        protected unsafe void resetHorizon(int row, HorizonSubject* subject)
+        {
+            if(subject != null)
+                tbl_table_.setString(row, 1, new string(Module1.getName((NamedSubject*) subject)));
+            tbl_table_.resetUncertaintyFactor(row, subject == null ? geoEnums.FactorType.FT_CONSTANT : Module1.getUncertaintyFactorType(subject->identifyable_.id_));
+            if(subject != null)
+                tbl_table_.setStatusDone(row, 10);
+            else
+                tbl_table_.setStatusNew(row, 10);
+        }
+
+        /// <summary>
+        /// Loads a zone row like a horizon row; its thickness input starts as the first type.
+        /// </summary>
+        protected unsafe void resetSubZone(int row, ZoneSubject* subject)
+        {
+            if(subject != null)
+                tbl_table_.setString(row, 1, new string(Module1.getName((NamedSubject*) subject)));
+            tbl_table_.resetThickness(row, null);
+            tbl_table_.resetUncertaintyFactor(row, subject == null ? geoEnums.FactorType.FT_CONSTANT : Module1.getUncertaintyFactorType(subject->identifyable_.id_));
+            if(subject != null && Module1.erp(subject))
+                tbl_table_.setStatusDone(row, 10);
+            else
+                tbl_table_.setStatusNew(row, 10);
+        }
+
+        /// <summary>
+        /// Inserts a zone and a horizon at row, in the order the row parity asks for, so the rows
+        /// keep alternating.
+        /// </summary>
+        protected void insertPair(int row)
+        {
+            if(tbl_table_.isZone(row))
+            {
+                insertSubZone(row);
+                insertHorizon(row + 1);
+            }
+            else
+            {
+                insertHorizon(row);
+                insertSubZone(row + 1);
+            }
+        }
+
+        /// <summary>
+        /// The table row of the active cell, or 0 when no cell is active.
+        /// </summary>
+        protected int getActiveRow()
+        {
+            return tbl_table_.CurrentCell != null ? tbl_table_.CurrentCell.RowIndex + 1 : 0;
+        }
+
+        /// <summary>
+        /// Writes the horizon rows, in table order, to the horizons of the grid from the interval
+        /// on; the folder grows to hold them.
+        /// </summary>
+        protected unsafe void applyHorizons(HorizonFolder* horizons, int interval)
+        {
+            if(horizons == null)
+                return;
+            int index = interval == int.MaxValue ? 0 : interval;
+            for(int row = 1; row <= tbl_table_.getNoRows(); row++)
+            {
+                if(!tbl_table_.isHorizon(row))
+                    continue;
+                if(index >= horizons->count_)
+                    horizons->count_ = index + 1;
+                Module1.rename(&Module1.horizonFolderSubscriptM(horizons, index++)->identifyable_, tbl_table_.getString(row, 1));
+            }
+        }
+
+        /// <summary>
+        /// Writes the zone rows to the zones of the grid like applyHorizons.
+        /// </summary>
+        protected unsafe void applyZones(ZoneFolder* zones, int interval)
+        {
+            if(zones == null)
+                return;
+            int index = interval == int.MaxValue ? 0 : interval;
+            for(int row = 1; row <= tbl_table_.getNoRows(); row++)
+            {
+                if(!tbl_table_.isZone(row))
+                    continue;
+                if(index >= zones->count_)
+                    zones->count_ = index + 1;
+                Module1.rename(&zones->getZone(index++)->identifyable_, tbl_table_.getString(row, 1));
+            }
+        }
+
+        /// <summary>
+        /// Applies the choices of the popup: the number of zones (zone and horizon pairs are
+        /// added or removed at the end), one thickness type and the volume correction for every
+        /// zone.
+        /// </summary>
+        public unsafe void applyDesc(MzoPopupDesc* desc)
+        {
+            using(UiUserControl.DisableEventScope disableEvents = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                if(desc->is_used_)
+                {
+                    while(tbl_table_.getNoZones() < desc->no_zones)
+                        insertPair(tbl_table_.getNoRows() + 1);
+                    while(tbl_table_.getNoZones() > Math.Max(desc->no_zones, 0) && tbl_table_.getNoRows() >= 2)
+                        tbl_table_.removeRows(tbl_table_.getNoRows() - 1, tbl_table_.getNoRows());
+                }
+                for(int row = 1; row <= tbl_table_.getNoRows(); row++)
+                {
+                    if(!tbl_table_.isZone(row))
+                        continue;
+                    if(desc->is_used1_)
+                    {
+                        tbl_table_.setThickness(row, (geoEnums.Thickness) desc->selected_mco_);
+                        tbl_table_.resetThickness(row, null);
+                    }
+                    if(desc->is_used2_)
+                        tbl_table_.setBool(row, 9, true);
+                }
+            }
+            updateDependencies();
+        }
+
         protected void useUncertainty()
         {
             // The table takes a hide flag, so the checkbox state is inverted here.
@@ -96,6 +223,62 @@ namespace USP_NS
         }
 
         // Event handlers
+        protected void onRowDelete(object sender, EventArgs e)
+        {
+            using(UiUserControl.DisableEventScope disableEvents = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                // A zone goes with a neighbouring horizon, so the rows keep alternating.
+                int row = getActiveRow();
+                if(row <= 0)
+                    return;
+                if(row < tbl_table_.getNoRows())
+                    tbl_table_.removeRows(row, row + 1);
+                else
+                    tbl_table_.removeRows(Math.Max(row - 1, 1), row);
+            }
+            updateDependencies();
+        }
+        protected void onRowAppend(object sender, EventArgs e)
+        {
+            using(UiUserControl.DisableEventScope disableEvents = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                insertPair(tbl_table_.getNoRows() + 1);
+            }
+            updateDependencies();
+        }
+        protected void onRowInsertAbove(object sender, EventArgs e)
+        {
+            using(UiUserControl.DisableEventScope disableEvents = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                insertPair(Math.Max(getActiveRow(), 1));
+            }
+            updateDependencies();
+        }
+        protected void onRowInsertBelow(object sender, EventArgs e)
+        {
+            using(UiUserControl.DisableEventScope disableEvents = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                insertPair(getActiveRow() + 1);
+            }
+            updateDependencies();
+        }
+        /// <summary>
+        /// Gives the rows colors spread over the hue circle, from the first row to the last.
+        /// </summary>
+        protected void onFillColor(object sender, EventArgs e)
+        {
+            using(UiUserControl.DisableEventScope disableEvents = new UiUserControl.DisableEventScope(this))
+            {
+                onEvent();
+                int count = tbl_table_.getNoRows();
+                for(int row = 1; row <= count; row++)
+                    tbl_table_.setColor(row, 2, LayeringTable.hueColor(6.0 * (row - 1) / count));
+            }
+        }
         protected void onDown(System.Object sender, System.EventArgs e)
         {
             tbl_table_.down();
@@ -132,10 +315,10 @@ namespace USP_NS
                 // int.MaxValue marks that no interval has been chosen yet.
                 interval_ = int.MaxValue;
 
-                GridProcess.ProcessSubject* process = (GridProcess.ProcessSubject*) getProcess();
+                ProcessSubject* process = (ProcessSubject*) getProcess();
                 // A process that comes from a command fixes the row layout, so every editing
                 // button and row deletion is disabled.
-                bool isCmd = process == null ? false : ModelProcessIterator.isCommand(process);
+                bool isCmd = process == null ? false : Module1.isCommand(process);
                 
                 btn_row_delete_.Enabled         = isCmd ? false : true;
                 btn_row_append_.Enabled         = isCmd ? false : true;
@@ -392,19 +575,19 @@ namespace USP_NS
         /// </summary>
         public unsafe void applySubjects(int interval)
         {
-            GridProcess.ProcessSubject* process = (GridProcess.ProcessSubject*) getProcess();
+            ProcessSubject* process = (ProcessSubject*) getProcess();
             // The Identifyable base lies 4 bytes into the process subject.
-            ModelProcess* model_process = ModelProcessIterator.getModelProcess(process == null ? null : (Identifyable*)((byte*)process + 4));
+            ModelProcess* model_process = Module1.getModelProcess(process == null ? null : (Identifyable*)((byte*)process + 4));
             if(model_process != null)
             {          
-                GridModel.PillarGridSubject* pillar_grid = ModelProcessIterator.getPillarGrid(model_process);
+                PillarGridSubject* pillar_grid = Module1.getPillarGrid(model_process);
                 if(pillar_grid != null)
                 {
                     // Pending cell edits must be committed before the rows are read, or the last
                     // edit would be lost.
                     tbl_table_.storeValues();
-                    applyHorizons(GridModel.ModelingGrid.getHorizons(pillar_grid), interval);
-                    applyZones(GridModel.ModelingGrid.getZones(pillar_grid), interval);
+                    applyHorizons(Module1.getHorizons(pillar_grid), interval);
+                    applyZones(Module1.getZones(pillar_grid), interval);
                     // Cleared only after both horizons and zones are applied, so a page that found
                     // no grid keeps its changed state.
                     tbl_table_.setNoChanged();

@@ -501,6 +501,30 @@ FaciesObjectOutputPart_Design {
         }
         return true;
     }
+    /// <summary>
+    /// Makes a new output property in the model's grid, lists it and selects it.
+    /// </summary>
+    unsafe void createOutput(UiSubjectModels_NS.UiPropertyComboBox cb, bool discrete) {
+        using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this)) {
+            onEvent();
+            PropertySubject* property = Module1.createProperty(getPillarGridSubject(), discrete);
+            if (property == null)
+                return;
+            cb.getList().addSubject(new string(Module1.getName((NamedSubject*)property)), null, property, property);
+            cb.setSelected(cb.getSize() - 1);
+            updateDependencies();
+        }
+    }
+    void onCreateBody(object sender, System.EventArgs e) {
+        createOutput(cb_body_, true);
+        updateAdaptiveSettings();
+    }
+    void onCreateAzimuth(object sender, System.EventArgs e) {
+        createOutput(cb_azimuth_, false);
+    }
+    void onCreateIntra(object sender, System.EventArgs e) {
+        createOutput(cb_intra_, false);
+    }
     virtual public void
             onChangeBodyProperty(object sender, System.EventArgs e) {
         updateAdaptiveSettings();

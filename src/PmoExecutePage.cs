@@ -19,6 +19,34 @@ using UiSubjectBaseDialogs_NS;
 using UiSubjectWells_NS;
 namespace USP_NS
 {
+/// <summary>
+/// How the page's style is made again when the property or template changes: with the current
+/// settings kept, or afresh.
+/// </summary>
+internal class PageCreateSettings
+{
+    public readonly bool keep_settings_;
+
+    public PageCreateSettings(bool keep_settings)
+    {
+        keep_settings_ = keep_settings;
+    }
+}
+
+internal static class Page_Create
+{
+    /// <summary>
+    /// Asks whether the settings made so far are kept for the new choice; a page that is not
+    /// shown keeps them without asking.
+    /// </summary>
+    public static bool queryKeepSetins(UiPage page)
+    {
+        if (!page.Visible || !page.IsHandleCreated)
+            return true;
+        return MessageBox.Show(page, "Keep the current settings?", page.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+    }
+}
+
 internal partial class PmoExecutePage: PmoExecutePage_Design
 {
     // FIELDS
@@ -70,6 +98,27 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
       useExisting()
     {
     return radio_use_existing_.Checked;
+    }
+
+    /// <summary>
+    /// The style the page edits becomes that of the chosen property (the process's own one for a
+    /// property still to make), unless the settings are kept; the zone panel then shows it.
+    /// </summary>
+    protected unsafe void
+      resetStyle(PageCreateSettings settings)
+    {
+    if(getStyle() == null || !settings.keep_settings_)
+    {
+      ModelingStyle* style = useExisting()
+        ? Module1.getPropertyModelingStyle(getProperty(false))
+        : (getProcess() != null ? Module1.getModelingStyleEx(getProcess(), true) : null);
+      int handle = style != null ? (int)style + 4 : 0;
+
+      Module1.eeg(handle);
+      Module1.efq(*(int *)copy_of_style_);
+      *(int *)copy_of_style_ = handle;
+    }
+    zones_.setStyle(getStyle());
     }
 
     protected void
@@ -363,9 +412,184 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     setPropertyTemplate(template_subject, true);
     }
 
+    /// <summary>
+    /// Chooses the template of the property to make (listing it when the list lacks it); with
+    /// use_name the property name follows the template, as when it is chosen in the list.
+    /// </summary>
+    public unsafe void
+      setPropertyTemplate(NamedSubject * template_subject, bool use_name)
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      int index = cb_template_list_.Items.Count - 1;
+      while(index >= 0 && !((cb_template_list_.Items[index] as UiListEntry) != null && ((UiListEntry)cb_template_list_.Items[index]).Subject == template_subject))
+        --index;
+
+      if(index < 0 && template_subject != null)
+      {
+        cb_template_list_.getList().addSubject(new string(Module1.getName(template_subject)), null, template_subject, template_subject);
+        index = cb_template_list_.Items.Count - 1;
+      }
+      cb_template_list_.setSelected(index);
+      Module1.setTemplate((NamedSubject *)getProperty(true), template_subject);
+
+      if(use_name && template_subject != null)
+        ed_property_name_.setString(new string(Module1.getName(template_subject)));
+    }
+    }
+
     public unsafe PropertySubject * getProperty()
     {
       return getProperty(true);
+    }
+
+    /// <summary>
+    /// The chosen existing property, or the property the run is still to make; that one is
+    /// made on first use only when create is set.
+    /// </summary>
+    public unsafe PropertySubject * getProperty(bool create)
+    {
+      if(useExisting())
+        return (PropertySubject *)cb_property_list_.getPropertySubject();
+
+      if(*(int *)tmp_subject_ == 0 && create)
+      {
+        PropertySubject * property = Module1.createTemporaryProperty(is_discrete_);
+        Module1.eeg((int)property + 4);
+        *(int *)tmp_subject_ = (int)property + 4;
+        Module1.setTemplate((NamedSubject *)property, (NamedSubject *)cb_template_list_.getList().getSubject());
+      }
+      return *(int *)tmp_subject_ != 0 ? (PropertySubject *)(*(int *)tmp_subject_ - 4) : null;
+    }
+
+    /// <summary>
+    /// The settings of a subject (the property, its template) open in their own dialog.
+    /// </summary>
+    private unsafe void showSettings(NamedSubject * subject)
+    {
+      if(subject != null)
+        new UiSettingsDialog(new string(Module1.getName(subject)), subject, null).Show(this);
+    }
+
+    protected unsafe void
+      onShowDan(object sender, System.EventArgs e)
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      onEvent();
+      showSettings((NamedSubject *)getProperty(false));
+    }
+    }
+
+    protected unsafe void
+      onShowHistogram(object sender, System.EventArgs e)
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      onEvent();
+      showSettings((NamedSubject *)getProperty(false));
+    }
+    }
+
+    protected unsafe void
+      onShowTemplateSettings(object sender, System.EventArgs e)
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      onEvent();
+      PropertySubject * property = getProperty(false);
+      showSettings(property != null ? (NamedSubject *)Module1.getTemplate((NamedSubject *)property)
+                                    : (NamedSubject *)cb_template_list_.getList().getSubject());
+    }
+    }
+
+    protected unsafe void
+      onShowFilter(object sender, System.EventArgs e)
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      onEvent();
+      PropertySubject * property = getProperty(false);
+      showSettings(property != null ? (NamedSubject *)property->getFolder() : null);
+    }
+    }
+
+    /// <summary>
+    /// The common panel and the zone panel are placed on their pages; the common settings have
+    /// no part class of their own among the project's files, so that panel holds a plain part.
+    /// </summary>
+    public override void
+      onInitialize()
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      base.onInitialize();
+
+      interp_seed_kit_.initialize(hint_seed_, chk_seed_use_, ed_seed_);
+
+      common_ = new UiPart();
+      common_.Dock = DockStyle.Fill;
+      common_panel_page_.Controls.Add(common_);
+      zones_.Dock = DockStyle.Fill;
+      zone_panel_page_.Controls.Add(zones_);
+
+      radio_show_zone_.Checked = true;
+      radio_show_common_.Checked = false;
+      onPmoResize(this, System.EventArgs.Empty);
+      if(!zones_.isInitialized())
+        zones_.initialize();
+
+      resetPropertyList();
+      resetStyle(new PageCreateSettings(false));
+    }
+    }
+
+    public override void
+      reset()
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      base.reset();
+      resetPropertyList();
+      resetStyle(new PageCreateSettings(false));
+    }
+    }
+
+    public override bool
+      apply()
+    {
+    if(common_ != null && common_.isInitialized() && !common_.apply())
+      return false;
+    if(zones_.isInitialized() && !zones_.apply())
+      return false;
+    return base.apply();
+    }
+
+    public override void
+      updateDependencies()
+    {
+    using(UiUserControl.DisableEventScope scope =
+      new UiUserControl.DisableEventScope(this))
+    {
+      base.updateDependencies();
+
+      // An existing property is picked from its list; a new one gets a template and a name.
+      bool existing = useExisting();
+      cb_property_list_.Enabled = existing && !cb_property_list_.getList().isEmpty();
+      cb_template_list_.Enabled = !existing;
+      ed_property_name_.Enabled = !existing;
+      interp_seed_kit_.updateDependencies();
+
+      if(zones_.isInitialized() && zone_panel_page_.Visible)
+        zones_.updateDependencies();
+    }
     }
 
     public UiTextBox getEdPropertyName()

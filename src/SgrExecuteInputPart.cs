@@ -187,6 +187,43 @@ namespace USP_NS
     }
 
 
+    /// <summary>
+    /// Inserts the host's selected subject into the list at index (appended when out of range),
+    /// with the first horizon type.
+    /// </summary>
+    unsafe protected void addSurfaceAt(int index)
+    {
+      NamedSubject* surface = UiDropSite.selection_;
+      if (surface == null)
+        return;
+      if (index < 0 || index > list_surface_list_.Items.Count)
+        index = list_surface_list_.Items.Count;
+      list_surface_list_.Items.Insert(index, new UiListEntry { Text = new string(Module1.getName(surface)), Subject = surface });
+      setHorizonTypeAt(index);
+    }
+
+
+    unsafe protected void onListAdd(Object sender, EventArgs e)
+    {
+      using (DisableEventScope scope = new DisableEventScope(this))
+      {
+        onEvent();
+        addSurfaceAt(Int32.MaxValue);
+      }
+    }
+
+
+    // Above the selected row; with none selected the surface is appended.
+    unsafe protected void onListInsert(Object sender, EventArgs e)
+    {
+      using (DisableEventScope scope = new DisableEventScope(this))
+      {
+        onEvent();
+        addSurfaceAt(list_surface_list_.getSelected());
+      }
+    }
+
+
     // event handlers
     unsafe protected void onListDown(Object sender, EventArgs e)
     {

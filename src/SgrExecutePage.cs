@@ -13,7 +13,38 @@ namespace USP_NS
   internal class SgrExecutePage : SgrExecutePage_Design
   {
     // construction/destruction
-    readonly ProcessSubject__Handle tmp_subject_;
+    readonly ProcessSubject__Handle tmp_subject_ = new ProcessSubject__Handle();
+
+    /// <summary>
+    /// The input part (horizons or skeleton) fills the tabs.
+    /// </summary>
+    public override void onInitialize()
+    {
+      using (DisableEventScope scope = new DisableEventScope(this))
+      {
+        base.onInitialize();
+        tabs_.addPart(new SgrExecuteInputPart());
+        tabs_.part_post_init_ += new PartPostInitEventHandler(onPartPostInit);
+        tabs_.endDelayedInitialization();
+      }
+    }
+
+    /// <summary>
+    /// The pillar grid the process made, which overwriting replaces; null before it has run.
+    /// </summary>
+    unsafe public PillarGridSubject* getPillarGridSubject()
+    {
+      ProcessSubject* subject = (ProcessSubject*)getProcess();
+      return Module1.getOutput((ModelProcess*)Module1.asSimpleGriddingProcess(subject != null ? (Identifyable*)((byte*)subject + 4) : null));
+    }
+
+    /// <summary>
+    /// The tab parts read their settings afresh for the given style.
+    /// </summary>
+    unsafe public void resetStyle(Identifyable* style)
+    {
+      tabs_.reset(0);
+    }
 
     protected override void Dispose(bool disposing)
     {
@@ -173,4 +204,7 @@ namespace USP_NS
     // The gridding style of the process; with force_create a missing style is made.
     unsafe public Identifyable* getStyleEx(bool force_create) { return Module1.getSimpleGriddingStyleEx(getProcess(), force_create); }
   } // class SgrExecutePage
+
+  /// <summary>Holds a counted reference to a process subject while the page is open.</summary>
+  internal class ProcessSubject__Handle : NativeHolder { }
 } // namespace USP_NS

@@ -100,6 +100,16 @@ namespace USP_NS
 			}
 		}
 
+		/// <summary>
+		/// Whether the chosen log is discrete (it then takes the discrete average methods).
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool isDiscrete()
+		{
+			LogTemplateSubject * log_template = getLogTemplate();
+			return log_template != null && log_template->discrete_ != 0;
+		}
+
 		public unsafe LogTemplateSubject * getLogTemplate()
 		{
 			return cb_well_log_list_.getLogTemplate();

@@ -283,6 +283,16 @@ namespace USP_NS
 			cb_average_method_.setValue((System.Int32)average_method);
 		}
 
+		/// <summary>
+		/// Shows the scaled-up log property in the well correlation viewer; false when there is
+		/// none.
+		/// </summary>
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+		public unsafe System.Boolean showResultInWellCorrViewer()
+		{
+			return parent_ != null && Module1.showInWellCorrViewer(parent_.getSelectedProperty());
+		}
+
 		public unsafe void rebuildBiasLogList()
 		{
 			cb_bias_log_list_.rebuild();
@@ -357,7 +367,7 @@ namespace USP_NS
 		/// </summary>
 		public unsafe void addAverage(UiComboBox control, mathEnums.AverageMethod method)
 		{
-			String ts = new String(Enum_MathEnums_AverageMethod_toString(method));
+			String ts = new String(Module1.Enum_MathEnums_AverageMethod_toString(method));
 			control.addItem(ts, (System.Int32)method);
 		}
 		/// <summary>

@@ -29,6 +29,91 @@ namespace USP_NS
 
 
 		/// <summary>
+		/// The zones of the grid of the process's model; null without one.
+		/// </summary>
+		private unsafe ZoneFolder* getZones()
+		{
+			ModelProcess* model = Module1.getModelProcess(getProcess());
+			return model == null ? null : Module1.itm(model->getPillarGridSubject());
+		}
+
+		/// <summary>
+		/// One row per zone: its name and its weight in the style (1 where the style has none).
+		/// </summary>
+		private unsafe void makeTable(ScaleUpLogStyle* style)
+		{
+			ZoneFolder* zones = getZones();
+			DoubleVector* weights = Module1.getZoneWeights(style);
+			int count = zones == null ? 0 : zones->count_;
+			tbl_table_.setColCount(2);
+			tbl_table_.setNoRows(0);
+			tbl_table_.makeHeader(0, 1, "Zone", "");
+			tbl_table_.makeHeader(0, 2, "Weight", "");
+			for (int row = 1; row <= count; row++)
+			{
+				tbl_table_.insertRow(row);
+				tbl_table_.makeLabel(row, 1, new string(Module1.getName((NamedSubject*)zones->getZone(row - 1))));
+				tbl_table_.makeDouble(row, 2, "Weight of the zone", 2);
+				tbl_table_.setDouble(row, 2, weights != null && row <= (int)weights->size() ? *weights->at((uint)(row - 1)) : 1.0);
+			}
+			tbl_table_.setNoChanged();
+		}
+
+		/// <summary>
+		/// The table is rebuilt when forced or when its rows no longer match the zones.
+		/// </summary>
+		public unsafe void rebuildTableIfNeeded(ScaleUpLogStyle* style, int force)
+		{
+			ZoneFolder* zones = getZones();
+			if (force != 0 || tbl_table_.getNoRows() != (zones == null ? 0 : zones->count_))
+				rebuildTable(style);
+		}
+
+		/// <summary>
+		/// Every weight must be a number of at least 0; store_values stores pending edits first.
+		/// </summary>
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+		public unsafe System.Boolean isTableOk([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean store_values)
+		{
+			if (store_values)
+				tbl_table_.storeValues();
+			for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+				if (!tbl_table_.canVerifyNumber(row, 2) || tbl_table_.getDouble(row, 2) < 0.0)
+					return false;
+			return true;
+		}
+
+		/// <summary>
+		/// Writes the weights of the table into the style.
+		/// </summary>
+		public unsafe void applyTable(ScaleUpLogStyle* style)
+		{
+			DoubleVector* weights = Module1.getZoneWeights(style);
+			if (weights == null)
+				return;
+			weights->resize((uint)tbl_table_.getNoRows());
+			for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+				*weights->at((uint)(row - 1)) = chk_equal_zones_.Checked ? 1.0 : tbl_table_.getDouble(row, 2);
+		}
+
+		/// <summary>
+		/// Equal zones give every zone the weight 1, and the weights cannot be edited meanwhile.
+		/// </summary>
+		private void OnChangedEqualZones(System.Object sender, EventArgs e)
+		{
+			using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+				{
+					if (chk_equal_zones_.Checked)
+						tbl_table_.setDouble(row, 2, 1.0);
+					tbl_table_.setEnable(row, 2, !chk_equal_zones_.Checked);
+				}
+			}
+		}
+
+		/// <summary>
 		/// Drawing is locked during the rebuild, so the table redraws once at the end.
 		/// </summary>
 		private unsafe void rebuildTable(ScaleUpLogStyle* style)

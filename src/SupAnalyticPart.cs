@@ -93,6 +93,39 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// The method and the exponent are written into the item's directional averaging style,
+        /// and the item is marked for calculation.
+        /// </summary>
+        private unsafe void onMethodChanged(object sender, EventArgs e)
+        {
+            onEvent();
+            DirectionalAveragingStyle* avg_method = getAveragingStyle();
+            if (avg_method != null)
+                avg_method->type = cb_analytic_method_.getSelected();
+            if (property_upscale_data_ != null)
+                property_upscale_data_.Calculate = true;
+            updateDependencies();
+        }
+
+        private unsafe void onExponentChanged(object sender, EventArgs e)
+        {
+            onEvent();
+            DirectionalAveragingStyle* avg_method = getAveragingStyle();
+            if (avg_method != null && ed_exponent_.canVerify())
+                avg_method->exponent = ed_exponent_.getDouble();
+            if (property_upscale_data_ != null)
+                property_upscale_data_.Calculate = true;
+        }
+
+        private unsafe DirectionalAveragingStyle* getAveragingStyle()
+        {
+            if (property_upscale_data_ == null || property_upscale_data_.UpscaleStyle == null)
+                return null;
+            int averaging = property_upscale_data_.UpscaleStyle->average_tree.search_distance;
+            return Module1.hjh(averaging != 0 ? averaging + 4 : 0);
+        }
+
         public void setItem(PropertyUpscaleItemData property_upscale_data)
         {
             property_upscale_data_ = property_upscale_data;

@@ -65,6 +65,38 @@ namespace USP_NS
             }
         }
         /// <summary>
+        /// The averaging style of the item, or null when there is no item or it has none.
+        /// </summary>
+        private unsafe AveragingStyle* getAveragingStyle()
+        {
+            if (this.property_upscale_data_ == null || this.property_upscale_data_.UpscaleStyle == null) return null;
+            return (AveragingStyle*)Module1.hjl((int)this.property_upscale_data_.UpscaleStyle->mRepresentation);
+        }
+        /// <summary>
+        /// Each change marks the item for calculation; method and exponent are written into its
+        /// averaging style.
+        /// </summary>
+        private unsafe void onMethodChanged(object sender, EventArgs e)
+        {
+            this.onEvent();
+            AveragingStyle* param = this.getAveragingStyle();
+            if (param != null) param->method_ = this.cb_method_.getInt();
+            if (this.property_upscale_data_ != null) this.property_upscale_data_.Calculate = true;
+            this.updateDependencies();
+        }
+        private unsafe void onExponentChanged(object sender, EventArgs e)
+        {
+            this.onEvent();
+            AveragingStyle* param = this.getAveragingStyle();
+            if (param != null && this.edit_exponent_.canVerify()) param->exponent_ = this.edit_exponent_.getDouble();
+            if (this.property_upscale_data_ != null) this.property_upscale_data_.Calculate = true;
+        }
+        private void onWeightingPropertiesChanged(object sender, EventArgs e)
+        {
+            this.onEvent();
+            if (this.property_upscale_data_ != null) this.property_upscale_data_.Calculate = true;
+        }
+        /// <summary>
         /// Only stores the item; exponent visibility changes the next time updateDependencies runs.
         /// </summary>
         public void setItem(PropertyUpscaleItemData property_upscale_data_)

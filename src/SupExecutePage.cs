@@ -16,11 +16,86 @@ namespace USP_NS
 internal partial class SupExecutePage: SupExecutePage_Design
 ////////////////////////////////////////////////////////////////////////
 {
-    private readonly td notifier_;
+    private readonly td notifier_ = new td();
     private SupHintsPart hints_part_;
     private SupGridPart grid_part_;
     private SupPropertyPart prop_part_;
     private SupTensorCompPart tensor_comp_part_;
+
+    /// <summary>
+    /// The settings parts share the place of the position box; resetSubTab shows the one the
+    /// selected item needs, and the hints while nothing is selected.
+    /// </summary>
+    public override unsafe void onInitialize()
+    {
+        using (UiUserControl.DisableEventScope disable = new UiUserControl.DisableEventScope(this))
+        {
+            base.onInitialize();
+            pic_position_box_.Visible = false;
+            hints_part_ = new SupHintsPart();
+            grid_part_ = new SupGridPart();
+            prop_part_ = new SupPropertyPart();
+            tensor_comp_part_ = new SupTensorCompPart();
+            foreach (UiPart part in new UiPart[] { hints_part_, grid_part_, prop_part_, tensor_comp_part_ })
+                part.addToParent(this, pic_position_box_);
+            property_tree_.TargetGrid = getTargetGrid();
+            resetSubTab(null);
+        }
+    }
+
+    public override bool isValid()
+    {
+        return isSupExecutePageValid() && base.isValid();
+    }
+
+    /// <summary>
+    /// Adds the host's selected property under the item of its grid (added first when the tree
+    /// has none), as a new upscaling of that property. A selection that is not a property held by
+    /// its grid's property folder adds nothing.
+    /// </summary>
+    private unsafe void onPropertyGet(object sender, EventArgs args)
+    {
+        using (UiUserControl.DisableEventScope disable = new UiUserControl.DisableEventScope(this))
+        {
+            onEvent();
+            NamedSubject* selected = UiDropSite.selection_;
+            PropertySubject* property = Module1.hjm(selected != null ? &selected->identifyable_ : null);
+            PillarGridSubject* grid = Module1.getParentGrid(property);
+            if (grid == null || Module1.getPropertyById(Module1.iur((BaseGridSubject*)grid), property->identifyable_.id_) != property)
+                return;
+            UiTreeItem grid_item = property_tree_.findGridInTree(grid);
+            if (grid_item == null)
+            {
+                GridItemData grid_data = new GridItemData(grid, Module1.newUpscalingStyle(grid, null));
+                grid_item = property_tree_.insertClrTreeItem(null, grid_data);
+                grid_data.setTreeAndItem(property_tree_, grid_item);
+                property_tree_.updateItem(grid_item);
+            }
+            PropertyUpscaleItemData upscale_data = new PropertyUpscaleItemData();
+            upscale_data.UpscaleStyle = Module1.newUpscalingStyle(grid, property);
+            KidTagVector added_target_tags = new KidTagVector();
+            property_tree_.addUpscale(grid_item, upscale_data, &added_target_tags);
+            Vec.destroy((int*)&added_target_tags);
+            property_tree_.expandCompletely(grid_item);
+            updateDependencies();
+        }
+    }
+
+    private void onItemSelected(object sender, EventArgs args)
+    {
+        using (UiUserControl.DisableEventScope disable = new UiUserControl.DisableEventScope(this))
+        {
+            resetSubTab(property_tree_.getFirstSelectedItem());
+            updateDependencies();
+        }
+    }
+
+    /// <summary>The Delete key removes the selected items, as the delete button does.</summary>
+    private void onPropertyTreeKey(object sender, KeyEventArgs args)
+    {
+        if (args.KeyCode == Keys.Delete)
+            onPropertyDelete(sender, args);
+    }
 
     private void onPropertyDelete(object sender, EventArgs args)
     {
@@ -145,7 +220,7 @@ internal partial class SupExecutePage: SupExecutePage_Design
     private unsafe GlobalGridSubject* getTargetGrid()
     {
         ProcessSubject* prcs = (ProcessSubject*)getProcess();
-        ScaleUpPropProcess* uscle = ModelProcessSubject.getScaleUpPropProcess(prcs != null ? &prcs->identifyableSubject_ : null);
+        ScaleUpPropProcess* uscle = Module1.gfu(prcs != null ? &prcs->identifyableSubject_ : null);
         if (uscle == null)
             return null;
         return ModelProcess.getGlobalGridSubject((ModelProcess*)uscle);

@@ -92,7 +92,138 @@ namespace USP_NS
 			updateDependencies();
 		}
 
+		protected void onBoundaryGet(object sender, EventArgs e)
+		{
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				base.onEvent();
+				drop_boundary_.setSelectedSubject();
+			}
+		}
+
+		/// <summary>
+		/// A new input grid changes the fine zones and the properties offered, so the page is reset.
+		/// </summary>
+		protected void onInputGridGet(object sender, EventArgs e)
+		{
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				base.onEvent();
+				if (drop_input_grid_.setSelectedSubject())
+				{
+					reset();
+				}
+			}
+			updateDependencies();
+		}
+
+		/// <summary>
+		/// Adds the host's selected property to the list, once.
+		/// </summary>
+		protected unsafe void onPropertyGet(object sender, EventArgs e)
+		{
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				base.onEvent();
+				NamedSubject * selected = UiBaseControls_NS.UiDropSite.selection_;
+				if (Module1.hjm(selected != null ? (Identifyable *) ((byte *) selected + 4) : null) == null)
+				{
+					return;
+				}
+				for (int i = 0; i < list_properties_.Items.Count; i++)
+				{
+					if (list_properties_.Items[i] is UiBaseControls_NS.UiListEntry entry && entry.Subject == selected)
+					{
+						return;
+					}
+				}
+				list_properties_.getList().addSubject(new string(Module1.getName(selected)), null, selected, null);
+			}
+			updateDependencies();
+		}
+
+		protected void onPropertyDelete(object sender, EventArgs e)
+		{
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				base.onEvent();
+				list_properties_.removeSelected();
+			}
+			updateDependencies();
+		}
+
+		protected void onSelectedPropertyChanged(object sender, EventArgs e)
+		{
+			base.onEvent();
+			updateDependencies();
+		}
+
+		protected void onOverwriteExisting(object sender, EventArgs e)
+		{
+			base.onEvent();
+			updateLocalData();
+			updateDependencies();
+		}
+
+		protected void onOutputNameChanged(object sender, EventArgs e)
+		{
+			base.onEvent();
+			updateLocalData();
+		}
+
+		protected void onDownscaleCheckChanged(object sender, EventArgs e)
+		{
+			base.onEvent();
+			updateLocalData();
+			updateDependencies();
+		}
+
 #endregion
+
+		/// <summary>
+		/// Stores the page's general settings into the process's scale-up style and the coarse
+		/// table into its zone mapping.
+		/// </summary>
+		protected unsafe void updateLocalData()
+		{
+			applyPropertyGeneralSettings(Module1.getScaleUpPropStyleEx(getProcess(), true));
+			applyZoneMappingStyle(getOutputGrid(), Module1.getZoneMappingStyleEx(getProcess(), true));
+		}
+
+		/// <summary>
+		/// Refills the coarse table from the mapping the chosen algorithm gives between the output
+		/// and the input grid: the top as a 1-based zone, the base as its end (as the table keeps
+		/// them).
+		/// </summary>
+		protected unsafe void updateZoneMappingToAlgorithm()
+		{
+			ZoneMappingStyle.ZoneMappingAlgorithm algorithm = radio_by_horizon_names_.Checked ? ZoneMappingStyle.ZoneMappingAlgorithm.ByHorizonNames
+				: radio_by_history_.Checked ? ZoneMappingStyle.ZoneMappingAlgorithm.ByHistory : ZoneMappingStyle.ZoneMappingAlgorithm.ByGeometry;
+			IntVector tops = new IntVector(), bases = new IntVector();
+			if (Module1.calcZoneMapping(getOutputGrid(), getInputGrid(), &tops, &bases, algorithm))
+			{
+				for (int row = 1; row <= tbl_table_coarse_.getNoRows() && row <= (int) tops.size(); ++row)
+				{
+					int top = *tops.at((uint) (row - 1));
+					tbl_table_coarse_.setInt(row, 3, top == int.MaxValue ? 0 : top + 1);
+					tbl_table_coarse_.setInt(row, 4, top == int.MaxValue ? 0 : *bases.at((uint) (row - 1)) + 1);
+				}
+			}
+			Vec.destroy((int *) &tops);
+			Vec.destroy((int *) &bases);
+		}
+
+		/// <summary>
+		/// Summation (fourth in the method list) is not offered with simplified accuracy; the
+		/// default method is chosen instead.
+		/// </summary>
+		protected void disableSummation()
+		{
+			if (cb_method_.getSelected() == 3)
+			{
+				cb_method_.setSelected(0);
+			}
+		}
 
 		protected unsafe PropertySubject * getSelectedProperty()
 		{

@@ -17,6 +17,10 @@ namespace USP_NS
 	    private class CalculateChangeListener : USP_NS.ItemDataChangeListener
 	    {
 		    private USP_NS.SupPropertyPart prop_part_;
+		    public CalculateChangeListener(USP_NS.SupPropertyPart prop_part)
+		    {
+			    this.prop_part_ = prop_part;
+		    }
 		    public override void  itemChanged()
 		    {
 			    USP_NS.SupPropertyPart prop_part;
@@ -75,6 +79,72 @@ namespace USP_NS
 			    }
 		    }
 	    }
+	    /// <summary>
+	    /// Marks the single item, or in tree mode every selected property item, for calculation and
+	    /// refreshes its row in the tree.
+	    /// </summary>
+	    private void  markChanged()
+	    {
+		    if (this.property_upscale_data_ != null)
+			    this.property_upscale_data_.Calculate = true;
+		    else if (this.prop_tree_ != null)
+			    for (UiTreeItem item = this.prop_tree_.getFirstSelectedItem(); item != null; item = this.prop_tree_.getNextSelectedItem(item))
+				    if (item.getClrPointer() is USP_NS.PropertyUpscaleItemData)
+					    ((USP_NS.PropertyUpscaleItemData)item.getClrPointer()).Calculate = true;
+	    }
+	    /// <summary>
+	    /// Shows the settings part of the chosen method, in the order of the method list: the two
+	    /// averagings, summation, directional averaging and flow-based upscaling have one each.
+	    /// </summary>
+	    private void  showMethodPart()
+	    {
+		    int method = this.cb_method_.getSelected();
+		    this.average_part_.Visible = method == 1 || method == 2;
+		    this.summation_part_.Visible = method == 3;
+		    this.analytic_part_.Visible = method == 5;
+		    this.tensor_part_.Visible = method == 6;
+	    }
+	    private void  onMethodChanged(object sender, EventArgs args)
+	    {
+		    using (DisableEventScope ev = new DisableEventScope(this))
+		    {
+			    onEvent();
+			    markChanged();
+			    showMethodPart();
+			    updateDependencies();
+		    }
+	    }
+	    private void  onTargetPropChanged(object sender, EventArgs args)
+	    {
+		    using (DisableEventScope ev = new DisableEventScope(this))
+		    {
+			    onEvent();
+			    markChanged();
+		    }
+	    }
+	    private void  onEnsureAllValues(object sender, EventArgs args)
+	    {
+		    using (DisableEventScope ev = new DisableEventScope(this))
+		    {
+			    onEvent();
+			    markChanged();
+		    }
+	    }
+	    private void  onCreateNewOverwrite(object sender, EventArgs args)
+	    {
+		    using (DisableEventScope ev = new DisableEventScope(this))
+		    {
+			    onEvent();
+			    if (this.property_upscale_data_ != null)
+				    this.property_upscale_data_.CreateNew = this.radio_create_new_.Checked;
+			    updateDependencies();
+		    }
+	    }
+	    /// <summary> An uncertainty or workflow command fixes what is calculated and made. </summary>
+	    private bool  isReadOnly()
+	    {
+		    return isCmd();
+	    }
 	    private void  onNewNameChanged(object sender, EventArgs args)
 	    {
 		    // Only the single item receives the new name; selected tree items are not updated.
@@ -87,6 +157,43 @@ namespace USP_NS
 	    /// <summary> Constructor. </summary>
 	    public SupPropertyPart()
 	    {
+	    }
+
+	    /// <summary>
+	    /// The method parts share the place of the position box; the listener keeps the Calculate
+	    /// checkbox in step with the item.
+	    /// </summary>
+	    public override void  onInitialize()
+	    {
+		    using (DisableEventScope d = new DisableEventScope(this))
+		    {
+			    base.onInitialize();
+			    this.calc_change_listener_ = new CalculateChangeListener(this);
+			    this.average_part_ = new USP_NS.SupAveragePart();
+			    this.analytic_part_ = new USP_NS.SupAnalyticPart();
+			    this.tensor_part_ = new USP_NS.SupTensorPart();
+			    this.summation_part_ = new USP_NS.SupSummationPart();
+			    foreach (UiBaseDialogs_NS.UiPart part in new UiBaseDialogs_NS.UiPart[] { this.average_part_, this.analytic_part_, this.tensor_part_, this.summation_part_ })
+			    {
+				    part.addToParent(this, this.pic_position_box_);
+				    part.Visible = false;
+			    }
+		    }
+	    }
+
+	    /// <summary> Shows the single item: new or existing target, its name and Calculate. </summary>
+	    public override void  reset()
+	    {
+		    using (DisableEventScope d = new DisableEventScope(this))
+		    {
+			    if (this.property_upscale_data_ == null)
+				    return;
+			    this.radio_create_new_.Checked = this.property_upscale_data_.CreateNew;
+			    this.radio_overwrite_existing_.Checked = !this.property_upscale_data_.CreateNew;
+			    this.edit_new_name_.Text = this.property_upscale_data_.NewName ?? "";
+			    resetCalculate();
+			    showMethodPart();
+		    }
 	    }
 
 	    /// <summary> Initializes the visual interface. </summary>

@@ -124,6 +124,36 @@ namespace USP_NS
     return true;
   }
 
+  // The sampling settings belong to the grid's upscaling; each change is passed on as an edit.
+  private void onSamplingMethodChanged(object sender, System.EventArgs e)
+  {
+    using (DisableEventScope scope = new DisableEventScope(this))
+    {
+      onEvent();
+      updateDependencies();
+    }
+  }
+
+  private void onUseFilter(object sender, System.EventArgs e)
+  {
+    onSamplingMethodChanged(sender, e);
+  }
+
+  private void onBoundaryDrop(object sender, System.EventArgs e)
+  {
+    using (DisableEventScope scope = new DisableEventScope(this))
+    {
+      onEvent();
+      drop_boundary_.setSelectedSubject();
+      updateDependencies();
+    }
+  }
+
+  private void onBoundaryDelete(object sender, System.EventArgs e)
+  {
+    onSamplingMethodChanged(sender, e);
+  }
+
   /// <summary>
   /// Only stores the reference; nothing is refreshed here, and null is accepted, returning the
   /// panel to its constructed state.

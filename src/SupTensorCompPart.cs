@@ -90,6 +90,15 @@ namespace USP_NS
   /// <summary>Sets the Item</summary>
   /// <date> August 24, 2007 </date>
   ///
+  /// <summary>A changed component marks the property for calculation.</summary>
+  private void onComponentChanged(object sender, EventArgs e) {
+    onEvent();
+    if (property_upscale_data_ != null) {
+      property_upscale_data_.Calculate = true;
+    }
+  }
+  /*                                                                            */
+  /*============================================================================*/
   public void setItem(PropertyUpscaleItemData property_upscale_data) {
     // This only stores the item. A null item is accepted, and the boxes are not updated from it
     // here.

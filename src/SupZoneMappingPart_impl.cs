@@ -13,60 +13,60 @@ namespace USP_NS
     //
     // Utilities
     //
-    private bool calcActualZoneMapping( UiBaseControls_NS.IntVector top_indices, UiBaseControls_NS.IntVector base_indices) {
+    private unsafe bool calcActualZoneMapping( IntVector* top_indices, IntVector* base_indices) {
       // Every missing input (process, target grid, upscale style, source grid or zone mapping
       // style) makes this return false and leaves the index vectors untouched.
-      UiSubjectModels_NS.ScaleUpPropProcess scale_up = base.getProcess() as UiSubjectModels_NS.ScaleUpPropProcess;
+      ScaleUpPropProcess* scale_up = Module1.gfu( base.getProcess() != null ? &base.getProcess()->identifyable_ : null);
       if( scale_up == null) {
         return false;
       }
 
-      UiSubjectShapes_NS.PillarGridSubject target_grid = scale_up.getPillarGridOpr();
+      PillarGridSubject* target_grid = Module1.dex( (ModelProcess*)scale_up);
       if( target_grid == null) {
         return false;
       }
 
-      PropertyUpscalingStyle upscale_style = grid_data_.UpscaleStyle;
+      PropertyUpscalingStyle* upscale_style = grid_data_ != null ? grid_data_.UpscaleStyle : null;
       if( upscale_style == null) {
         return false;
       }
 
-      UiSubjectBaseControls_NS.NamedSubject data_source = upscale_style.SourceGridTag.getSubject( false);
-      UiSubjectShapes_NS.PillarGridSubject source_grid = null;
+      NamedSubject* data_source = Module1.ftu( (UniqueTag*)upscale_style->source_grid_, null);
+      PillarGridSubject* source_grid = null;
       if( data_source != null) {
-        source_grid = data_source.Subject as UiSubjectShapes_NS.PillarGridSubject;
+        source_grid = Module1.fax( &data_source->identifyable_);
       }
       if( source_grid == null) {
         return false;
       }
 
-      ZoneMappingStyle style = upscale_style.ZoneMapping;
+      ZoneMappingStyle* style = Module1.getZoneMapping( upscale_style);
       if( style == null) {
         return false;
       }
 
       // A custom mapping is checked before the algorithm, so the stored top and base mappings are
       // copied as they are, whatever algorithm is set.
-      if( style.isCustomedMapping()) {
-        IntVector tops = style.TopMapping;
-        top_indices.assign( tops);
-        IntVector bases = style.BaseMapping;
-        base_indices.assign( bases);
+      if( Module1.isCustomedMapping( style)) {
+        IntVector* tops = Module1.ghf( style);
+        Module1.assign( top_indices, tops);
+        IntVector* bases = Module1.hlq( style);
+        Module1.assign( base_indices, bases);
         return true;
       }
-      else if( style.Algorithm == ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_HISTORY) {
+      else if( style->algorithm_ == ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_HISTORY) {
         // Each algorithm fills the top and base vectors from the target grid, with the source grid
         // as input; its result is returned as it comes.
-        return target_grid.calcZoneMappingByHistory( source_grid, top_indices, base_indices);
+        return Module1.calcZoneMappingByHistory( target_grid, source_grid, top_indices, base_indices);
       }
-      else if( style.Algorithm == ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_OVERLAP) {
-        return target_grid.calcZoneMappingByOverlap( source_grid, top_indices, base_indices);
+      else if( style->algorithm_ == ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_OVERLAP) {
+        return Module1.calcZoneMappingByOverlap( target_grid, source_grid, top_indices, base_indices);
       }
-      else if( style.Algorithm == ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_NAMES) {
-        return target_grid.calcZoneMappingByNames( source_grid, top_indices, base_indices);
+      else if( style->algorithm_ == ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_NAMES) {
+        return Module1.calcZoneMappingByNames( target_grid, source_grid, top_indices, base_indices);
       }
-      else if( style.Algorithm == ZoneMappingStyle.ZoneMappingAlgorithm.MAP_ALL_TO_ALL) {
-        return target_grid.calcZoneMappingByAll2All( source_grid, top_indices, base_indices);
+      else if( style->algorithm_ == ZoneMappingStyle.ZoneMappingAlgorithm.MAP_ALL_TO_ALL) {
+        return Module1.calcZoneMappingByAll2All( target_grid, source_grid, top_indices, base_indices);
       }
 
       // An algorithm that matches none of the four cases above yields false.
@@ -198,6 +198,99 @@ namespace USP_NS
         // The layer property controls apply to every algorithm except overlap.
         btn_layer_prop_get_.Enabled = ! radio_by_overlap_.Checked;
         drop_layer_prop_.Enabled = ! radio_by_overlap_.Checked;
+      }
+    }
+
+    //
+    // Event Callbacks
+    //
+
+    /// <summary>
+    /// Shows the zone mapping of the grid: one row per target zone with its top and base source
+    /// zones (counted from 1; 0 where none maps).
+    /// </summary>
+    private unsafe void resetMappingTable() {
+      IntVector top_indices = new IntVector(), base_indices = new IntVector();
+      bool ok = calcActualZoneMapping( &top_indices, &base_indices);
+      tbl_mapping_.setNoRows( 0);
+      for( int row = 1; ok && row <= (int)top_indices.size(); ++row) {
+        int top = *top_indices.at( (uint)(row - 1)), bottom = *base_indices.at( (uint)(row - 1));
+        tbl_mapping_.insertRow( row);
+        tbl_mapping_.makeLabel( row, 1, row.ToString());
+        tbl_mapping_.makeSpinInt( row, 3, "Top source zone", top == int.MaxValue ? 0 : top + 1);
+        tbl_mapping_.makeSpinInt( row, 4, "Base source zone", bottom == int.MaxValue ? 0 : bottom + 1);
+      }
+      Vec.destroy( (int*)&top_indices);
+      Vec.destroy( (int*)&base_indices);
+    }
+
+    /// <summary>
+    /// Stores the table as the custom mapping (zero-based, int.MaxValue where no zone maps).
+    /// </summary>
+    private unsafe void applyMappingTable( ZoneMappingStyle* style) {
+      IntVector* tops = Module1.ghf( style);
+      IntVector* bases = Module1.hlq( style);
+      tops->resize( (uint)tbl_mapping_.getNoRows());
+      bases->resize( (uint)tbl_mapping_.getNoRows());
+      for( int row = 1; row <= tbl_mapping_.getNoRows(); ++row) {
+        *tops->at( (uint)(row - 1)) = tbl_mapping_.getInt( row, 3) > 0 ? tbl_mapping_.getInt( row, 3) - 1 : int.MaxValue;
+        *bases->at( (uint)(row - 1)) = tbl_mapping_.getInt( row, 4) > 0 ? tbl_mapping_.getInt( row, 4) - 1 : int.MaxValue;
+      }
+    }
+
+    private unsafe ZoneMappingStyle* getZoneMappingStyle() {
+      return Module1.getZoneMapping( grid_data_ != null ? grid_data_.UpscaleStyle : null);
+    }
+
+    /// <summary>
+    /// Writes the chosen algorithm into the grid's zone mapping and shows the mapping it gives. A
+    /// custom mapping starts from the mapping shown.
+    /// </summary>
+    private unsafe void onChangedZoneMappingAlgorithm( object sender, EventArgs args) {
+      // Raised for the radio that was cleared as well; only the one being checked counts.
+      if( sender is System.Windows.Forms.RadioButton && !((System.Windows.Forms.RadioButton)sender).Checked) {
+        return;
+      }
+      using( DisableEventScope scope = new DisableEventScope( this)) {
+        onEvent();
+        ZoneMappingStyle* style = getZoneMappingStyle();
+        if( style != null) {
+          if( radio_by_horizon_names_.Checked) Module1.ghi( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_NAMES);
+          else if( radio_by_overlap_.Checked) Module1.ghi( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_OVERLAP);
+          else if( radio_by_history_.Checked) Module1.ghi( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_HISTORY);
+          else if( radio_map_all_to_all_.Checked) Module1.ghi( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAP_ALL_TO_ALL);
+          if( radio_customized_.Checked) {
+            applyMappingTable( style);
+          }
+          Module1.ghg( style, radio_customized_.Checked);
+        }
+        resetMappingTable();
+        updateDependencies();
+      }
+    }
+
+    /// <summary>
+    /// An edited cell of a custom mapping is stored at once.
+    /// </summary>
+    private unsafe void onCellsChanged( object sender, Syncfusion.Windows.Forms.Grid.GridCellsChangedEventArgs args) {
+      onEvent();
+      ZoneMappingStyle* style = getZoneMappingStyle();
+      if( style != null && radio_customized_.Checked) {
+        applyMappingTable( style);
+      }
+    }
+
+    private void onLayerPropChanged( object sender, EventArgs args) {
+      using( DisableEventScope scope = new DisableEventScope( this)) {
+        onEvent();
+        drop_layer_prop_.setSelectedSubject();
+      }
+    }
+
+    private void onLayerPropDeleted( object sender, EventArgs args) {
+      using( DisableEventScope scope = new DisableEventScope( this)) {
+        onEvent();
+        updateDependencies();
       }
     }
 

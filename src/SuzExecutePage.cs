@@ -66,6 +66,20 @@ namespace USP_NS {
 			return true;
 		}
 
+		/// <summary>
+		/// The drop site takes the selected grid itself (attached in onInitialize); the zones are
+		/// then copied from it.
+		/// </summary>
+		protected void onGetFineGrid(object sender, System.EventArgs e)
+		{
+			using (UiUserControl.DisableEventScope events = new UiUserControl.DisableEventScope(this))
+			{
+				onEvent();
+				scale_up_zones_.resetZones();
+			}
+			updateDependencies();
+		}
+
 		// Member data access
 		public PillarGridSubject* getFineGrid()
 		{

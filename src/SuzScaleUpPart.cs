@@ -83,6 +83,89 @@ internal class SuzScaleUpPart : SuzScaleUpPart_Design {
    public SuzScaleUpPart() : base() {
    }
 
+   /// <summary>
+   /// The table gets its columns first; the zones then come from the fine grid, if one is set.
+   /// </summary>
+   public override void onInitialize() {
+      using(DisableEventScope ds=new DisableEventScope(this)) {
+         base.onInitialize();
+         tbl_table_.initColumns();
+         tbl_table_.setColCount((int)tbl_table_.ITEM_LAST-1);
+         resetZones();
+      }
+   }
+
+   protected void onGetFaultModel(object sender,EventArgs e) {
+      using(DisableEventScope ds=new DisableEventScope(this)) {
+         onEvent();
+         drop_drop_faultmodel_.setSelectedSubject();
+         updateDependencies();
+      }
+   }
+
+   /// <summary>
+   /// Removes the row of the active cell; nothing happens without one.
+   /// </summary>
+   protected void onRowDelete(object sender,EventArgs e) {
+      using(DisableEventScope ds=new DisableEventScope(this)) {
+         onEvent();
+         int row=tbl_table_.CurrentCell!=null ? tbl_table_.CurrentCell.RowIndex+1 : 0;
+         if(row>0) {
+            tbl_table_.removeRows(row,row);
+         }
+      }
+   }
+
+   /// <summary>
+   /// One table row per zone of the folder (none without a folder), named as the zone; with
+   /// reset_status the status column shows whether the zone is done.
+   /// </summary>
+   public unsafe void resetZones(ZoneFolder* zones,bool reset_status) {
+      tbl_table_.setNoRows(0);
+      int count=zones==null ? 0 : zones->count_;
+      for(int row=1;row<=count;++row) {
+         ZoneSubject* zone=zones->getZone(row-1);
+         tbl_table_.insertZone(row);
+         tbl_table_.setString(row,(int)tbl_table_.ITEM_NAME,new string(Module1.getName((NamedSubject*)zone)));
+         if(reset_status) {
+            tbl_table_.resetStatusField(row,zone);
+         }
+      }
+      tbl_table_.setNoChanged();
+   }
+
+   /// <summary>
+   /// The coarse grid gets one horizon more than the table has zones. False without a folder.
+   /// </summary>
+   protected unsafe bool applyHorizons(HorizonFolder* horizons) {
+      if(horizons==null) {
+         return false;
+      }
+      horizons->count_=tbl_table_.getNoRows()+1;
+      return true;
+   }
+
+   /// <summary>
+   /// The coarse grid gets the zones of the table, with their names; has_changed_zones tells
+   /// whether their number or a name changed. False without a folder.
+   /// </summary>
+   protected unsafe bool applyZones(ZoneFolder* zones,bool* has_changed_zones) {
+      if(zones==null) {
+         return false;
+      }
+      bool changed=zones->count_!=tbl_table_.getNoRows();
+      zones->count_=tbl_table_.getNoRows();
+      for(int row=1;row<=zones->count_;++row) {
+         if(Module1.rename(&zones->getZone(row-1)->identifyable_,tbl_table_.getString(row,(int)tbl_table_.ITEM_NAME))) {
+            changed=true;
+         }
+      }
+      if(has_changed_zones!=null) {
+         *has_changed_zones=changed;
+      }
+      return true;
+   }
+
    public override void updateDependencies() {
       using(DisableEventScope ds=new DisableEventScope(this)) {
          // The base runs first, then this panel's rules adjust the control states.

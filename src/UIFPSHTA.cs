@@ -113,6 +113,80 @@ namespace USP_NS
 		{
 		}
 
+		unsafe FaultPropCalcSubject* calc_;
+		FpCalcDialogTabType tab_;
+		// Kid tag of each row's zone; zero for the single row shared by all zones.
+		readonly System.Collections.Generic.List<IntPtr> zone_tags_ = new System.Collections.Generic.List<IntPtr>();
+
+		/// <summary>
+		/// One column per lithology code the selected property uses (kept in used_property_values_)
+		/// and one row per zone of the process's grid, or a single row when the zones share their
+		/// weights; the cells show the calculation's weights for the tab.
+		/// </summary>
+		unsafe void makeTable(FaultPropCalcSubject* calc, UiPropertyComboBox property_list, FpCalcDialogTabType tab)
+		{
+			calc_ = calc;
+			tab_ = tab;
+			System.Collections.Generic.List<int> used = new System.Collections.Generic.List<int>();
+			Module1.getUsedCodes((PropertySubject*)property_list.getPropertySubject(), used);
+			IntVector* codes = (IntVector*)used_property_values_;
+			codes->clear();
+			foreach (int code in used)
+				codes->push_back(code);
+
+			PillarGridSubject* grid = Module1.efy(process_);
+			ZoneFolder* zones = grid == null ? null : grid->getZoneFolder();
+			zone_tags_.Clear();
+			if (useEqualZones(calc, tab) || zones == null || zones->count_ == 0)
+				zone_tags_.Add(IntPtr.Zero);
+			else
+				for (int i = 0; i < zones->count_; i++)
+					zone_tags_.Add((IntPtr)(&zones->getZone(i)->identifyable_.kid_));
+
+			clear();
+			setColCount(used.Count);
+			setNoRows(zone_tags_.Count);
+			makeHeader(0, 0, "Zone", null);
+			for (int c = 0; c < used.Count; c++)
+				makeHeader(0, c + 1, "Code " + used[c], null);
+			for (int r = 0; r < zone_tags_.Count; r++)
+			{
+				makeLabel(r + 1, 0, zone_tags_[r] == IntPtr.Zero ? "All zones" : "Zone " + (r + 1));
+				for (int c = 0; c < used.Count; c++)
+				{
+					makeDouble(r + 1, c + 1, null);
+					float weight = getWeight(calc, tab, (KidTag*)zone_tags_[r], used[c]);
+					if (weight != float.MaxValue)
+						setDouble(r + 1, c + 1, weight);
+				}
+			}
+		}
+
+		/// <summary>An edited cell becomes the calculation's weight for its zone and code.</summary>
+		public override unsafe void onModifyCell(int row, int col)
+		{
+			base.onModifyCell(row, col);
+			IntVector* codes = (IntVector*)used_property_values_;
+			if (calc_ != null && row >= 1 && row <= zone_tags_.Count && col >= 1 && col <= (int)codes->size() && canVerifyNumber(row, col))
+				setWeight(calc_, tab_, (KidTag*)zone_tags_[row - 1], (*codes)[col - 1], (float)getDouble(row, col));
+		}
+
+		/// <summary>Whether every weight cell holds a finite number; show_message tells the user which does not.</summary>
+		public bool isTableOk(bool show_message)
+		{
+			for (int row = 1; row <= getNoRows(); row++)
+				for (int col = 1; col <= getNoCols(); col++)
+				{
+					double value = getDouble(row, col);
+					if (canVerifyNumber(row, col) && !double.IsNaN(value) && !double.IsInfinity(value))
+						continue;
+					if (show_message)
+						MessageBox.Show("The weight in row " + row + ", column " + col + " is not a valid number.");
+					return false;
+				}
+			return true;
+		}
+
 		public unsafe ModelProcess* getProcess()
 		{
 			return this.process_;

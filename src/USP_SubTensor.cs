@@ -211,6 +211,34 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// A changed tensor setting marks the property for calculation; the weighting and skin
+        /// controls also change which inputs are enabled.
+        /// </summary>
+        private void onSettingsChanged(object sender, EventArgs e)
+        {
+            onEvent();
+            if( property_upscale_data_ != null)
+                property_upscale_data_.Calculate = true;
+        }
+
+        private void onBoundaryChanged(object sender, EventArgs e)
+        {
+            onSettingsChanged(sender, e);
+        }
+
+        private void onWeightsChanged(object sender, EventArgs e)
+        {
+            onSettingsChanged(sender, e);
+            updateDependencies();
+        }
+
+        private void onSkinChanged(object sender, EventArgs e)
+        {
+            onSettingsChanged(sender, e);
+            updateDependencies();
+        }
+
+        /// <summary>
         /// Only the reference is stored. Dependencies are not recomputed until updateDependencies
         /// is called.
         /// </summary>

@@ -304,7 +304,7 @@ namespace USP_NS
         //-----------------------------------------------------------------------
         private System.Collections.Generic.List<double> collectValues()
         { var values = new System.Collections.Generic.List<double>();
-          PillarGrid2 *grid = prop_subject_ != null ? Module1.getPropertyGrid(prop_subject_) : null;
+          PillarGrid2 *grid = prop_subject_ != null ? Module1.getPillarGrid(prop_subject_) : null;
           if (grid == null) return values;
           Index3 cell;
           for (cell.k = 0; cell.k < grid->grid.nk; cell.k++)

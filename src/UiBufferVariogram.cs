@@ -319,6 +319,16 @@ internal partial class UiBufferVariogram : UiBitmapBuffer
 	{
 	}
 
+	/// <summary>
+	/// The search changed: the experimental variogram is computed again on the next paint.
+	/// </summary>
+	public void resetVariogram()
+	{
+		touchVariogramAlg();
+		estimateVariogramFunction();
+		invalidateView();
+	}
+
 	private System.Windows.Forms.Control view_;
 
 	#endregion

@@ -152,6 +152,19 @@ namespace USP_NS
             onRowAdded(line); // called after the row data has been added
         }
 
+        /// <summary>
+        /// Stores the row data as the line's pointer and creates its cells' controls from left to
+        /// right.
+        /// </summary>
+        protected virtual void setRowAt(int line, RowData data)
+        {
+            setPointerAt(line, data);
+            int x = 0;
+            foreach (CellData cell in data.Cells)
+                cell.createControl(this, line, x, out x);
+            setDisplayValues(line);
+        }
+
         protected virtual RowData getRowAt(int line)
         {
             return getPointerAt(line) as RowData;
@@ -652,6 +665,30 @@ namespace USP_NS
             public abstract void createControl(UiCellFlexList parent, int line, int x, out int new_x);
 
             /// <summary>
+            /// Puts the label (when there is one) before the main control: adds it and returns the
+            /// x where the main control starts.
+            /// </summary>
+            protected unsafe int addLabel(UiCellFlexList parent, int line, int x)
+            {
+                if (string.IsNullOrEmpty(label_))
+                    return x;
+                parent.addLabelAt(line, x, label_, &x);
+                label_control_ = parent.getAt(line, parent.getNoControlsAt(line) - 1);
+                return x;
+            }
+
+            /// <summary>
+            /// Takes the control the parent has just added as the main control, with the hint.
+            /// </summary>
+            protected void takeControl(UiCellFlexList parent, int line)
+            {
+                int index = parent.getNoControlsAt(line) - 1;
+                control_ = parent.getAt(line, index);
+                if (!string.IsNullOrEmpty(hint_))
+                    parent.setHintAt(line, index, hint_);
+            }
+
+            /// <summary>
             /// Convenience overload that discards the new_x result of the abstract overload.
             /// </summary>
             public virtual void createControl(UiCellFlexList parent, int line, int x)
@@ -700,7 +737,7 @@ namespace USP_NS
             /// <summary>
             /// Returns null when the main control is not a drop site.
             /// </summary>
-            public UniqueTag getUniqueTag()
+            public unsafe UniqueTag* getUniqueTag()
             {
                 UiDropSite drop_site = control_ as UiDropSite;
 
@@ -797,6 +834,16 @@ namespace USP_NS
         protected partial class EditCell : CellData
         {
             protected int width_;
+            public EditCell(string label, string hint, int width) : base(label, hint) { width_ = width; }
+
+            public override unsafe void createControl(UiCellFlexList parent, int line, int x, out int new_x)
+            {
+                x = addLabel(parent, line, x);
+                parent.addEditAt(line, x, width_, &x);
+                takeControl(parent, line);
+                new_x = x;
+            }
+
 
             protected override void Dispose(bool disposing)
             {
@@ -810,6 +857,16 @@ namespace USP_NS
 
         protected partial class BoolCell : CellData
         {
+            public BoolCell(string label, string hint) : base(label, hint) { }
+
+            public override unsafe void createControl(UiCellFlexList parent, int line, int x, out int new_x)
+            {
+                x = addLabel(parent, line, x);
+                parent.addBoolAt(line, x, &x);
+                takeControl(parent, line);
+                new_x = x;
+            }
+
             protected override void Dispose(bool disposing)
             {
                 if (disposing)
@@ -824,6 +881,19 @@ namespace USP_NS
         {
             protected int width_;
             protected bool ref_;
+            /// <summary>
+            /// With is_ref a button before the drop site drops the selected subject.
+            /// </summary>
+            public DropCell(string label, string hint, int width, bool is_ref) : base(label, hint) { width_ = width; ref_ = is_ref; }
+
+            public override unsafe void createControl(UiCellFlexList parent, int line, int x, out int new_x)
+            {
+                x = addLabel(parent, line, x);
+                parent.addDropAt(line, x, width_, &x, ref_);
+                takeControl(parent, line);
+                new_x = x;
+            }
+
 
             protected override void Dispose(bool disposing)
             {
@@ -839,6 +909,19 @@ namespace USP_NS
         {
             protected string items_;
             protected int width_;
+            /// <summary>
+            /// items lists the entries, separated as addComboAt expects.
+            /// </summary>
+            public ComboCell(string label, string hint, int width, string items) : base(label, hint) { width_ = width; items_ = items; }
+
+            public override unsafe void createControl(UiCellFlexList parent, int line, int x, out int new_x)
+            {
+                x = addLabel(parent, line, x);
+                parent.addComboAt(line, x, width_, items_, &x);
+                takeControl(parent, line);
+                new_x = x;
+            }
+
 
             protected override void Dispose(bool disposing)
             {
@@ -855,6 +938,16 @@ namespace USP_NS
             protected string text_;
             protected string bitmap_id_;
             protected bool change_color_;
+            public ListItemCell(string label, string hint, string text, string bitmap_id, bool change_color) : base(label, hint) { text_ = text; bitmap_id_ = bitmap_id; change_color_ = change_color; }
+
+            public override unsafe void createControl(UiCellFlexList parent, int line, int x, out int new_x)
+            {
+                x = addLabel(parent, line, x);
+                parent.addListItemAt(line, x, text_, bitmap_id_, &x);
+                takeControl(parent, line);
+                new_x = x;
+            }
+
 
             protected override void Dispose(bool disposing)
             {
@@ -869,6 +962,18 @@ namespace USP_NS
         protected partial class KidTagCell : CellData
         {
             protected unsafe sbyte* id_;
+            public unsafe KidTagCell(string label, string hint, sbyte* id) : base(label, hint) { id_ = id; }
+
+            public unsafe sbyte* getId() { return id_; }
+
+            public override unsafe void createControl(UiCellFlexList parent, int line, int x, out int new_x)
+            {
+                x = addLabel(parent, line, x);
+                parent.addKidTagAt(line, x, id_, &x);
+                takeControl(parent, line);
+                new_x = x;
+            }
+
 
             protected override void Dispose(bool disposing)
             {
@@ -883,6 +988,16 @@ namespace USP_NS
         protected partial class TextLabelCell : CellData
         {
             protected string text_;
+            public TextLabelCell(string label, string hint, string text) : base(label, hint) { text_ = text; }
+
+            public override unsafe void createControl(UiCellFlexList parent, int line, int x, out int new_x)
+            {
+                x = addLabel(parent, line, x);
+                parent.addLabelAt(line, x, text_, &x);
+                takeControl(parent, line);
+                new_x = x;
+            }
+
 
             protected override void Dispose(bool disposing)
             {
@@ -897,6 +1012,15 @@ namespace USP_NS
         protected partial class IndentCell : CellData
         {
             protected int width_;
+            public IndentCell(int width) : base(null, null) { width_ = width; }
+
+            public override unsafe void createControl(UiCellFlexList parent, int line, int x, out int new_x)
+            {
+                parent.addIndentationAt(line, x, width_, &x);
+                takeControl(parent, line);
+                new_x = x;
+            }
+
 
             protected override void Dispose(bool disposing)
             {
@@ -979,6 +1103,18 @@ namespace USP_NS
 
                 if (right != -1)
                     alignRight(parent, right + 3);
+            }
+
+            /// <summary>
+            /// Moves each control of the column so that it ends at right.
+            /// </summary>
+            public void alignRight(UiCellFlexList parent, int right)
+            {
+                foreach (CellData cell in cells_)
+                {
+                    if (cell != null && cell.Control != null)
+                        cell.Control.Left = right - cell.Control.Width;
+                }
             }
 
             public List<CellData> getCells() { return cells_; }

@@ -133,7 +133,7 @@ namespace USP_NS
         {
             if (prop_subject_ == null)
                 return;
-            PillarGrid2* grid = Module1.getPropertyGrid(prop_subject_);
+            PillarGrid2* grid = Module1.getPillarGrid(prop_subject_);
             if (grid == null)
                 return;
             Index3 cell;

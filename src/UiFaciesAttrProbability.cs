@@ -562,6 +562,39 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
         Invalidate();
     }
 
+    /// <summary>
+    /// The attribute histogram and, per facies, its share in each interval (codes x intervals).
+    /// </summary>
+    public void setHistograms(HistogramDesc *attr_histogram, DiscreteDistribution *facies, AttributeState state) {
+        attribute_state_ = state;
+        if( attr_histogram != null ) attr_histogram_desc_.op_Assign(attr_histogram);
+        ref USP_NS.DoubleVectorVector histograms = ref facies_histograms_.op_FunctionCall();
+        int no_codes = facies != null ? (int) facies->codes_.size() : 0;
+        int no_bins = attr_histogram != null ? attr_histogram->no_intervals_ : 0;
+        histograms.resize(no_codes);
+        for( int c = 0; c < no_codes; c++ ) {
+            DoubleVector *h = histograms.at((uint) c);
+            h->resize((uint) no_bins);
+            for( int b = 0; b < no_bins; b++ ) *h->at((uint) b) = *facies->fractions_.at((uint) (c * no_bins + b));
+        }
+        touchLimit();
+        Invalidate();
+    }
+
+    /// <summary>
+    /// Curve index shows function (a new flat curve when null); locked curves keep their values.
+    /// </summary>
+    public void setFunctionAt(int index, Function2 *function, bool locked) {
+        if( function == null ) {
+            function = (Function2*) Module1.@new((uint) sizeof(Function2));
+            *function = default(Function2);
+        }
+        while( (int) functions_.size() <= index ) functions_.op_FunctionCall().push_back(function);
+        while( (int) locked_.size() <= index ) locked_.op_FunctionCall().push_back(false);
+        if( functions_.at(index) != function ) functions_.op_FunctionCall().set((uint) index, function);
+        *locked_.op_FunctionCall().at((uint) index) = locked;
+    }
+
     public void removeFaciesCode(uint code) {
         UIntVector *codes = codes_.op_FunctionCall();
         for( int i = (int) codes->size() - 1; i >= 0; i-- ) {

@@ -13,7 +13,7 @@ internal unsafe class UiFaultTree : UiBaseTree
 {
 	private const int F_NAME = 0;
 
-	private readonly FaultStyleHolder main_style_;
+	private readonly native.IdSetHash main_style_ = new native.IdSetHash();
 	public override void initialize()
 	{
 		showSelectionAlways(true);

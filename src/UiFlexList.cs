@@ -1658,5 +1658,146 @@ namespace USP_NS
 		{
 			return (getSize()>0);
 		}
+
+		#region Completions
+		/// <summary>
+		/// Removes every selected line, from the last up, so the indexes of the lines still to
+		/// remove do not shift.
+		/// </summary>
+		public void deleteSelectedLines()
+		{
+			for(int n=getSize()-1; n>=0; n--)
+			{
+				if(isSelectedAt(n))
+				{
+					removeLineAt(n);
+					onItemDeleted(n);
+				}
+			}
+			onSelectedItemsChanged();
+		}
+
+		protected void resizeControl(Control control, int width)
+		{
+			control.Width=width;
+		}
+
+		/// <summary>
+		/// A drop site of the given width; with_button puts a small button before it that drops
+		/// the selected subject (see clickAction).
+		/// </summary>
+		protected unsafe void addDropAt(int line, int x, int width, int* new_x, [MarshalAs(UnmanagedType.I1)] bool with_button)
+		{
+			if(with_button)
+				addButtonAt(line, x, "IDB_BUTTON_ARROW_RIGHT", &x);
+
+			UiDropSite site=new UiDropSite();
+			site.Location=new Point(x, 0);
+			site.Size=new Size(width, 20);
+			site.Font=Font;
+			addControlAt(line, site);
+
+			if(new_x!=null)
+				(*new_x)=width+x+3;
+		}
+
+		/// <summary>
+		/// A list entry with the subject's name, as wide as the name.
+		/// </summary>
+		protected unsafe void addSubjectAt(int line, int x, NamedSubject* subject, int* new_x)
+		{
+			UiListItem item=new UiListItem();
+			item.Location=new Point(x, 0);
+			item.Size=new Size(200, 20);
+			item.setString(subject!=null ? new String(Module1.getName(subject)) : "");
+
+			if(new_x!=null)
+				(*new_x)=x+item.shrink()+3;
+
+			addControlAt(line, item);
+		}
+
+		// The controls' events reach the (line, control index) handlers above; nothing is passed
+		// on while a DisableEventScope is alive.
+		private unsafe int lineOf(object sender, out int control_index)
+		{
+			int index=-1;
+			int line=getLineAt(sender as Control, &index);
+			control_index=index;
+			return line;
+		}
+
+		protected void onControlClick(object sender, EventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled)
+				onControlClick(line, index);
+		}
+
+		protected void onControlDoubleClick(object sender, EventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled)
+				onControlDoubleClick(line, index);
+		}
+
+		protected void onControlEnter(object sender, EventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled)
+				onControlEnter(line, index);
+		}
+
+		protected void onControlLeave(object sender, EventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled)
+				onControlLeave(line, index);
+		}
+
+		protected void onControlKeyDown(object sender, KeyEventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled && onControlKeyDown(line, index, e.KeyCode, e.Shift, e.Control))
+				e.Handled=true;
+		}
+
+		protected void onControlMouseDown(object sender, MouseEventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled)
+				onControlMouseDown(line, index, e.Button, (Control.ModifierKeys & Keys.Shift)!=0, (Control.ModifierKeys & Keys.Control)!=0);
+		}
+
+		protected void onTextChanged(object sender, EventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled)
+				onTextChanged(line, index);
+		}
+
+		protected void onCheckedChanged(object sender, EventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled)
+				onCheckedChanged(line, index);
+		}
+
+		protected void onSelectedIndexChanged(object sender, EventArgs e)
+		{
+			int index;
+			int line=lineOf(sender, out index);
+			if(!EventsDisabled)
+				onSelectedIndexChanged(line, index);
+		}
+		#endregion
 	}
 }

@@ -80,6 +80,20 @@ namespace USP_NS
       return string_;
     }
 
+    /// <summary>
+    /// Narrows the entry to its text (plus room for a bitmap) and returns the new width.
+    /// </summary>
+    public int shrink()
+    {
+      Width = TextRenderer.MeasureText(string_ ?? "", Font).Width + (bitmap_id_ != null ? 24 : 4);
+      return Width;
+    }
+
+    public bool hasFocus()
+    {
+      return ContainsFocus;
+    }
+
     public bool setString(String in_)
     {
       // String equality compares contents, so an equal string in another instance counts as

@@ -655,6 +655,33 @@ namespace USP_NS
 		}
 		
 		/// <summary>
+		/// Keeps the style's handle (the int in style_, as onIsLogarithmic reads it) and shows its
+		/// logarithmic flag.
+		/// </summary>
+		public override unsafe void resetStyle(int style)
+		{
+			Module1.eeg(style);
+			Module1.efq(*(int*)style_);
+			*(int*)style_ = style;
+			interp_logarithm_kit_.reset((Identifyable*)style);
+		}
+
+		private unsafe void releaseStyle()
+		{
+			if (style_ == null)
+				return;
+			Module1.efq(*(int*)style_);
+			Module1.delete(style_);
+			style_ = null;
+		}
+
+		public override unsafe bool apply(int style)
+		{
+			interp_logarithm_kit_.apply((Identifyable*)style);
+			return base.apply(style);
+		}
+
+		/// <summary>
 		/// The method and variogram flag are only stored here; this class does not read them.
 		/// </summary>
 		public void setMethod(geoEnums.GlobalInterpType method)
@@ -682,6 +709,7 @@ namespace USP_NS
 			
 			try
 			{
+				releaseStyle();
 			} finally { base.Dispose(true); }
 		}
 	} // UiPartInterpSettings

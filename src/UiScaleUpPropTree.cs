@@ -74,13 +74,13 @@ namespace USP_NS
         /// </summary>
         private static unsafe int vectorSize(cv* items)
         {
-            byte* first = *(byte**)((byte*)items + 4);
+            byte* first = (byte*)*(uint*)((byte*)items + 4);
             // A null begin pointer means the vector was never allocated and counts as empty.
             if (first == null)
             {
                 return 0;
             }
-            byte* last = *(byte**)((byte*)items + 8);
+            byte* last = (byte*)*(uint*)((byte*)items + 8);
             return (int)(last - first) >> 2;
         }
         /// <summary>
@@ -92,7 +92,7 @@ namespace USP_NS
             {
                 Module1._invalid_parameter_noinfo();
             }
-            return (KidTag*)(*(byte**)((byte*)items + 4) + index * 4);
+            return (KidTag*)((byte*)*(uint*)((byte*)items + 4) + index * 4);
         }
         /// <summary>
         /// Target grid and target property folder must be both set or both unset. With no target,

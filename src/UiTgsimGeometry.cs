@@ -4,6 +4,26 @@ namespace USP_NS
     {
         private const uint VK_DELETE = 46u;
 
+        // State: the part that supplies the facies geometry, what is drawn below it, and the
+        // native limit, limit polygon holder and last dragged point, allocated with the canvas.
+        private static readonly int point_size_;
+        private IClrGeometryTgsimPart tgsim_part_;
+        private UiWellIntersection well_intersection_;
+        private unsafe ColorTableStyle* color_table_style_;
+        private unsafe PropertySubject* prop_subject_;
+        private int top_zone_index_, base_zone_index_;
+        private bool edit_lines_, use_default_angle_;
+        private unsafe Window2* limit_ = (Window2*)Module1.@new((uint)sizeof(Window2));
+        private unsafe Polygon3Ptr* limit_polygon_ = newPolygonHolder();
+        private unsafe Vertex2* last_drag_vertex_ = (Vertex2*)Module1.@new((uint)sizeof(Vertex2));
+
+        private static unsafe Polygon3Ptr* newPolygonHolder()
+        {
+            Polygon3Ptr* holder = (Polygon3Ptr*)Module1.@new((uint)sizeof(Polygon3Ptr));
+            *(int*)holder = 0;
+            return holder;
+        }
+
         protected override void onKeyDown(uint key)
         {
             // The Delete key is handled here and never reaches the base canvas.

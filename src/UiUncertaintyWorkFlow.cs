@@ -177,6 +177,6 @@ namespace USP_NS
 
     private bool enable_dialogs_;
 
-    private readonly native.PillarGridHolder default_grid_;
+    private readonly native.PillarGridHolder default_grid_ = new native.PillarGridHolder();
 	}
 }

@@ -167,6 +167,15 @@ unsafe public void setLogInCells(LogInCells* log_in_cells, TemplateSubject* temp
     reset(getTemplateSubject(), getLogInCells());
     base.redraw();
 }
+/// <summary>
+/// The logs to draw and how many logs the property has.
+/// </summary>
+unsafe public void setLogInCells(LogInCells* log_in_cells, int no_logs)
+{
+    no_logs_ = no_logs;
+    setLogInCells(log_in_cells, (TemplateSubject*)null);
+}
+
 unsafe public void setNoLags(int no_lags)
 {
     no_lags_ = no_lags;
@@ -374,7 +383,7 @@ private static readonly int POINT_SIZE;
 private double min_, max_ = 1;
 private double range_, edit_range_ = Single.MaxValue;
 private double band_width_, edit_band_width_;
-private int no_lags_;
+private int no_lags_, no_logs_;
 private bool is_vertical_, lock_direction_;
 private bool nw_selected_, range_point_selected_, rotation_point_selected_;
 private readonly native.AngleHandle direction_ = new native.AngleHandle();

@@ -8,6 +8,13 @@ namespace USP_NS
 {
   partial class UiWellIntersection : UiCanvas
   {
+    // State: the grid and property drawn, the zones shown and the part that supplies the well.
+    private unsafe RegRotGrid3* grid_;
+    private unsafe PropertySubject* prop_subject_;
+    private bool show_grid_;
+    private int top_zone_index_, base_zone_index_;
+    private IClrGeometryTgsimPart parent_;
+
     /// <summary>
     /// Pan and zoom are off and no grid, property or parent is attached until the setters are
     /// called. If setup throws, the control is disposed before the exception is passed on.

@@ -370,7 +370,7 @@ namespace USP_NS
 					if(Module1.argType(p_pgc,i) == BaseCmd.Arg.Type.PILLAR_GRID)
 					{
 						UniqueTag *tag = cell_data.getUniqueTag();
-						NamedSubject *p_named_subject = models_tree_get_model(
+						NamedSubject *p_named_subject = Module1.models_tree_get_model(
 							models,tag);
 
 						return Module1.toPillarGridSubject(
@@ -391,9 +391,9 @@ namespace USP_NS
 
 			ParentSubject *parent = Module1.toParentSubject(
 				Module1.toIdentifyable(
-				ParentSubject_getKid(grand_parent,id)));
+				Module1.ParentSubject_getKid(grand_parent,id)));
 
-			return (parent == null) ? null : ParentSubject_getKidSubject(
+			return (parent == null) ? null : Module1.ParentSubject_getKidSubject(
 				parent,kid_tag);
 		}
 
@@ -414,8 +414,8 @@ namespace USP_NS
 			{
 				updateCmd(line);
 
-				NamedSubject_setEnable(subject,10,!NamedSubject_isEnabled(subject,10));
-				BaseCmd_setCalculatorCmd(subject,Module1.toIdentifyable(cmd),false);
+				Module1.NamedSubject_setEnable(subject,10,!Module1.NamedSubject_isEnabled(subject,10));
+				Module1.BaseCmd_setCalculatorCmd(subject,Module1.toIdentifyable(cmd),false);
 				addUpdateNotification(cmd_data,subject);
 			}
 		}
@@ -519,9 +519,9 @@ namespace USP_NS
 
 			if(array != null)
 			{
-				for(int i = 0; i < CmdArray_size(array); i++)
+				for(int i = 0; i < Module1.CmdArray_size(array); i++)
 				{
-					BaseCmd *cmd = CmdArray_getCmd(array,i);
+					BaseCmd *cmd = Module1.CmdArray_getCmd(array,i);
 					if(cmd != null)
 						insertCmdAt(i,cmd);
 				}
@@ -778,13 +778,236 @@ namespace USP_NS
 		}
 
 
+		// Rows and commands
+
+		private const int INDENT_WIDTH = 20;
+
+		/// <summary>
+		/// The bitmap shown for the list; null for none.
+		/// </summary>
+		public string IconId
+		{
+			get {return icon_id_;}
+			set {icon_id_ = value;}
+		}
+
+		private string icon_id_;
+
+		/// <summary>
+		/// One row per command: its name, then one cell per argument that is shown, tagged with
+		/// the argument's index.
+		/// </summary>
+		protected unsafe void makeCmdCells(RowData row)
+		{
+			CmdData data = row.Tag as CmdData;
+			BaseCmd *cmd = data != null ? data.Cmd : null;
+			if(cmd == null)
+				return;
+			row.Cells.Add(new ListItemCell(null,null,new string(Module1.getCmdName(cmd)),"IDB_BUTTON_WF_COMMAND",true));
+			for(int i = 0; i < Module1.getNoArgs(cmd); i++)
+			{
+				if(isHiddenArgAt(i,cmd))
+					continue;
+				string label = new string(Module1.getArgName(cmd,i));
+				CellData cell;
+				if(Module1.isArgBool(cmd,i))
+					cell = new BoolCell(label,null);
+				else if(Module1.isArgSubject(cmd,i))
+					cell = new DropCell(label,null,150,true);
+				else
+					cell = new EditCell(label,null,80);
+				cell.Tag = i;
+				row.Cells.Add(cell);
+			}
+		}
+
+		/// <summary>
+		/// The cells show the command's argument values.
+		/// </summary>
+		protected virtual unsafe void setDisplayValues(int line,CmdData data)
+		{
+			RowData row = getRowAt(line);
+			BaseCmd *cmd = data != null ? data.Cmd : null;
+			if(row == null || cmd == null)
+				return;
+			using(new DisableEventScope(this))
+			{
+				foreach(CellData cell in row.Cells)
+				{
+					if(cell.Tag == null)
+						continue;
+					int i = Convert.ToInt32(cell.Tag);
+					if(cell is BoolCell)
+						cell.setBool(Module1.getArgBool(cmd,i));
+					else if(cell is EditCell)
+						cell.setString(new string(Module1.getArgString(cmd,i)));
+				}
+			}
+		}
+
+		/// <summary>
+		/// The command takes the values typed into the row.
+		/// </summary>
+		protected unsafe void updateCmd(int line)
+		{
+			RowData row = getRowAt(line);
+			BaseCmd *cmd = getCmdAt(line);
+			if(row == null || cmd == null)
+				return;
+			foreach(CellData cell in row.Cells)
+			{
+				if(cell.Tag == null)
+					continue;
+				int i = Convert.ToInt32(cell.Tag);
+				if(cell is BoolCell)
+					Module1.setArgBool(cmd,i,cell.getBool());
+				else if(cell is EditCell)
+					Module1.setArgString(cmd,i,cell.getString());
+			}
+			onDialogUpdated(line);
+		}
+
+		/// <summary>
+		/// Indents every row by the nesting of its command and shows whether it is enabled.
+		/// </summary>
+		protected unsafe void format()
+		{
+			int depth = 0;
+			for(int line = 0; line < getSize(); line++)
+			{
+				BaseCmd *cmd = getCmdAt(line);
+				if(cmd == null)
+					continue;
+				int change = Module1.getCmdNesting(cmd);
+				if(change < 0)
+					depth += change;
+				setIndentLevel(line,depth);
+				if(change > 0)
+					depth += change;
+				base.setEnableAt(line,Module1.isCmdEnable(cmd),true);
+			}
+		}
+
+		/// <summary>
+		/// Puts an indent cell at cell index of the row, shifting the later cells right.
+		/// </summary>
+		protected unsafe void insertIndentation(int line,int index)
+		{
+			RowData row = getRowAt(line);
+			Item item = getAt(line);
+			if(row == null || item == null)
+				return;
+			bool at_end = index >= row.Cells.Count || row.Cells[index].Control == null;
+			int control_index = at_end ? item.getSize() : getControlIndex(item,row.Cells[index].Control);
+			int x = at_end ? 0 : row.Cells[index].Control.Left;
+			IndentCell cell = new IndentCell(INDENT_WIDTH);
+			cell.createControl(this,line,x);
+			item.Controls.SetChildIndex(cell.Control,control_index);
+			item.moveControls(control_index + 1,INDENT_WIDTH);
+			row.Cells.Insert(Math.Min(index,row.Cells.Count),cell);
+		}
+
+		/// <summary>
+		/// The kid tag cells of the row name the objects they pick inside grid.
+		/// </summary>
+		protected virtual unsafe void updateKidTags(int line,PillarGridSubject *grid)
+		{
+			RowData row = getRowAt(line);
+			BaseCmd *cmd = getCmdAt(line);
+			if(row == null || cmd == null)
+				return;
+			foreach(CellData cell in row.Cells)
+			{
+				KidTagCell kid_cell = cell as KidTagCell;
+				UiListItem item = cell.Control as UiListItem;
+				if(kid_cell == null || item == null || cell.Tag == null)
+					continue;
+				NamedSubject *kid = getKidSubject(Module1.getArgKidTag(cmd,Convert.ToInt32(cell.Tag)),kid_cell.getId(),(ParentSubject*)grid);
+				item.setString(kid != null ? new string(Module1.getName(kid)) : "Object is NOT selected");
+				item.setBitmapId(kid != null ? null : "IDB_TREE_ERROR");
+				item.Invalidate();
+			}
+		}
+
+		protected unsafe void addUpdateNotification(CmdData key,NamedSubject *subject)
+		{
+			int row = getRowIndex(key);
+			if(row >= 0)
+				onDialogUpdated(row);
+		}
+
+		/// <summary>
+		/// Inserts a copy of the command where the insertion mode says.
+		/// </summary>
+		public unsafe void InsertAction(BaseCmd *original_cmd)
+		{
+			if(original_cmd == null)
+				return;
+			int line = getInsertionLine();
+			insertCmdAt(line,Module1.copyCmd(original_cmd));
+			setAllSelected(false);
+			setSelectedAt(line,true);
+			format();
+			updateKidTags();
+		}
+
+		public unsafe void CopyAction()
+		{
+			clipboard_.Clear();
+			for(int line = 0; line < getSize(); line++)
+				if(isSelectedAt(line) && getCmdAt(line) != null)
+					clipboard_.Add((IntPtr)Module1.copyCmd(getCmdAt(line)));
+		}
+
+		public unsafe void PasteAction()
+		{
+			int line = getInsertionLine();
+			foreach(IntPtr cmd in clipboard_)
+				insertCmdAt(line++,Module1.copyCmd((BaseCmd*)cmd));
+			format();
+			updateKidTags();
+		}
+
+		/// <summary>
+		/// The row of the command shows its current values again.
+		/// </summary>
+		public unsafe void resetCmd(BaseCmd *cmd)
+		{
+			for(int line = 0; line < getSize(); line++)
+				if(getCmdAt(line) == cmd)
+					setDisplayValues(line);
+		}
+
+		/// <summary>
+		/// Closes every dialog opened from a row.
+		/// </summary>
+		public void closeAll()
+		{
+			foreach(InitVariablesListDialog dialog in list_dialogs_.Values)
+			{
+				if(dialog == null)
+					continue;
+				dialog.setDelete();
+				dialog.Close();
+			}
+			list_dialogs_.Clear();
+			foreach(native.uu holder in subject_dialogs_.Values)
+				holder.Dispose();
+			subject_dialogs_.Clear();
+		}
+
+		/// <summary>
+		/// Copied commands, shared by every workflow list.
+		/// </summary>
+		private static readonly List<IntPtr> clipboard_ = new List<IntPtr>();
+
 		// Internals
 
 		private UpdateDelegate update_;
 		private readonly native.ViewHolder view_ = new native.ViewHolder();
 
-		private readonly Dictionary<CmdData,InitVariablesListDialog> list_dialogs_;
-		private readonly Dictionary<CmdData,native.uu> subject_dialogs_;
+		private readonly Dictionary<CmdData,InitVariablesListDialog> list_dialogs_ = new Dictionary<CmdData,InitVariablesListDialog>();
+		private readonly Dictionary<CmdData,native.uu> subject_dialogs_ = new Dictionary<CmdData,native.uu>();
 		private InsertMode insert_mode_;
 
 		private unsafe delegate void UpdateDelegate(Identifyable *p0);
@@ -792,6 +1015,11 @@ namespace USP_NS
 		private static unsafe CmdArray *buffer_ = null;
 		public partial class CmdData : IDisposable
 		{
+			public unsafe CmdData(BaseCmd *cmd)
+			{
+				setCmd(cmd);
+			}
+
 			public unsafe BaseCmd *getCmd()
 			{
 				return *(BaseCmd**)cmd_.op_FunctionCall();
@@ -805,8 +1033,8 @@ namespace USP_NS
 			public unsafe void setCmd(BaseCmd *in_)
 			{
 				BaseCmd **_this = (BaseCmd**)cmd_.op_FunctionCall();
-				Unique_addRef(Module1.toUnique(in_));
-				Unique_delRef(Module1.toUnique(*(_this)));
+				Module1.Unique_addRef(Module1.toUnique(in_));
+				Module1.Unique_delRef(Module1.toUnique(*(_this)));
 				*(_this) = in_;
 			}
 
@@ -820,8 +1048,8 @@ namespace USP_NS
 				set
 				{
 					BaseCmd **_this = (BaseCmd**)cmd_.op_FunctionCall();
-					Unique_addRef(Module1.toUnique(value));
-					Unique_delRef(Module1.toUnique(*(_this)));
+					Module1.Unique_addRef(Module1.toUnique(value));
+					Module1.Unique_delRef(Module1.toUnique(*(_this)));
 					*(_this) = value;
 				}
 			}

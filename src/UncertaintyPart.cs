@@ -160,6 +160,19 @@ namespace USP_NS
             disableEvents.Dispose();
         }
 
+        /// <summary>
+        /// The variogram is fetched in a window of the host; on this part the press only counts as
+        /// an edit and refreshes the dependent controls, as in InterpVariogramPart.
+        /// </summary>
+        protected void onGetVariogram(Object sender, EventArgs e)
+        {
+            using (UiUserControl.DisableEventScope disableEvents = new UiUserControl.DisableEventScope(this))
+            {
+                base.onEvent();
+                updateDependencies();
+            }
+        }
+
         protected void onUpdateAnisotropy(Object sender, KeyEventArgs e)
         {
             // Range and azimuth key releases all share the general dependency update, with no

@@ -218,6 +218,32 @@ namespace USP_NS
 		}
 
 
+		/// <summary>
+		/// Redraws the example hierarchy: with clear the labels are emptied first, then each
+		/// checked grouping writes its text at its level.
+		/// </summary>
+		protected void setTreeStrings (bool clear)
+		{
+			int max_level = getMaxReportLevel ();
+
+			if (clear)
+			{
+				lbl_text_level1_.Text = string.Empty;
+				lbl_text_level2_.Text = string.Empty;
+				lbl_text_level3_.Text = string.Empty;
+				lbl_text_level4_.Text = string.Empty;
+				lbl_text_level41_.Text = string.Empty;
+				lbl_text_level42_.Text = string.Empty;
+			}
+
+			setTreeString (ed_zone_report_level_, chk_group_zone_, max_level);
+			setTreeString (ed_segment_report_level_, chk_group_segment_, max_level);
+			setTreeString (ed_facies_report_level_, chk_group_facies_, max_level);
+			setTreeString (ed_boundary_report_level_, chk_group_boundary_, max_level);
+			setTreeString (ed_interval_report_level_, chk_group_interval_, max_level);
+		}
+
+
 		protected void onEditChange (object sender, EventArgs e)
 		{
 			if (is_initalized_)

@@ -152,6 +152,16 @@ namespace USP_NS
     /// be cleared while the map is wanted. Example: ticking chk_map_vn_ ticks and greys
     /// chk_prop_vn_. Unticking the map re-enables the property but leaves it ticked.
     /// </summary>
+    /// <summary>
+    /// Opens the report settings (the volume calculation report page) on this dialog's process.
+    /// </summary>
+    protected unsafe void onReportSettings(object sender, EventArgs e)
+    {
+        VolCalcProcessDialog dlg = getVolCalcProcessDialog();
+        using (UiProcessSettingsDialog report = new UiProcessSettingsDialog(new string(Subject_NS.UiResources.VOLCALC_REPORT_LABEL), dlg == null ? null : dlg.getProcess()))
+            report.ShowDialog(this);
+    }
+
     public override void updateDependencies()
     {
         base.updateDependencies();

@@ -96,6 +96,14 @@ namespace USP_NS
             return VolCalcProcess.RunVolCalc(getVolCalcSubject(), false);
         }
 
+        /// <summary>
+        /// The volume calculation is the dialog's process.
+        /// </summary>
+        public unsafe ProcessSubject* getVolCalcSubject()
+        {
+            return getProcess();
+        }
+
         public unsafe VolCalcStyle* getVolCalcStyle()
         {
             return VolCalcProcess.GetVolCalcProcessStyle(getCaseStyle());

@@ -25,6 +25,16 @@ namespace USP_NS
 
 		}
 
+		/// <summary>
+		/// Makes the report: the dialog applies the settings and runs its process.
+		/// </summary>
+		private void onExecuteReport(object sender, System.EventArgs e)
+		{
+			UiBaseDialogs_NS.UiSettingsDialog dialog = getDialog();
+			if (dialog != null)
+				dialog.run();
+		}
+
 		// other overridables
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool isValid()
@@ -62,6 +72,17 @@ namespace USP_NS
 				chk_negative_volume_warning_.Checked = style->NegativeVolumeWarning != 0;
 				tabs_.reset(0);
 			}
+		}
+
+		/// <summary>
+		/// Stores the warning choice in the report style, then the tabs apply theirs.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			VolCalcReportStyle* style = Module1.getVolCalcReportStyle();
+			if (style != null)
+				style->NegativeVolumeWarning = chk_negative_volume_warning_.Checked ? 1 : 0;
+			return tabs_.apply() && base.apply();
 		}
 
 		public override void updateDependencies()

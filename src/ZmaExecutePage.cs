@@ -107,6 +107,40 @@ namespace USP_NS
 			this.tbl_table_fine_.enableUndo(undo);
 		}
 
+		/// <summary>
+		/// Fills a coarse row: the zone the layer lies in, the layer number and its top and base
+		/// layers of the fine grid (an unmapped top, int.MaxValue, is left empty).
+		/// </summary>
+		protected unsafe void resetMapZone(int nRow, ZoneSubject* zone, int zone_no, int top_zone, int base_zone)
+		{
+			this.tbl_table_coarse_.setString(nRow, 1, zone != null ? new string(Module1.getName((NamedSubject*)zone)) : "");
+			this.tbl_table_coarse_.setInt(nRow, 2, zone_no);
+			if (top_zone != 0x7fffffff)
+				this.tbl_table_coarse_.setInt(nRow, 3, top_zone);
+			this.tbl_table_coarse_.setInt(nRow, 4, base_zone);
+		}
+
+		/// <summary>
+		/// Shows the name of a fine zone; its layers were set when the row was made.
+		/// </summary>
+		protected unsafe void resetFineZonesZone(int nRow, ZoneSubject* zone)
+		{
+			this.tbl_table_fine_.setString(nRow, 1, new string(Module1.getName((NamedSubject*)zone)));
+		}
+
+		/// <summary>
+		/// Generates the mapping again: every layer of the coarse grid maps to itself.
+		/// </summary>
+		protected unsafe void onAutoGenerate(object sender, System.EventArgs e)
+		{
+			using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+			{
+				base.onEvent();
+				IntVector none = new IntVector();
+				this.resetMapZones(Module1.getPillarGridSubject(this.drop_drop_grid_coarse_.getSubject()), &none, &none);
+			}
+		}
+
 		protected unsafe void resetMapZones(PillarGridSubject* target, IntVector* top_indices, IntVector* base_indices)
 		{
 			if (target != null)

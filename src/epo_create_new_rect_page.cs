@@ -363,6 +363,18 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// Creates the rectangle: the dialog applies the page's values and runs its process.
+        /// </summary>
+        protected void execute( object sender, System.EventArgs e )
+        {
+            UiBaseDialogs_NS.UiSettingsDialog dialog = getDialog();
+            if ( dialog != null )
+            {
+                dialog.run();
+            }
+        }
+
         public override bool handleInternalEvents( bool subscribe )
         {
             // If the base refuses, the button handler is left as it was.

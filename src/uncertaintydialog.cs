@@ -403,6 +403,152 @@ namespace USP_NS
 			}
 		}
 
+		protected void onDrop(System.Object sender, System.EventArgs e)
+		{
+			// The host's current selection becomes the case; a new case rebuilds the processes.
+			if (this.drop_.setSelectedSubject())
+				this.onRebuild(sender, e);
+		}
+
+		protected void onRun(System.Object sender, System.EventArgs e)
+		{
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				// The study is run on its applied settings only.
+				if (this.isValid() && this.apply())
+					this.updateDependencies();
+			}
+		}
+
+		/// <summary>
+		/// Creates a study under the typed name (or a numbered one) in the project and switches to
+		/// editing it.
+		/// </summary>
+		protected unsafe void onCreateWF(System.Object sender, System.EventArgs e)
+		{
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				ParentSubject* folder = getSubjectFolder(Enums.ESubjectType.Uncertainty);
+				string name = this.name_.getString().Trim();
+				if (name.Length == 0)
+					name = "Uncertainty " + (folder->kids_.size() + 1);
+				UncertaintySubject* study = Engine.subject<UncertaintySubject>(name);
+				study->identifyable_.kid_ = study->identifyable_.id_;
+				folder->add((NamedSubject*)study);
+				this.makeSubjectList(Enums.ESubjectType.Uncertainty);
+				this.subjectList_.setSelected(this.subjectList_.getSize() - 1);
+				this.edit_radio_.Checked = true;
+				this.subjectList_.Enabled = true;
+				this.resetFromSelectedSubject();
+				this.updateDependencies();
+			}
+		}
+
+		/// <summary>
+		/// The selected process lines are added at the end of the uncertainty list.
+		/// </summary>
+		protected unsafe void onInsertUncertainty(System.Object sender, System.EventArgs e)
+		{
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				for (int line = 0; line < this.processes_.getSize(); line++)
+				{
+					BaseCmd* cmd = this.processes_.isSelectedAt(line) ? this.processes_.getCmdAt(line) : null;
+					if (cmd != null)
+						this.uncertainty_.insertCmdAt(this.uncertainty_.getSize(), cmd);
+				}
+				this.updateDependencies();
+			}
+		}
+
+		public override void onInitialize()
+		{
+			base.onInitialize();
+			// Fills the subject list; the scope used by reset hooks this dialog's handlers when it
+			// ends.
+			this.reset();
+		}
+
+		public override void updateDependencies()
+		{
+			base.updateDependencies();
+			this.subjectList_.Enabled = this.edit_radio_.Checked;
+			this.insert_uncertainty_.Enabled = this.processes_.getFirstSelected() != int.MaxValue;
+			this.delete_uncertainty_.Enabled = this.uncertainty_.getFirstSelected() != int.MaxValue;
+			this.btn_run_.Enabled = this.uncertainty_.getSize() != 0;
+			this.updateNoRealizations();
+		}
+
+		/// <summary>
+		/// The project's folder of subjects of a type.
+		/// </summary>
+		private static unsafe ParentSubject* getSubjectFolder(Enums.ESubjectType type)
+		{
+			return Engine.part<ParentSubject>(null, type.ToString());
+		}
+
+		/// <summary>
+		/// Lists the project's subjects of a type; the selection stays on the same subject, else
+		/// the first.
+		/// </summary>
+		private unsafe void makeSubjectList(Enums.ESubjectType type)
+		{
+			UiItemList list = this.subjectList_.getList();
+			void* selected = list.getSubject();
+			list.reset();
+			ParentSubject* folder = getSubjectFolder(type);
+			int index = 0;
+			for (int i = 0; i < (int)folder->kids_.size(); i++)
+			{
+				NamedSubject* subject = (NamedSubject*)(uint)folder->kids_[i];
+				list.addSubject(new string(Module1.getName(subject)), "IDB_BUTTON_UNCERTAINTY", subject, &subject->identifyable_.kid_);
+				if (subject == selected)
+					index = i;
+			}
+			this.subjectList_.setSelected(list.getSize() == 0 ? -1 : index);
+		}
+
+		/// <summary>
+		/// Shows the study being edited (none in create mode) on the processes of the dropped case.
+		/// </summary>
+		private unsafe void resetFromSelectedSubject()
+		{
+			UncertaintySubject* study = this.getUncertaintySubject();
+			if (study != null)
+				this.name_.setString(new string(Module1.getName((NamedSubject*)study)));
+			this.resetProcesses(0);
+			this.updateNoRealizations();
+		}
+
+		/// <summary>
+		/// The lists work on the grid of the dropped case.
+		/// </summary>
+		private unsafe void resetProcesses(int from_line)
+		{
+			PillarGridSubject* grid = this.getPillarGridSubject();
+			this.processes_.setDefaultGrid(grid);
+			this.uncertainty_.setDefaultGrid(grid);
+			this.variables_.setDefaultGrid(grid);
+		}
+
+		/// <summary>
+		/// A run makes one realization per iteration.
+		/// </summary>
+		private void updateNoRealizations()
+		{
+			this.no_realizations_.Text = this.no_iterations_.canVerify() ? Math.Max(0, this.no_iterations_.getInt()).ToString() : "";
+		}
+
+		private static unsafe UncertaintySubject* get_uncertainty(Identifyable* identifyable)
+		{
+			return CastHelper.cast<UncertaintySubject>(identifyable);
+		}
+
+		private static unsafe CaseSubject* get_case(Identifyable* identifyable)
+		{
+			return CastHelper.cast<CaseSubject>(identifyable);
+		}
+
 		public override unsafe void reset()
 		{
 			using (DisableEventScope scope = new DisableEventScope(this))

@@ -63,6 +63,11 @@ namespace native
       return this.native_;
     }
 
-    private unsafe shared.vw* native_;
+    private unsafe shared.vw* native_ = (shared.vw*)Module1.@new(4u);
+
+    public unsafe PillarGridHolder()
+    {
+      *(int*)native_ = 0;
+    }
   }
 }

@@ -13,7 +13,7 @@ namespace native
 			shared.la *p0 = native_;
 			if(p0 != null)
 			{
-				Unique_delRef(Module1.toUnique(Module1.toRefd(p0)));
+				Module1.Unique_delRef(Module1.toUnique(Module1.toRefd(p0)));
 				Module1.delete(p0);
 				native_ = null;
 			}
@@ -25,7 +25,7 @@ namespace native
 			shared.la *p0 = native_;
 			if(p0 != null)
 			{
-				Unique_delRef(Module1.toUnique(Module1.toRefd(p0)));
+				Module1.Unique_delRef(Module1.toUnique(Module1.toRefd(p0)));
 				Module1.delete(p0);
 				native_ = null;
 			}

@@ -95,6 +95,15 @@ public static unsafe class Engine
 		}
 	}
 
+	/// <summary>The live objects that were created as type t, oldest first.</summary>
+	public static List<IntPtr> objectsOf(Type t)
+	{
+		var list = new List<IntPtr>();
+		lock (free_) foreach (var e in types_) if (e.Value == t) list.Add(e.Key);
+		list.Sort((a, b) => ((long)a).CompareTo((long)b));
+		return list;
+	}
+
 	/// <summary>A new engine object of type T with zeroed (default) fields.</summary>
 	public static T* alloc<T>() where T : unmanaged
 	{

@@ -205,7 +205,8 @@ public unsafe struct UniqueTag
 	public sbyte* CastToBase() => name_ != 0 ? (sbyte*)(uint)name_ : Engine.str("");
 }
 
-public struct UniqueTagValue { public UniqueTag tag_; public double value_; }
+/// <summary>An element of a UniqueTagVector (16 bytes).</summary>
+public struct UniqueTagValue { public UniqueTag tag_; }
 
 namespace USP_NS
 {

@@ -247,7 +247,8 @@ internal partial class Module1
 	internal static unsafe void cjq(ed* v, UniqueTag* t) => vpush(v, t, 16);
 	internal static unsafe void ckt(ed* v) => vclear(v);
 	internal static unsafe int size(UniqueTagVector* v) => vcount(v, 16);
-	internal static unsafe bool ewz(int a, UniqueTag* b) { for (int i = 0; i < 16; i++) if (((byte*)(uint)a)[i] != (b == null ? 0 : ((byte*)b)[i])) return false; return a != 0; }
+	/// <summary>Whether the unique tag at address a equals b.</summary>
+	internal static unsafe bool ewz(int a, UniqueTag* b) { if (a == 0 || b == null) return a == 0 && b == null; for (int i = 0; i < 16; i++) if (((byte*)(uint)a)[i] != ((byte*)b)[i]) return false; return true; }
 	static unsafe int kid(KidTag* t) => t == null ? 0 : *(int*)t;
 	internal static unsafe bool eho(KidTag* t) => kid(t) != 0;
 	internal static unsafe int ckk(cv* v, KidTag* t) { for (int i = 0, n = vcount(v, 4); i < n; i++) if (*(int*)vat(v, (uint)i, 4) == kid(t)) return i; return -1; }
@@ -358,16 +359,48 @@ internal partial class Module1
 	/// <summary>The property of a folder with subject id, when the folder has it.</summary>
 	internal static unsafe PropertySubject* getPropertyById(PropertyFolder* f, int id) => part<PropertySubject>(f, "property" + id, false);
 	/// <summary>The grid geometry of a property (its cells).</summary>
-	internal static unsafe PillarGrid2* getPillarGrid(PropertySubject* p) => part<PillarGrid2>(p, "grid");
+	internal static unsafe PillarGrid2* getPillarGrid(PropertySubject* p) => p == null ? null : part<PillarGrid2>(p->getProperty(true), "grid");
+	internal static unsafe double getCellValue(PropertySubject* p, Index3* c) => p == null ? float.MaxValue : getPropertyValue(p->getProperty(true), c);
 	/// <summary>The property's value in a cell (values i fastest, then j, then k); float.MaxValue where it has none.</summary>
-	internal static unsafe double getCellValue(PropertySubject* p, Index3* c)
+	internal static unsafe double getPropertyValue(Property* p, Index3* c)
 	{
-		var g = getPillarGrid(p);
+		var g = part<PillarGrid2>(p, "grid");
 		var v = part<DoubleVector>(p, "values");
 		if (g == null || c == null) return float.MaxValue;
 		long i = c->i + (long)g->grid.ni * (c->j + (long)g->grid.nj * c->k);
 		return i >= 0 && i < v->size() ? *v->at((uint)i) : float.MaxValue;
 	}
+	/// <summary>Centre of a cell of a regular rotated grid (rotation in degrees).</summary>
+	static unsafe void centre(PillarGrid2* g, Index3* c, out double x, out double y, out double z)
+	{
+		double u = (c->i + 0.5) * g->grid.di, w = (c->j + 0.5) * g->grid.dj, r = g->grid.rotation * Math.PI / 180;
+		x = g->grid.x0 + u * Math.Cos(r) - w * Math.Sin(r);
+		y = g->grid.y0 + u * Math.Sin(r) + w * Math.Cos(r);
+		z = g->grid.z0 + (c->k + 0.5) * g->grid.diff;
+	}
+	/// <summary>Distance of the cell centre along the vector (azimuth from north, dip from horizontal).</summary>
+	internal static unsafe double getAlongVectorValue(DTAlongVector* t, PillarGrid2* g, Index3* c)
+	{
+		if (t == null || g == null || c == null) return float.MaxValue;
+		centre(g, c, out double x, out double y, out double z);
+		double a = t->azimuth_ * Math.PI / 180, d = t->dip_ * Math.PI / 180;
+		return x * Math.Sin(a) * Math.Cos(d) + y * Math.Cos(a) * Math.Cos(d) + z * Math.Sin(d);
+	}
+	internal static unsafe void setAlongVectorDirection(DTAlongVector* t, double azimuth, double dip) { if (t != null) { t->azimuth_ = azimuth; t->dip_ = dip; } }
+	/// <summary>The surface's value at the cell centre (nearest node of its grid); float.MaxValue off the surface.</summary>
+	internal static unsafe double getSurfaceValue(Surface* s, PillarGrid2* g, Index3* c)
+	{
+		if (s == null || g == null || c == null || s->grid_.di == 0 || s->grid_.dj == 0) return float.MaxValue;
+		centre(g, c, out double x, out double y, out _);
+		double r = -s->grid_.rotation * Math.PI / 180, dx = x - s->grid_.x0, dy = y - s->grid_.y0;
+		long i = (long)Math.Round((dx * Math.Cos(r) - dy * Math.Sin(r)) / s->grid_.di), j = (long)Math.Round((dx * Math.Sin(r) + dy * Math.Cos(r)) / s->grid_.dj);
+		var v = part<DoubleVector>(s, "values");
+		if (i < 0 || j < 0 || i >= s->grid_.ni || j >= s->grid_.nj || i + j * s->grid_.ni >= v->size()) return float.MaxValue;
+		return *v->at((uint)(i + j * s->grid_.ni));
+	}
+	internal static unsafe bool isDiscreteProperty(PropertySubject* p) => stored(p, "discrete", false);
+	/// <summary>The data-analysis settings of one zone (int.MaxValue: all zones).</summary>
+	internal static unsafe DanZoneStyle* getZoneStyle(DataAnalysisStyle* s, int zone) { var z = part<DanZoneStyle>(s, "zone" + zone); if (z != null) z->zone_ = zone; return z; }
 	/// <summary>Whether the filter keeps a cell: every cell while no filter is on.</summary>
 	internal static unsafe bool isCellUsed(PropertyFilter* f, Index3* c) => f == null || f->use_filter_ == 0 || f->no_filters_ == 0;
 	internal static unsafe bool isSurfaceAttr(PointsAttrSubject* a) => stored(a, "surface", false);
@@ -867,6 +900,27 @@ internal partial class Module1
 	internal static unsafe void* toRefd(shared.la* h) => h == null ? null : (void*)(uint)*(int*)h;
 	/// <summary>The object as its uniquely referenced (counted) base.</summary>
 	internal static unsafe void* toUnique(void* p) => p;
+	internal static unsafe void Unique_addRef(void* u) => Engine.addRef(u);
+	internal static unsafe void Unique_delRef(void* u) => Engine.release(u);
+	internal static unsafe int CmdArray_size(CmdArray* a) => a == null ? 0 : vcount(a, 4);
+	internal static unsafe BaseCmd* CmdArray_getCmd(CmdArray* a, int i) => a == null || i < 0 || i >= vcount(a, 4) ? null : (BaseCmd*)(uint)*(int*)vat(a, (uint)i, 4);
+	internal static unsafe void BaseCmd_setCalculatorCmd(NamedSubject* s, Identifyable* cmd, bool undoable) => store(s, "calculator", (long)cmd);
+	internal static unsafe bool NamedSubject_isEnabled(NamedSubject* s, int flag) => stored(s, "enabled" + flag, false);
+	internal static unsafe void NamedSubject_setEnable(NamedSubject* s, int flag, bool on) => store(s, "enabled" + flag, on);
+	internal static unsafe NamedSubject* ParentSubject_getKidSubject(ParentSubject* p, KidTag* t) => getKidByTag(p, t);
+	/// <summary>The kid of a parent subject with name id, or null.</summary>
+	internal static unsafe NamedSubject* ParentSubject_getKid(ParentSubject* p, sbyte* id)
+	{
+		string want = id == null ? "" : new string(id);
+		for (int i = 0, n = p == null ? 0 : (int)p->kids_.size(); i < n; i++)
+		{
+			var k = (NamedSubject*)(uint)p->kids_[i];
+			if (k != null && k->identifyable_.name_ != 0 && new string((sbyte*)(uint)k->identifyable_.name_) == want) return k;
+		}
+		return null;
+	}
+	/// <summary>The model subject a unique tag names.</summary>
+	internal static unsafe NamedSubject* models_tree_get_model(ModelsTree* models, UniqueTag* t) => models == null ? null : ftu(t, null);
 	/// <summary>
 	/// Closes one subject dialog that was opened from the control for the subject; false when none
 	/// is left (the stand-in host opens none from workflow controls).
@@ -882,7 +936,8 @@ internal partial class Module1
 	/// <summary>Deletes the selected point of a Tgsim facies; false when none was selected.</summary>
 	internal static unsafe bool gga(int f) { int i = stored((void*)(uint)f, "selected_point", -1); store((void*)(uint)f, "selected_point", -1); return i >= 0; }
 	// Sisim fraction tables of the sizing style.
-	internal static unsafe int slice_count(int seed) => stored(owner<byte>(seed), "slice", 0);
+	/// <summary>The current slice of the sizing style's seed (held by pointer).</summary>
+	internal static unsafe int slice_count(int seed) => stored((void*)(uint)seed, "slice", 0);
 	internal static unsafe List<double> fractions(DoubleVector* v) { var l = new List<double>(); for (uint i = 0, n = v == null ? 0 : v->size(); i < n; i++) l.Add(*v->at(i)); return l; }
 	internal static unsafe List<uint> maps(UIntVector* v) { var l = new List<uint>(); for (int i = 0, n = v == null ? 0 : vcount(v, 4); i < n; i++) l.Add(*(uint*)vat(v, (uint)i, 4)); return l; }
 	internal static unsafe List<uint> samples(UIntVector* v) => maps(v);
@@ -910,6 +965,33 @@ internal partial class Module1
 		if (cb == null) return;
 		cb.getList().reset();
 		if (a != null) cb.getList().addSubject(new string(name(&a->identifyable_)), null, a, null);
+	}
+	#endregion
+
+	#region colours
+	// The engine's Color record is 24 bytes (the callers allocate it so); taken by any pointer type.
+	const int ColorSize = 24;
+	/// <summary>Constructs a default (zero) colour in place.</summary>
+	internal static unsafe T* ehy<T>(T* c) { for (int i = 0; c != null && i < ColorSize; i++) ((byte*)c)[i] = 0; return c; }
+	internal static unsafe bool grt(void* a, void* b) { for (int i = 0; i < ColorSize; i++) if ((a == null ? 0 : ((byte*)a)[i]) != (b == null ? 0 : ((byte*)b)[i])) return false; return true; }
+	internal static unsafe void eid(void* dst, void* src) { for (int i = 0; dst != null && i < ColorSize; i++) ((byte*)dst)[i] = src == null ? (byte)0 : ((byte*)src)[i]; }
+	#endregion
+
+	#region bitmaps
+	// GDI+ calls on the bitmap handle that Bitmap.GetHbitmap gives under Mono (libgdiplus).
+	[DllImport("gdiplus")] static extern int GdipGetImageWidth(IntPtr image, out uint width);
+	[DllImport("gdiplus")] static extern int GdipGetImageHeight(IntPtr image, out uint height);
+	[DllImport("gdiplus")] static extern int GdipBitmapGetPixel(IntPtr bitmap, int x, int y, out int argb);
+	[DllImport("gdiplus")] static extern int GdipBitmapSetPixel(IntPtr bitmap, int x, int y, int argb);
+	/// <summary>Replaces one colour (COLORREF) of a bitmap by another; Windows GDI handles are left as they are.</summary>
+	internal static unsafe void grzsubbitmap(HBITMAP__* h, uint old_color, uint new_color)
+	{
+		if (h == null || Environment.OSVersion.Platform == PlatformID.Win32NT) return;
+		int from = System.Drawing.ColorTranslator.FromWin32((int)old_color).ToArgb(), to = System.Drawing.ColorTranslator.FromWin32((int)new_color).ToArgb();
+		if (GdipGetImageWidth((IntPtr)h, out uint w) != 0 || GdipGetImageHeight((IntPtr)h, out uint ht) != 0) return;
+		for (int y = 0; y < ht; y++)
+			for (int x = 0; x < w; x++)
+				if (GdipBitmapGetPixel((IntPtr)h, x, y, out int c) == 0 && c == from) GdipBitmapSetPixel((IntPtr)h, x, y, to);
 	}
 	#endregion
 

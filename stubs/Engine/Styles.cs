@@ -13,6 +13,9 @@ public unsafe struct Style
 	public void setMappingDefined(bool on) => mapping_defined_ = on;
 }
 
+/// <summary>Resampling of seismic into a grid: the quality levels the assign part offers.</summary>
+public struct ResamplingStyle { public enum Quality { Standard, Structural } }
+
 /// <summary>Handle of a style (4 bytes, the style pointer).</summary>
 public struct StyleHandle { public int ptr_; }
 
@@ -23,8 +26,26 @@ public unsafe struct AllZonesSegmentsContactStyle
 	public UniqueTag name_;
 	public int set_;
 	public bool equal_zones_, equal_segments_;
+	/// <summary>Per zone and segment (row-major, 16 x 16 at most): a surface (1) or the constant, the surface's tag, the constant.</summary>
+	public fixed byte use_surface_[256];
+	public fixed int surface_[256];
+	public fixed double constant_[256];
+	public static int cell(int zone, int segment) => zone >= 0 && zone < 16 && segment >= 0 && segment < 16 ? zone * 16 + segment : -1;
+	public bool useSurface(int zone, int segment) { int c = cell(zone, segment); return c >= 0 && use_surface_[c] != 0; }
+	public UniqueTag* getSurface(int zone, int segment) { int c = cell(zone, segment); return c < 0 ? null : (UniqueTag*)(uint)surface_[c]; }
+	public double getConstant(int zone, int segment) { int c = cell(zone, segment); return c < 0 ? 0.0 : constant_[c]; }
+	public void setCell(int zone, int segment, bool use_surface, UniqueTag* surface, double constant)
+	{
+		int c = cell(zone, segment);
+		if (c < 0) return;
+		use_surface_[c] = use_surface ? (byte)1 : (byte)0;
+		surface_[c] = (int)surface;
+		constant_[c] = constant;
+	}
 	public UniqueTag* getName() { fixed (UniqueTag* t = &name_) return t; }
+	public void setName(string name) => name_.name_ = (int)Engine.str(name);
 	public int getSet() => set_;
+	public void setSet(int set) => set_ = set;
 	public bool isEqualZones() => equal_zones_;
 	public bool isEqualSegments() => equal_segments_;
 	public void setEqualZones(bool on) => equal_zones_ = on;
@@ -56,9 +77,15 @@ public unsafe struct MakeContactsStyle
 		s == null || i < 0 || i >= s->count() ? null : (AllZonesSegmentsContactStyle*)(uint)*s->contacts_.at((uint)i);
 	public bool canMoveUp(int i) => i > 0 && i < count();
 	public bool canMoveDown(int i) => i >= 0 && i < count() - 1;
+	public void remove(int i)
+	{
+		if (i < 0 || i >= count()) return;
+		Engine.free((void*)(uint)*contacts_.at((uint)i));
+		fixed (int* v = &contacts_._Proxy) Vec.erase(v, (uint)i, 4);
+	}
 	public static MakeContactsStyle* cast(Identifyable* p) => CastHelper.cast<MakeContactsStyle>(p);
-	/// <summary>to gets copies of from's contacts.</summary>
-	public static void copy(MakeContactsStyle* from, MakeContactsStyle* to)
+	/// <summary>to gets copies of from's contacts (to->copy(from)).</summary>
+	public static void copy(MakeContactsStyle* to, MakeContactsStyle* from)
 	{
 		if (from == null || to == null || from == to) return;
 		to->contacts_.clear();
@@ -124,6 +151,8 @@ public unsafe struct FaultPropertyProcessStyle
 	public Identifyable identifyable_;
 	public bool use_default_, export_threshold_pressure_;
 	public float pressure_, constant_;
+	public bool use_calc_; // the multiplier comes from the calculation with kid tag calc_, not from constant_
+	public int calc_;
 	public bool useDefault() => use_default_;
 	public bool exportThresholdPressure() => export_threshold_pressure_;
 	/// <summary>Back to the default values: no constant, no pressure.</summary>
@@ -166,7 +195,7 @@ public struct DistributionStyle { public int type_; public bool do_normal_score_
 public struct ZoneFaciesDistribStyles { public KidTag facies_tag_; public BoolVector use_codes_; }
 
 /// <summary>The interpolation style; its body styles sit at +892 and its kriging settings at +1328.</summary>
-[StructLayout(LayoutKind.Explicit, Size = 1400)]
+[StructLayout(LayoutKind.Explicit, Size = 2304)]
 public unsafe struct Interpolate3Style
 {
 	[FieldOffset(0)] public int vtable_;
@@ -178,6 +207,11 @@ public unsafe struct Interpolate3Style
 	[FieldOffset(96)] public ZoneFaciesDistribStyles zns_facies_distrib_styles_;
 	[FieldOffset(892)] public BodyStyleVectorBase bodies_;
 	[FieldOffset(1328)] public DsKriging kriging_;
+	// The facies styles (pointers) at +924, the Tgsim facies records (80 bytes each) at +1736 and
+	// the data statistics per facies code at +2224, where the facies parts read them.
+	[FieldOffset(924)] public Interpolate3Styles facies_styles_;
+	[FieldOffset(1736)] public DsTgsimFaciesVector facies;
+	[FieldOffset(2224)] public DsStatistics statistics_;
 }
 
 public unsafe struct InterpolateStyle
@@ -290,7 +324,8 @@ public unsafe struct MakeZonesStyle
 public struct ColorTableStyle { public int vtable_; public Identifyable identifyable_; public ColorVector colors_; public IntVector codes_; }
 public struct EditPolygonsStyle { public int vtable_; public Identifyable identifyable_; public int mode_; }
 public struct FaciesBodyStyle { public int vtable_; public Identifyable identifyable_; public int shape_, code_; }
-public struct MPFaciesPatternStyle { public int vtable_; public Identifyable identifyable_; public int template_id_; }
+/// <summary>Settings of a multi-point facies pattern: search template size and shape, multigrids, uninformed nodes.</summary>
+public struct MPFaciesPatternStyle { public int vtable_; public Identifyable identifyable_; public int template_id_; public int ni_, nj_, nk_, n_multigrids_, max_uninformed_; public byte ellipsoid_; }
 public struct MakeHorizonsStyle { public int vtable_; public Identifyable identifyable_; public UniqueTagVector well_tops_; }
 public struct MakeSurfaceStyle { public int vtable_; public Identifyable identifyable_; public int method_; }
 public struct MakeZoneStyle { public int vtable_; public Identifyable identifyable_; public int no_zones_; }

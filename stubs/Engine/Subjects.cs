@@ -57,7 +57,8 @@ public struct PointsAttrSubject { public int vtable_; public Identifyable identi
 public struct LogTemplateSubject { public int vtable_; public Identifyable identifyable_; public int discrete_; }
 public struct CrossPlotSubject { public int vtable_; public Identifyable identifyable_; public Points2 points_; }
 public struct WellCorrWellSubject { public int vtable_; public Identifyable identifyable_; public int well_; }
-public struct FaultPropCalculationsFolder { public int vtable_; public Identifyable identifyable_; public int count_; }
+/// <summary>Folder of fault property calculations; laid out as a ParentSubject (kids after the Identifyable).</summary>
+public struct FaultPropCalculationsFolder { public int vtable_; public Identifyable identifyable_; public IntVector kids_; }
 public struct HorizonFolder { public int vtable_; public Identifyable identifyable_; public int count_; }
 public unsafe struct BasePropertyFolder
 {
@@ -124,6 +125,7 @@ public unsafe struct FaultFolder
 	public int vtable_;
 	public Identifyable identifyable_;
 	public FaultsPropertyFolder* getFaultsPropertyFolder(bool can_create) { fixed (int* p = &vtable_) return Engine.part<FaultsPropertyFolder>(p, null, can_create); }
+	public IntVector kids_; // NamedSubject* of each fault, as in a ParentSubject
 }
 
 public unsafe struct WellTopsSubject
@@ -187,12 +189,14 @@ public unsafe struct MPFaciesPatternSubject
 {
 	public int vtable_;
 	public Identifyable identifyable_;
-	public int template_id_, facies_from_, facies_to_;
-	public double frequency_;
+	public int template_id_;
+	// The facies codes of the training image, their frequencies and the codes they map to.
+	public IntVector facies_from_, facies_to_;
+	public DoubleVector frequency_;
 	public int getTemplateId() => template_id_;
-	public int getFaciesFrom() => facies_from_;
-	public int getFaciesTo() => facies_to_;
-	public double getFrequency() => frequency_;
+	public IntVector* getFaciesFrom() { fixed (IntVector* v = &facies_from_) return v; }
+	public IntVector* getFaciesTo() { fixed (IntVector* v = &facies_to_) return v; }
+	public DoubleVector* getFrequency() { fixed (DoubleVector* v = &frequency_) return v; }
 }
 
 /// <summary>Iterator over subjects (the subject it stands on).</summary>

@@ -5,10 +5,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-/// <summary>A 3D/2D viewer: its edit state and the process it shows.</summary>
+/// <summary>A 3D/2D viewer: its edit state, the process it shows and whether it is 3D.</summary>
 public unsafe struct UiViewer
 {
 	public int edit_state_, active_edit_state_, process_;
+	public int is_3d_;
 	public void setEditState(int state) => edit_state_ = state;
 	public void setEditState(editState.EditState state) => edit_state_ = (int)state;
 	public void SetActiveEditState(int state) => active_edit_state_ = edit_state_ = state;
@@ -88,7 +89,7 @@ public unsafe struct UiHitter
 public struct UiAxis { public double min_, max_, tick_; public int type_, no_ticks_; public byte log_, visible_; }
 
 /// <summary>Signal device through which the gridding page hears of process changes.</summary>
-public struct UiGriddingSignalDevice { public int vtable_, page_, signals_; }
+public struct UiGriddingSignalDevice { public int vtable_, page_, signals_; public byte grid_shown_, fault_model_shown_, grid_exists_; public double min_spacing_; }
 
 /// <summary>MFC types passed through by pointer.</summary>
 public struct CDC { public int hdc_; }

@@ -77,6 +77,21 @@ namespace UiBaseDialogs_NS
         public NamedSubject* getSubject() { UiSettingsDialog d = getDialog(); return d == null ? null : d.getSubject(); }
         public ProcessSubject* getProcess() { UiSettingsDialog d = getDialog(); return d == null ? null : d.getProcess(); }
         public UiDialogHelper getHelper() => UiDialogHelper.instance_;
+        public ClrRoot getRoot() => ClrRoot.instance_;
+        /// <summary>The host's operational debug level (0 unless the host sets it); higher levels offer expert entries.</summary>
+        public static int operational_debug_level_;
+        public int getOperationalDebugLevel() => operational_debug_level_;
+        /// <summary>Whether the dialog edits a command (uncertainty/workflow) rather than a process run.</summary>
+        public bool isCmd() => getDialog()?.isUncertaintyCmd() ?? false;
+        /// <summary>Places the part on parent (over position, taking its bounds and anchors, else filling parent) and initialises it.</summary>
+        public void addToParent(Control parent, Control position = null)
+        {
+            Control host = position?.Parent ?? parent;
+            if (position != null) { Bounds = position.Bounds; Anchor = position.Anchor; } else Dock = DockStyle.Fill;
+            host.Controls.Add(this);
+            if (position != null) host.Controls.SetChildIndex(this, host.Controls.GetChildIndex(position));
+            initializePart();
+        }
 
         /// <summary>Parts placed on c (not inside other parts, and not in part tabs).</summary>
         internal static IEnumerable<UiPart> kids(Control c)
@@ -94,6 +109,8 @@ namespace UiBaseDialogs_NS
         public void setApplyStage(ClrDialogHelper.ApplyStage stage) => apply_stage_ = stage;
         public ClrDialogHelper.ApplyStage getApplyStage() => apply_stage_;
         public bool isUncertaintyCmd() => getDialog()?.isUncertaintyCmd() ?? false;
+        /// <summary>Bitmap id of the page's tab.</summary>
+        protected internal string tab_image_id_;
     }
 
     /// <summary>Makes a settings page for a registration that is given as an object instead of a type.</summary>
@@ -282,10 +299,10 @@ namespace UiBaseDialogs_NS
             return base.handleInternalEvents(subscribe);
         }
 
-        /// <summary>Per page: createControls, onInitialize, handleInternalEvents(true); on load then updateDependencies, updateDialog.</summary>
+        /// <summary>Per page: createControls, onInitialize, handleInternalEvents(true), reset (loads the process's settings); on load then updateDependencies, updateDialog.</summary>
         public override void onInitialize()
         {
-            foreach (UiPage p in pages_) { p.initializePart(); p.updateTitle(); }
+            foreach (UiPage p in pages_) { p.initializePart(); p.reset(); p.updateTitle(); }
             activatePage();
         }
         public override void updateDependencies() => refreshPages();
@@ -354,6 +371,13 @@ namespace UiBaseDialogs_NS
             m_contentPanel.Controls.AddRange(new Control[] { tabs_, cb_porosity_type_, lbl_analyzerlist_ });
         }
         public override bool isValid() => tabs_.isValid() && base.isValid();
+        public override bool apply() => tabs_.apply() && base.apply();
+        public override void reset() { tabs_.reset(0); base.reset(); }
+        public override void updateDependencies() { base.updateDependencies(); tabs_.updateDependencies(); }
+        /// <summary>The case style the process works with (default settings on first use); null without a process.</summary>
+        public unsafe Style* getCaseStyle() { ProcessSubject* p = getProcess(); return p == null ? null : Engine.part<Style>(p, "case"); }
+        /// <summary>The pillar grid of the process's model; null without a process.</summary>
+        public unsafe PillarGridSubject* getPillarGridSubject() { ModelProcess* m = Module1.getModelProcess(getProcess()); return m == null ? null : m->getPillarGridSubject(); }
     }
 
     /// <summary>Tabs holding parts; a part is initialised when first shown or at endDelayedInitialization.</summary>
@@ -407,6 +431,7 @@ namespace UiBaseDialogs_NS
             foreach (UiPart p in parts()) if (all || p.Parent == SelectedTab) p.updateDependencies();
         }
         public bool isValid() => parts().All(p => p.isValid());
+        public bool apply() => parts().All(p => p.apply());
         public void reset(int what) { foreach (UiPart p in parts()) p.reset(what); }
         IEnumerable<UiPart> parts() => all_.Select(t => t.part_).Where(p => p.isInitialized());
 
@@ -504,6 +529,12 @@ namespace UiBaseDialogs_NS
                 tip_.SetToolTip(t.Key, string.Join(Environment.NewLine, t.Value.Select(i => i.text()).Where(s => !string.IsNullOrEmpty(s))));
         }
         protected override void Dispose(bool disposing) { if (disposing) tip_.Dispose(); base.Dispose(disposing); }
+    }
+
+    /// <summary>Subject-list filter masks of the dialogs: what a subject tree lists and leaves out.</summary>
+    public static class Dialog
+    {
+        public const uint FAULT_LIST = 0x1, TREND_LIST = 0x2, MANAGE_COMPONENT = 0x100;
     }
 
     /// <summary>Dialog helpers: control activity, the shared tooltip, status colours.</summary>

@@ -73,6 +73,58 @@ namespace UiBase_NS
         protected void activateActionContext(Identifyable* subject) => context_ = subject;
         public Identifyable* getActionContext() => context_;
 
+        static readonly List<UiActions> registered_ = new List<UiActions>();
+        /// <summary>Keeps a handler object for the host; one of a class already kept replaces (and disposes) the earlier.</summary>
+        public static void register(UiActions actions)
+        {
+            lock (registered_)
+            {
+                int i = registered_.FindIndex(a => a.GetType() == actions.GetType());
+                if (i < 0) registered_.Add(actions);
+                else { registered_[i].Dispose(); registered_[i] = actions; }
+            }
+        }
+        /// <summary>The registered handler objects, by order number.</summary>
+        public static List<UiActions> getRegistered() { lock (registered_) return registered_.OrderBy(a => a.getOrderNumber()).ToList(); }
+
+        /// <summary>The command ids made as operations on a process, in order.</summary>
+        public static IntVector* getOperations(ProcessSubject* process) => process == null ? null : Engine.part<IntVector>(process, "operations");
+        /// <summary>Makes the command an operation of the edit process (else the active one); nothing without a process.</summary>
+        protected static void makeProcessOperation(int id)
+        {
+            ProcessSubject* process = edit_process_ != null ? edit_process_ : active_process_;
+            if (process != null) getOperations(process)->push_back(id);
+        }
+        /// <summary>Makes sure a process exists for the command: without one a new process becomes the active one. The command is made on it.</summary>
+        protected static void assertProcessExists(ProcessSubject* process, int id)
+        {
+            if (process == null) setActiveProcess(process = Engine.subject<ProcessSubject>(null));
+            getOperations(process)->push_back(id);
+        }
+        /// <summary>Moves or copies the active viewer's selection: an operation on the active process.</summary>
+        protected static void onMoveOrCopySelection(int id)
+        {
+            if (active_viewer_ != null && active_process_ != null) getOperations(active_process_)->push_back(id);
+        }
+
+        /// <summary>The object of type t that subject is, else the one of that type it holds (none is made).</summary>
+        protected static void* find(void* subject, Type t)
+        {
+            if (subject == null) return null;
+            Type own = Engine.typeOf(subject, out byte* start);
+            if (own == t) return start;
+            return Engine.part(start != null ? start : subject, t, null, false);
+        }
+        protected static void* Find(void* subject, Type t) => find(subject, t);
+        protected static T* get<T>(void* subject) where T : unmanaged => (T*)find(subject, typeof(T));
+
+        protected static bool is3D(UiViewer* viewer) => viewer != null && viewer->is_3d_ != 0;
+        protected static UniqueTag* getDefUniqueTag() => UniqueTag.ntag();
+        protected static Index3* getDefIJK() => Engine.part<Index3>(null, "defIJK");
+        protected static UniqueTag* newUniqueTag(UniqueTag* tag) { UniqueTag* p = Engine.alloc<UniqueTag>(); if (tag != null) *p = *tag; return p; }
+        protected static Index3* newIndex3(Index3* ijk) { Index3* p = Engine.alloc<Index3>(); if (ijk != null) *p = *ijk; return p; }
+        protected static void deleteObject(void* p) => Engine.free(p);
+
         IEnumerable<MethodInfo> handlers<A>(Func<A, bool> match) where A : Attribute
             => GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                         .Where(m => m.GetCustomAttributes(typeof(A), true).Cast<A>().Any(match));

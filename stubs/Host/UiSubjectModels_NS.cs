@@ -13,6 +13,11 @@ namespace UiSubjectModels_NS
         public void* getZoneAt(int index) => index >= 0 && index < Items.Count && Items[index] is UiListEntry e ? e.Subject : null;
     }
     public class UiFaultsPropertyComboBox : UiBitmapComboBox { }
+    public static unsafe class SubjectHelper
+    {
+        /// <summary>The property folder of a grid; null without a grid.</summary>
+        public static PropertyFolder* getPropertyFolder(PillarGridSubject* grid) => grid == null ? null : grid->getPropertyFolder();
+    }
     public class UiPropertyTree : UiSubjectTree { }
     // The special info page of the edit pillar grid process, made by its creator for the EPS label.
     public class EditPillarGridProcessSpecialPage : UiBaseDialogs_NS.UiPage { }

@@ -85,7 +85,6 @@ namespace UCL_NS { }
 namespace UI { }
 namespace USM_NS { }
 namespace USPP_NS { }
-namespace USP_Management_NS { }
 namespace USSG { }
 namespace USS_NS { }
 namespace UcUiUtils_NS { }
