@@ -225,6 +225,45 @@ namespace USP_NS
 
 		}
 
+		/// <summary>
+		/// The layout holds both plots; the other one is hidden. The plot draws through this part
+		/// and the refresh timer ends in onFirstRefresh.
+		/// </summary>
+		public override void onInitialize()
+		{
+			base.onInitialize();
+			ui_cross_2Dplot_.Visible = false;
+			ui_cross_plot_.setTransformationKidPart(this);
+			ui_cross_plot_.attach(250);
+			timer_.Tick += new System.EventHandler(onFirstRefresh);
+		}
+
+		public override bool handleInternalEvents(bool subscribe)
+		{
+			if (!base.handleInternalEvents(subscribe))
+				return false;
+			hook(chk_scale_, onScaling, subscribe, false);
+			hook(radio_scale_linear_, onScaling, subscribe, false);
+			hook(radio_scale_general_, onScaling, subscribe, false);
+			hook(ed_scale_a_, onAB, subscribe, true);
+			hook(ed_scale_b_, onAB, subscribe, true);
+			hook(ed_max_number_points_, onChangedNumberOfPoints, subscribe, true);
+			hook(btn_fit_regression_curve_, onFitRegressionCurve, subscribe, false);
+			hook(btn_delete_, onDeleteSelectedPoints, subscribe, false);
+			hook(chk_spline_, onSpline, subscribe, false);
+			hook(btn_copy_bitmap_, onCopyBitmap, subscribe, false);
+			hook(radio_filter_n_, onFilterN, subscribe, false);
+			hook(radio_filter_random_, onFilterRandom, subscribe, false);
+			if (property_list_ != null)
+			{
+				if (subscribe)
+					((System.Windows.Forms.ComboBox)property_list_).SelectedIndexChanged += new System.EventHandler(onChangedProperty);
+				else
+					((System.Windows.Forms.ComboBox)property_list_).SelectedIndexChanged -= new System.EventHandler(onChangedProperty);
+			}
+			return true;
+		}
+
 		public override void updateDependencies()
 		{
 			base.updateDependencies();

@@ -76,16 +76,21 @@ namespace USP_NS
 				return false;
 			foreach (Control curve in new Control[] { btn_smooth_, btn_fit_constant_average_, btn_fit_to_histogram_, btn_make_linear_ })
 			{
+				if (curve == null) continue;
 				if (subscribe) curve.Click += onCurve; else curve.Click -= onCurve;
 			}
 			foreach (Control view in new Control[] { btn_zoom_all_, btn_zoom_all_histogram_, btn_copy_probability_bitmap_, btn_copy_histogram_bitmap_, chk_histogram_percent_ })
 			{
+				if (view == null) continue;
 				if (subscribe) view.Click += onView; else view.Click -= onView;
 			}
-			if (subscribe)
-				list_property_prob_list_.SelectedIndexChanged += onChangedCode;
-			else
-				list_property_prob_list_.SelectedIndexChanged -= onChangedCode;
+			if (list_property_prob_list_ != null)
+			{
+				if (subscribe)
+					list_property_prob_list_.SelectedIndexChanged += onChangedCode;
+				else
+					list_property_prob_list_.SelectedIndexChanged -= onChangedCode;
+			}
 			return true;
 		}
 	}

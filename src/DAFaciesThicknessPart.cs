@@ -48,10 +48,12 @@ namespace USP_NS
 				return false;
 			foreach (Control view in new Control[] { btn_zoom_all_, btn_copy_bitmap_, chk_histogram_percent_, chk_use_simbox_ })
 			{
+				if (view == null) continue;
 				if (subscribe) view.Click += onView; else view.Click -= onView;
 			}
 			foreach (Control select in new Control[] { btn_select_all_, btn_select_none_ })
 			{
+				if (select == null) continue;
 				if (subscribe) select.Click += onSelectCodes; else select.Click -= onSelectCodes;
 			}
 			return true;

@@ -63,6 +63,37 @@ namespace USP_NS
       }
     }
 
+    /// <summary>
+    /// The body input follows the body property chosen on the output tab of the zone panel: the
+    /// same property is listed (when missing) and selected here.
+    /// </summary>
+    public unsafe void setBodyKidTagFromOutput()
+    {
+      Interpolate3StylePart part = getStylePart();
+      if (part == null)
+        return;
+      for (int i = 0; i < part.tabs_.getNoRealControls(); i++)
+      {
+        FaciesObjectOutputPart output = part.tabs_.getPartAt(i) as FaciesObjectOutputPart;
+        if (output == null || !output.isInitialized())
+          continue;
+        void* body = output.cb_body_.getPropertySubject();
+        using (new UiUserControl.DisableEventScope(this))
+        {
+          int index = cb_body_in_.Items.Count - 1;
+          while (index >= 0 && !(cb_body_in_.Items[index] is UiListEntry entry && entry.Subject == body))
+            --index;
+          if (index < 0 && body != null)
+          {
+            cb_body_in_.getList().addSubject(new string(Module1.getName((NamedSubject*)body)), null, body, body);
+            index = cb_body_in_.Items.Count - 1;
+          }
+          cb_body_in_.setSelected(index);
+        }
+        return;
+      }
+    }
+
     #region Aint generated code
 
     public unsafe FaciesAdaptiveChannelSettingsPart()

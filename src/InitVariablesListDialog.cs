@@ -68,6 +68,108 @@ namespace USP_NS
             this.tbl_table_.makeUniqueTag(nRow, nCol, "Container for the subject");
         }
 
+        /// <summary>
+        /// Row 0 holds the header of each subject column: a Get button and its tag.
+        /// </summary>
+        private void addHeader(int nCol)
+        {
+            this.tbl_table_.makeButtonGet(0, nCol - 1, "Get header from selected item");
+            this.tbl_table_.makeUniqueTag(0, nCol, "Header of the subject column");
+        }
+
+        /// <summary>
+        /// The row of the current cell, or 0 without one.
+        /// </summary>
+        private int getCurrentRow()
+        {
+            return this.tbl_table_.CurrentCell != null ? this.tbl_table_.CurrentCell.RowIndex + 1 : 0;
+        }
+
+        protected void onRowAppend(object sender, EventArgs e)
+        {
+            this.addRow(this.tbl_table_.getNoRows() + 1);
+            this.updateDependencies();
+        }
+
+        protected void onRowDelete(object sender, EventArgs e)
+        {
+            int nRow = this.getCurrentRow();
+            if (nRow > 0)
+            {
+                this.tbl_table_.removeRows(nRow, nRow);
+            }
+            this.updateDependencies();
+        }
+
+        protected void onRowInsertAbove(object sender, EventArgs e)
+        {
+            this.addRow(Math.Max(1, this.getCurrentRow()));
+            this.updateDependencies();
+        }
+
+        protected void onRowInsertBelow(object sender, EventArgs e)
+        {
+            this.addRow(this.getCurrentRow() + 1);
+            this.updateDependencies();
+        }
+
+        /// <summary>
+        /// Gives the table one row per subject selected in the explorer.
+        /// </summary>
+        protected unsafe void onRowSetN(object sender, EventArgs e)
+        {
+            int n = Math.Max(1, Module1.getNoSelectedSubjects());
+            while (this.tbl_table_.getNoRows() < n)
+            {
+                this.addRow(this.tbl_table_.getNoRows() + 1);
+            }
+            if (this.tbl_table_.getNoRows() > n)
+            {
+                this.tbl_table_.removeRows(n + 1, this.tbl_table_.getNoRows());
+            }
+            this.updateDependencies();
+        }
+
+        /// <summary>
+        /// A subject column is a pair: the Get button column and the tag column after it.
+        /// </summary>
+        protected void onColAppend(object sender, EventArgs e)
+        {
+            int nCol = this.tbl_table_.getNoCols() + 2;
+            this.tbl_table_.insertCol(nCol - 1);
+            this.addColumn(nCol);
+            this.updateDependencies();
+        }
+
+        protected void onColDelete(object sender, EventArgs e)
+        {
+            int nCol = this.tbl_table_.getNoCols();
+            if (nCol > 2)
+            {
+                this.tbl_table_.removeCols(nCol - 1, nCol);
+            }
+            this.updateDependencies();
+        }
+
+        /// <summary>
+        /// Every header and every subject cell must hold a subject.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        private unsafe bool areVariablesOk()
+        {
+            for (int nCol = 2; nCol <= this.tbl_table_.getNoCols(); nCol += 2)
+            {
+                for (int nRow = 0; nRow <= this.tbl_table_.getNoRows(); nRow++)
+                {
+                    if (this.tbl_table_.getUniqueTag(nRow, nCol) == null)
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
         private void addRow(int nRow)
         {
             this.tbl_table_.insertRow(nRow);

@@ -15,7 +15,7 @@ namespace USP_NS {
       
       private bool ignore_values_;
       
-      private readonly native.ln template_tag_;
+      private readonly native.KidTagRef template_tag_ = new native.KidTagRef();
       
       private unsafe void
       ift()

@@ -108,12 +108,12 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// Lists the contacts of the style, keeping the selected position where it still exists,
-        /// and loads the selected contact into the controls.
+        /// Lists the contacts of the style, keeping the selected position where it still exists
+        /// (the first without a selection), and loads the selected contact into the controls.
         /// </summary>
         private unsafe void resetContactsList(MakeContactsStyle* style)
         {
-            int selected = list_contacts_list_.getSelected();
+            int selected = list_contacts_list_.getSelected() == int.MaxValue ? 0 : list_contacts_list_.getSelected();
             using (new DisableEventScope(this))
             {
                 list_contacts_list_.getList().reset();

@@ -17,7 +17,7 @@ namespace USP_NS
             bool success = false;
             try
             {
-                next_kid_tag_ = new native.iw();
+                next_kid_tag_ = new native.KidTagRef();
                 success = true;
             }
             finally { if (!success) base.Dispose(true); }
@@ -47,7 +47,7 @@ namespace USP_NS
         #endregion
 
         #region Local
-        private readonly native.iw next_kid_tag_;
+        private readonly native.KidTagRef next_kid_tag_;
 
         /// <summary>
         /// Null maps to null, so the result of getProcess() can be passed in unchecked. Any other

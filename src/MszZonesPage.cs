@@ -26,7 +26,7 @@ namespace USP_NS
 				{
 					// The selected item's IntData is cast straight to the enum, so the combo item
 					// data must hold geoEnums.HeightAlong values.
-					style->setHeightAlong((geoEnums.HeightAlong)cb_height_along_.getSelectedItem().IntData);
+					style->setHeightAlong((geoEnums.HeightAlong)cb_height_along_.getInt());
 				}
 				if (ClrDialogHelper.isActive(chk_has_steep_slopes_))
 				{
@@ -46,7 +46,7 @@ namespace USP_NS
 				}
 				if (ClrDialogHelper.isActive(cb_start_from_))
 				{
-					style->setBuildFrom((geoEnums.BuildFrom)cb_start_from_.getSelectedItem().IntData);
+					style->setBuildFrom((geoEnums.BuildFrom)cb_start_from_.getInt());
 				}
 			}
 		}
@@ -114,6 +114,37 @@ namespace USP_NS
 		public MszZonesPage()
 		{
 		}
+
+		// The layering style of the process; with force_create a missing style is made
+		unsafe protected LayeringStyle* getStyleEx(bool force_create)
+		{
+			return Module1.getLayeringStyleEx(getProcess(), force_create);
+		}
+
+		// Fill the lists and the table columns, then show the style
+		public override void onInitialize()
+		{
+			using (UiUserControl.DisableEventScope a = new UiUserControl.DisableEventScope(this))
+			{
+				base.onInitialize();
+				UiSubjectBaseDialogs_NS.UiHintsKit.initHeightAlong(cb_height_along_, hint_height_along_hint_);
+				UiSubjectBaseDialogs_NS.UiHintsKit.initBuildFrom(cb_start_from_, hint_start_from_hint_);
+				tbl_table_.initColumns();
+				tbl_table_.setColCount((int)tbl_table_.ITEM_LAST - 1);
+				reset();
+			}
+		}
+
+		public override unsafe void reset()
+		{
+			resetStyle(getStyleEx(false));
+		}
+
+		public override unsafe bool apply()
+		{
+			applyStyle(getStyleEx(true));
+			return base.apply();
+		}
 		
 		public override bool isValid()
 		{
@@ -128,7 +159,7 @@ namespace USP_NS
 				base.updateDependencies();
 				// Steep slopes can be chosen only when the selected height-along item has non-zero
 				// IntData; IntData 0 disables the box.
-				chk_has_steep_slopes_.Enabled = (byte)(cb_height_along_.getSelectedItem().IntData == 0 ? 0 : 1) != 0;
+				chk_has_steep_slopes_.Enabled = (byte)(cb_height_along_.getInt() == 0 ? 0 : 1) != 0;
 				ed_min_thickness_.Enabled = chk_use_min_thickness_.Checked;
 				chk_use_prop_.Enabled = chk_use_min_thickness_.Checked;
 				// Start-from needs both boxes checked, so min thickness on with proportional off

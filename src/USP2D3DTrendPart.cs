@@ -191,6 +191,24 @@ namespace USP_NS
             resetAB(local_transform);
         }
 
+        /// <summary>
+        /// Attaches (or detaches) handler to a button's click, or to an edit's loss of focus when
+        /// on_leave is set; a missing control is skipped.
+        /// </summary>
+        protected static void hook(Control control, EventHandler handler, bool subscribe, bool on_leave)
+        {
+            if (control == null)
+                return;
+            if (on_leave)
+            {
+                if (subscribe) control.LostFocus += handler; else control.LostFocus -= handler;
+            }
+            else
+            {
+                if (subscribe) control.Click += handler; else control.Click -= handler;
+            }
+        }
+
         // -------------------------------------------------------------------
 
         // virtual functions obligatoires

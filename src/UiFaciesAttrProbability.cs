@@ -583,16 +583,19 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
 
     /// <summary>
     /// Curve index shows function (a new flat curve when null); locked curves keep their values.
+    /// The curves are given in order, so index 0 starts the list again.
     /// </summary>
     public void setFunctionAt(int index, Function2 *function, bool locked) {
         if( function == null ) {
             function = (Function2*) Module1.@new((uint) sizeof(Function2));
             *function = default(Function2);
         }
-        while( (int) functions_.size() <= index ) functions_.op_FunctionCall().push_back(function);
-        while( (int) locked_.size() <= index ) locked_.op_FunctionCall().push_back(false);
-        if( functions_.at(index) != function ) functions_.op_FunctionCall().set((uint) index, function);
-        *locked_.op_FunctionCall().at((uint) index) = locked;
+        if( index == 0 ) {
+            while( functions_.size() > 0 ) functions_.op_FunctionCall().remove(functions_.size() - 1);
+            while( locked_.size() > 0 ) locked_.op_FunctionCall().remove(locked_.size() - 1);
+        }
+        functions_.op_FunctionCall().push_back(function);
+        locked_.op_FunctionCall().push_back(locked);
     }
 
     public void removeFaciesCode(uint code) {

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Drawing;
 using System.Drawing.Drawing2D;
 using UiBase_NS;
 using UiBaseControls_NS;

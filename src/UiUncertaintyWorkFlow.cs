@@ -124,7 +124,7 @@ namespace USP_NS
       {
         // Only argument kinds 4, 6, 7 and 10 are shown. A null cmd, or hnw returning true, hides
         // the argument.
-        switch (uiCmd.hod(cmd, i))
+        switch (Module1.hod(cmd, i))
         {
           case 4:
           case 6:

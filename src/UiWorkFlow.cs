@@ -69,7 +69,7 @@ namespace USP_NS
 
 			BaseCmd *cmd = getCmdAt(i);
 			if(cmd != null)
-				ENABLE.setCmdEnable(cmd,is_enable);
+				Module1.setCmdEnable(cmd,is_enable);
 		}
 
 
@@ -255,7 +255,7 @@ namespace USP_NS
 		protected virtual unsafe bool isHiddenArgAt(int i,BaseCmd *cmd)
 		{
 			if(cmd != null)
-				if(!ENABLE.hiddenArgAt(cmd,i))
+				if(!Module1.hiddenArgAt(cmd,i))
 					return false;
 			return true;
 		}
@@ -346,7 +346,7 @@ namespace USP_NS
 		/// </summary>
 		protected unsafe PillarGridSubject *getPillarGridSubjectAt(int line)
 		{
-			ModelsTree *models = get_pillar_grid_models();
+			ModelsTree *models = Module1.get_pillar_grid_models();
 			if(models == null)
 				return null;
 
@@ -760,7 +760,7 @@ namespace USP_NS
 			if(a)
 				try
 				{
-					close_thread_safety_object();
+					Module1.close_thread_safety_object();
 				}
 				finally
 				{

@@ -86,6 +86,16 @@ namespace USP_NS {
 
         }
 
+        /// <summary>
+        /// Loads the controls from the process's style, made with default settings when missing.
+        /// </summary>
+        public override unsafe void reset() {
+            base.reset();
+            var style = getWAStyle(true);
+            if (style != null)
+                localReset(style);
+        }
+
         [return: MarshalAs(UnmanagedType.U1)]
         public override unsafe bool apply() {
 

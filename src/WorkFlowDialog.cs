@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using UiBaseControls_NS;
 using UiBaseDialogs_NS;
 using UiBase_NS;
-using UiCellFlexList;
+using static USP_NS.UiCellFlexList;
 using UiSubjectBaseControls_NS;
 using UiSubjectBaseDialogs_NS;
 using UiSubjectWells_NS;
@@ -38,7 +38,7 @@ namespace USP_NS
       }
     }
 
-    protected override void prepareToClose()
+    public override void prepareToClose()
     {
       UiWorkFlow workFlow = work_flow_;
       if (workFlow != null)
@@ -402,6 +402,59 @@ namespace USP_NS
     public virtual void run()
     {
       onRun(null,null);
+    }
+
+    /// <summary>
+    /// The hint box explains the command; empty without one.
+    /// </summary>
+    protected unsafe void setHint(BaseCmd* cmd)
+    {
+      hint_.Text = cmd != null ? new String(Module1.getCmdHint(cmd)) : "";
+    }
+
+    /// <summary>
+    /// Runs (or with test_only, checks) the enabled commands from the top; by the warning level
+    /// an error is only reported (0), asked about (1) or stops the run (2).
+    /// </summary>
+    protected unsafe void execute(bool test_only)
+    {
+      updateStatus(test_only ? Status.TESTING : Status.RUNNING);
+      Status result = test_only ? Status.OK_TEST : Status.OK;
+      for (int line = 0; line < work_flow_.getSize(); line++)
+      {
+        BaseCmd* cmd = work_flow_.getCmdAt(line);
+        if (cmd == null || !Module1.isCmdEnable(cmd) || Module1.runCmd(cmd, test_only))
+          continue;
+        result = Status.FAILED;
+        if (WarningLevel == 2 || (WarningLevel == 1 && MessageBox.Show(this, "Command " + (line + 1) + " failed. Stop the workflow?", Text, MessageBoxButtons.YesNo) == DialogResult.Yes))
+        {
+          result = Status.CANCELED;
+          break;
+        }
+      }
+      updateStatus(result);
+    }
+
+    protected void onRun(Object sender, EventArgs e)
+    {
+      execute(false);
+    }
+
+    protected void onTest(Object sender, EventArgs e)
+    {
+      execute(true);
+    }
+
+    /// <summary>
+    /// Replaces the workflow by the one generated for the subject selected in the project.
+    /// </summary>
+    protected unsafe void onGenerate(Object sender, EventArgs e)
+    {
+      CmdArray* cmds = Module1.generateWorkflow(UiDropSite.selection_);
+      if (cmds == null)
+        return;
+      work_flow_.setCmds(cmds);
+      updateDependencies();
     }
 
     private int selected_id_;

@@ -434,6 +434,30 @@ namespace USP_NS
         /// outside 0 to 2 clears all three, after which the category handlers initialize no tree
         /// and hide every tree. It does not update tree visibility itself.
         /// </summary>
+        /// <summary>
+        /// Fills tree index once, the first time its category is shown.
+        /// </summary>
+        protected void initializeTree(int index)
+        {
+            if (!is_cmds_initialized_[index])
+            {
+                cmds_[index].initialize();
+                is_cmds_initialized_[index] = true;
+            }
+            current_tree_index_ = index;
+        }
+
+        /// <summary>
+        /// The command selected in the tree shown; null when none (or a folder) is selected.
+        /// </summary>
+        public unsafe BaseCmd* getSelectedExeCmd()
+        {
+            for (int i = 0; i < NO_CATEGORIES; i++)
+                if (use_cmds_[i] != null && use_cmds_[i].Checked && cmds_[i] != null)
+                    return cmds_[i].getSelectedCmd();
+            return null;
+        }
+
         public void setFunctionList(int @in)
         {
             radio_use_utility_.setBool(@in == 0);

@@ -74,6 +74,7 @@ internal partial class Module1
 		return s;
 	}
 
+	internal static unsafe LayeringStyle* getLayeringStyleEx(ProcessSubject* p, bool force_create) => part<LayeringStyle>(p, null, force_create);
 	internal static unsafe ScaleUpPropStyle* getScaleUpPropStyleEx(ProcessSubject* p, bool force_create) => part<ScaleUpPropStyle>(p, null, force_create);
 	internal static unsafe ZoneMappingStyle* getZoneMappingStyleEx(ProcessSubject* p, bool force_create) => part<ZoneMappingStyle>(p, null, force_create);
 

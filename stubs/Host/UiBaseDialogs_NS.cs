@@ -275,7 +275,7 @@ namespace UiBaseDialogs_NS
         public int getNoPages() => pages_.Count;
         public UiPage getPageAt(int index) => pages_[index];
         public void setEnableAt(int index, bool enable) => pages_[index].Enabled = enable;
-        public void setEnableOnOk(bool enable) { btn_ok_.Enabled = enable; btn_run_.Enabled = enable; }
+        public void setEnableOnOk(bool enable) => btn_ok_.Enabled = enable;
         public void setEnableOnApply(bool enable) => btn_apply_.Enabled = enable;
         public void setModified(bool modified) => btn_apply_.Enabled = modified;
         public bool isUncertaintyCmd() => uncertainty_cmd_;
@@ -339,6 +339,8 @@ namespace UiBaseDialogs_NS
         {
             if (!isValid() || !apply()) return false;
             if (process_ != null) process_->has_been_run_ = 1;
+            // A run process can be accepted; pages that still drive OK do so in refreshPages.
+            setEnableOnOk(true);
             refreshPages();
             return true;
         }
@@ -384,7 +386,7 @@ namespace UiBaseDialogs_NS
     public class UiTabs : UiFlexibleTabCtrl
     {
         readonly List<UiTabPage> all_ = new List<UiTabPage>();
-        bool invisible_when_disable_;
+        bool invisible_when_disable_, adding_;
         public event EventHandler changed_, selected_index_changed_;
 
         public UiTabPage ActiveTab { get => SelectedTab as UiTabPage; set { if (value != null) SelectedTab = value; } }
@@ -393,7 +395,9 @@ namespace UiBaseDialogs_NS
         {
             UiTabPage tab = new UiTabPage(part, bitmap_id, is_active);
             all_.Add(tab);
-            TabPages.Add(tab);
+            // Mono selects the first page inside Add; its part waits, like the others, for the owner.
+            adding_ = true;
+            try { TabPages.Add(tab); } finally { adding_ = false; }
             // Deferred, so handlers the owner subscribes after adding its parts see the first one.
             if (SelectedTab == tab && IsHandleCreated) BeginInvoke((Action)(() => initPart(SelectedTab as UiTabPage)));
         }
@@ -449,10 +453,10 @@ namespace UiBaseDialogs_NS
             p.updateDependencies();
         }
         internal void raiseChanged(UiPart part) => changed_?.Invoke(part, EventArgs.Empty);
-        protected override void OnCreateControl() { base.OnCreateControl(); initPart(SelectedTab as UiTabPage); }
+        protected override void OnCreateControl() { base.OnCreateControl(); if (SelectedIndex >= 0 && SelectedIndex < TabCount) initPart(SelectedTab as UiTabPage); }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            initPart(SelectedTab as UiTabPage);
+            if (!adding_) initPart(SelectedTab as UiTabPage);
             base.OnSelectedIndexChanged(e);
             selected_index_changed_?.Invoke(this, e);
         }
