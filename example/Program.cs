@@ -79,6 +79,9 @@ static unsafe class Program
         { "GRI_OPERATIONS_LABEL", "GriddingProcess" },
         { "EPS_OPERATIONS_LABEL", "EditPillarGridProcess" },
         { "EKP_OPERATIONS_LABEL", "EditKeyPillarsProcess" },
+        { "MCO_OPERATIONS_LABEL", "MakeContactSetProcess" },
+        { "SUP_OPERATIONS_LABEL", "ScaleUpPropProcess" },
+        { "SGR_OPERATIONS_LABEL", "SimpleGriddingProcess" },
     };
 
     /// <summary>A stand-in engine subject of the given struct type, with default settings.</summary>
