@@ -669,6 +669,7 @@ namespace USP_NS
         public override void updateDependencies()
         {
             base.updateDependencies();
+            tabs_.updateIsActive();
             updateZoneButtonsDependencies();
             updateCodeDependencies();
             chk_use_zones_.Enabled = hasZones();

@@ -39,7 +39,7 @@ namespace USP_NS
       int n_channel = values_.op_FunctionCall()->vectorCount();
       // The interval count comes from channel 0 only, so every channel is assumed to hold the same
       // number of intervals.
-      int n_interval = values_.op_FunctionCall()->get((System.UInt32)0)->vectorCount();
+      int n_interval = (int)values_.op_FunctionCall()->get((System.Int32)0)->size();
 
       if (n_interval == 0)
         return false;
@@ -55,7 +55,7 @@ namespace USP_NS
         {
           // n_total counts every channel, while n_total_visible and the column height skip
           // channels whose use code is false.
-          int n = (int)values_.op_FunctionCall()->get((System.UInt32)j)->get((System.UInt32)k);
+          int n = *values_.op_FunctionCall()->get((System.Int32)j)->at((System.UInt32)k);
           *n_total += n;
 
           if (*use_code_.op_FunctionCall().at((System.UInt32)j))
@@ -90,7 +90,7 @@ namespace USP_NS
       IntVectorVector* valuesp = values_.op_FunctionCall();
       // The outer vector is indexed here as intervals, and colors are read from entry 0, so all
       // entries must share its length.
-      int n_color = valuesp->get((System.UInt32)0)->vectorCount();
+      int n_color = (int)valuesp->get((System.Int32)0)->size();
 
       if (n_color == 0 || n_interval == 0)
         return false;
@@ -99,14 +99,14 @@ namespace USP_NS
       // discarded.
       heights->vectorResize((System.UInt32)n_interval);
       for (int i = 0; i < n_interval; ++i)
-        heights->get((System.UInt32)i)->Init((System.UInt32)n_color, (System.Double)(0.0));
+        { heights->get((System.Int32)i)->clear(); heights->get((System.Int32)i)->resize((System.UInt32)n_color, (System.Double)(0.0)); }
 
       for (int j = 0; j < n_color; ++j)
         for (int i = 0; i < n_interval; ++i)
         {
           // With max_n 8, a count of 4 becomes a height of 0.5.
-          double d = valuesp->get((System.UInt32)i)->get((System.UInt32)j) / (double)max_n;
-          heights->get((System.UInt32)i)->set((System.UInt32)j, d);
+          double d = *valuesp->get((System.Int32)i)->at((System.UInt32)j) / (double)max_n;
+          *heights->get((System.Int32)i)->at((System.UInt32)j) = d;
         }
 
       return true;

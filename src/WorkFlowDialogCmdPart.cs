@@ -448,13 +448,19 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// The command selected in the tree shown; null when none (or a folder) is selected.
+        /// The command of the item selected in the tree shown (the item's pointer); null when none,
+        /// or a folder without a command, is selected.
         /// </summary>
         public unsafe BaseCmd* getSelectedExeCmd()
         {
             for (int i = 0; i < NO_CATEGORIES; i++)
-                if (use_cmds_[i] != null && use_cmds_[i].Checked && cmds_[i] != null)
-                    return cmds_[i].getSelectedCmd();
+            {
+                if (use_cmds_[i] == null || !use_cmds_[i].Checked || cmds_[i] == null)
+                    continue;
+                UiTreeItem item = cmds_[i].SelectedNode as UiTreeItem;
+                object cmd = item != null ? item.getClrPointer() : null;
+                return cmd is IntPtr ? (BaseCmd*)(IntPtr)cmd : null;
+            }
             return null;
         }
 
