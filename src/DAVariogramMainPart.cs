@@ -493,7 +493,9 @@ namespace USP_NS
 
 		private unsafe void FinalizationHelper()
 		{
-			killThreads();
+			// The tabs exist only once the part's controls were created.
+			if (variogram_parts_ != null)
+				killThreads();
 			if (copy_style_ != null)
 			{
 				Module1.delete((void*)copy_style_);

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using UiBase_NS;
+using UiBaseDialogs_NS;
+using USP_NS;
+using Xunit;
+
+/// <summary>The host's jobs: every registered label's settings dialog, every standalone dialog, every command.</summary>
+public unsafe class JobTests
+{
+    static JobTests() { UiSubjectProcessesDomain.integrate(); }
+
+    static readonly Dictionary<string, Type> ProcessOfLabel = new Dictionary<string, Type>
+    {
+        { "GRI_OPERATIONS_LABEL", typeof(GriddingProcess) },
+        { "EPS_OPERATIONS_LABEL", typeof(EditPillarGridProcess) },
+        { "EKP_OPERATIONS_LABEL", typeof(EditKeyPillarsProcess) },
+        { "MCO_OPERATIONS_LABEL", typeof(MakeContactSetProcess) },
+        { "SUP_OPERATIONS_LABEL", typeof(ScaleUpPropProcess) },
+        { "SGR_OPERATIONS_LABEL", typeof(SimpleGriddingProcess) },
+    };
+
+    static void* Subject(Type t, string name)
+        => Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(t).Invoke(null, new object[] { name }));
+
+    public static IEnumerable<object[]> Labels()
+    {
+        UiSubjectProcessesDomain.integrate();
+        return SettingsPageFactory.getLabels().Select(l => new object[] { l });
+    }
+
+    [Theory, MemberData(nameof(Labels))]
+    public void SettingsDialogOfALabelShowsItsPagesAndAppliesThem(string label)
+    {
+        Type process = ProcessOfLabel.TryGetValue(label, out Type t) ? t : typeof(ProcessSubject);
+        using (var dialog = new UiProcessSettingsDialog(label, (ProcessSubject*)Subject(process, label)))
+        {
+            dialog.Show();
+            Assert.Equal(SettingsPageFactory.getEntries(label).Count(), dialog.getNoPages());
+            Assert.True(dialog.isValid());
+            Assert.True(dialog.apply());
+            dialog.Close();
+        }
+    }
+
+    public static IEnumerable<object[]> Dialogs() => new[] { "DataAnalysisDialog", "UncertaintyDialog", "WorkFlowDialog", "FindFaciesCodeDialog", "RemoveFaciesCodeDialog", "FpCalcDialog", "VolCalcProcessDialog", "PillarGriddingProcessDialog", "ConvertToPillarFaultsDialog" }.Select(d => new object[] { d });
+
+    [Theory, MemberData(nameof(Dialogs))]
+    public void StandaloneDialogOpensAndCloses(string name)
+    {
+        Type type = typeof(UiSubjectProcessesDomain).Assembly.GetTypes().Single(x => x.Name == name && typeof(Form).IsAssignableFrom(x));
+        ConstructorInfo c = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(x => x.GetParameters().Length).First();
+        object[] args = c.GetParameters().Select(p => p.ParameterType.IsPointer ? (object)(IntPtr)Subject(p.ParameterType.GetElementType(), p.Name)
+            : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+        using (var dialog = (Form)c.Invoke(args))
+        {
+            dialog.Show();
+            Assert.True(dialog.Visible);
+            dialog.Close();
+        }
+    }
+
+    public static IEnumerable<object[]> Commands()
+    {
+        UiSubjectProcessesDomain.integrate();
+        foreach (UiActions actions in UiActions.getRegistered())
+            foreach (int id in actions.getCommandIds())
+                yield return new object[] { actions.GetType().Name, id };
+    }
+
+    [Theory, MemberData(nameof(Commands))]
+    public void CommandReachesItsHandler(string actions, int id)
+    {
+        UiActions handler = UiActions.getRegistered().Single(a => a.GetType().Name == actions);
+        Assert.True(handler.onCommand(id));
+    }
+}
