@@ -20,15 +20,19 @@ static unsafe class Program
     {
         Application.EnableVisualStyles();
         USP_NS.UiSubjectProcessesDomain.integrate();
-        var jobs = new SortedDictionary<string, Func<Form>>();
-        foreach (string label in SettingsPageFactory.getLabels())
+        var jobs = new Dictionary<string, Func<Form>>();
+        foreach (string label in SettingsPageFactory.getLabels().OrderBy(l => l))
             jobs[label] = () => new UiProcessSettingsDialog(label, (ProcessSubject*)Subject(ProcessTypeOf(label), label));
         foreach (string name in Dialogs)
         {
             Type t = Lib.GetTypes().FirstOrDefault(x => x.Name == name && typeof(Form).IsAssignableFrom(x));
             jobs[name] = t == null ? (Func<Form>)null : () => MakeDialog(t);
         }
-        foreach (UiActions actions in UiActions.getRegistered())
+        // The host's current state that the commands act on: a viewer, an active and an edit process.
+        UiActions.setActiveViewer(Engine.alloc<UiViewer>());
+        UiActions.setActiveProcess((ProcessSubject*)Engine.subject<GriddingProcess>("active process"));
+        UiActions.setEditProcess((ProcessSubject*)Engine.subject<EditPillarProcess>("edit process"));
+        foreach (UiActions actions in UiActions.getRegistered().OrderBy(a => a.GetType().Name))
         {
             Type t = actions.GetType();
             foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
@@ -93,7 +97,7 @@ static unsafe class Program
     {
         ConstructorInfo c = t.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(x => x.GetParameters().Length).First();
         object[] values = c.GetParameters().Select(p =>
-            p.ParameterType.IsPointer ? Pointer.Box(Subject(p.ParameterType.GetElementType(), p.Name), p.ParameterType)
+            p.ParameterType.IsPointer ? (object)(IntPtr)Subject(p.ParameterType.GetElementType(), p.Name)
             : p.ParameterType == typeof(bool) ? true
             : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
         return (Form)c.Invoke(values);

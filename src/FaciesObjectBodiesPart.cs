@@ -480,7 +480,8 @@ namespace USP_NS
             {
                 return null;
             }
-            return *(FaciesBodyStyle**)Module1.bodyAt((std.BodyStyleVector*)bodies, (uint)num);
+            // Each element is a 4-byte pointer, so only 4 bytes are read.
+            return (FaciesBodyStyle*)(uint)*(int*)Module1.bodyAt((std.BodyStyleVector*)bodies, (uint)num);
         }
 
 
@@ -586,7 +587,7 @@ namespace USP_NS
             {
                 return null;
             }
-            return *Module1.bodyAt((std.BodyStyleVector*)getBodies(), (uint)index);
+            return (FaciesBodyStyle*)(uint)*(int*)Module1.bodyAt((std.BodyStyleVector*)getBodies(), (uint)index);
         }
 
 
