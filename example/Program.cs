@@ -86,6 +86,7 @@ static unsafe class Program
         { "MCO_OPERATIONS_LABEL", "MakeContactSetProcess" },
         { "SUP_OPERATIONS_LABEL", "ScaleUpPropProcess" },
         { "SGR_OPERATIONS_LABEL", "SimpleGriddingProcess" },
+        { "EPO_RECT_OPERATIONS_LABEL", "EditPolygonsProcess" },
     };
 
     /// <summary>A stand-in engine subject of the given struct type, with default settings.</summary>

@@ -21,6 +21,7 @@ public unsafe class JobTests
         { "MCO_OPERATIONS_LABEL", typeof(MakeContactSetProcess) },
         { "SUP_OPERATIONS_LABEL", typeof(ScaleUpPropProcess) },
         { "SGR_OPERATIONS_LABEL", typeof(SimpleGriddingProcess) },
+        { "EPO_RECT_OPERATIONS_LABEL", typeof(EditPolygonsProcess) },
     };
 
     static void* Subject(Type t, string name)
@@ -75,6 +76,12 @@ public unsafe class JobTests
     public void CommandReachesItsHandler(string actions, int id)
     {
         UiActions handler = UiActions.getRegistered().Single(a => a.GetType().Name == actions);
-        Assert.True(handler.onCommand(id));
+        // A command may open a modal dialog: it is closed as soon as it shows.
+        using (var timer = new Timer { Interval = 100 })
+        {
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+            timer.Start();
+            Assert.True(handler.onCommand(id));
+        }
     }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the native engine and host functions that the facies modelling parts, the
 // multi-point facies pages and the key pillar operations page call on Module1 (some under the
 // names Processconnect, ClrShapeHelper and SubjectClassify): the pillar grid of a grid subject,
-// the controlling process and colour table of a subject, the template of a property, the Tgsim
-// geometry, facies styles and bodies of a zone style, and the key pillar operations, which mark
-// the process run and keep an undo count.
+// the controlling process and colour table of a subject, the template and modeling style of a
+// property, the settings of a multi-point pattern, the Tgsim geometry, facies styles and bodies of
+// a zone style, and the key pillar operations, which mark the process run and keep an undo count.
 internal partial class Module1
 {
 	internal static unsafe PillarGrid2* getPillarGrid(BaseGridSubject* g, bool load) => getGrid(g, load);
