@@ -53,9 +53,16 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// Returns the field set in the constructor; nothing shown copies edited control values
-        /// back into it.
+        /// OK takes the edited values, so the caller reads them back after the dialog closes.
         /// </summary>
+        public override bool apply()
+        {
+            ed_skip_no_value_ = ed_skip_no_.getInt();
+            ed_max_distance_value_ = ed_max_distance_.getDouble();
+            track_extra_height_value_ = track_extra_height_.getValue();
+            return base.apply();
+        }
+
         public int geted_skip_no_value()
         {
             return ed_skip_no_value_;

@@ -265,6 +265,8 @@ namespace USP_NS
                     tabs_.addPart(new DAVariogramMajorPart());
                     tabs_.addPart(new DAVariogramMinorPart());
                     tabs_.addPart(new DAVariogramVertPart());
+                    // The pages read and write the shared settings through this part.
+                    for (int i = 0; i < tabs_.getNoRealControls(); i++) getDirectionPartAt(i).setParent(this);
                     // The minor direction is shown but cannot be typed in.
                     ed_minor_direction_.ReadOnly = true;
 
@@ -622,7 +624,9 @@ namespace USP_NS
 
         private void releaseResources()
         {
-            killThreads();
+            // A page never shown has no tabs and no threads.
+            if (isInitialized())
+                killThreads();
         }
 
         public void setFaciesCode(int value)

@@ -81,6 +81,8 @@ namespace USP_NS
 		{
 			if (facies_color_ != null)
 				Module1.delete(facies_color_);
+			// A form is disposed again after Close; the colour is freed only once.
+			facies_color_ = null;
 		}
 
 		public override void onInitialize()

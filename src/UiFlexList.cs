@@ -1669,10 +1669,7 @@ namespace USP_NS
 			for(int n=getSize()-1; n>=0; n--)
 			{
 				if(isSelectedAt(n))
-				{
-					removeLineAt(n);
-					onItemDeleted(n);
-				}
+					deleteLineAt(n);
 			}
 			onSelectedItemsChanged();
 		}

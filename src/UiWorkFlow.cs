@@ -884,7 +884,7 @@ namespace USP_NS
 				setIndentLevel(line,depth);
 				if(change > 0)
 					depth += change;
-				base.setEnableAt(line,Module1.isCmdEnable(cmd),true);
+				base.setEnableAt(line,Module1.isCmdEnable(cmd),false);
 			}
 		}
 

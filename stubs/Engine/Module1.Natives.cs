@@ -76,7 +76,10 @@ internal partial class Module1
 	internal static unsafe int memmove_s(void* dest, uint size, void* src, uint count)
 	{
 		if (count > size) return 34;
-		Buffer.MemoryCopy(src, dest, size, count);
+		// Overlapping ranges are allowed: copy backward when the destination starts inside the source.
+		byte* d = (byte*)dest, s = (byte*)src;
+		if (d > s && d < s + count) for (uint i = count; i-- > 0;) d[i] = s[i];
+		else Buffer.MemoryCopy(src, dest, size, count);
 		return 0;
 	}
 	internal static short GetKeyState(int key) =>
