@@ -99,13 +99,14 @@ namespace USP_NS
 
         /// <summary>
         /// Each shown and enabled edit must hold a number (or be empty when allow_empty), and
-        /// with both limits absolute the min must be below the max.
+        /// with both limits shown, enabled and absolute the min must be below the max.
         /// </summary>
         public unsafe bool isOk(bool allow_empty)
         {
             if (!isOk(ed_min_, allow_empty) || !isOk(ed_max_, allow_empty))
                 return false;
             if (ed_min_ == null || ed_max_ == null || cb_min_mode_ == null || cb_max_mode_ == null ||
+                !ed_min_.Visible || !ed_min_.Enabled || !ed_max_.Visible || !ed_max_.Enabled ||
                 ed_min_.Text.Length == 0 || ed_max_.Text.Length == 0 ||
                 cb_min_mode_.getInt() != (int)Item.LIMIT_ABSOLUTE || cb_max_mode_.getInt() != (int)Item.LIMIT_ABSOLUTE)
                 return true;

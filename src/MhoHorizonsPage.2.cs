@@ -454,6 +454,10 @@ namespace USP_NS
             }
         }
 
+        public override void resetStyle() { resetUncertainty(); }
+
+        public override bool apply() { applyUncertainty(); return base.apply(); }
+
         public override unsafe void onInitialize()
         {
             using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))

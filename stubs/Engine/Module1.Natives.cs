@@ -847,8 +847,15 @@ internal partial class Module1
 	internal static unsafe double angleValue(Angle* a) => a == null ? float.MaxValue : a->value_;
 	// Methods that use a variogram (kriging, Gaussian and indicator simulation) and those that
 	// also take a Gaussian transformation (not the indicator ones).
-	internal static bool canUseDanVariogram(geoEnums.GlobalInterpType m) { string n = m.ToString(); return n.Contains("KRIG") || n.Contains("SIM") || n.Contains("GRF"); }
-	internal static bool canUseDanTransform(geoEnums.GlobalInterpType m) { string n = m.ToString(); return canUseDanVariogram(m) && !n.Contains("INDICATOR") && !n.Contains("SISIM") && !n.Contains("ISIMULATION"); }
+	internal static bool canUseDanVariogram(geoEnums.GlobalInterpType m) { string n = methodName(m); return n.Contains("KRIG") || n.Contains("SIM") || n.Contains("GRF"); }
+	internal static bool canUseDanTransform(geoEnums.GlobalInterpType m) { string n = methodName(m); return canUseDanVariogram(m) && !n.Contains("INDICATOR") && !n.Contains("SISIM") && !n.Contains("ISIMULATION"); }
+	/// <summary>The first declared name of a method; the facies names declared later are aliases.</summary>
+	static string methodName(geoEnums.GlobalInterpType m)
+	{
+		foreach (var f in typeof(geoEnums.GlobalInterpType).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+			if ((geoEnums.GlobalInterpType)f.GetValue(null) == m) return f.Name;
+		return m.ToString();
+	}
 	/// <summary>Whether kriging interpolation is offered for upscaled logs (a host setting).</summary>
 	internal static bool use_kriging_interpolation_ = true;
 	internal static bool useKrigingInterpolation() => use_kriging_interpolation_;

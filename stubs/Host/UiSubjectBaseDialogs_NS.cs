@@ -1,5 +1,6 @@
 // Stand-in for the host's UiSubjectBaseDialogs_NS: subject-level pages and dialog helpers.
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using UiBaseControls_NS;
 namespace UiSubjectBaseDialogs_NS
@@ -47,7 +48,7 @@ namespace UiSubjectBaseDialogs_NS
         static void fill<T>(UiComboBox cb) where T : Enum
         {
             if (cb == null || cb.Items.Count > 0) return;
-            foreach (T v in Enum.GetValues(typeof(T))) cb.addItem(v.ToString(), Convert.ToInt32(v));
+            foreach (T v in Enum.GetValues(typeof(T)).Cast<T>().Distinct()) cb.addItem(v.ToString(), Convert.ToInt32(v));
         }
         public static void initGlobalInterp(UiComboBox cb, Control hint) => fill<geoEnums.GlobalInterpType>(cb);
         public static void initLocalInterp(UiComboBox cb, Control hint) => fill<geoEnums.LocalInterpType>(cb);

@@ -11,10 +11,12 @@ namespace geoEnums
         GIT_CLOSEST, GIT_COKRIGING, GIT_CONSTANT, GIT_FIND, GIT_FUNCTIONAL, GIT_GRF, GIT_GSLIB_KRIGING, GIT_INDICATOR_KRIGING,
         GIT_INVERSE, GIT_KRIGING, GIT_MOVING_AVERAGE, GIT_MPS_FILTERSIM, GIT_NN, GIT_OMODELING, GIT_SGSIM, GIT_SISIM_BOOL,
         GIT_SISIM_INDPAIRS, GIT_SISIM_POINT, GIT_TGSIM, GIT_USER, GIT_ZONEABOVE,
-        GlobalInterpType_Sisim, GlobalInterpType_SisimIk3d, GlobalInterpType_Tgsim, GlobalInterpType_TgsimFreq,
         GlobalIso, GlobalPoint, GlobalAniso3D, GlobalAniso3DWeight, GlobalTps, Global3Point, GlobalPolyReg, GlobalPoly3, GlobalPoly4,
         GlobalPoly5, GlobalFlat, GlobalOrder1, GlobalOrder2, GlobalOrder3, GlobalOrder4, GlobalOrder5, GlobalOrder6, GlobalOrder7,
-        GlobalOrder8, GlobalOrder9, GlobalOrder10, GlobalOrder11
+        GlobalOrder8, GlobalOrder9, GlobalOrder10, GlobalOrder11,
+        // The names the facies bodies part gives the four facies methods it serves.
+        GlobalInterpType_Sisim = GIT_SISIM_INDPAIRS, GlobalInterpType_SisimIk3d = GIT_INDICATOR_KRIGING,
+        GlobalInterpType_Tgsim = GIT_TGSIM, GlobalInterpType_TgsimFreq = GIT_SISIM_BOOL
     }
     public enum LocalInterpType { GAUSSIAN_FIXED, GAUSSIAN_INCR }
     public enum EulerMethod { }
