@@ -1074,6 +1074,27 @@ internal class FpPermTab :
             toolTip.addItem(hint_n1_, "You can only use constant fault permeability or the lithology juxtaposition methods in a calculation that can  be used on IJK faults.", "IDB_BUTTON_MS_WARNING");
         }
         ui_tabs_.initialize(this);
+        // The value of an item is also the method of the panel ui_tabs_ shows for it.
+        foreach (FP_CALC_METHODS method in Enum.GetValues(typeof(FP_CALC_METHODS)))
+            cb_method_list_.getList().addEnum(method.ToString(), "IDB_DIALOG_DOT_GREEN", (uint)method);
+    }
+
+    /// <summary>
+    /// Shows the method whose flag is set on the selected calculation; one with no flag set shows
+    /// UNKNOWN.
+    /// </summary>
+    public override unsafe void reset()
+    {
+        using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+        {
+            base.reset();
+            FaultPropCalcSubject* fpcalc = owner_ == null ? null : owner_.getSelectedCalc();
+            if (fpcalc == null)
+                return;
+            FP_CALC_METHODS method = isLocal(fpcalc) ? FP_CALC_METHODS.CONSTANT : isSurfaceMap(fpcalc) ? FP_CALC_METHODS.GRID_PROPERTY
+                : isVolumeGrid(fpcalc) ? FP_CALC_METHODS.LITH_JUXTA : FP_CALC_METHODS.UNKNOWN;
+            cb_method_list_.getList().setEnum((uint)method);
+        }
     }
 
     public override void updateDependencies()

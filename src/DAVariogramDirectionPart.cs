@@ -443,6 +443,64 @@ namespace USP_NS
 			}
 		}
 
+		/// <summary>
+		/// Edit boxes commit on Leave or Enter; buttons, toggles and the variogram plot call their
+		/// handlers directly.
+		/// </summary>
+		public override bool handleInternalEvents( bool subscribe )
+		{
+			if( !base.handleInternalEvents( subscribe ) )
+				return false;
+
+			if( subscribe )
+			{
+				cb_band_width_.Leave += new EventHandler( onKillFocusBandWidth );
+				cb_band_width_.KeyDown += new KeyEventHandler( onKeyDownBandWidth );
+				ed_thickness_.Leave += new EventHandler( onKillFocusThickness );
+				ed_thickness_.KeyDown += new KeyEventHandler( onKeyDownThickness );
+				ed_search_range_.Leave += new EventHandler( onKillFocusSearchRange );
+				ed_search_range_.KeyDown += new KeyEventHandler( onKeyDownSearchRange );
+				ed_search_angle_.Leave += new EventHandler( onKillFocusSearchAngle );
+				ed_search_angle_.KeyDown += new KeyEventHandler( onKeyDownSearchAngle );
+				ed_lag_tolerance_.Leave += new EventHandler( onKillFocusLagTolerance );
+				ed_lag_tolerance_.KeyDown += new KeyEventHandler( onKeyDownLagTolerance );
+				ed_no_lags_.Leave += new EventHandler( onKillFocusNoLags );
+				ed_no_lags_.KeyDown += new KeyEventHandler( onKeyDownNoLags );
+				cb_variogram_.VariogramChanged += new EventHandler( onChangedVariogramShape );
+				btn_copy_major_dir_.Click += new EventHandler( onCopyMajorDir );
+				btn_copy_search_cone_bitmap_.Click += new EventHandler( onCopySearchConeBitmap );
+				btn_copy_variogram_bitmap_.Click += new EventHandler( onCopyVariogramBitmap );
+				btn_zoom_all_search_cone_.Click += new EventHandler( onZoomAllSearchCone );
+				btn_zoom_all_variogram_.Click += new EventHandler( onZoomAllVariogram );
+				chk_inside_zone_.Click += new EventHandler( onSearchInsideZoneOnly );
+				chk_show_no_pairs_histogram_.Click += new EventHandler( onShowNoPairs );
+			}
+			else
+			{
+				cb_band_width_.Leave -= new EventHandler( onKillFocusBandWidth );
+				cb_band_width_.KeyDown -= new KeyEventHandler( onKeyDownBandWidth );
+				ed_thickness_.Leave -= new EventHandler( onKillFocusThickness );
+				ed_thickness_.KeyDown -= new KeyEventHandler( onKeyDownThickness );
+				ed_search_range_.Leave -= new EventHandler( onKillFocusSearchRange );
+				ed_search_range_.KeyDown -= new KeyEventHandler( onKeyDownSearchRange );
+				ed_search_angle_.Leave -= new EventHandler( onKillFocusSearchAngle );
+				ed_search_angle_.KeyDown -= new KeyEventHandler( onKeyDownSearchAngle );
+				ed_lag_tolerance_.Leave -= new EventHandler( onKillFocusLagTolerance );
+				ed_lag_tolerance_.KeyDown -= new KeyEventHandler( onKeyDownLagTolerance );
+				ed_no_lags_.Leave -= new EventHandler( onKillFocusNoLags );
+				ed_no_lags_.KeyDown -= new KeyEventHandler( onKeyDownNoLags );
+				cb_variogram_.VariogramChanged -= new EventHandler( onChangedVariogramShape );
+				btn_copy_major_dir_.Click -= new EventHandler( onCopyMajorDir );
+				btn_copy_search_cone_bitmap_.Click -= new EventHandler( onCopySearchConeBitmap );
+				btn_copy_variogram_bitmap_.Click -= new EventHandler( onCopyVariogramBitmap );
+				btn_zoom_all_search_cone_.Click -= new EventHandler( onZoomAllSearchCone );
+				btn_zoom_all_variogram_.Click -= new EventHandler( onZoomAllVariogram );
+				chk_inside_zone_.Click -= new EventHandler( onSearchInsideZoneOnly );
+				chk_show_no_pairs_histogram_.Click -= new EventHandler( onShowNoPairs );
+			}
+			return true;
+		}
+
 		[ return: MarshalAs( UnmanagedType.U1 ) ]
 		public override bool isValid()
 		{

@@ -77,6 +77,9 @@ namespace USP_NS
 			ed_facies_report_level_ .TextChanged      += new System.EventHandler (this.    onEditChange);
 			ed_boundary_report_level_.TextChanged      += new System.EventHandler (this.    onEditChange);
 			ed_interval_report_level_        .TextChanged      += new System.EventHandler (this.    onEditChange);
+
+			// From here on a level edit refreshes the preview.
+			is_initalized_ = true;
 		}
 
 

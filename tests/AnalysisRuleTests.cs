@@ -239,6 +239,45 @@ public unsafe class AnalysisRuleTests : IDisposable
         Assert.Equal(0, part.ed_dip_.getDouble());
     }
 
+    [Fact]
+    public void DirectionPageEditsReachTheSearchConeOnLeaveOrEnter()
+    {
+        using var form = new Form();
+        var part = new DAVariogramPart();
+        form.Controls.Add(part);
+        form.Show();
+        part.initializePart();
+        part.tabs_.SelectedIndex = 1;
+        part.tabs_.SelectedIndex = 0;
+        var major = (DAVariogramMajorPart)part.tabs_.getPartAt(0);
+        foreach (var (setter, value) in new (string, object)[] { ("setUiBandWidth", 30.0), ("setUiSearchRange", 200.0), ("setUiNoLags", 8) })
+            typeof(DAVariogramDirectionPart).GetMethod(setter, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(major, new[] { value });
+        Edit(major.cb_band_width_, 12.0);
+        Edit(major.ed_search_range_, 300.0);
+        major.ed_no_lags_.setValue(5);
+        Raise(major.ed_no_lags_, "OnKeyDown", new KeyEventArgs(Keys.Return));
+        Assert.Equal(new[] { 12.0, 300.0 }, new[] { major.cone_search_cone_.getBandWidth(), major.cone_search_cone_.getRange() });
+        Assert.Equal(66.7, major.ed_lag_distance_.getDouble(), 6); // 2 * 300 / (2 * 5 - 1)
+        Edit(major.cb_band_width_, -1.0);
+        Assert.Equal(30.0, major.cone_search_cone_.getBandWidth());
+    }
+
+    [Fact]
+    public void ReportLevelEditRefreshesTheExampleHierarchy()
+    {
+        using var dialog = new UiBaseDialogs_NS.UiProcessSettingsDialog("VOLCALC_REPORT_LABEL", Engine.subject<ProcessSubject>("vc"));
+        dialog.Show();
+        var page = Enumerable.Range(0, dialog.getNoPages()).Select(dialog.getPageAt).OfType<VolCalcReportPage>().Single();
+        page.tabs_.SelectedIndex = 1;
+        var tab = (VolCalcFormatTab)page.tabs_.getPartAt(1);
+        foreach (CheckBox group in new[] { tab.chk_group_zone_, tab.chk_group_facies_ })
+            if (!group.Checked)
+                Click(group);
+        tab.ed_zone_report_level_.Value = 1;
+        tab.ed_facies_report_level_.Value = 2;
+        Assert.Equal(new[] { "Zone(sum)", "Facies 1" }, new[] { tab.lbl_text_level4_.Text, tab.lbl_text_level41_.Text });
+    }
+
     // ---- workflow editor ----
     static BaseCmd* Cmd(int type) { BaseCmd* c = Engine.alloc<BaseCmd>(); c->type_ = type; return c; }
     static int[] Types(UiWorkFlow wf) => Enumerable.Range(0, wf.getSize()).Select(l => wf.getCmdAt(l)->type_).ToArray();
