@@ -288,6 +288,67 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// The horizons of the grid the process works on; null without one.
+        /// </summary>
+        private unsafe HorizonFolder* getHorizonFolder()
+        {
+            return Module1.getHorizons(Module1.getPillarGrid(Module1.convertToModelEx(toIdentifyable((ProcessSubject*)getProcess()))));
+        }
+
+        /// <summary>
+        /// Loads one row per horizon of the grid, with at least one input and as many as the
+        /// table had when it was last closed.
+        /// </summary>
+        private unsafe void resetTable()
+        {
+            tbl_table_.setNoRows(0);
+            resetHorizons(getHorizonFolder());
+            while (tbl_table_.getNoRows() > 0 && tbl_table_.getNoInputs() < Math.Max(MhoBasePage.NO_INPUTS, 1))
+                addInputField();
+            tbl_table_.setNoChanged();
+        }
+
+        /// <summary>
+        /// Writes the rows, in table order, to the horizons of the grid (the folder takes the number
+        /// of rows): the name, and in the horizon's style of the process the horizon and conform
+        /// types and the filled inputs, which the rows then show from the style again.
+        /// </summary>
+        private unsafe void applyTable()
+        {
+            ProcessSubject* process = (ProcessSubject*)getProcess();
+            HorizonFolder* folder = getHorizonFolder();
+            if (folder == null)
+                return;
+            tbl_table_.storeValues();
+            int count = tbl_table_.getNoInputs();
+            UniqueTag* tags = stackalloc UniqueTag[Math.Max(count, 1)];
+            folder->count_ = tbl_table_.getNoRows();
+            for (int nRow = 1; nRow <= folder->count_; nRow++)
+            {
+                HorizonSubject* subject = Module1.horizonFolderSubscriptM(folder, nRow - 1);
+                Module1.rename(&subject->identifyable_, tbl_table_.getString(nRow, 2));
+                HorizonStyle* style = Module1.getHorizonStyleEx(subject, process, true);
+                style->horizon_type_ = (int)tbl_table_.getHorizonType(nRow);
+                style->conform_ = (HorizonStyle.ConformType)tbl_table_.getConformType(nRow);
+                // The tags are copied out first, since the cells may point into the vector refilled here.
+                int filled = 0;
+                for (int index = 0; index < count; index++)
+                {
+                    UniqueTag* tag = tbl_table_.getUniqueTag(nRow, tbl_table_.getInputCol(index));
+                    if (tag != null)
+                        tags[filled++] = *tag;
+                    tbl_table_.setUniqueTag(nRow, tbl_table_.getInputCol(index), null);
+                }
+                UniqueTagVector* inputs = Module1.getWellTops(style);
+                inputs->clear();
+                for (int index = 0; index < filled; index++)
+                    inputs->push_back(&tags[index]);
+            }
+            resetHorizonsInputs(folder);
+            tbl_table_.setNoChanged();
+        }
+
+        /// <summary>
         /// Brings the row and column buttons in step with the rows left in the table.
         /// </summary>
         public void updateHorizonList()
@@ -454,9 +515,9 @@ namespace USP_NS
             }
         }
 
-        public override void resetStyle() { resetUncertainty(); }
+        public override void resetStyle() { resetTable(); resetUncertainty(); }
 
-        public override bool apply() { applyUncertainty(); return base.apply(); }
+        public override bool apply() { applyTable(); applyUncertainty(); return base.apply(); }
 
         public override unsafe void onInitialize()
         {

@@ -147,11 +147,50 @@ namespace USP_NS
             this.chk_equal_segments_.Click += new EventHandler(onEqualSegments);
             this.cb_use_multiple_drop_.Click += new EventHandler(onUseMultipleDrop);
             this.chk_all_surfaces_.Click += new EventHandler(OnAllSurfaces);
-            // Until a pointer is set, getStyleCopy returns null and the three handlers do nothing.
+            // Until reset sets a pointer, getStyleCopy returns null and the three handlers do nothing.
             style_copy_.setPtr(0);
             first_field_width_ = 80;
             second_field_width_ = 75;
             tbl_table_.canDeleteRows(false);
+        }
+        /// <summary>
+        /// Loads the working copy (made on first use) from the property style of the process and
+        /// shows it: the check boxes, then the table laid out and enabled from them.
+        /// </summary>
+        public override void reset()
+        {
+            MakePropertyStyle* style_copy = this.getStyleCopy();
+            if (null == style_copy)
+            {
+                style_copy = Engine.alloc<MakePropertyStyle>();
+                style_copy_.setPtr((int)style_copy);
+            }
+            MakePropertyStyle* style = Module1.getMakePropertyStyleEx(this.getProcess(), false);
+            if (null != style)
+                *style_copy = *style;
+            chk_equal_zones_.Checked = style_copy->equal_zone_;
+            chk_equal_segments_.Checked = style_copy->equal_;
+            chk_all_surfaces_.Checked = style_copy->equal_surfaces_;
+            this.makeTable(chk_equal_zones_.Checked,
+                chk_equal_segments_.Checked, chk_all_surfaces_.Checked);
+            resetTable(style_copy);
+        }
+        /// <summary>
+        /// Writes the choices of the working copy into the property style, which is made when
+        /// missing; the method is the settings page's.
+        /// </summary>
+        public override bool apply()
+        {
+            MakePropertyStyle* style = Module1.getMakePropertyStyleEx(this.getProcess(), true);
+            MakePropertyStyle* style_copy = this.getStyleCopy();
+            if (null != style && null != style_copy)
+            {
+                style->setEqual(style_copy->equal_);
+                style->setEqualZone(style_copy->equal_zone_);
+                style->setEqualSurfaces(style_copy->equal_surfaces_);
+                style->setTable((MakePropertyStyle.TableExpansion)style_copy->getTable());
+            }
+            return base.apply();
         }
         public override bool
             isValid()

@@ -121,6 +121,14 @@ namespace USP_NS
 				style->method_ = (MakePropertyStyle.PropertyMethods)method;
 			return base.apply();
 		}
+		/// <summary>
+		/// Only the part of the chosen method is checked; the parts of other methods are unused.
+		/// </summary>
+		public override bool isValid()
+		{
+			MprTabs tabs = getMprTabs();
+			return tabs == null || tabs.isValid(cb_method_.getList().getStringId(), this, default(Identifyable));
+		}
 		public override void onInitialize()
 		{
 			using (UiBaseControls_NS.UiUserControl.DisableEventScope disable = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))

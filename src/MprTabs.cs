@@ -66,8 +66,8 @@ namespace USP_NS
 				active.updateDependencies();
 		}
 		/// <summary>
-		/// Makes the part of a method through its registered creator and puts it where the
-		/// position control of the page is; null when the method has no creator.
+		/// Makes the part of a method through its registered creator, puts it where the position
+		/// control of the page is and loads it; null when the method has no creator.
 		/// </summary>
 		private UiMprBasePart create(String method_id, UiBaseDialogs_NS.UiPage page, Identifyable ident)
 		{
@@ -81,6 +81,7 @@ namespace USP_NS
 			(position_.Parent ?? page).Controls.Add(part);
 			part.BringToFront();
 			part.initializePart();
+			part.reset();
 			return part;
 		}
 		/// <summary>

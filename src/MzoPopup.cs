@@ -230,6 +230,24 @@ namespace USP_NS
             chk_use_vol_cor_.Checked = desc_[0].is_used2_;
         }
 
+        /// <summary>
+        /// The check boxes enable the edits they govern.
+        /// </summary>
+        protected override bool handleInternalEvents(bool subscribe)
+        {
+            if (!base.handleInternalEvents(subscribe))
+                return false;
+            hook(chk_use_, onUpdateDependencies, subscribe);
+            hook(chk_use_type_, onUpdateDependencies, subscribe);
+            return true;
+        }
+
+        private void onUpdateDependencies(object sender, System.EventArgs e)
+        {
+            using (new DisableEventScope(this))
+                updateDependencies();
+        }
+
         public override void updateDependencies()
         {
             base.updateDependencies();

@@ -478,4 +478,89 @@ public unsafe class PageRuleTests
             Assert.Equal(new[] { 1, 0 }, new[] { *Module1.ghf(style)->at(0), *Module1.ghf(style)->at(1) });
         }
     }
+
+    [Fact]
+    public void HorizonTableShowsTheGridsHorizonsAndWritesItsRowsBack()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mho-t");
+        HorizonFolder* folder = Module1.getHorizons(Module1.efy(Module1.getModelProcess(p)));
+        folder->count_ = 2;
+        Module1.rename(&Module1.horizonFolderSubscriptM(folder, 0)->identifyable_, "Top");
+        Module1.rename(&Module1.horizonFolderSubscriptM(folder, 1)->identifyable_, "Base");
+        UniqueTag* tag = Engine.alloc<UniqueTag>();
+        tag->id_ = 7;
+        Module1.getWellTops(Module1.getHorizonStyleEx(Module1.horizonFolderSubscriptM(folder, 1), p, true))->push_back(tag);
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            MhoHorizonsPage page = Page<MhoHorizonsPage>(d);
+            UiMhoHorizonTable table = page.tbl_table_;
+            Assert.Equal(new[] { "Top", "Base" }, new[] { table.getString(1, 2), table.getString(2, 2) });
+            Assert.Equal(7, table.getUniqueTag(2, table.getInputCol(0))->id_);
+            Assert.True(table.getUniqueTag(1, table.getInputCol(0)) == null);
+            Click(page.btn_row_append_);
+            table.setString(3, 2, "Deep");
+            table.setHorizonType(3, geoEnums.HorizonType.PIN);
+            table.setUniqueTag(3, table.getInputCol(0), tag);
+            Assert.True(d.apply());
+        }
+        Assert.Equal(3, folder->count_);
+        HorizonSubject* deep = Module1.horizonFolderSubscriptM(folder, 2);
+        Assert.Equal("Deep", new string(Module1.getName((NamedSubject*)deep)));
+        HorizonStyle* style = Module1.getHorizonStyleEx(deep, p, false);
+        Assert.Equal((int)geoEnums.HorizonType.PIN, style->horizon_type_);
+        Assert.True(Module1.getWellTops(style)->size() == 1 && Module1.getWellTops(style)->at(0)->id_ == 7);
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            UiMhoHorizonTable table = Page<MhoHorizonsPage>(d).tbl_table_;
+            Assert.Equal(3, table.getNoRows());
+            Assert.Equal(geoEnums.HorizonType.PIN, table.getHorizonType(3));
+            Assert.Equal(7, table.getUniqueTag(3, table.getInputCol(0))->id_);
+        }
+    }
+
+    [Fact]
+    public void GridDivisionTableFollowsItsChoicesWhichAreKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mpr-div");
+        Module1.getMakePropertyStyleEx(p, true)->method_ = MakePropertyStyle.PropertyMethods.GridDiv;
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            MprSettingsPage page = Page<MprSettingsPage>(d);
+            MprGridDiv part = Find<MprGridDiv>(page);
+            Assert.Equal(1, part.tbl_table_.getNoRows());
+            Assert.False(d.isValid());   // no dividing surface given
+            page.cb_method_.getList().setEnum((uint)MakePropertyStyle.PropertyMethods.Constant);
+            Assert.True(d.isValid());    // the unused method's part is not checked
+            page.cb_method_.getList().setEnum((uint)MakePropertyStyle.PropertyMethods.GridDiv);
+            Click(part.chk_all_surfaces_);
+            Assert.True(part.tbl_table_.Rows[0].Cells[2].ReadOnly && d.isValid());
+            Click(part.chk_equal_segments_);
+            Assert.True(d.apply());
+        }
+        MakePropertyStyle* style = Module1.getMakePropertyStyleEx(p, false);
+        Assert.True(style->equal_surfaces_ && style->equal_ && !style->equal_zone_);
+        Assert.Equal((int)MakePropertyStyle.TableExpansion.rep_multi, style->getTable());
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            MprGridDiv part = Find<MprGridDiv>(d);
+            Assert.True(part.chk_all_surfaces_.Checked && part.chk_equal_segments_.Checked && !part.chk_equal_zones_.Checked);
+            Assert.True(part.tbl_table_.Rows[0].Cells[2].ReadOnly);
+        }
+    }
+
+    [Fact]
+    public void ZoneCountPopupChecksEnableTheirChoices()
+    {
+        using (var d = Open("MZO_OPERATIONS_LABEL", Engine.subject<ProcessSubject>("mzo-c")))
+        using (var popup = new MzoPopup(Find<MzoZonesPart>(d), 0, false))
+        {
+            popup.Show();
+            foreach (var (chk, choice) in new (CheckBox, Control)[] { (popup.chk_use_, popup.ed_edit_), (popup.chk_use_type_, popup.cb_type_) })
+                for (int i = 0; i < 2; i++)
+                {
+                    Click(chk);
+                    Assert.Equal(chk.Checked, choice.Enabled);
+                }
+        }
+    }
 }
