@@ -33,6 +33,23 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Handlers are attached here, as on the other tabs, because the controls do not exist
+        /// until createControls has run.
+        /// </summary>
+        public override void onInitialize()
+        {
+            base.onInitialize();
+            chk_oil_only_.Click += new EventHandler(onUpdateDependencies);
+            chk_gas_only_.Click += new EventHandler(onUpdateDependencies);
+            chk_no_upper_gas_.Click += new EventHandler(onUpdateDependencies);
+            chk_no_oil_gas_.Click += new EventHandler(onUpdateDependencies);
+            chk_no_lower_oil_.Click += new EventHandler(onUpdateDependencies);
+            btn_get_lower_oil_.Click += new EventHandler(onGetLowerOil);
+            btn_get_oil_gas_.Click += new EventHandler(onGetOilGas);
+            btn_get_upper_gas_.Click += new EventHandler(onGetUpperGas);
+        }
+
+        /// <summary>
         /// Copies the phase check boxes into the static flags on VolCalcTabBasePart, which other
         /// tabs read. It then forces and enables the contact choices to match.
         /// </summary>

@@ -422,6 +422,23 @@ public unsafe class PageRuleTests
     }
 
     [Fact]
+    public void HydrocarbonPhasesChooseWhichContactsAreGiven()
+    {
+        using (var d = new VolCalcProcessDialog())
+        {
+            d.Show();
+            VolCalcHCPhaseTab tab = Find<VolCalcHCPhaseTab>(d);
+            tab.initializePart();
+            tab.chk_gas_only_.Checked = false;
+            tab.chk_oil_only_.Checked = false;
+            Click(tab.chk_oil_only_);
+            Assert.True(tab.chk_no_upper_gas_.Checked && !tab.btn_get_upper_gas_.Enabled && tab.chk_no_lower_oil_.Enabled);
+            Click(tab.chk_gas_only_);
+            Assert.True(!tab.chk_no_oil_gas_.Checked && !tab.chk_no_oil_gas_.Enabled && tab.btn_get_oil_gas_.Enabled);
+        }
+    }
+
+    [Fact]
     public void WellLogSourceShowsOnlyItsPart()
     {
         using (var d = Open("SUL_OPERATIONS_LABEL", Engine.subject<ProcessSubject>("sul")))
