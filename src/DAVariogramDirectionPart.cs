@@ -570,6 +570,24 @@ namespace USP_NS
 			cb_variogram_.getVariogram().setFunctionType( getFunctionType() );
 		}
 
+		/// <summary>
+		/// Loads the search stored for this direction; the thickness has no stored field and stays
+		/// unset.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			DAVariogramPart main_part = getBasePart() as DAVariogramPart;
+			DanVariogram* main_style = main_part == null ? null : main_part.getStyle();
+			if( main_style == null )
+				return;
+			DanDirVariogram* style = getVariogramStyle( main_style );
+			setUiBandWidth( style->bandwidth_ );
+			setUiLagTolerance( style->lag_tolerance_ );
+			setUiNoLags( style->no_lags_ );
+			setUiSearchAngle( style->angle_tolerance_ );
+			setUiSearchRange( style->search_radius_ );
+		}
+
 		public override
 		void onUseSimbox()
 		{

@@ -101,9 +101,9 @@ namespace USP_NS
 				DanZoneStyle* facies_style = Module1.iwg(style, (Int32)facies_code, force_create);
 				if (facies_style == null)
 					return null;
-				return (DanVariogram*)(((byte*)facies_style) + 392);
+				return &facies_style->variogram_;
 			}
-			return (DanVariogram*)(((byte*)style) + 392);
+			return &style->variogram_;
 		}
 
 		protected unsafe DanVariogram* getUnconstVariogramStyle(DanZoneStyle* style, bool force_create)
@@ -125,9 +125,9 @@ namespace USP_NS
 				DanZoneStyle* facies_style = Module1.gmb(style, (Int32)facies_code, force_create);
 				if (facies_style == null)
 					return null;
-				return (DanVariogram*)(((byte*)facies_style) + 392);
+				return &facies_style->variogram_;
 			}
-			return (DanVariogram*)(((byte*)style) + 392);
+			return &style->variogram_;
 		}
 
 		protected unsafe DanVariogram* getVariogramStyle(DanZoneStyle* style, bool force_create)
@@ -146,10 +146,12 @@ namespace USP_NS
 			{
 				DAVariogramPart variogram_part = new DAVariogramPart();
 				variogram_part.setFaciesCode((Int32)facies_code);
+				variogram_part.setStyle(getUnconstVariogramStyle(style, true, facies_code));
 				variogram_part.setDialog(getDanDialog());
 				UiTabPanelPage tab_page = new UiTabPanelPage();
 				tab_page.Controls.Add(variogram_part);
 				variogram_parts_.Controls.Add(tab_page);
+				variogram_part.initializePart();
 			}
 		}
 
@@ -217,6 +219,22 @@ namespace USP_NS
 				}
 				updateDependencies();
 			}
+		}
+
+		/// <summary>
+		/// The variogram tabs are made again for the settings shown.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			deleteTabs();
+			DanZoneStyle* style = getActiveStyle();
+			if (style == null)
+				return;
+			if (isDiscrete() && !chk_use_median_ik_.Checked)
+				for (int i = 0; i < cb_facies_code_.getSize(); i++)
+					addVariogramPart(style, cb_facies_code_.getList().getEnumAt(i));
+			else
+				addVariogramPart(style);
 		}
 
 		// Accessors

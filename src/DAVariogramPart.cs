@@ -629,6 +629,16 @@ namespace USP_NS
                 killThreads();
         }
 
+        public unsafe DanVariogram* getStyle()
+        {
+            return style_;
+        }
+
+        public unsafe void setStyle(DanVariogram* style)
+        {
+            style_ = style;
+        }
+
         public void setFaciesCode(int value)
         {
             facies_code_ = value;

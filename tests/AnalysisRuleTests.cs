@@ -263,6 +263,28 @@ public unsafe class AnalysisRuleTests : IDisposable
     }
 
     [Fact]
+    public void DirectionPagesStartFromTheStoredSearchAndTakeEdits()
+    {
+        using var dialog = new DataAnalysisDialog();
+        dialog.Show();
+        Click(dialog.btn_leave_unchanged_);
+        DanVariogram* stored = &dialog.getActiveStyle()->variogram_;
+        stored->horizontal_.bandwidth_ = 40; stored->horizontal_.search_radius_ = 250; stored->horizontal_.no_lags_ = 6;
+        stored->vertical_.search_radius_ = 20;
+        var main = (DAVariogramMainPart)dialog.tabs_.getPartAt(4);
+        dialog.tabs_.SelectedIndex = dialog.tabs_.TabCount - 1;
+        dialog.tabs_.ActiveTab = (UiBaseDialogs_NS.UiTabPage)main.Parent;
+        var part = (DAVariogramPart)((TabControl)typeof(DAVariogramMainPart_Design).GetField("variogram_parts_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).TabPages[0].Controls[0];
+        part.tabs_.SelectedIndex = 2;
+        part.tabs_.SelectedIndex = 0;
+        var major = (DAVariogramMajorPart)part.tabs_.getPartAt(0);
+        var vertical = (DAVariogramVertPart)part.tabs_.getPartAt(2);
+        Assert.Equal(new[] { 40.0, 250.0, 6, 20.0 }, new[] { major.cb_band_width_.getDouble(), major.ed_search_range_.getDouble(), major.ed_no_lags_.getInt(), vertical.ed_search_range_.getDouble() });
+        Edit(major.cb_band_width_, 12.0); // taken now that the stored value was loaded
+        Assert.Equal(12.0, major.cone_search_cone_.getBandWidth());
+    }
+
+    [Fact]
     public void ReportLevelEditRefreshesTheExampleHierarchy()
     {
         using var dialog = new UiBaseDialogs_NS.UiProcessSettingsDialog("VOLCALC_REPORT_LABEL", Engine.subject<ProcessSubject>("vc"));
