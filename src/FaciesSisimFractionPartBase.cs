@@ -380,6 +380,45 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Hooks the controls a derived part hands out through the get methods; a part without a
+        /// control (null) skips it.
+        /// </summary>
+        public override bool handleInternalEvents(bool subscribe)
+        {
+            if (!base.handleInternalEvents(subscribe))
+                return false;
+
+            hook(getRadioUseUpscaled(), onUseUpscaledFraction, subscribe);
+            hook(getRadioUseWellLog(), onUseWellLogFraction, subscribe);
+            hook(getRadioUseProperty(), onUsePropertyFraction, subscribe);
+            hook(getChkUseProperty(), onUseProperty, subscribe);
+            hook(getChkUseSurface(), onUseTrend, subscribe);
+            hook(getChkUseFunction(), onUseTrend, subscribe);
+            hook(btnGetSurface(), onGetSurface, subscribe);
+            hook(btnGetFunction(), onGetFunction, subscribe);
+            UiSubjectModels_NS.UiPropertyComboBox cbPropertyList = getCbPropertyList();
+            if (cbPropertyList != null)
+            {
+                if (subscribe)
+                    cbPropertyList.SelectedIndexChanged += new EventHandler(onPropertyList);
+                else
+                    cbPropertyList.SelectedIndexChanged -= new EventHandler(onPropertyList);
+            }
+            return true;
+        }
+
+        static void hook(Control control, EventHandler handler, bool subscribe)
+        {
+            if (control != null)
+            {
+                if (subscribe)
+                    control.Click += handler;
+                else
+                    control.Click -= handler;
+            }
+        }
+
+        /// <summary>
         /// releaseStyle runs inside try so the base is disposed even if releasing throws. On the
         /// finalizer path nothing is released here.
         /// </summary>

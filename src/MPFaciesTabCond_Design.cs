@@ -308,10 +308,10 @@ namespace USP_NS
       {
         if (subscribe)
           cb_soft_list_.SelectedIndexChanged +=
-            new System.EventHandler(this.onPropertyList);
+            new System.EventHandler(this.onSoftList);
         else
           cb_soft_list_.SelectedIndexChanged -=
-            new System.EventHandler(this.onPropertyList);
+            new System.EventHandler(this.onSoftList);
       }
 
       return true;

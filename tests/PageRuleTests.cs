@@ -580,4 +580,47 @@ public unsafe class PageRuleTests
                 }
         }
     }
+
+    [Fact]
+    public void SisimFractionSourceFillsTheFractionUntilTypedAndPropertyExcludesTrends()
+    {
+        using (var d = Open("EMPTY_RESULTS_LABEL", Engine.subject<ProcessSubject>("facies")))
+        {
+            Find<Interpolate3StylePart>(d).cb_method_.getList().setEnum((uint)G.GIT_SISIM_INDPAIRS);
+            FaciesSisimBodiesPart bodies = Find<FaciesSisimBodiesPart>(d);
+            bodies.initializePart();
+            FaciesSisimFractionPart f = Find<FaciesSisimFractionPart>(bodies);
+            f.initializePart();
+            f.ed_cell_fraction_.setValue(0.35, 2);
+            f.ed_log_fraction_.setValue(0.2, 2);
+            Click(f.radio_use_upscaled_);
+            Assert.Equal(0.35, f.ed_fraction_.getDouble());
+            Click(f.radio_use_well_log_);
+            Assert.Equal(0.2, f.ed_fraction_.getDouble());
+            f.ed_fraction_.setValue(0.5, 2);
+            Click(f.radio_use_upscaled_);
+            Assert.Equal(0.5, f.ed_fraction_.getDouble());
+            f.chk_use_surface_.Checked = f.chk_use_function_.Checked = true;
+            Click(f.chk_use_property_);
+            Assert.True(f.chk_use_property_.Checked && !f.chk_use_surface_.Checked && !f.chk_use_function_.Checked);
+            Click(f.chk_use_function_);
+            Assert.True(f.chk_use_function_.Checked && !f.chk_use_property_.Checked);
+        }
+    }
+
+    [Fact]
+    public void MultiPointSoftListPresetsFillTheTaus()
+    {
+        using (var d = Open("EMPTY_RESULTS_LABEL", Engine.subject<ProcessSubject>("facies")))
+        {
+            Find<Interpolate3StylePart>(d).cb_method_.getList().setEnum((uint)G.GIT_MPS_FILTERSIM);
+            MPFaciesTabCond tab = Find<MPFaciesTabCond>(d);
+            tab.initializePart();
+            tab.cb_soft_list_.Items.AddRange(new object[] { "0", "1", "2", "3", "4" });
+            tab.cb_soft_list_.SelectedIndex = 1;
+            Assert.Equal(new[] { "3", "1" }, new[] { tab.edt_tau1_.Text, tab.edt_tau2_.Text });
+            tab.cb_soft_list_.SelectedIndex = 3;
+            Assert.Equal(new[] { "1", "3" }, new[] { tab.edt_tau1_.Text, tab.edt_tau2_.Text });
+        }
+    }
 }
