@@ -588,6 +588,25 @@ namespace USP_NS
 			setUiSearchRange( style->search_radius_ );
 		}
 
+		/// <summary>
+		/// Writes the search back where reset loaded it from.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			DAVariogramPart main_part = getBasePart() as DAVariogramPart;
+			DanVariogram* main_style = main_part == null ? null : main_part.getStyle();
+			if( main_style != null )
+			{
+				DanDirVariogram* style = getUnconstVariogramStyle( main_style );
+				style->bandwidth_ = ui_bandwidth_;
+				style->lag_tolerance_ = ui_lag_tolerance_;
+				style->no_lags_ = ui_no_lags_;
+				style->angle_tolerance_ = ui_search_angle_;
+				style->search_radius_ = ui_search_range_;
+			}
+			return base.apply();
+		}
+
 		public override
 		void onUseSimbox()
 		{

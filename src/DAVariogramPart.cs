@@ -629,6 +629,14 @@ namespace USP_NS
                 killThreads();
         }
 
+        /// <summary>
+        /// The direction pages sit in tabs, which the base does not reach.
+        /// </summary>
+        public override bool apply()
+        {
+            return tabs_.apply() && base.apply();
+        }
+
         public unsafe DanVariogram* getStyle()
         {
             return style_;

@@ -388,6 +388,10 @@ namespace USP_NS
         {
             return ((tabs_.isValid()) && base.isValid());
         }
+        public override bool apply()
+        {
+            return localApply() && base.apply();
+        }
         public override void onInitialize()
         {
             base.onInitialize();

@@ -105,6 +105,9 @@ namespace USP_NS
 			{
 				base.reset();
 				resetStyle(getStyleEx(false));
+				MprTabs tabs = getMprTabs();
+				if (tabs != null)
+					tabs.reset();
 			}
 		}
 		/// <summary>

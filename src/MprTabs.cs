@@ -54,6 +54,14 @@ namespace USP_NS
 		public void onInitialize(UiBaseDialogs_NS.UiPage page)
 		{}
 		/// <summary>
+		/// Parts made earlier load their method's settings again.
+		/// </summary>
+		public void reset()
+		{
+			foreach (UiMprBasePart part in parts_.Values)
+				part.reset();
+		}
+		/// <summary>
 		/// Shows the part of the chosen method, creating it on first use, hides the others and lets
 		/// the shown one update its controls.
 		/// </summary>

@@ -520,4 +520,31 @@ public unsafe class AnalysisRuleTests : IDisposable
         dialog.Dispose();
         Assert.True(Live(reused)); // the block now belongs to someone else
     }
+
+    [Fact]
+    public void DirectionPageEditsAreWrittenToTheStoredSearchOnApply()
+    {
+        using var dialog = new DataAnalysisDialog();
+        dialog.Show();
+        Click(dialog.btn_leave_unchanged_);
+        DanVariogram* stored = &dialog.getActiveStyle()->variogram_;
+        stored->horizontal_.bandwidth_ = 40; stored->horizontal_.search_radius_ = 250; stored->horizontal_.no_lags_ = 6;
+        var main = (DAVariogramMainPart)dialog.tabs_.getPartAt(4);
+        dialog.tabs_.SelectedIndex = dialog.tabs_.TabCount - 1;
+        dialog.tabs_.ActiveTab = (UiBaseDialogs_NS.UiTabPage)main.Parent;
+        var parts = (TabControl)typeof(DAVariogramMainPart_Design).GetField("variogram_parts_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+        var part = (DAVariogramPart)parts.TabPages[0].Controls[0];
+        part.tabs_.SelectedIndex = 2;
+        part.tabs_.SelectedIndex = 0;
+        var major = (DAVariogramMajorPart)part.tabs_.getPartAt(0);
+        Edit(major.cb_band_width_, 12.0);
+        Edit(major.ed_search_range_, 300.0);
+        Click(dialog.btn_local_apply_);
+        Assert.Equal(new[] { 12.0, 300.0, 6 }, new[] { stored->horizontal_.bandwidth_, stored->horizontal_.search_radius_, stored->horizontal_.no_lags_ });
+        main.reset(); // the pages are made again from the stored search
+        part = (DAVariogramPart)parts.TabPages[0].Controls[0];
+        part.tabs_.SelectedIndex = 2;
+        part.tabs_.SelectedIndex = 0;
+        Assert.Equal(12.0, ((DAVariogramMajorPart)part.tabs_.getPartAt(0)).cb_band_width_.getDouble());
+    }
 }

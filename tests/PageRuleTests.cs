@@ -623,4 +623,20 @@ public unsafe class PageRuleTests
             Assert.Equal(new[] { "1", "3" }, new[] { tab.edt_tau1_.Text, tab.edt_tau2_.Text });
         }
     }
+
+    [Fact]
+    public void PropertyPageResetAlsoResetsTheMethodPartsMadeBefore()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mpr-reset");
+        Module1.getMakePropertyStyleEx(p, true)->method_ = MakePropertyStyle.PropertyMethods.GridDiv;
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            MprSettingsPage page = Page<MprSettingsPage>(d);
+            MprGridDiv part = Find<MprGridDiv>(page);
+            Click(part.chk_equal_segments_);
+            Assert.True(part.chk_equal_segments_.Checked);
+            page.reset();
+            Assert.False(part.chk_equal_segments_.Checked); // the unchanged style is shown again
+        }
+    }
 }
