@@ -18,6 +18,8 @@ namespace UiBaseDialogs_NS
     public unsafe class UiPart : UiUserControl
     {
         bool created_, initialized_, can_be_active_ = true, is_active_valid_;
+        /// <summary>A part larger than the room it is given scrolls, so each control can be reached.</summary>
+        public UiPart() { AutoScroll = true; }
 
         public virtual void createControls() { created_ = true; }
         public virtual Type getDesignPageType() => GetType();
@@ -153,7 +155,7 @@ namespace UiBaseDialogs_NS
     {
         internal readonly EventGate gate_;
         bool initialized_;
-        public UiSimpleDialog() { gate_ = new EventGate(handleInternalEvents); }
+        public UiSimpleDialog() { gate_ = new EventGate(handleInternalEvents); AutoScroll = true; }
 
         public bool IsInDesigner => LicenseManager.UsageMode == LicenseUsageMode.Designtime || (Site != null && Site.DesignMode);
         public virtual void onInitialize() { }
