@@ -1,0 +1,34 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using UiBaseDialogs_NS;
+using USP_NS;
+using Xunit;
+
+/// <summary>The designer views' own resources: a page shows its controls side by side, with their captions.</summary>
+public unsafe class ViewTests
+{
+    static ViewTests() { UiSubjectProcessesDomain.integrate(); }
+
+    [Fact]
+    public void PageShowsItsControlsSideBySideWithTheirCaptions()
+    {
+        var process = (ProcessSubject*)Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(typeof(GriddingProcess)).Invoke(null, new object[] { "gri" }));
+        using (var dialog = new UiProcessSettingsDialog("GRI_OPERATIONS_LABEL", process))
+        {
+            dialog.Show();
+            Control check = dialog.Controls.Find("chk_use_fast_", true).Single(), page = check.Parent;
+            dialog.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
+            Assert.Equal("Use fast", check.Text);
+            // a label whose name says nothing takes the words of the field that follows it, on its row
+            Control label = page.Controls["lbl_static_"], field = page.Controls["ed_fast_rad2_"];
+            Assert.Equal("Fast rad 2", label.Text);
+            Assert.True(label.Right < field.Left && label.Top < field.Bottom && field.Top < label.Bottom);
+            var shown = page.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+            Assert.True(shown.Count > 10);
+            foreach (Control a in shown)
+                Assert.DoesNotContain(shown, b => b != a && b.Bounds.IntersectsWith(a.Bounds));
+            dialog.Close();
+        }
+    }
+}
