@@ -1,6 +1,8 @@
-// The host's part, and no more: registers the plug-in's pages, lists the process labels that
-// integrate() registered, the dialogs the host opens itself and the command handlers, and opens or
-// fires the one chosen (double-click, or its name as the first command-line argument).
+// The host's part, and no more: makes the small project in the engine stand-in, registers the
+// plug-in's pages, lists the process labels that integrate() registered, the dialogs the host opens
+// itself and the command handlers, and opens or fires the one chosen (double-click, or its name as
+// the first command-line argument) on its own process of the project. The subject picked in the
+// project list is the host's selection, which the pages' "get" buttons and drop sites take.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,10 +21,14 @@ static unsafe class Program
     static int Main(string[] args)
     {
         Application.EnableVisualStyles();
+        Project.make();
+        UiBaseControls_NS.UiDropSite.selection_ = (NamedSubject*)Project.grid_;
         USP_NS.UiSubjectProcessesDomain.integrate();
         var jobs = new Dictionary<string, Func<Form>>();
         foreach (string label in SettingsPageFactory.getLabels().OrderBy(l => l))
-            jobs[label] = () => new UiProcessSettingsDialog(label, (ProcessSubject*)Subject(ProcessTypeOf(label), label));
+            jobs[label] = () => SubjectLabels.Contains(label)
+                ? new UiSettingsDialog(label, (NamedSubject*)Subject(ProcessTypeOf(label), label), null)
+                : new UiProcessSettingsDialog(label, (ProcessSubject*)Subject(ProcessTypeOf(label), label));
         foreach (string name in Dialogs)
         {
             Type t = Lib.GetTypes().FirstOrDefault(x => x.Name == name && typeof(Form).IsAssignableFrom(x));
@@ -30,8 +36,8 @@ static unsafe class Program
         }
         // The host's current state that the commands act on: a viewer, an active and an edit process.
         UiActions.setActiveViewer(Engine.alloc<UiViewer>());
-        UiActions.setActiveProcess((ProcessSubject*)Engine.subject<GriddingProcess>("active process"));
-        UiActions.setEditProcess((ProcessSubject*)Engine.subject<EditPillarProcess>("edit process"));
+        UiActions.setActiveProcess((ProcessSubject*)Project.gridding_);
+        UiActions.setEditProcess((ProcessSubject*)Subject(typeof(EditPillarProcess), "edit process"));
         foreach (UiActions actions in UiActions.getRegistered().OrderBy(a => a.GetType().Name))
         {
             Type t = actions.GetType();
@@ -52,8 +58,16 @@ static unsafe class Program
         var list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         foreach (var j in jobs) list.Items.Add(j.Value == null ? j.Key + "  (not built)" : j.Key);
         list.DoubleClick += (s, e) => { string key = ((string)list.SelectedItem)?.Split(' ')[0]; if (key != null && jobs[key] != null) Run(jobs[key], key); };
-        var main = new Form { Text = "Host: process labels, dialogs and commands", Width = 520, Height = 640 };
+        // The project's subjects; the one picked is the host's selection.
+        var project = new ListBox { Dock = DockStyle.Right, Width = 220, IntegralHeight = false };
+        ParentSubject* root = Project.project_;
+        var kids = new List<IntPtr>();
+        for (int i = 0; i < (int)root->kids_.size(); i++) { kids.Add((IntPtr)(uint)root->kids_[i]); project.Items.Add(new string((sbyte*)(uint)((NamedSubject*)kids[i])->identifyable_.name_)); }
+        project.SelectedIndex = 0;
+        project.SelectedIndexChanged += (s, e) => UiBaseControls_NS.UiDropSite.selection_ = (NamedSubject*)kids[project.SelectedIndex];
+        var main = new Form { Text = "Host: process labels, dialogs and commands; project", Width = 760, Height = 640 };
         main.Controls.Add(list);
+        main.Controls.Add(project);
         Application.Run(main);
         return 0;
     }
@@ -78,6 +92,8 @@ static unsafe class Program
         return ProcessOfLabel.TryGetValue(label, out name) ? typeof(ProcessSubject).Assembly.GetType(name) : typeof(ProcessSubject);
     }
 
+    // The struct each label's pages cast the process (or subject) to; the other labels' pages read
+    // their styles from any process.
     static readonly Dictionary<string, string> ProcessOfLabel = new Dictionary<string, string>
     {
         { "GRI_OPERATIONS_LABEL", "GriddingProcess" },
@@ -87,20 +103,41 @@ static unsafe class Program
         { "SUP_OPERATIONS_LABEL", "ScaleUpPropProcess" },
         { "SGR_OPERATIONS_LABEL", "SimpleGriddingProcess" },
         { "EPO_RECT_OPERATIONS_LABEL", "EditPolygonsProcess" },
+        { "MSU_OPERATIONS_LABEL", "MakeSurfaceProcess" },
+        { "WC_OPERATIONS_LABEL", "WellCorrelationProcess" },
+        { "MPFP_OPERATIONS_LABEL", "MPFaciesPatternProcess" },
+        { "MPFP_SUBJECT_LABEL", "MPFaciesPatternSubject" },
     };
+    // Labels whose pages show a subject rather than a process: their dialog gets the subject only.
+    static readonly string[] SubjectLabels = { "MPFP_SUBJECT_LABEL" };
 
-    /// <summary>A stand-in engine subject of the given struct type, with default settings.</summary>
+    /// <summary>A stand-in engine subject of the given struct type, with default settings, on the project's model.</summary>
     static void* Subject(Type t, string name)
-        => Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(t).Invoke(null, new object[] { name }));
+    {
+        void* s = Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(t).Invoke(null, new object[] { name }));
+        Project.open(s);
+        return s;
+    }
 
-    /// <summary>Creates a dialog with stand-in subjects for its pointer arguments and defaults for the rest.</summary>
+    /// <summary>
+    /// Creates a dialog with the project's facies property for a property argument, stand-in
+    /// subjects for its other pointer arguments and defaults for the rest; a process dialog made
+    /// without a process gets one of the project.
+    /// </summary>
     static Form MakeDialog(Type t)
     {
         ConstructorInfo c = t.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(x => x.GetParameters().Length).First();
         object[] values = c.GetParameters().Select(p =>
-            p.ParameterType.IsPointer ? (object)(IntPtr)Subject(p.ParameterType.GetElementType(), p.Name)
+            p.ParameterType == typeof(PropertySubject*) ? (object)(IntPtr)Project.facies_
+            : p.ParameterType.IsPointer ? (object)(IntPtr)Subject(p.ParameterType.GetElementType(), p.Name)
             : p.ParameterType == typeof(bool) ? true
             : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
-        return (Form)c.Invoke(values);
+        Form f = (Form)c.Invoke(values);
+        if (f is UiProcessSettingsDialog d && d.getProcess() == null)
+        {
+            var process = (ProcessSubject*)Subject(typeof(ProcessSubject), t.Name);
+            d.setSubject((NamedSubject*)process, process);
+        }
+        return f;
     }
 }

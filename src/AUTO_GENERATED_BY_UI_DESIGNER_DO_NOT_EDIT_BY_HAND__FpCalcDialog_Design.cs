@@ -530,7 +530,9 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
             {
                 NamedSubject* calc = (NamedSubject*)(uint)folder->kids_[i];
                 KidTag* tag = (KidTag*)&calc->identifyable_.kid_;
-                list.addSubject(new string(Module1.getName(calc)), "IDB_DIALOG_DOT_GREEN", calc, tag);
+                // The name is the row's string, which onNameChanged keeps in step.
+                list.addSubject("", "IDB_DIALOG_DOT_GREEN", calc, tag);
+                list.setStringAt(i, new string(Module1.getName(calc)));
                 if (Module1.ekf(tag, calc_tag_))
                     selected = i;
             }

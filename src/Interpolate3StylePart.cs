@@ -619,7 +619,7 @@ namespace USP_NS
 			if(style == null)
 				return;
 
-			if(cb_method_.getSelected() >= 0)
+			if(cb_method_.getSelected() != Int32.MaxValue)
 				style->method_ = (int) getMethod();
 
 			Module1.setStyleFlag(style, "use_dan_trans", chk_use_dan_trans_.getBool());
@@ -673,7 +673,7 @@ namespace USP_NS
 			if(btn_leave_unchanged_.getBool() == true)
 				return true;
 
-			if(cb_method_.getSelected() < 0)
+			if(cb_method_.getSelected() == Int32.MaxValue)
 				return false;
 
 			int	i;

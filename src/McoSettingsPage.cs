@@ -117,8 +117,12 @@ namespace USP_NS
             using (new DisableEventScope(this))
             {
                 list_contacts_list_.getList().reset();
+                // Each row shows its contact's name as its string, which onChangedContactName keeps in step.
                 for (int i = 0; i < style->count(); i++)
-                    list_contacts_list_.getList().addEnum(new String(MakeContactsStyle.its(style, i)->getName()->CastToBase()), null, (uint)i);
+                {
+                    list_contacts_list_.getList().addEnum("", null, (uint)i);
+                    list_contacts_list_.getList().setStringAt(i, new String(MakeContactsStyle.its(style, i)->getName()->CastToBase()));
+                }
                 list_contacts_list_.setSelected(Math.Min(selected, style->count() - 1));
             }
             prev_selection_ = list_contacts_list_.getSelected();

@@ -158,6 +158,9 @@ public static unsafe class Engine
 	public static T* part<T>(void* owner, string key = null, bool create = true) where T : unmanaged =>
 		(T*)part(owner, typeof(T), (uint)sizeof(T), key, create);
 
+	/// <summary>Makes p the sub-object of type T that owner holds under key (e.g. the model a process works on).</summary>
+	public static void setPart<T>(void* owner, T* p, string key = null) where T : unmanaged { lock (parts_) parts_[((IntPtr)owner, typeof(T), key)] = (IntPtr)p; }
+
 	/// <summary>The same for a type known at run time (e.g. getUspStyle(typeof(X))).</summary>
 	public static void* part(void* owner, Type t, string key = null, bool create = true) =>
 		part(owner, t, (uint)(int)typeof(Engine).GetMethod(nameof(sizeOf)).MakeGenericMethod(t).Invoke(null, null), key, create);

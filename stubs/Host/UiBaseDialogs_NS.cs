@@ -278,6 +278,26 @@ namespace UiBaseDialogs_NS
         public void setEnableOnOk(bool enable) => btn_ok_.Enabled = enable;
         public void setEnableOnApply(bool enable) => btn_apply_.Enabled = enable;
         public void setModified(bool modified) => btn_apply_.Enabled = modified;
+        /// <summary>Hands the dialog the subject and process it works on, when it was made without them.</summary>
+        public void setSubject(NamedSubject* subject, ProcessSubject* process) { subject_ = subject; process_ = process; }
+
+        /// <summary>
+        /// A user's edit on any control of the dialog (typing, ticking, picking: a change on the
+        /// control that has the focus) marks the dialog modified, as the host's controls do.
+        /// </summary>
+        void watchEdits(Control c)
+        {
+            EventHandler edited = (s, e) => { if (((Control)s).ContainsFocus) setModified(true); };
+            if (c is TextBoxBase || c is ComboBox) c.TextChanged += edited;
+            if (c is ComboBox cx) cx.SelectedIndexChanged += edited;
+            if (c is ListBox lb) lb.SelectedIndexChanged += edited;
+            if (c is CheckBox cb) cb.CheckedChanged += edited;
+            if (c is RadioButton rb) rb.CheckedChanged += edited;
+            if (c is NumericUpDown ud) ud.ValueChanged += edited;
+            if (c is DataGridView g) g.CellValueChanged += (s, e) => edited(s, e);
+            c.ControlAdded += (s, e) => watchEdits(e.Control);
+            foreach (Control k in c.Controls) watchEdits(k);
+        }
         public bool isUncertaintyCmd() => uncertainty_cmd_;
         public void setUncertaintyCmd(bool b) => uncertainty_cmd_ = b;
 
@@ -304,6 +324,7 @@ namespace UiBaseDialogs_NS
         {
             foreach (UiPage p in pages_) { p.initializePart(); p.reset(); p.updateTitle(); }
             activatePage();
+            watchEdits(m_contentPanel);
         }
         public override void updateDependencies() => refreshPages();
         void refreshPages()
@@ -386,7 +407,7 @@ namespace UiBaseDialogs_NS
     public class UiTabs : UiFlexibleTabCtrl
     {
         readonly List<UiTabPage> all_ = new List<UiTabPage>();
-        bool invisible_when_disable_, adding_;
+        bool invisible_when_disable_, adding_, updating_;
         public event EventHandler changed_, selected_index_changed_;
 
         public UiTabPage ActiveTab { get => SelectedTab as UiTabPage; set { if (value != null) SelectedTab = value; } }
@@ -413,6 +434,18 @@ namespace UiBaseDialogs_NS
                 TabPages.Insert(all_.Take(index).Count(t => TabPages.Contains(t)), tab);
             else if (!show && TabPages.Contains(tab))
                 TabPages.Remove(tab);
+            if (!updating_) showSelected();
+        }
+        /// <summary>
+        /// Initialises and shows the part on the selected tab: inserting or removing tabs can put
+        /// another part there without a selection change.
+        /// </summary>
+        void showSelected()
+        {
+            if (!IsHandleCreated || !(SelectedTab is UiTabPage tab)) return;
+            initPart(tab);
+            tab.Show();
+            tab.part_.Show();
         }
         public bool isEnabledRealAt(int index) => all_[index].Enabled;
         public bool isVisibleRealAt(int index) => TabPages.Contains(all_[index]);
@@ -422,11 +455,17 @@ namespace UiBaseDialogs_NS
 
         public void updateIsActive()
         {
-            for (int i = 0; i < all_.Count; i++)
+            updating_ = true;
+            try
             {
-                UiTabPage t = all_[i];
-                setEnableRealAt(i, (t.is_active_ == null || t.is_active_()) && t.part_.canBeActive());
+                for (int i = 0; i < all_.Count; i++)
+                {
+                    UiTabPage t = all_[i];
+                    setEnableRealAt(i, (t.is_active_ == null || t.is_active_()) && t.part_.canBeActive());
+                }
             }
+            finally { updating_ = false; }
+            showSelected();
         }
         public override void endDelayedInitialization() { foreach (UiTabPage t in all_) initPart(t); }
         /// <summary>Updates every initialised part, or (all false) only the shown one.</summary>

@@ -100,11 +100,13 @@ namespace UiBase_NS
 
         /// <summary>The command ids made as operations on a process, in order.</summary>
         public static IntVector* getOperations(ProcessSubject* process) => process == null ? null : Engine.part<IntVector>(process, "operations");
-        /// <summary>Makes the command an operation of the edit process (else the active one); nothing without a process.</summary>
+        /// <summary>
+        /// Makes the command an operation of the active process, the one the handlers work on
+        /// (getActiveProcessSubject); nothing without one.
+        /// </summary>
         protected static void makeProcessOperation(int id)
         {
-            ProcessSubject* process = edit_process_ != null ? edit_process_ : active_process_;
-            if (process != null) getOperations(process)->push_back(id);
+            if (active_process_ != null) getOperations(active_process_)->push_back(id);
         }
         /// <summary>Makes sure a process exists for the command: without one a new process becomes the active one. The command is made on it.</summary>
         protected static void assertProcessExists(ProcessSubject* process, int id)

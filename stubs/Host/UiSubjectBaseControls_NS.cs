@@ -8,7 +8,16 @@ namespace UiSubjectBaseControls_NS
     {
         public const uint property_current_bit = 0x100, useable_thematic_mask = 0x600;
     }
-    public class UiTemplateComboBox : UiBitmapComboBox { }
+    public unsafe class UiTemplateComboBox : UiBitmapComboBox
+    {
+        /// <summary>Lists the templates the engine holds, unless the page listed its own.</summary>
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Items.Count == 0)
+                foreach (System.IntPtr t in EngineSubjects.of(typeof(TemplateSubject))) getList().addSubject(EngineSubjects.name((void*)t), null, (void*)t, (void*)t);
+        }
+    }
     public class UiDiscreteTemplateComboBox : UiBitmapComboBox
     {
         public void removeAt(int index) { if (index >= 0 && index < Items.Count) Items.RemoveAt(index); }
@@ -23,10 +32,22 @@ namespace UiSubjectBaseControls_NS
         // The checked codes are the list's selected entries.
         public void setCheckedAt(int index, bool check) { if (index >= 0 && index < Items.Count) SetSelected(index, check); }
     }
-    public class UiCmdTree : UiBaseTree
+    public unsafe class UiCmdTree : UiBaseTree
     {
         public UiCmdTree() { }
         public UiCmdTree(Control owner) { }
+        /// <summary>
+        /// Lists the host's workflow commands of the tree's kind (the engine's utility, pillar grid
+        /// process and other commands for the utility, process and operations trees, as the designer
+        /// names them); each item holds its command.
+        /// </summary>
+        public override void initialize()
+        {
+            clear();
+            System.Type kind = Name.Contains("utility") ? typeof(UtilityCmd) : Name.Contains("process") ? typeof(PillarGridCmd) : typeof(BaseCmd);
+            foreach (System.IntPtr c in Engine.objectsOf(kind))
+                insertClrTreeItem(null, c).Text = new string(Module1.getCmdName((BaseCmd*)c));
+        }
     }
     // A strip of command buttons for the subjects of one container.
     public class UiCmdLociStrip : UserControl

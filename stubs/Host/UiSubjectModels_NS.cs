@@ -4,8 +4,18 @@ namespace UiSubjectModels_NS
     using UiBaseControls_NS;
     public unsafe class UiPropertyComboBox : UiBitmapComboBox
     {
-        // Redraws the entries so that renamed subjects show their current text; the selection stays.
-        public void rebuild() { int sel = getSelected(); RefreshItems(); setSelected(sel); }
+        /// <summary>Lists the engine's properties (those the list uses: continuous, discrete); the selected one stays selected.</summary>
+        public void rebuild()
+        {
+            void* sel = getList().getSubject();
+            getList().reset();
+            foreach (System.IntPtr p in EngineSubjects.properties(getList().isContinuousUsed(), getList().isDiscreteUsed()))
+            {
+                getList().addSubject(EngineSubjects.name((void*)p), null, (void*)p, &((PropertySubject*)p)->identifyable_.kid_);
+                if ((void*)p == sel) setSelected(Items.Count - 1);
+            }
+        }
+        protected override void OnHandleCreated(System.EventArgs e) { base.OnHandleCreated(e); if (Items.Count == 0) rebuild(); }
         public void* getPropertySubject() => getList().getSubject();
     }
     public unsafe class UiZoneComboBox : UiBitmapComboBox
@@ -18,7 +28,11 @@ namespace UiSubjectModels_NS
         /// <summary>The property folder of a grid; null without a grid.</summary>
         public static PropertyFolder* getPropertyFolder(PillarGridSubject* grid) => grid == null ? null : grid->getPropertyFolder();
     }
-    public class UiPropertyTree : UiSubjectTree { }
+    public class UiPropertyTree : UiSubjectTree
+    {
+        /// <summary>The properties the engine holds.</summary>
+        protected override System.Collections.Generic.List<System.IntPtr> listed() => EngineSubjects.properties(true, true);
+    }
     // The special info page of the edit pillar grid process, made by its creator for the EPS label.
     public class EditPillarGridProcessSpecialPage : UiBaseDialogs_NS.UiPage { }
     public class EditPillarGridProcessSpecialPageCreator : UiBaseDialogs_NS.PageCreator

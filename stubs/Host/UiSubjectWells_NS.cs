@@ -7,6 +7,8 @@ namespace UiSubjectWells_NS
     {
         public event EventHandler SelectedIndexChanged;
         public void setEnable(bool enable) => Enabled = enable;
+        /// <summary>The wells the engine holds.</summary>
+        protected override System.Collections.Generic.List<System.IntPtr> listed() => UiBaseControls_NS.EngineSubjects.of(typeof(WellSubject));
         protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
     }
 }

@@ -26,9 +26,16 @@ namespace geoEnums
     public enum BodyShape { FluvialChannel, AdaptiveChannel, SYMMETRICAL_RADIAL, RADIAL_FAN, RADIAL_LEVEE }
     public enum BoundaryType { BOUNDARY_NONE, BOUNDARY_GRID, BOUNDARY_SEGMENT }
     public enum GeometryDegree { SGD_LINEAR, SGD_PARABOLIC, SGD_CUBIC, SGD_QUINTIC }
-    public enum VolumeCorrection { VOL_NONE }
-    public enum HeightAlong { }
-    public enum ContactType { }
+    // The volume correction and thickness direction a zone combo offers (UiHintsKit); MzoZonesPart
+    // tests VOL_NONE and height along 0 (vertical, where steep slopes do not matter).
+    public enum VolumeCorrection { VOL_NONE, VOL_PROPORTIONAL }
+    public enum HeightAlong { VERTICAL, ALONG_PILLARS }
+    // The contact types McoSettingsPage lists (0 to 16), by name.
+    public enum ContactType
+    {
+        GAS_OIL, OIL_WATER, GAS_WATER, FREE_WATER_LEVEL, GAS_DOWN_TO, OIL_DOWN_TO, OIL_UP_TO, WATER_UP_TO, GAS_CONDENSATE,
+        CONDENSATE_OIL, CONDENSATE_WATER, TAR_MAT, RESIDUAL_OIL, TRANSITION_TOP, TRANSITION_BASE, SPILL_POINT, OTHER
+    }
     // MzoTable casts a check box state to this type: unchecked 0 is the constant, checked 1 the surface.
     public enum FactorType { FT_CONSTANT = 0, FT_GRID_SURFACE = 1, CONSTANT = FT_CONSTANT, SURFACE = FT_GRID_SURFACE }
     public enum Thickness { REST }
