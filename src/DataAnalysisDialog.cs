@@ -584,6 +584,7 @@ namespace USP_NS
             cb_property_list_.getList().useContinuous(true);
             cb_property_list_.getList().useDiscrete(true);
             cb_property_list_.rebuild();
+            cb_facies_list_.getList().useContinuous(false);
             cb_facies_list_.getList().useDiscrete(true);
             cb_facies_list_.rebuild();
             DataAnalysisStyle* style = getDataAnalysisStyle();

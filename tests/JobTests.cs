@@ -11,8 +11,9 @@ using Xunit;
 /// <summary>The host's jobs: every registered label's settings dialog, every standalone dialog, every command.</summary>
 public unsafe class JobTests
 {
-    static JobTests() { UiSubjectProcessesDomain.integrate(); }
+    static JobTests() { Project.make(); UiSubjectProcessesDomain.integrate(); }
 
+    // As the example: the struct each label's pages cast the process (or subject) to.
     static readonly Dictionary<string, Type> ProcessOfLabel = new Dictionary<string, Type>
     {
         { "GRI_OPERATIONS_LABEL", typeof(GriddingProcess) },
@@ -22,10 +23,28 @@ public unsafe class JobTests
         { "SUP_OPERATIONS_LABEL", typeof(ScaleUpPropProcess) },
         { "SGR_OPERATIONS_LABEL", typeof(SimpleGriddingProcess) },
         { "EPO_RECT_OPERATIONS_LABEL", typeof(EditPolygonsProcess) },
+        { "MSU_OPERATIONS_LABEL", typeof(MakeSurfaceProcess) },
+        { "WC_OPERATIONS_LABEL", typeof(WellCorrelationProcess) },
+        { "MPFP_OPERATIONS_LABEL", typeof(MPFaciesPatternProcess) },
+        { "MPFP_SUBJECT_LABEL", typeof(MPFaciesPatternSubject) },
     };
+    static readonly string[] SubjectLabels = { "MPFP_SUBJECT_LABEL" };
 
+    /// <summary>A new subject of type t on the project's model.</summary>
     static void* Subject(Type t, string name)
-        => Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(t).Invoke(null, new object[] { name }));
+    {
+        void* s = Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(t).Invoke(null, new object[] { name }));
+        Project.open(s);
+        return s;
+    }
+
+    /// <summary>The label's settings dialog on its own process, as the example opens it.</summary>
+    internal static UiSettingsDialog Open(string label)
+    {
+        Type t = ProcessOfLabel.TryGetValue(label, out Type p) ? p : typeof(ProcessSubject);
+        void* s = Subject(t, label);
+        return SubjectLabels.Contains(label) ? new UiSettingsDialog(label, (NamedSubject*)s, null) : new UiProcessSettingsDialog(label, (ProcessSubject*)s);
+    }
 
     public static IEnumerable<object[]> Labels()
     {
@@ -36,8 +55,7 @@ public unsafe class JobTests
     [Theory, MemberData(nameof(Labels))]
     public void SettingsDialogOfALabelShowsItsPagesAndAppliesThem(string label)
     {
-        Type process = ProcessOfLabel.TryGetValue(label, out Type t) ? t : typeof(ProcessSubject);
-        using (var dialog = new UiProcessSettingsDialog(label, (ProcessSubject*)Subject(process, label)))
+        using (var dialog = Open(label))
         {
             dialog.Show();
             Assert.Equal(SettingsPageFactory.getEntries(label).Count(), dialog.getNoPages());
@@ -47,6 +65,22 @@ public unsafe class JobTests
         }
     }
 
+    [Fact]
+    public void PatternProcessKeepsItsSearchTemplateOnItsOwnProcess()
+    {
+        var p = (ProcessSubject*)Subject(ProcessOfLabel["MPFP_OPERATIONS_LABEL"], "pattern");
+        foreach (int pass in new[] { 0, 1 })
+            using (var dialog = new UiProcessSettingsDialog("MPFP_OPERATIONS_LABEL", p))
+            {
+                dialog.Show();
+                var ni = All(dialog).OfType<UiBaseControls_NS.UiEdit>().Single(c => c.Name == "ni_");
+                if (pass == 0) ni.Text = "7";
+                else Assert.Equal("7", ni.Text);
+                Assert.True(dialog.apply());
+            }
+    }
+    static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+
     public static IEnumerable<object[]> Dialogs() => new[] { "DataAnalysisDialog", "UncertaintyDialog", "WorkFlowDialog", "FindFaciesCodeDialog", "RemoveFaciesCodeDialog", "FpCalcDialog", "VolCalcProcessDialog", "PillarGriddingProcessDialog", "ConvertToPillarFaultsDialog" }.Select(d => new object[] { d });
 
     [Theory, MemberData(nameof(Dialogs))]
@@ -54,10 +88,16 @@ public unsafe class JobTests
     {
         Type type = typeof(UiSubjectProcessesDomain).Assembly.GetTypes().Single(x => x.Name == name && typeof(Form).IsAssignableFrom(x));
         ConstructorInfo c = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(x => x.GetParameters().Length).First();
-        object[] args = c.GetParameters().Select(p => p.ParameterType.IsPointer ? (object)(IntPtr)Subject(p.ParameterType.GetElementType(), p.Name)
+        object[] args = c.GetParameters().Select(p => p.ParameterType == typeof(PropertySubject*) ? (object)(IntPtr)Project.facies_
+            : p.ParameterType.IsPointer ? (object)(IntPtr)Subject(p.ParameterType.GetElementType(), p.Name)
             : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
         using (var dialog = (Form)c.Invoke(args))
         {
+            if (dialog is UiProcessSettingsDialog d && d.getProcess() == null)
+            {
+                var process = (ProcessSubject*)Subject(typeof(ProcessSubject), name);
+                d.setSubject((NamedSubject*)process, process);
+            }
             dialog.Show();
             Assert.True(dialog.Visible);
             dialog.Close();
