@@ -96,6 +96,22 @@ public unsafe class HostTests
     }
 
     [Fact]
+    public void AfterAMethodSwitchThePartOnTheSelectedTabIsReady()
+    {
+        using (var d = Show("EMPTY_RESULTS_LABEL"))
+        {
+            Interpolate3StylePart part = All(d).OfType<Interpolate3StylePart>().First();
+            d.tab_ctrl_.SelectedTab = d.tab_ctrl_.TabPages.Cast<TabPage>().Single(t => All(t).Contains(part));
+            foreach (int i in Enumerable.Range(1, part.cb_method_.Items.Count - 1))
+            {
+                part.cb_method_.SelectedIndex = i;
+                if (part.tabs_.SelectedTab is UiTabPage tab)
+                    Assert.True(tab.Controls.OfType<UiPart>().Single().isInitialized(), part.cb_method_.Text);
+            }
+        }
+    }
+
+    [Fact]
     public void HeightAlongOffersTheHostsChoicesAndIsKept()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("msz-height");
