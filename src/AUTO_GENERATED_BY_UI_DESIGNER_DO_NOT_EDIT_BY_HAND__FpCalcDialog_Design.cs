@@ -499,9 +499,9 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         calc_copy_ = new native.FaultPropCalcSubjectRef();
         calc_tag_ = new native.KidTagRef();
         local_calc_folder_ = new native.FaultPropCalculationsFolderRef();
-        deleted_tags_ = (std.KidTagVector*)Engine.alloc<KidTagVector>();
+        deleted_tags_ = (std.KidTagVector*)Module1.createKidTagVector();
         // op_Assign reads a whole pointer from the cell, so the cell is pointer-sized.
-        ulong local = (uint)Engine.subject<FaultPropCalculationsFolder>("local calculations");
+        ulong local = (uint)Module1.constructFaultPropCalculationsFolder((FaultPropCalculationsFolder*)Module1.@new((uint)sizeof(FaultPropCalculationsFolder)), "local calculations");
         local_calc_folder_.op_Assign((shared.FaultPropCalculationsFolderPtr*)&local);
         ParentSubject* from = (ParentSubject*)calc_folder;
         for (int i = 0; from != null && i < (int)from->kids_.size(); i++)
@@ -550,7 +550,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
 
     protected unsafe void onAdd(object sender, EventArgs e)
     {
-        addCalc(Engine.subject<FaultPropCalcSubject>("Calculation " + (getLocalFolder()->kids_.size() + 1)));
+        addCalc(Module1.constructFaultPropCalcSubject((FaultPropCalcSubject*)Module1.@new((uint)sizeof(FaultPropCalcSubject)), "Calculation " + (getLocalFolder()->kids_.size() + 1)));
     }
 
     /// <summary>The selected calculation leaves the local folder; its tag is kept in deleted_tags_.</summary>
@@ -584,7 +584,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         FaultPropCalcSubject* from = calc_copy_;
         if (from == null)
             return;
-        FaultPropCalcSubject* calc = Engine.subject<FaultPropCalcSubject>(new string(Module1.getName((NamedSubject*)from)) + " copy");
+        FaultPropCalcSubject* calc = Module1.constructFaultPropCalcSubject((FaultPropCalcSubject*)Module1.@new((uint)sizeof(FaultPropCalcSubject)), new string(Module1.getName((NamedSubject*)from)) + " copy");
         Module1.copyFaultPropCalc(calc, from);
         addCalc(calc);
     }
@@ -608,7 +608,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         if (calc == null)
             return;
         string name = ed_name_.getString();
-        calc->identifyable_.name_ = (int)Engine.str(name);
+        Module1.setName((NamedSubject*)calc, name);
         using (UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope disableEventScope = new UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope(this))
             list_list_.getList().setStringAt(list_list_.SelectedIndex, name);
         setTitle("Edit property calculation: " + name);

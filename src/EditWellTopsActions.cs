@@ -24,7 +24,7 @@ namespace USP_NS
             // With no active viewer the command does nothing.
             if (activeViewer != null)
             {
-                WellTopsProcess* eProcess = Engine.subject<WellTopsProcess>(null);
+                WellTopsProcess* eProcess = Module1.constructWellTopsProcess((WellTopsProcess*)Module1.@new((uint)sizeof(WellTopsProcess)));
                 if (eProcess != null)
                 {
                     // The edit template is looked up with the same command id as this handler, so

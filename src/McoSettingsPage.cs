@@ -99,7 +99,7 @@ namespace USP_NS
             MakeContactsStyle* style_copy = getStyleCopy();
             if (style_copy == null)
             {
-                style_copy = Engine.alloc<MakeContactsStyle>();
+                style_copy = Module1.constructMakeContactsStyle((MakeContactsStyle*)Module1.@new((uint)sizeof(MakeContactsStyle)));
                 style_copy_.op_Assign((Shared*)&style_copy->identifyable_);
             }
             if (style != null)

@@ -162,7 +162,7 @@ namespace USP_NS
             MakePropertyStyle* style_copy = this.getStyleCopy();
             if (null == style_copy)
             {
-                style_copy = Engine.alloc<MakePropertyStyle>();
+                style_copy = Module1.constructMakePropertyStyle((MakePropertyStyle*)Module1.@new((uint)sizeof(MakePropertyStyle)));
                 style_copy_.setPtr((int)style_copy);
             }
             MakePropertyStyle* style = Module1.getMakePropertyStyleEx(this.getProcess(), false);

@@ -432,7 +432,7 @@ namespace USP_NS
 				string name = this.name_.getString().Trim();
 				if (name.Length == 0)
 					name = "Uncertainty " + (folder->kids_.size() + 1);
-				UncertaintySubject* study = Engine.subject<UncertaintySubject>(name);
+				UncertaintySubject* study = Module1.constructUncertaintySubject((UncertaintySubject*)Module1.@new((uint)sizeof(UncertaintySubject)), name);
 				study->identifyable_.kid_ = study->identifyable_.id_;
 				folder->add((NamedSubject*)study);
 				this.makeSubjectList(Enums.ESubjectType.Uncertainty);
@@ -484,7 +484,7 @@ namespace USP_NS
 		/// </summary>
 		private static unsafe ParentSubject* getSubjectFolder(Enums.ESubjectType type)
 		{
-			return Engine.part<ParentSubject>(null, type.ToString());
+			return Module1.getSubjectFolder(type);
 		}
 
 		/// <summary>

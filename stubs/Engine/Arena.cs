@@ -105,11 +105,13 @@ public static unsafe class Engine
 	}
 
 	/// <summary>A new engine object of type T with zeroed (default) fields.</summary>
-	public static T* alloc<T>() where T : unmanaged
+	public static T* alloc<T>() where T : unmanaged => made<T>(alloc((uint)sizeof(T)));
+
+	/// <summary>Marks a block from alloc (e.g. Module1.@new) as an object of type T.</summary>
+	public static T* made<T>(void* block) where T : unmanaged
 	{
-		T* p = (T*)alloc((uint)sizeof(T));
-		lock (free_) types_[(IntPtr)p] = typeof(T);
-		return p;
+		lock (free_) types_[(IntPtr)block] = typeof(T);
+		return (T*)block;
 	}
 
 	static int nextId_;
@@ -118,9 +120,12 @@ public static unsafe class Engine
 	/// A new subject, process or style of type T (Identifyable part 4 bytes in) with a fresh id
 	/// and the given name, other fields at their defaults.
 	/// </summary>
-	public static T* subject<T>(string name) where T : unmanaged
+	public static T* subject<T>(string name) where T : unmanaged => subjectAt<T>(alloc((uint)sizeof(T)), name);
+
+	/// <summary>The same, made in place in a block from alloc (e.g. Module1.@new).</summary>
+	public static T* subjectAt<T>(void* block, string name) where T : unmanaged
 	{
-		T* p = alloc<T>();
+		T* p = made<T>(block);
 		if (sizeof(T) < 4 + sizeof(Identifyable)) return p;
 		var id = (Identifyable*)((byte*)p + 4);
 		id->id_ = System.Threading.Interlocked.Increment(ref nextId_);

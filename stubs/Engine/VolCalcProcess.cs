@@ -1,3 +1,6 @@
+// Stand-in for the engine's volume calculation entry points the volumetrics process dialog calls:
+// the volume calculation style kept in a case style, and the run, which here only marks the
+// process as run.
 namespace USP_NS
 {
     /// <summary>
