@@ -6,13 +6,40 @@ using UiBaseDialogs_NS;
 namespace USP_NS
 {
 	/// <summary>
-	/// Common base of the gridding process pages. It wires the reset button a page names in
-	/// getBtnReset and offers the apply-now handler of the auto-apply buttons.
+	/// Common base of the gridding process pages. It gives the pages the gridding style, wires
+	/// the reset button a page names in getBtnReset and offers the apply-now handler of the
+	/// auto-apply buttons.
 	/// </summary>
 	internal class GriBasePage : UiPage
 	{
 		public GriBasePage()
 		{
+		}
+
+		/// <summary>
+		/// The gridding style of the process; with force_create a missing style is made.
+		/// </summary>
+		protected unsafe GriddingStyle* getStyleEx(bool force_create = false)
+		{
+			ProcessSubject* subject = (ProcessSubject*)getProcess();
+			GriddingProcess* process = Module1.find_gridding_process(subject == null ? null : &subject->identifyable_);
+			return process == null ? null : Module1.getGriddingStyleEx(process, force_create);
+		}
+
+		/// <summary>
+		/// Loads the gridding style into the controls; pages with style controls override it.
+		/// </summary>
+		public virtual void resetStyle()
+		{
+		}
+
+		public override void reset()
+		{
+			using (disableEvents())
+			{
+				base.reset();
+				resetStyle();
+			}
 		}
 
 		/// <summary>

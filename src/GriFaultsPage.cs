@@ -50,6 +50,32 @@ public override Boolean isValid()
   return base.isValid();
   }
 //---------------------------------------------------------------------------
+// Loads which faults and trends the gridding uses from the gridding style.
+public unsafe override void resetStyle()
+  {
+  GriddingStyle* style = getStyleEx();
+  if(style != null)
+    {
+    chk_use_visible_.Checked = Module1.getUseVisible(style);
+    radio_use_selected_.Checked = Module1.getUseSelected(style);
+    chk_use_all_faults_.Checked = Module1.getUseAllFaults(style);
+    chk_use_all_trends_.Checked = Module1.getUseAllTrends(style);
+    }
+  }
+//---------------------------------------------------------------------------
+public unsafe override Boolean apply()
+  {
+  GriddingStyle* style = getStyleEx(true);
+  if(style != null)
+    {
+    Module1.setUseVisible(style, chk_use_visible_.Checked);
+    Module1.setUseSelected(style, radio_use_selected_.Checked);
+    Module1.setUseAllFaults(style, chk_use_all_faults_.Checked);
+    Module1.setUseAllTrends(style, chk_use_all_trends_.Checked);
+    }
+  return base.apply();
+  }
+//---------------------------------------------------------------------------
 public override void onInitialize(){
   // Events are suppressed while checkboxes and filters are applied so setup does not trigger
   // dependency updates.

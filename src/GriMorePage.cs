@@ -21,6 +21,46 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Loads the fast-search radii, the search angle, the minimum number of points and the
+        /// algorithm choice from the gridding style.
+        /// </summary>
+        public unsafe override void resetStyle()
+        {
+            GriddingStyle* style = getStyleEx();
+            if (style != null)
+            {
+                chk_use_fast_.Checked = Module1.getUseFastSearch(style);
+                ed_fast_rad1_.setValue(Module1.getFastRadius1(style));
+                radio_use_fast_rad2_.Checked = Module1.getUseFastRadius2(style);
+                radio_no_use_fast_rad2_.Checked = !Module1.getUseFastRadius2(style);
+                ed_fast_rad2_.setValue(Module1.getFastRadius2(style));
+                ed_angle_.setValue(Module1.getSearchAngle(style));
+                ed_min_number_.setValue(Module1.getMinNumber(style));
+                radio_use_vector_field_gri_.Checked = Module1.getUseVectorField(style);
+                radio_wd_use_old_wd_algorithm_.Checked = !Module1.getUseVectorField(style);
+            }
+        }
+
+        /// <summary>
+        /// Writes the page's controls to the gridding style.
+        /// </summary>
+        public unsafe override bool apply()
+        {
+            GriddingStyle* style = getStyleEx(true);
+            if (style != null)
+            {
+                Module1.setUseFastSearch(style, chk_use_fast_.Checked);
+                Module1.setFastRadius1(style, ed_fast_rad1_.getDouble());
+                Module1.setUseFastRadius2(style, radio_use_fast_rad2_.Checked);
+                Module1.setFastRadius2(style, ed_fast_rad2_.getDouble());
+                Module1.setSearchAngle(style, ed_angle_.getDouble());
+                Module1.setMinNumber(style, ed_min_number_.getInt());
+                Module1.setUseVectorField(style, radio_use_vector_field_gri_.Checked);
+            }
+            return base.apply();
+        }
+
+        /// <summary>
         /// 更新依赖关系
         /// </summary>
         public override void updateDependencies()

@@ -89,6 +89,53 @@ namespace  USP_NS
 			}
 		}
 		
+		/// <summary>
+		/// Loads the new grid's name, the increments and the spacing choices from the gridding
+		/// style.
+		/// </summary>
+		unsafe public override void resetStyle()
+		{
+			GriddingStyle* style = getStyleEx();
+			if(   style != null)
+			{
+				this.ed_name_.Text = new string( USP_API.getGridName( style));
+				this.chk_add_horizons_.Checked = USP_API.getAddHorizons( style);
+				this.ed_xinc_.setValue( USP_API.getXInc( style));
+				this.ed_yinc_.setValue( USP_API.getYInc( style));
+				this.chk_is_limited_.Checked = USP_API.getIsLimited( style);
+				this.chk_zig_zag_.Checked = USP_API.getZigZag( style);
+				this.radio_equal_spacing_.Checked = USP_API.getEqualSpacing( style);
+				this.radio_closest_spacing_.Checked = !USP_API.getEqualSpacing( style);
+			}
+		}
+		
+		/// <summary>
+		/// Writes the overwrite choice to the process and the other controls to its gridding style.
+		/// </summary>
+		unsafe public override bool apply()
+		{
+			ProcessSubject* subject = (ProcessSubject*) this.getProcess();
+			GriddingProcess* process = USP_API.find_gridding_process( 
+					 subject == null ? null : 
+					    &subject->super_Identifyable);
+			GriddingStyle* style = getStyleEx( true);
+			if(   process != null)
+			{
+				USP_API.gridding_process_overwrites( process, this.radio_use_existing_.Checked);
+			}
+			if(   style != null)
+			{
+				USP_API.setGridName( style, this.ed_name_.Text);
+				USP_API.setAddHorizons( style, this.chk_add_horizons_.Checked);
+				USP_API.setXInc( style, this.ed_xinc_.getDouble());
+				USP_API.setYInc( style, this.ed_yinc_.getDouble());
+				USP_API.setIsLimited( style, this.chk_is_limited_.Checked);
+				USP_API.setZigZag( style, this.chk_zig_zag_.Checked);
+				USP_API.setEqualSpacing( style, this.radio_equal_spacing_.Checked);
+			}
+			return base.apply();
+		}
+		
 		public override void updateDependencies()
 		{
 			UiUserControl.DisableEventScope disable_event_scope = new UiUserControl.DisableEventScope( this);

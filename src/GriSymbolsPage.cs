@@ -31,6 +31,30 @@ namespace USP_NS
 		{
 		}
 
+		/// <summary>
+		/// Loads the marker size and colour from the gridding style.
+		/// </summary>
+		public unsafe override void resetStyle()
+		{
+			GriddingStyle* style = getStyleEx();
+			if(style != null)
+			{
+				cb_marker_size_.setValue(Module1.getMarkerSize(style));
+				color_marker_color_.BackColor = System.Drawing.ColorTranslator.FromWin32((int)Module1.getMarkerColor(style));
+			}
+		}
+
+		public unsafe override bool apply()
+		{
+			GriddingStyle* style = getStyleEx(true);
+			if(style != null)
+			{
+				Module1.setMarkerSize(style, cb_marker_size_.getDouble());
+				Module1.setMarkerColor(style, (uint)System.Drawing.ColorTranslator.ToWin32(color_marker_color_.BackColor));
+			}
+			return base.apply();
+		}
+
 		public override void updateDependencies()
 		{
 			using(DisableEventScope disableEventScope = disableEvents())

@@ -1,0 +1,80 @@
+// Stand-in for the native engine functions that the gridding, simple-gridding, zone-mapping,
+// rectangle-polygon and make-model pages call on Module1: the gridding style and what it keeps,
+// the inputs a simple gridding and a zone mapping keep, the rectangle a polygon process makes and
+// the name of a new model.
+using System;
+
+internal partial class Module1
+{
+	/// <summary>The gridding style of the process; with force_create a missing style is made.</summary>
+	internal static unsafe GriddingStyle* getGriddingStyleEx(GriddingProcess* p, bool force_create) => part<GriddingStyle>(p, null, force_create);
+	internal static unsafe void gridding_process_overwrites(GriddingProcess* p, bool v) => store(p, "overwrites", v);
+
+	// settings page
+	internal static unsafe char* getGridName(GriddingStyle* s) => text(stored(s, "GridName", ""));
+	internal static unsafe void setGridName(GriddingStyle* s, string v) => store(s, "GridName", v);
+	internal static unsafe bool getAddHorizons(GriddingStyle* s) => stored(s, "AddHorizons", false);
+	internal static unsafe void setAddHorizons(GriddingStyle* s, bool v) => store(s, "AddHorizons", v);
+	internal static unsafe double getXInc(GriddingStyle* s) => stored(s, "XInc", 0.0);
+	internal static unsafe void setXInc(GriddingStyle* s, double v) => store(s, "XInc", v);
+	internal static unsafe double getYInc(GriddingStyle* s) => stored(s, "YInc", 0.0);
+	internal static unsafe void setYInc(GriddingStyle* s, double v) => store(s, "YInc", v);
+	internal static unsafe bool getIsLimited(GriddingStyle* s) => stored(s, "IsLimited", false);
+	internal static unsafe void setIsLimited(GriddingStyle* s, bool v) => store(s, "IsLimited", v);
+	internal static unsafe bool getZigZag(GriddingStyle* s) => stored(s, "ZigZag", false);
+	internal static unsafe void setZigZag(GriddingStyle* s, bool v) => store(s, "ZigZag", v);
+	internal static unsafe bool getEqualSpacing(GriddingStyle* s) => stored(s, "EqualSpacing", false);
+	internal static unsafe void setEqualSpacing(GriddingStyle* s, bool v) => store(s, "EqualSpacing", v);
+
+	// search page
+	internal static unsafe bool getUseFastSearch(GriddingStyle* s) => stored(s, "UseFastSearch", false);
+	internal static unsafe void setUseFastSearch(GriddingStyle* s, bool v) => store(s, "UseFastSearch", v);
+	internal static unsafe double getFastRadius1(GriddingStyle* s) => stored(s, "FastRadius1", 0.0);
+	internal static unsafe void setFastRadius1(GriddingStyle* s, double v) => store(s, "FastRadius1", v);
+	internal static unsafe bool getUseFastRadius2(GriddingStyle* s) => stored(s, "UseFastRadius2", false);
+	internal static unsafe void setUseFastRadius2(GriddingStyle* s, bool v) => store(s, "UseFastRadius2", v);
+	internal static unsafe double getFastRadius2(GriddingStyle* s) => stored(s, "FastRadius2", 0.0);
+	internal static unsafe void setFastRadius2(GriddingStyle* s, double v) => store(s, "FastRadius2", v);
+	internal static unsafe double getSearchAngle(GriddingStyle* s) => stored(s, "SearchAngle", 0.0);
+	internal static unsafe void setSearchAngle(GriddingStyle* s, double v) => store(s, "SearchAngle", v);
+	internal static unsafe int getMinNumber(GriddingStyle* s) => stored(s, "MinNumber", 0);
+	internal static unsafe void setMinNumber(GriddingStyle* s, int v) => store(s, "MinNumber", v);
+	internal static unsafe bool getUseVectorField(GriddingStyle* s) => stored(s, "UseVectorField", false);
+	internal static unsafe void setUseVectorField(GriddingStyle* s, bool v) => store(s, "UseVectorField", v);
+
+	// faults page
+	internal static unsafe bool getUseVisible(GriddingStyle* s) => stored(s, "UseVisible", false);
+	internal static unsafe void setUseVisible(GriddingStyle* s, bool v) => store(s, "UseVisible", v);
+	internal static unsafe bool getUseSelected(GriddingStyle* s) => stored(s, "UseSelected", false);
+	internal static unsafe void setUseSelected(GriddingStyle* s, bool v) => store(s, "UseSelected", v);
+	internal static unsafe bool getUseAllFaults(GriddingStyle* s) => stored(s, "UseAllFaults", false);
+	internal static unsafe void setUseAllFaults(GriddingStyle* s, bool v) => store(s, "UseAllFaults", v);
+	internal static unsafe bool getUseAllTrends(GriddingStyle* s) => stored(s, "UseAllTrends", false);
+	internal static unsafe void setUseAllTrends(GriddingStyle* s, bool v) => store(s, "UseAllTrends", v);
+
+	// symbols page
+	internal static unsafe double getMarkerSize(GriddingStyle* s) => stored(s, "MarkerSize", 0.0);
+	internal static unsafe void setMarkerSize(GriddingStyle* s, double v) => store(s, "MarkerSize", v);
+	internal static unsafe uint getMarkerColor(GriddingStyle* s) => stored(s, "MarkerColor", 0u);
+	internal static unsafe void setMarkerColor(GriddingStyle* s, uint v) => store(s, "MarkerColor", v);
+
+	// expert page
+	internal static unsafe bool getUseBoundary(GriddingStyle* s) => stored(s, "UseBoundary", false);
+	internal static unsafe void setUseBoundary(GriddingStyle* s, bool v) => store(s, "UseBoundary", v);
+	internal static unsafe double getEdgeGrowWidth(GriddingStyle* s) => stored(s, "EdgeGrowWidth", 0.0);
+	internal static unsafe void setEdgeGrowWidth(GriddingStyle* s, double v) => store(s, "EdgeGrowWidth", v);
+	internal static unsafe double getEdgeLockedWidth(GriddingStyle* s) => stored(s, "EdgeLockedWidth", 0.0);
+	internal static unsafe void setEdgeLockedWidth(GriddingStyle* s, double v) => store(s, "EdgeLockedWidth", v);
+	internal static unsafe bool getSmoothFaults(GriddingStyle* s) => stored(s, "SmoothFaults", false);
+	internal static unsafe void setSmoothFaults(GriddingStyle* s, bool v) => store(s, "SmoothFaults", v);
+	internal static unsafe bool getSmoothGridLines(GriddingStyle* s) => stored(s, "SmoothGridLines", false);
+	internal static unsafe void setSmoothGridLines(GriddingStyle* s, bool v) => store(s, "SmoothGridLines", v);
+	internal static unsafe bool getUseLineBarrier(GriddingStyle* s) => stored(s, "UseLineBarrier", false);
+	internal static unsafe void setUseLineBarrier(GriddingStyle* s, bool v) => store(s, "UseLineBarrier", v);
+	internal static unsafe bool getUseCellBarrier(GriddingStyle* s) => stored(s, "UseCellBarrier", false);
+	internal static unsafe void setUseCellBarrier(GriddingStyle* s, bool v) => store(s, "UseCellBarrier", v);
+	internal static unsafe bool getAngleSpecified(GriddingStyle* s) => stored(s, "AngleSpecified", false);
+	internal static unsafe void setAngleSpecified(GriddingStyle* s, bool v) => store(s, "AngleSpecified", v);
+	internal static unsafe double getGridAngle(GriddingStyle* s) => stored(s, "GridAngle", 0.0);
+	internal static unsafe void setGridAngle(GriddingStyle* s, double v) => store(s, "GridAngle", v);
+}
