@@ -345,8 +345,30 @@ namespace USP_NS
         #endregion // Construction / destruction / creation
 
         #region Dialog operations
-        public override bool apply()
+        /// <summary>
+        /// The polygon-editing style of the process, which keeps the rectangle's values; null
+        /// without a polygon process.
+        /// </summary>
+        unsafe protected EditPolygonsStyle* getStyle()
         {
+            NamedSubject* subject = (NamedSubject*)getSubject();
+            EditPolygonsProcess* process = Module1.exq(subject == null ? null : (Identifyable*)((byte*)subject + 4));
+            return process == null ? null : Module1.eyc(process);
+        }
+
+        unsafe public override bool apply()
+        {
+            EditPolygonsStyle* style = getStyle();
+            if ( style != null )
+            {
+                Module1.setRectName( style, ed_new_rect_name_.Text );
+                Module1.setRectXOrigin( style, ed_x_origin_.getDouble() );
+                Module1.setRectYOrigin( style, ed_y_origin_.getDouble() );
+                Module1.setRectXWidth( style, ed_x_width_.getDouble() );
+                Module1.setRectYWidth( style, ed_y_width_.getDouble() );
+                Module1.setRectZ( style, ed_z_value_.getDouble() );
+                Module1.setRectRotation( style, ed_rotation_angle_.getDouble() );
+            }
             return base.apply();
         }
 
@@ -355,23 +377,40 @@ namespace USP_NS
             return base.isValid();
         }
 
-        public override void reset()
+        /// <summary>
+        /// Shows the rectangle the process keeps; one that has none keeps the defaults set in
+        /// onInitialize.
+        /// </summary>
+        unsafe public override void reset()
         {
             using ( new DisableEventScope( this ) )
             {
                 base.reset();
+                EditPolygonsStyle* style = getStyle();
+                if ( style != null && Module1.hasRect( style ) )
+                {
+                    ed_new_rect_name_.Text = new string( Module1.getRectName( style ) );
+                    ed_x_origin_.setValue( Module1.getRectXOrigin( style ) );
+                    ed_y_origin_.setValue( Module1.getRectYOrigin( style ) );
+                    ed_x_width_.setValue( Module1.getRectXWidth( style ) );
+                    ed_y_width_.setValue( Module1.getRectYWidth( style ) );
+                    ed_z_value_.setValue( Module1.getRectZ( style ) );
+                    ed_rotation_angle_.setValue( Module1.getRectRotation( style ) );
+                }
             }
         }
 
         /// <summary>
-        /// Creates the rectangle: the dialog applies the page's values and runs its process.
+        /// Creates the rectangle: the dialog applies the page's values and runs its process, then
+        /// the rectangle polygon is made from the values the page applied.
         /// </summary>
-        protected void execute( object sender, System.EventArgs e )
+        unsafe protected void execute( object sender, System.EventArgs e )
         {
             UiBaseDialogs_NS.UiSettingsDialog dialog = getDialog();
-            if ( dialog != null )
+            if ( dialog != null && dialog.run() )
             {
-                dialog.run();
+                NamedSubject* subject = (NamedSubject*)getSubject();
+                Module1.createRectPolygon( Module1.exq( subject == null ? null : (Identifyable*)((byte*)subject + 4) ) );
             }
         }
 

@@ -43,4 +43,51 @@ public unsafe class GriddingRoundTripTests
             Assert.Equal(3, Page<GriExpertPage>(d).ed_edge_grow_width_.getDouble());
         }
     }
+
+    [Fact]
+    public void ModelKeepsTheTypedNameAndNewModelIsTheDefault()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mmo-rt");
+        using (var d = Open("MMO_OPERATIONS_LABEL", p))
+        {
+            Assert.Equal("New model", Page<MmoExecutePage>(d).ed_name_.Text);
+            Page<MmoExecutePage>(d).ed_name_.Text = "Model A";
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MMO_OPERATIONS_LABEL", p))
+            Assert.Equal("Model A", Page<MmoExecutePage>(d).ed_name_.Text);
+    }
+
+    [Fact]
+    public void RectangleCreateMakesTheTurnedPolygonAndThePageKeepsItsValues()
+    {
+        EditPolygonsProcess* p = Engine.subject<EditPolygonsProcess>("epo-rt");
+        using (var d = Open("EPO_RECT_OPERATIONS_LABEL", p))
+        {
+            EpoCreateNewRectPage page = Page<EpoCreateNewRectPage>(d);
+            Assert.Equal(100, page.ed_x_width_.getDouble());
+            page.ed_new_rect_name_.Text = "Rect 1";
+            page.ed_x_origin_.Text = "1000";
+            page.ed_y_origin_.Text = "2000";
+            page.ed_x_width_.Text = "500";
+            page.ed_y_width_.Text = "250";
+            page.ed_z_value_.Text = "-1500";
+            page.ed_rotation_angle_.Text = "90";
+            Page<EpoProcessPage>(d).ed_epp_cut_angle_.Text = "15";
+            Click(page.btn_execute_);
+        }
+        PolygonsSubject* rect = (PolygonsSubject*)Engine.objectsOf(typeof(PolygonsSubject)).Last();
+        Assert.Equal("Rect 1", new string(Module1.getName((NamedSubject*)rect)));
+        // 500 along x turned by 90 degrees runs along y; 250 along y then runs to -x.
+        Assert.Equal(new[] { 1000.0, 2000.0, 1000.0, 2500.0, 750.0, 2500.0 },
+            new[] { rect->x_[0], rect->y_[0], rect->x_[1], rect->y_[1], rect->x_[2], rect->y_[2] }.Select(v => Math.Round(v, 6)));
+        Assert.Equal(-1500, rect->z_[3]);
+        using (var d = Open("EPO_RECT_OPERATIONS_LABEL", p))
+        {
+            EpoCreateNewRectPage page = Page<EpoCreateNewRectPage>(d);
+            Assert.Equal("Rect 1", page.ed_new_rect_name_.Text);
+            Assert.Equal(new[] { 1000.0, 2000, 500, 250, -1500, 90 }, new[] { page.ed_x_origin_, page.ed_y_origin_, page.ed_x_width_, page.ed_y_width_, page.ed_z_value_, page.ed_rotation_angle_ }.Select(e => e.getDouble()));
+            Assert.Equal(15, Page<EpoProcessPage>(d).ed_epp_cut_angle_.getDouble());
+        }
+    }
 }

@@ -78,3 +78,51 @@ internal partial class Module1
 	internal static unsafe double getGridAngle(GriddingStyle* s) => stored(s, "GridAngle", 0.0);
 	internal static unsafe void setGridAngle(GriddingStyle* s, double v) => store(s, "GridAngle", v);
 }
+
+internal partial class Module1
+{
+	/// <summary>The name the make-model process gives its new model ("" until one is set).</summary>
+	internal static unsafe char* getModelName(ProcessSubject* p) => text(stored(p, "ModelName", ""));
+	internal static unsafe void setModelName(ProcessSubject* p, string v) => store(p, "ModelName", v);
+}
+
+internal partial class Module1
+{
+	// The rectangle the polygon process makes: corner, size, z and rotation (degrees).
+	internal static unsafe bool hasRect(EditPolygonsStyle* s) => stored(s, "rect", false);
+	internal static unsafe char* getRectName(EditPolygonsStyle* s) => text(stored(s, "rect_name", ""));
+	internal static unsafe void setRectName(EditPolygonsStyle* s, string v) { store(s, "rect_name", v); store(s, "rect", true); }
+	internal static unsafe double getRectXOrigin(EditPolygonsStyle* s) => stored(s, "rect_x", 0.0);
+	internal static unsafe void setRectXOrigin(EditPolygonsStyle* s, double v) { store(s, "rect_x", v); store(s, "rect", true); }
+	internal static unsafe double getRectYOrigin(EditPolygonsStyle* s) => stored(s, "rect_y", 0.0);
+	internal static unsafe void setRectYOrigin(EditPolygonsStyle* s, double v) { store(s, "rect_y", v); store(s, "rect", true); }
+	internal static unsafe double getRectXWidth(EditPolygonsStyle* s) => stored(s, "rect_dx", 0.0);
+	internal static unsafe void setRectXWidth(EditPolygonsStyle* s, double v) { store(s, "rect_dx", v); store(s, "rect", true); }
+	internal static unsafe double getRectYWidth(EditPolygonsStyle* s) => stored(s, "rect_dy", 0.0);
+	internal static unsafe void setRectYWidth(EditPolygonsStyle* s, double v) { store(s, "rect_dy", v); store(s, "rect", true); }
+	internal static unsafe double getRectZ(EditPolygonsStyle* s) => stored(s, "rect_z", 0.0);
+	internal static unsafe void setRectZ(EditPolygonsStyle* s, double v) { store(s, "rect_z", v); store(s, "rect", true); }
+	internal static unsafe double getRectRotation(EditPolygonsStyle* s) => stored(s, "rect_angle", 0.0);
+	internal static unsafe void setRectRotation(EditPolygonsStyle* s, double v) { store(s, "rect_angle", v); store(s, "rect", true); }
+
+	/// <summary>
+	/// Makes the polygon subject of the rectangle the process's style holds: corners from the
+	/// origin along its sides, turned counter-clockwise by the rotation about the origin, all at z.
+	/// </summary>
+	internal static unsafe PolygonsSubject* createRectPolygon(EditPolygonsProcess* p)
+	{
+		EditPolygonsStyle* s = p == null ? null : eyc(p);
+		if (s == null) return null;
+		PolygonsSubject* poly = Engine.subject<PolygonsSubject>(new string(getRectName(s)));
+		double a = getRectRotation(s) * Math.PI / 180, c = Math.Cos(a), sn = Math.Sin(a);
+		double[] u = { 0, getRectXWidth(s), getRectXWidth(s), 0 }, v = { 0, 0, getRectYWidth(s), getRectYWidth(s) };
+		poly->count_ = 4;
+		for (int i = 0; i < 4; i++)
+		{
+			poly->x_[i] = getRectXOrigin(s) + u[i] * c - v[i] * sn;
+			poly->y_[i] = getRectYOrigin(s) + u[i] * sn + v[i] * c;
+			poly->z_[i] = getRectZ(s);
+		}
+		return poly;
+	}
+}
