@@ -60,6 +60,83 @@ namespace USP_NS
     }
 
 
+    /// <summary>
+    /// The gridding style of the page's process; with force_create a missing style is made.
+    /// </summary>
+    unsafe protected Identifyable* getStyleEx(bool force_create)
+    {
+      SgrExecutePage page = getPage() as SgrExecutePage;
+      return page == null ? null : page.getStyleEx(force_create);
+    }
+
+
+    public override void onInitialize()
+    {
+      using (DisableEventScope scope = new DisableEventScope(this))
+      {
+        base.onInitialize();
+        fillTypeCB();
+        fillLimitCB(cb_top_limit_);
+        fillLimitCB(cb_base_limit_);
+      }
+    }
+
+
+    /// <summary>
+    /// Loads the input the process keeps: the horizons with their types, or the skeleton's
+    /// limits.
+    /// </summary>
+    unsafe public override void reset()
+    {
+      using (DisableEventScope scope = new DisableEventScope(this))
+      {
+        base.reset();
+        Identifyable* style = getStyleEx(false);
+        if (style == null)
+          return;
+        radio_use_skeleton_.Checked = Module1.getUseSkeleton(style);
+        radio_use_horizons_.Checked = !Module1.getUseSkeleton(style);
+        list_surface_list_.Items.Clear();
+        for (int i = 0; i < Module1.getNoHorizons(style); i++)
+        {
+          NamedSubject* surface = Module1.getHorizonAt(style, i);
+          list_surface_list_.Items.Add(new UiListEntry { Text = new string(Module1.getName(surface)), Subject = surface });
+          setHorizonTypeAt(i, Module1.getHorizonTypeAt(style, i));
+        }
+        cb_top_limit_.setValue(Module1.getTopLimitType(style));
+        cb_base_limit_.setValue(Module1.getBaseLimitType(style));
+        ed_top_.setValue(Module1.getTopLimit(style));
+        ed_base_.setValue(Module1.getBaseLimit(style));
+        drop_top_.setSubject(Module1.getTopSurface(style));
+        drop_base_.setSubject(Module1.getBaseSurface(style));
+      }
+    }
+
+
+    /// <summary>
+    /// Writes the input to the gridding style: the horizons in list order with their types and
+    /// the skeleton's limits.
+    /// </summary>
+    unsafe public override bool apply()
+    {
+      Identifyable* style = getStyleEx(true);
+      if (style != null)
+      {
+        Module1.setUseSkeleton(style, radio_use_skeleton_.Checked);
+        Module1.clearHorizons(style);
+        for (int i = 0; i < list_surface_list_.Items.Count; i++)
+          Module1.addHorizon(style, (NamedSubject*)((UiListEntry)list_surface_list_.Items[i]).Subject, (geoEnums.HorizonType)list_surface_list_.getList().getEnumAt(i));
+        Module1.setTopLimitType(style, (mathEnums.InputType)cb_top_limit_.getInt());
+        Module1.setBaseLimitType(style, (mathEnums.InputType)cb_base_limit_.getInt());
+        Module1.setTopLimit(style, ed_top_.getDouble());
+        Module1.setBaseLimit(style, ed_base_.getDouble());
+        Module1.setTopSurface(style, drop_top_.getSubject());
+        Module1.setBaseSurface(style, drop_base_.getSubject());
+      }
+      return base.apply();
+    }
+
+
     // event handling
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool handleInternalEvents([MarshalAs(UnmanagedType.U1)] bool subscribe)

@@ -94,9 +94,43 @@ namespace USP_NS
             // Style is reset only when a pillar grid subject exists for the overwrite choice.
             resetStyle(getStyleEx());
           }
+          // The new grid's name and boundary are those the process keeps.
+          Identifyable* style = getStyleEx();
+          if (style != null)
+          {
+            ed_name_.Text = new string(Module1.getGridName(style));
+            drop_drop_boundary_.setSubject(Module1.getBoundary(style));
+          }
         }
       }
       finally { scope.Dispose(); }
+    }
+
+
+    /// <summary>
+    /// Any invalid tab makes the whole page invalid.
+    /// </summary>
+    public override bool isValid()
+    {
+      if (!tabs_.isValid())
+        return false;
+      return base.isValid();
+    }
+
+
+    /// <summary>
+    /// Stores the new grid's name and boundary in the gridding style, then the tabs apply their
+    /// input.
+    /// </summary>
+    unsafe public override bool apply()
+    {
+      Identifyable* style = getStyleEx(true);
+      if (style != null)
+      {
+        Module1.setGridName(style, ed_name_.Text);
+        Module1.setBoundary(style, drop_drop_boundary_.getSubject());
+      }
+      return tabs_.apply() && base.apply();
     }
 
 

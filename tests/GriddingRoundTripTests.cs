@@ -90,4 +90,38 @@ public unsafe class GriddingRoundTripTests
             Assert.Equal(15, Page<EpoProcessPage>(d).ed_epp_cut_angle_.getDouble());
         }
     }
+
+    [Fact]
+    public void SimpleGriddingKeepsItsHorizonsTheirTypesTheNameAndTheLimits()
+    {
+        SimpleGriddingProcess* p = Engine.subject<SimpleGriddingProcess>("sgr-rt");
+        SurfaceSubject* top = Engine.subject<SurfaceSubject>("Top Reservoir"), bottom = Engine.subject<SurfaceSubject>("Base Reservoir");
+        using (var d = Open("SGR_OPERATIONS_LABEL", p))
+        {
+            SgrExecutePage page = Page<SgrExecutePage>(d);
+            SgrExecuteInputPart part = Find<SgrExecuteInputPart>(page);
+            Assert.Equal(4, part.cb_horizon_type_.getNoItems());
+            Assert.Equal(2, part.cb_top_limit_.getNoItems());
+            foreach (IntPtr s in new[] { (IntPtr)top, (IntPtr)bottom })
+            {
+                UiDropSite.selection_ = (NamedSubject*)s;
+                Click(part.btn_row_append_);
+            }
+            UiDropSite.selection_ = null;
+            part.list_surface_list_.setSelected(1);
+            part.cb_horizon_type_.setValue(geoEnums.HorizonType.PIN);
+            part.ed_top_.Text = "1500";
+            page.ed_name_.Text = "Grid A";
+            Assert.True(d.apply());
+        }
+        using (var d = Open("SGR_OPERATIONS_LABEL", p))
+        {
+            SgrExecutePage page = Page<SgrExecutePage>(d);
+            SgrExecuteInputPart part = Find<SgrExecuteInputPart>(page);
+            Assert.Equal("Grid A", page.ed_name_.Text);
+            Assert.Equal(new[] { (IntPtr)top, (IntPtr)bottom }, part.list_surface_list_.Items.Cast<UiListEntry>().Select(e => (IntPtr)e.Subject));
+            Assert.Equal((uint)geoEnums.HorizonType.PIN, part.list_surface_list_.getList().getEnumAt(1));
+            Assert.Equal(1500, part.ed_top_.getDouble());
+        }
+    }
 }

@@ -126,3 +126,34 @@ internal partial class Module1
 		return poly;
 	}
 }
+
+internal partial class Module1
+{
+	// What a simple gridding process keeps on its gridding style (getSimpleGriddingStyleEx): the
+	// new grid's name and boundary, and its input: horizons with their types, or a skeleton
+	// between a top and a base limit (a constant or a surface).
+	internal static unsafe char* getGridName(Identifyable* s) => text(stored(s, "GridName", ""));
+	internal static unsafe void setGridName(Identifyable* s, string v) => store(s, "GridName", v);
+	internal static unsafe NamedSubject* getBoundary(Identifyable* s) => (NamedSubject*)stored(s, "Boundary", 0L);
+	internal static unsafe void setBoundary(Identifyable* s, NamedSubject* v) => store(s, "Boundary", (long)v);
+	internal static unsafe bool getUseSkeleton(Identifyable* s) => stored(s, "UseSkeleton", false);
+	internal static unsafe void setUseSkeleton(Identifyable* s, bool v) => store(s, "UseSkeleton", v);
+	internal static unsafe mathEnums.InputType getTopLimitType(Identifyable* s) => stored(s, "TopLimitType", mathEnums.InputType.CONSTANT);
+	internal static unsafe void setTopLimitType(Identifyable* s, mathEnums.InputType v) => store(s, "TopLimitType", v);
+	internal static unsafe mathEnums.InputType getBaseLimitType(Identifyable* s) => stored(s, "BaseLimitType", mathEnums.InputType.CONSTANT);
+	internal static unsafe void setBaseLimitType(Identifyable* s, mathEnums.InputType v) => store(s, "BaseLimitType", v);
+	internal static unsafe double getTopLimit(Identifyable* s) => stored(s, "TopLimit", 0.0);
+	internal static unsafe void setTopLimit(Identifyable* s, double v) => store(s, "TopLimit", v);
+	internal static unsafe double getBaseLimit(Identifyable* s) => stored(s, "BaseLimit", 0.0);
+	internal static unsafe void setBaseLimit(Identifyable* s, double v) => store(s, "BaseLimit", v);
+	internal static unsafe NamedSubject* getTopSurface(Identifyable* s) => (NamedSubject*)stored(s, "TopSurface", 0L);
+	internal static unsafe void setTopSurface(Identifyable* s, NamedSubject* v) => store(s, "TopSurface", (long)v);
+	internal static unsafe NamedSubject* getBaseSurface(Identifyable* s) => (NamedSubject*)stored(s, "BaseSurface", 0L);
+	internal static unsafe void setBaseSurface(Identifyable* s, NamedSubject* v) => store(s, "BaseSurface", (long)v);
+	static unsafe System.Collections.Generic.List<(long, geoEnums.HorizonType)> horizons(Identifyable* s) => stored<System.Collections.Generic.List<(long, geoEnums.HorizonType)>>(s, "Horizons") ?? new System.Collections.Generic.List<(long, geoEnums.HorizonType)>();
+	internal static unsafe int getNoHorizons(Identifyable* s) => horizons(s).Count;
+	internal static unsafe NamedSubject* getHorizonAt(Identifyable* s, int i) => (NamedSubject*)horizons(s)[i].Item1;
+	internal static unsafe geoEnums.HorizonType getHorizonTypeAt(Identifyable* s, int i) => horizons(s)[i].Item2;
+	internal static unsafe void clearHorizons(Identifyable* s) => store(s, "Horizons", new System.Collections.Generic.List<(long, geoEnums.HorizonType)>());
+	internal static unsafe void addHorizon(Identifyable* s, NamedSubject* h, geoEnums.HorizonType t) { var l = horizons(s); l.Add(((long)h, t)); store(s, "Horizons", l); }
+}
