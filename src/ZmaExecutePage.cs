@@ -227,7 +227,58 @@ namespace USP_NS
 				base.onInitialize();
 				this.tbl_table_coarse_.canDeleteRows(false);
 				this.tbl_table_fine_.canDeleteRows(false);
+				this.makeMapHeader();
+				this.makeFineZonesHeader();
 			}
+		}
+
+		/// <summary>
+		/// Shows the grids, the algorithm and the mapping the process keeps, and the zones of the
+		/// fine grid.
+		/// </summary>
+		public unsafe override void reset()
+		{
+			using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+			{
+				base.reset();
+				ZoneMappingStyle* style = Module1.getZoneMappingStyleEx(base.getProcess(), false);
+				if (style == null)
+					return;
+				PillarGridSubject* fine = Module1.getFineGrid(style);
+				PillarGridSubject* coarse = Module1.getCoarseGrid(style);
+				this.drop_drop_grid_fine_.setSubject((NamedSubject*)fine);
+				this.drop_drop_grid_coarse_.setSubject((NamedSubject*)coarse);
+				this.radio_by_history_.Checked = Module1.getAlgorithm(style) == ZoneMappingStyle.ZoneMappingAlgorithm.ByHistory;
+				this.radio_by_geometry_.Checked = Module1.getAlgorithm(style) == ZoneMappingStyle.ZoneMappingAlgorithm.ByGeometry;
+				this.radio_by_horizon_names_.Checked = Module1.getAlgorithm(style) == ZoneMappingStyle.ZoneMappingAlgorithm.ByHorizonNames;
+				this.resetMapZones(coarse, Module1.ghf(style), Module1.hlq(style));
+				this.tbl_table_fine_.setNoRows(0);
+				ZoneFolder* folder = fine == null ? null : fine->getZoneFolder();
+				for (int i = 1; folder != null && i <= folder->count_; i++)
+					this.insertFineZonesZone(i, folder->getZone(i - 1));
+			}
+		}
+
+		/// <summary>
+		/// Keeps the grids and the algorithm in the style; applyStyle writes the mapping.
+		/// </summary>
+		public unsafe override bool apply()
+		{
+			ZoneMappingStyle* style = Module1.getZoneMappingStyleEx(base.getProcess(), true);
+			if (style != null)
+			{
+				PillarGridSubject* fine = Module1.getPillarGridSubject(this.drop_drop_grid_fine_.getSubject());
+				Module1.setFineGrid(style, fine);
+				Module1.setCoarseGrid(style, Module1.getPillarGridSubject(this.drop_drop_grid_coarse_.getSubject()));
+				if (this.radio_by_history_.Checked)
+					Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHistory);
+				else if (this.radio_by_geometry_.Checked)
+					Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByGeometry);
+				else if (this.radio_by_horizon_names_.Checked)
+					Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHorizonNames);
+				this.applyStyle(fine, style);
+			}
+			return base.apply();
 		}
 
 		public override void updateDependencies()

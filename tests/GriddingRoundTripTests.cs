@@ -124,4 +124,36 @@ public unsafe class GriddingRoundTripTests
             Assert.Equal(1500, part.ed_top_.getDouble());
         }
     }
+
+    [Fact]
+    public void ZoneMappingKeepsItsGridsAndTheEditedMappingAndShowsTheFineZones()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("zma-rt");
+        PillarGridSubject* fine = Engine.subject<PillarGridSubject>("fine"), coarse = Engine.subject<PillarGridSubject>("coarse");
+        fine->grid_.grid.nk = 7;
+        coarse->grid_.grid.nk = 4;
+        fine->upscaled_grid_ = (int)coarse;
+        fine->getZoneFolder()->count_ = 2;
+        Module1.rename(&fine->getZoneFolder()->getZone(1)->identifyable_, "Lower");
+        using (var d = Open("ZMA_OPERATIONS_LABEL", p))
+        {
+            ZmaExecutePage page = Page<ZmaExecutePage>(d);
+            page.drop_drop_grid_fine_.setSubject((NamedSubject*)fine);
+            page.drop_drop_grid_coarse_.setSubject((NamedSubject*)coarse);
+            Click(page.btn_generate_);
+            Assert.Equal(3, page.tbl_table_coarse_.getNoRows());
+            page.tbl_table_coarse_.setInt(2, 3, 4);
+            page.tbl_table_coarse_.setInt(2, 4, 5);
+            Assert.True(d.apply());
+        }
+        using (var d = Open("ZMA_OPERATIONS_LABEL", p))
+        {
+            ZmaExecutePage page = Page<ZmaExecutePage>(d);
+            Assert.True(page.drop_drop_grid_coarse_.getSubject() == (NamedSubject*)coarse);
+            Assert.Equal(3, page.tbl_table_coarse_.getNoRows());
+            Assert.Equal(new[] { 4, 5, 3 }, new[] { page.tbl_table_coarse_.getInt(2, 3), page.tbl_table_coarse_.getInt(2, 4), page.tbl_table_coarse_.getInt(3, 3) });
+            Assert.Equal(2, page.tbl_table_fine_.getNoRows());
+            Assert.Equal("Lower", page.tbl_table_fine_.getString(2, 1));
+        }
+    }
 }

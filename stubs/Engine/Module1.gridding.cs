@@ -157,3 +157,13 @@ internal partial class Module1
 	internal static unsafe void clearHorizons(Identifyable* s) => store(s, "Horizons", new System.Collections.Generic.List<(long, geoEnums.HorizonType)>());
 	internal static unsafe void addHorizon(Identifyable* s, NamedSubject* h, geoEnums.HorizonType t) { var l = horizons(s); l.Add(((long)h, t)); store(s, "Horizons", l); }
 }
+
+internal partial class Module1
+{
+	// The grids a zone mapping maps between, kept on its style, and the mapping algorithm chosen.
+	internal static unsafe PillarGridSubject* getFineGrid(ZoneMappingStyle* s) => (PillarGridSubject*)stored(s, "FineGrid", 0L);
+	internal static unsafe void setFineGrid(ZoneMappingStyle* s, PillarGridSubject* g) => store(s, "FineGrid", (long)g);
+	internal static unsafe PillarGridSubject* getCoarseGrid(ZoneMappingStyle* s) => (PillarGridSubject*)stored(s, "CoarseGrid", 0L);
+	internal static unsafe void setCoarseGrid(ZoneMappingStyle* s, PillarGridSubject* g) => store(s, "CoarseGrid", (long)g);
+	internal static unsafe ZoneMappingStyle.ZoneMappingAlgorithm getAlgorithm(ZoneMappingStyle* s) => s == null ? default : s->algorithm_;
+}
