@@ -156,4 +156,48 @@ public unsafe class GriddingRoundTripTests
             Assert.Equal("Lower", page.tbl_table_fine_.getString(2, 1));
         }
     }
+
+    [Fact]
+    public void HorizonFaultsListTheGridsFaultsAndKeepTheSelectedFaultsSettings()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mho-faults");
+        FaultFolder* folder = Module1.getFaultFolder(Module1.efy(Module1.getModelProcess(p)));
+        folder->kids_.push_back((int)Engine.subject<NamedSubject>("F1"));
+        folder->kids_.push_back((int)Engine.subject<NamedSubject>("F2"));
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            MhoFaultsPage page = Page<MhoFaultsPage>(d);
+            Assert.Equal(new[] { "F1", "F2" }, page.tree_tree_.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            page.tree_tree_.setSelectedAt((UiTreeItem)page.tree_tree_.Nodes[1], true);
+            Click(page.chk_growth_);
+            page.ed_front_.Text = "250";
+            page.ed_back_.Text = "125";
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            MhoFaultsPage page = Page<MhoFaultsPage>(d);
+            Assert.False(page.chk_growth_.Checked);   // the default settings, untouched
+            page.tree_tree_.setSelectedAt((UiTreeItem)page.tree_tree_.Nodes[1], true);
+            Assert.True(page.chk_growth_.Checked);
+            Assert.Equal(new[] { 250.0, 125 }, new[] { page.ed_front_.getDouble(), page.ed_back_.getDouble() });
+        }
+    }
+
+    [Fact]
+    public void HorizonPreSmoothingOpensWithMinimumCurvatureAndIsKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mho-smooth");
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            MhoSettingsPage page = Page<MhoSettingsPage>(d);
+            Assert.False(page.chk_use_pre_smoothing_.Enabled);
+            Click(page.radio_interp_min_curv_);
+            Assert.True(page.chk_use_pre_smoothing_.Enabled);
+            Click(page.chk_use_pre_smoothing_);
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+            Assert.True(Page<MhoSettingsPage>(d).chk_use_pre_smoothing_.Checked);
+    }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the native engine's styles of the gridding, simple-gridding, zone-mapping and
-// make-model processes: the settings their pages keep (kept per style by Module1.gridding.cs).
+// Stand-in for the native engine's style of the gridding process (the settings its pages keep, kept
+// per style by Module1.gridding.cs) and the polygon the rectangle tool makes.
 using System;
 
 /// <summary>Settings of a gridding process (increments, search, faults, symbols, expert choices).</summary>

@@ -1,6 +1,7 @@
-// Stand-in for the native engine functions that the gridding, simple-gridding, zone-mapping,
-// rectangle-polygon and make-model pages call on Module1: the gridding style and what it keeps,
-// the inputs a simple gridding and a zone mapping keep, the rectangle a polygon process makes and
+// Stand-in for the native engine functions that the gridding, make-horizons faults, simple-gridding,
+// zone-mapping, rectangle-polygon and make-model pages call on Module1: the gridding style and what it
+// keeps, the settings of each fault, the inputs a simple gridding and a zone mapping keep, the
+// rectangle a polygon process makes and the name of a new model.
 // the name of a new model.
 using System;
 
@@ -166,4 +167,38 @@ internal partial class Module1
 	internal static unsafe PillarGridSubject* getCoarseGrid(ZoneMappingStyle* s) => (PillarGridSubject*)stored(s, "CoarseGrid", 0L);
 	internal static unsafe void setCoarseGrid(ZoneMappingStyle* s, PillarGridSubject* g) => store(s, "CoarseGrid", (long)g);
 	internal static unsafe ZoneMappingStyle.ZoneMappingAlgorithm getAlgorithm(ZoneMappingStyle* s) => s == null ? default : s->algorithm_;
+}
+
+internal partial class Module1
+{
+	/// <summary>The settings of one fault in a make-horizons style (fault null: the default ones).</summary>
+	internal static unsafe FaultStyle* getFaultStyle(MakeHorizonsStyle* s, NamedSubject* fault, bool create) => part<FaultStyle>(s, "fault" + (long)fault, create);
+	internal static unsafe bool getUseDefault(FaultStyle* s) => stored(s, "UseDefault", false);
+	internal static unsafe void setUseDefault(FaultStyle* s, bool v) => store(s, "UseDefault", v);
+	internal static unsafe bool getGrowth(FaultStyle* s) => stored(s, "Growth", false);
+	internal static unsafe void setGrowth(FaultStyle* s, bool v) => store(s, "Growth", v);
+	internal static unsafe bool getUseFrontBack(FaultStyle* s) => stored(s, "UseFrontBack", false);
+	internal static unsafe void setUseFrontBack(FaultStyle* s, bool v) => store(s, "UseFrontBack", v);
+	internal static unsafe double getFront(FaultStyle* s) => stored(s, "Front", 0.0);
+	internal static unsafe void setFront(FaultStyle* s, double v) => store(s, "Front", v);
+	internal static unsafe double getBack(FaultStyle* s) => stored(s, "Back", 0.0);
+	internal static unsafe void setBack(FaultStyle* s, double v) => store(s, "Back", v);
+	internal static unsafe bool getUseSmoothTol(FaultStyle* s) => stored(s, "UseSmoothTol", false);
+	internal static unsafe void setUseSmoothTol(FaultStyle* s, bool v) => store(s, "UseSmoothTol", v);
+	internal static unsafe double getSmoothTol(FaultStyle* s) => stored(s, "SmoothTol", 0.0);
+	internal static unsafe void setSmoothTol(FaultStyle* s, double v) => store(s, "SmoothTol", v);
+	internal static unsafe bool getUseHinge(FaultStyle* s) => stored(s, "UseHinge", false);
+	internal static unsafe void setUseHinge(FaultStyle* s, bool v) => store(s, "UseHinge", v);
+	internal static unsafe bool getUseSmooth(FaultStyle* s) => stored(s, "UseSmooth", false);
+	internal static unsafe void setUseSmooth(FaultStyle* s, bool v) => store(s, "UseSmooth", v);
+	internal static unsafe int getSmoothN(FaultStyle* s) => stored(s, "SmoothN", 0);
+	internal static unsafe void setSmoothN(FaultStyle* s, int v) => store(s, "SmoothN", v);
+	internal static unsafe bool getUseMin(FaultStyle* s) => stored(s, "UseMin", false);
+	internal static unsafe void setUseMin(FaultStyle* s, bool v) => store(s, "UseMin", v);
+	internal static unsafe double getMin(FaultStyle* s) => stored(s, "Min", 0.0);
+	internal static unsafe void setMin(FaultStyle* s, double v) => store(s, "Min", v);
+	internal static unsafe bool getUseMax(FaultStyle* s) => stored(s, "UseMax", false);
+	internal static unsafe void setUseMax(FaultStyle* s, bool v) => store(s, "UseMax", v);
+	internal static unsafe double getMax(FaultStyle* s) => stored(s, "Max", 0.0);
+	internal static unsafe void setMax(FaultStyle* s, double v) => store(s, "Max", v);
 }
