@@ -2,7 +2,6 @@
 // zone-mapping, rectangle-polygon and make-model pages call on Module1: the gridding style and what it
 // keeps, the settings of each fault, the inputs a simple gridding and a zone mapping keep, the
 // rectangle a polygon process makes and the name of a new model.
-// the name of a new model.
 using System;
 
 internal partial class Module1
