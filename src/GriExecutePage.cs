@@ -75,6 +75,9 @@ namespace USP_NS
 
             can_do_pass2_ = false;
 
+            // The page owns its signal device; dispose_ releases it.
+            unsafe { signal_device_ = signalDev_create((GriddingProcess*)getProcess()); }
+
          }
       }
       public override void reset()

@@ -23,10 +23,16 @@ public unsafe class GriddingRoundTripTests
     public void GriddingKeepsWhatEachPageEntered()
     {
         GriddingProcess* p = Engine.subject<GriddingProcess>("gri-rt");
+        RegRotGrid3* grid = &Module1.get_sel_model((ModelProcess*)p)->getPillarGridSubject()->grid_.grid;
+        grid->nk = 3;
+        grid->di = grid->dj = 50;
         using (var d = Open("GRI_OPERATIONS_LABEL", p))
         {
+            Assert.True(Page<GriExecutePage>(d).chk_show_grid_.Enabled);
+            Click(Page<GriExecutePage>(d).chk_show_grid_);
             Page<GriSettingsPage>(d).ed_name_.Text = "MyGrid";
             Click(Page<GriSettingsPage>(d).chk_zig_zag_);
+            Click(Page<GriSettingsPage>(d).radio_use_existing_);
             Page<GriMorePage>(d).ed_fast_rad1_.Text = "500";
             Click(Page<GriFaultsPage>(d).radio_use_selected_);
             Page<GriSymbolsPage>(d).cb_marker_size_.Text = "7";
@@ -35,8 +41,10 @@ public unsafe class GriddingRoundTripTests
         }
         using (var d = Open("GRI_OPERATIONS_LABEL", p))
         {
+            Assert.True(Page<GriExecutePage>(d).chk_show_grid_.Checked);
             Assert.Equal("MyGrid", Page<GriSettingsPage>(d).ed_name_.Text);
             Assert.True(Page<GriSettingsPage>(d).chk_zig_zag_.Checked);
+            Assert.True(Page<GriSettingsPage>(d).radio_use_existing_.Checked && Page<GriSettingsPage>(d).useExisting());
             Assert.Equal(500, Page<GriMorePage>(d).ed_fast_rad1_.getDouble());
             Assert.True(Page<GriFaultsPage>(d).radio_use_selected_.Checked);
             Assert.Equal(7, Page<GriSymbolsPage>(d).cb_marker_size_.getDouble());

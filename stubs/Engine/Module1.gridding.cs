@@ -201,3 +201,26 @@ internal partial class Module1
 	internal static unsafe double getMax(FaultStyle* s) => stored(s, "Max", 0.0);
 	internal static unsafe void setMax(FaultStyle* s, double v) => store(s, "Max", v);
 }
+
+internal partial class Module1
+{
+	/// <summary>
+	/// The signal device of a gridding page: whether the grid of the process's model exists, its
+	/// smaller increment, and whether the views show it.
+	/// </summary>
+	internal static unsafe UiGriddingSignalDevice* signalDev_create(GriddingProcess* p)
+	{
+		var d = (UiGriddingSignalDevice*)@new((uint)sizeof(UiGriddingSignalDevice));
+		*d = default;
+		d->process_ = (int)p;
+		ModelProcess* m = p == null ? null : model(&p->identifyable_);
+		PillarGridSubject* g = m == null ? null : m->getPillarGridSubject();
+		if (g != null && g->grid_.grid.nk > 0)
+		{
+			d->grid_exists_ = 1;
+			d->min_spacing_ = Math.Min(g->grid_.grid.di, g->grid_.grid.dj);
+		}
+		d->grid_shown_ = stored(p, "grid_shown", false) ? (byte)1 : (byte)0;
+		return d;
+	}
+}

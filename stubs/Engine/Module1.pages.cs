@@ -27,8 +27,9 @@ internal partial class Module1
 	/// <summary>The fault model (key pillars) of the process's model.</summary>
 	internal static unsafe KeyPillarsSubject* key_getFaultModel(GriddingProcess* p) => p == null ? null : Engine.part<KeyPillarsSubject>(model(&p->identifyable_));
 
-	// The signal device keeps what the page shows in the views.
-	internal static unsafe void sigPan_showGridInView(UiGriddingSignalDevice* d, bool show) { if (d != null) d->grid_shown_ = show ? (byte)1 : (byte)0; }
+	// The signal device keeps what the page shows in the views; whether the grid is shown stays with
+	// the process, as the views keep it.
+	internal static unsafe void sigPan_showGridInView(UiGriddingSignalDevice* d, bool show) { if (d != null) { d->grid_shown_ = show ? (byte)1 : (byte)0; store((void*)(uint)d->process_, "grid_shown", show); } }
 	internal static unsafe void sigPan_showFaultModelInView(UiGriddingSignalDevice* d, bool show) { if (d != null) d->fault_model_shown_ = show ? (byte)1 : (byte)0; }
 	internal static unsafe bool signalDev_isGridShown(UiGriddingSignalDevice* d) => d != null && d->grid_shown_ != 0;
 	internal static unsafe bool signalDev_isGridExistsForDepth(UiGriddingSignalDevice* d) => d != null && d->grid_exists_ != 0;

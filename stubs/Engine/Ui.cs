@@ -89,7 +89,7 @@ public unsafe struct UiHitter
 public struct UiAxis { public double min_, max_, tick_; public int type_, no_ticks_; public byte log_, visible_; }
 
 /// <summary>Signal device through which the gridding page hears of process changes.</summary>
-public struct UiGriddingSignalDevice { public int vtable_, page_, signals_; public byte grid_shown_, fault_model_shown_, grid_exists_; public double min_spacing_; }
+public struct UiGriddingSignalDevice { public int vtable_, page_, signals_; public byte grid_shown_, fault_model_shown_, grid_exists_; public double min_spacing_; public int process_; }
 
 /// <summary>MFC types passed through by pointer.</summary>
 public struct CDC { public int hdc_; }
