@@ -58,11 +58,13 @@ static unsafe class Program
         var list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         foreach (var j in jobs) list.Items.Add(j.Value == null ? j.Key + "  (not built)" : j.Key);
         list.DoubleClick += (s, e) => { string key = ((string)list.SelectedItem)?.Split(' ')[0]; if (key != null && jobs[key] != null) Run(jobs[key], key); };
-        // The project's subjects; the one picked is the host's selection.
-        var project = new ListBox { Dock = DockStyle.Right, Width = 220, IntegralHeight = false };
-        ParentSubject* root = Project.project_;
+        // The project's subjects and the grid's properties; the one picked is the host's selection.
+        var project = new ListBox { Dock = DockStyle.Right, Width = 260, IntegralHeight = false };
         var kids = new List<IntPtr>();
-        for (int i = 0; i < (int)root->kids_.size(); i++) { kids.Add((IntPtr)(uint)root->kids_[i]); project.Items.Add(new string((sbyte*)(uint)((NamedSubject*)kids[i])->identifyable_.name_)); }
+        for (int i = 0; i < (int)Project.project_->kids_.size(); i++) kids.Add((IntPtr)(uint)Project.project_->kids_[i]);
+        kids.Insert(1, (IntPtr)Project.facies_);
+        kids.Insert(2, (IntPtr)Project.porosity_);
+        foreach (IntPtr k in kids) project.Items.Add(new string((sbyte*)(uint)((NamedSubject*)k)->identifyable_.name_) + "  (" + Engine.typeOf((void*)k, out _).Name + ")");
         project.SelectedIndex = 0;
         project.SelectedIndexChanged += (s, e) => UiBaseControls_NS.UiDropSite.selection_ = (NamedSubject*)kids[project.SelectedIndex];
         var main = new Form { Text = "Host: process labels, dialogs and commands; project", Width = 760, Height = 640 };
