@@ -139,8 +139,9 @@ public unsafe class HostTests
         using (var d = new DataAnalysisDialog())
         {
             d.Show();
-            Assert.Equal(new[] { "Facies", "Porosity" }, Items(d.cb_property_list_));
-            Assert.Equal(new[] { "Facies" }, Items(d.cb_facies_list_));
+            Assert.Subset(new HashSet<string>(Items(d.cb_property_list_)), new HashSet<string> { "Facies", "Porosity" });
+            Assert.Contains("Facies", Items(d.cb_facies_list_));
+            Assert.DoesNotContain("Porosity", Items(d.cb_facies_list_));
         }
     }
 

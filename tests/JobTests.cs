@@ -79,6 +79,18 @@ public unsafe class JobTests
                 Assert.True(dialog.apply());
             }
     }
+    [Fact]
+    public void VolumeCalculationRunsOnTheProcessTheHostGives()
+    {
+        var process = (ProcessSubject*)Subject(typeof(ProcessSubject), "volumes");
+        using (var dialog = new VolCalcProcessDialog())
+        {
+            dialog.setSubject((NamedSubject*)process, process);
+            dialog.Show();
+            Assert.True(dialog.run());
+        }
+        Assert.Equal(1, process->has_been_run_);
+    }
     static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
 
     public static IEnumerable<object[]> Dialogs() => new[] { "DataAnalysisDialog", "UncertaintyDialog", "WorkFlowDialog", "FindFaciesCodeDialog", "RemoveFaciesCodeDialog", "FpCalcDialog", "VolCalcProcessDialog", "PillarGriddingProcessDialog", "ConvertToPillarFaultsDialog" }.Select(d => new object[] { d });
