@@ -326,6 +326,34 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Shows the boundaries the volume calculation style limits the calculation to.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            VolCalcStyle* style = getVolCalcStyle();
+            if (style == null)
+                return;
+            chk_use_polygons_.Checked = Module1.getUsePolygons(style);
+            chk_use_filter_.Checked = Module1.getUseFilter(style);
+            chk_use_well_boundaries_.Checked = Module1.getUseWellBoundaries(style);
+            ed_well_radius_.setValue(Module1.getWellRadius(style));
+        }
+
+        public override unsafe bool apply()
+        {
+            VolCalcStyle* style = getVolCalcStyle();
+            if (style != null)
+            {
+                Module1.setUsePolygons(style, chk_use_polygons_.Checked);
+                Module1.setUseFilter(style, chk_use_filter_.Checked);
+                Module1.setUseWellBoundaries(style, chk_use_well_boundaries_.Checked);
+                Module1.setWellRadius(style, ed_well_radius_.getDouble());
+            }
+            return base.apply();
+        }
+
+        /// <summary>
         /// The well tree and radius follow the wells checkbox. The polygon list and its four
         /// buttons follow the polygons checkbox. Each group is independent, so both, either or
         /// neither may be active.

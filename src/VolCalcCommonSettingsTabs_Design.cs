@@ -75,6 +75,20 @@ namespace USP_NS
             return base.isValid();
         }
 
+        /// <summary>
+        /// The tabs show, and write back, the volume calculation style's results and limits.
+        /// </summary>
+        public override void reset()
+        {
+            base.reset();
+            tabs_.reset(0);
+        }
+
+        public override bool apply()
+        {
+            return tabs_.apply() && base.apply();
+        }
+
         public override void onInitialize()
         {
             base.onInitialize();

@@ -79,6 +79,33 @@ namespace USP_NS
             chk_use_facies_.Click += new EventHandler(onUpdateDependencies);
         }
 
+        /// <summary>
+        /// Shows whether the style limits the calculation to facies, and the facies property.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            VolCalcStyle* style = getVolCalcStyle();
+            if (style == null)
+                return;
+            chk_use_facies_.Checked = Module1.getUseFacies(style);
+            void* property = Module1.getFaciesProperty(style);
+            for (int i = 0; i < facies_.Items.Count; i++)
+                if ((facies_.Items[i] as UiBaseControls_NS.UiListEntry)?.Subject == property)
+                    facies_.setSelected(i);
+        }
+
+        public override unsafe bool apply()
+        {
+            VolCalcStyle* style = getVolCalcStyle();
+            if (style != null)
+            {
+                Module1.setUseFacies(style, chk_use_facies_.Checked);
+                Module1.setFaciesProperty(style, facies_.getList().getSubject());
+            }
+            return base.apply();
+        }
+
         public override void updateDependencies()
         {
             base.updateDependencies();

@@ -83,6 +83,55 @@ namespace USP_NS
 		}
 
 
+		/// <summary>
+		/// Shows the report style's layout, its groupings (check box and level editor i are
+		/// grouping i, in the order of level_controls_) and its output file.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			base.reset ();
+			VolCalcReportStyle* style = Module1.getVolCalcReportStyle ();
+			if (style == null)
+				return;
+			CheckBox[] group_controls = getGroupControls ();
+			for (int i = 0; i < level_controls_.Count; i++)
+			{
+				group_controls[i].Checked = Module1.getGroupBy (style, i);
+				setValueBoundaryCheck ((NumericUpDown) level_controls_[i], Module1.getReportLevel (style, i));
+			}
+			chk_detailed_output_.Checked = Module1.getDetailedOutput (style);
+			chk_pivot_table_output_.Checked = Module1.getPivotTable (style);
+			chk_output_to_file_.Checked = Module1.getOutputToFile (style);
+			filename_.Text = Module1.getOutputFile (style);
+			chk_reset_sheet_.Checked = Module1.getResetSheet (style);
+		}
+
+		public override unsafe bool apply()
+		{
+			VolCalcReportStyle* style = Module1.getVolCalcReportStyle ();
+			if (style != null)
+			{
+				CheckBox[] group_controls = getGroupControls ();
+				for (int i = 0; i < level_controls_.Count; i++)
+				{
+					Module1.setGroupBy (style, i, group_controls[i].Checked);
+					Module1.setReportLevel (style, i, (int) ((NumericUpDown) level_controls_[i]).Value);
+				}
+				Module1.setDetailedOutput (style, chk_detailed_output_.Checked);
+				Module1.setPivotTable (style, chk_pivot_table_output_.Checked);
+				Module1.setOutputToFile (style, chk_output_to_file_.Checked);
+				Module1.setOutputFile (style, filename_.Text);
+				Module1.setResetSheet (style, chk_reset_sheet_.Checked);
+			}
+			return base.apply ();
+		}
+
+		private CheckBox[] getGroupControls ()
+		{
+			return new CheckBox[] { chk_group_zone_, chk_group_segment_, chk_group_facies_, chk_group_boundary_, chk_group_interval_ };
+		}
+
+
 		public override void updateDependencies()
 		{
 			base.updateDependencies ();

@@ -50,6 +50,45 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Shows the phases and contacts the volume calculation style keeps.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            VolCalcStyle* style = getVolCalcStyle();
+            if (style == null)
+                return;
+            chk_oil_only_.Checked = Module1.getHasOil(style);
+            chk_gas_only_.Checked = Module1.getHasGas(style);
+            chk_no_upper_gas_.Checked = Module1.getNoContact(style, 0);
+            chk_no_oil_gas_.Checked = Module1.getNoContact(style, 1);
+            chk_no_lower_oil_.Checked = Module1.getNoContact(style, 2);
+            drop_upper_gas_.setSubject(Module1.getContact(style, 0));
+            drop_oil_gas_.setSubject(Module1.getContact(style, 1));
+            drop_lower_oil_.setSubject(Module1.getContact(style, 2));
+        }
+
+        /// <summary>
+        /// Writes the phases and contacts back to the volume calculation style.
+        /// </summary>
+        public override unsafe bool apply()
+        {
+            VolCalcStyle* style = getVolCalcStyle();
+            if (style != null)
+            {
+                Module1.setHasOil(style, chk_oil_only_.Checked);
+                Module1.setHasGas(style, chk_gas_only_.Checked);
+                Module1.setNoContact(style, 0, chk_no_upper_gas_.Checked);
+                Module1.setNoContact(style, 1, chk_no_oil_gas_.Checked);
+                Module1.setNoContact(style, 2, chk_no_lower_oil_.Checked);
+                Module1.setContact(style, 0, drop_upper_gas_.getSubject());
+                Module1.setContact(style, 1, drop_oil_gas_.getSubject());
+                Module1.setContact(style, 2, drop_lower_oil_.getSubject());
+            }
+            return base.apply();
+        }
+
+        /// <summary>
         /// Copies the phase check boxes into the static flags on VolCalcTabBasePart, which other
         /// tabs read. It then forces and enables the contact choices to match.
         /// </summary>

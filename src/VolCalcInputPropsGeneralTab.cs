@@ -48,6 +48,21 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// Net-to-gross and porosity are the style's input slots 0 and 1.
+        /// </summary>
+        public override void reset()
+        {
+            base.reset();
+            resetPropertyValues(0);
+        }
+
+        public override bool apply()
+        {
+            applyPropertyValues(0);
+            return base.apply();
+        }
+
         public override void updateDependencies()
         {
             base.updateDependencies();

@@ -55,6 +55,20 @@ internal class VolCalcInputSettingsTabs : VolCalcCommonSettingsTabs_Design
 
 
 
+    /// <summary>
+    /// The tabs show, and write back, the volume calculation style's inputs.
+    /// </summary>
+    public override void reset()
+    {
+        base.reset();
+        tabs_.reset(0);
+    }
+
+    public override bool apply()
+    {
+        return tabs_.apply() && base.apply();
+    }
+
     public override void onInitialize()
     {
         base.onInitialize();

@@ -55,6 +55,47 @@ namespace USP_NS
 	{return base.isValid();
 	}
 
+	/// <summary>
+	/// Shows the results the volume calculation style makes: property and map i are the style's
+	/// result i, in the order of the two lists.
+	/// </summary>
+	public override unsafe void reset()
+	{
+        base.reset();
+        VolCalcStyle* style = getVolCalcStyle();
+        if (style == null)
+            return;
+        for (int i = 0; i < prop_controls_.Count; i++)
+        {
+            (prop_controls_[i] as CheckBox).Checked = Module1.getMakeProperty(style, i);
+            (map_controls_[i] as CheckBox).Checked = Module1.getMakeMap(style, i);
+        }
+        chk_vol_overwrite_property_.Checked = Module1.getOverwriteProperties(style);
+        chk_vol_create_report_.Checked = Module1.getMakeReport(style);
+        chk_result_smooth_.Checked = Module1.getSmoothMaps(style);
+        ed_xinc_.setValue(Module1.getMapIncrement(style, 0));
+        ed_yinc_.setValue(Module1.getMapIncrement(style, 1));
+	}
+
+	public override unsafe bool apply()
+	{
+        VolCalcStyle* style = getVolCalcStyle();
+        if (style != null)
+        {
+            for (int i = 0; i < prop_controls_.Count; i++)
+            {
+                Module1.setMakeProperty(style, i, (prop_controls_[i] as CheckBox).Checked);
+                Module1.setMakeMap(style, i, (map_controls_[i] as CheckBox).Checked);
+            }
+            Module1.setOverwriteProperties(style, chk_vol_overwrite_property_.Checked);
+            Module1.setMakeReport(style, chk_vol_create_report_.Checked);
+            Module1.setSmoothMaps(style, chk_result_smooth_.Checked);
+            Module1.setMapIncrement(style, 0, ed_xinc_.getDouble());
+            Module1.setMapIncrement(style, 1, ed_yinc_.getDouble());
+        }
+        return base.apply();
+	}
+
 	public override void onInitialize()
 	{
         base.onInitialize();

@@ -132,6 +132,38 @@ namespace USP_NS
 		}
 
 		/// <summary>
+		/// Shows the quantities the report style reports (box i is result i) and their expressions.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			base.reset();
+			VolCalcReportStyle* style = Module1.getVolCalcReportStyle();
+			if (style == null)
+			{
+				return;
+			}
+			for (int i = 0; i < prop_controls_.Count; i++)
+			{
+				(prop_controls_[i] as CheckBox).Checked = Module1.getReportQuantity(style, i);
+				(exp_controls_[i] as UiEdit).setValue(Module1.getReportExpression(style, i));
+			}
+		}
+
+		public override unsafe bool apply()
+		{
+			VolCalcReportStyle* style = Module1.getVolCalcReportStyle();
+			if (style != null)
+			{
+				for (int i = 0; i < prop_controls_.Count; i++)
+				{
+					Module1.setReportQuantity(style, i, (prop_controls_[i] as CheckBox).Checked);
+					Module1.setReportExpression(style, i, (exp_controls_[i] as UiEdit).Text);
+				}
+			}
+			return base.apply();
+		}
+
+		/// <summary>
 		/// Both branches release the folder dependency before the base dispose runs, even if the
 		/// release throws.
 		/// </summary>

@@ -135,6 +135,39 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// Shows the style's property, constant choice and constant of each row; row i is kept in
+        /// the style's slot first_slot + i.
+        /// </summary>
+        protected unsafe void resetPropertyValues(int first_slot)
+        {
+            VolCalcStyle* style = getVolCalcStyle();
+            if (style == null)
+                return;
+            for (int i = 0; i < size_; i++)
+            {
+                void* property = Module1.getProperty(style, first_slot + i);
+                for (int j = 0; j < list_controls_[i].Items.Count; j++)
+                    if ((list_controls_[i].Items[j] as UiBaseControls_NS.UiListEntry)?.Subject == property)
+                        list_controls_[i].setSelected(j);
+                use_const_prop_controls_[i].Checked = Module1.getUseConstant(style, first_slot + i);
+                const_prop_controls_[i].setValue(Module1.getConstant(style, first_slot + i));
+            }
+        }
+
+        protected unsafe void applyPropertyValues(int first_slot)
+        {
+            VolCalcStyle* style = getVolCalcStyle();
+            if (style == null)
+                return;
+            for (int i = 0; i < size_; i++)
+            {
+                Module1.setProperty(style, first_slot + i, list_controls_[i].getList().getSubject());
+                Module1.setUseConstant(style, first_slot + i, use_const_prop_controls_[i].Checked);
+                Module1.setConstant(style, first_slot + i, const_prop_controls_[i].getDouble());
+            }
+        }
+
         protected void updatePropertyPageDependencies(bool enable, int radio_index)
         {
             for (int i = 0; i < size_; i++)

@@ -62,6 +62,34 @@ namespace USP_NS
 
 
 		/// <summary>
+		/// The style's input slot of the first of the six rows (the oil and gas tabs keep theirs
+		/// apart), which also keys the tab's reference saturation (0 sw, 1 so, 2 sg).
+		/// </summary>
+		protected int first_slot_;
+
+		public override unsafe void reset()
+		{
+			base.reset();
+			resetPropertyValues(first_slot_);
+			VolCalcStyle* style = getVolCalcStyle();
+			if (style == null)
+				return;
+			int reference = Module1.getReferenceSaturation(style, first_slot_);
+			radio_sw_.Checked = reference == 0;
+			radio_so_.Checked = reference == 1;
+			radio_sg_.Checked = reference == 2;
+		}
+
+		public override unsafe bool apply()
+		{
+			applyPropertyValues(first_slot_);
+			VolCalcStyle* style = getVolCalcStyle();
+			if (style != null)
+				Module1.setReferenceSaturation(style, first_slot_, radio_so_.Checked ? 1 : radio_sg_.Checked ? 2 : 0);
+			return base.apply();
+		}
+
+		/// <summary>
 		/// The swap helpers only exchange the caller's two references. The controls, their layout
 		/// and the slot arrays are not changed.
 		/// </summary>

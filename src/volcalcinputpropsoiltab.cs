@@ -8,6 +8,7 @@ internal class VolCalcInputPropsOilTab : VolCalcInputPropsOilGasTab
  public VolCalcInputPropsOilTab()
   {
     Text="Oil props.";
+    first_slot_ = 2;
   }
  override public void updateDependencies()
   {
@@ -24,6 +25,7 @@ internal class VolCalcInputPropsGasTab : VolCalcInputPropsOilGasTab
  public VolCalcInputPropsGasTab()
   {
     Text="Gas props.";
+    first_slot_ = 8;
   }
  override public void updateDependencies()
   {

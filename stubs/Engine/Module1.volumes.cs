@@ -1,0 +1,75 @@
+// Stand-in for the engine's native free functions (on Module1) that the volume calculation dialog's
+// tabs, the volume report page, the fault property calculation methods and the pillar fault
+// conversion call: the settings kept on the volume calculation style, the report style, a fault
+// property calculation and the edit process. What a setter stores its getter returns.
+internal partial class Module1
+{
+	// Volume calculation style: hydrocarbon phases and their contacts (0 upper gas, 1 oil-gas, 2 lower oil).
+	internal static unsafe bool getHasOil(VolCalcStyle* s) => stored(s, "has_oil", false);
+	internal static unsafe void setHasOil(VolCalcStyle* s, bool v) => store(s, "has_oil", v);
+	internal static unsafe bool getHasGas(VolCalcStyle* s) => stored(s, "has_gas", false);
+	internal static unsafe void setHasGas(VolCalcStyle* s, bool v) => store(s, "has_gas", v);
+	internal static unsafe bool getNoContact(VolCalcStyle* s, int contact) => stored(s, "no_contact" + contact, false);
+	internal static unsafe void setNoContact(VolCalcStyle* s, int contact, bool v) => store(s, "no_contact" + contact, v);
+	internal static unsafe NamedSubject* getContact(VolCalcStyle* s, int contact) => (NamedSubject*)(uint)stored(s, "contact" + contact, 0);
+	internal static unsafe void setContact(VolCalcStyle* s, int contact, NamedSubject* v) => store(s, "contact" + contact, (int)v);
+
+	// Input properties by slot (general, oil and gas tabs): the property, or a constant instead.
+	internal static unsafe void* getProperty(VolCalcStyle* s, int slot) => (void*)(uint)stored(s, "property" + slot, 0);
+	internal static unsafe void setProperty(VolCalcStyle* s, int slot, void* v) => store(s, "property" + slot, (int)v);
+	internal static unsafe bool getUseConstant(VolCalcStyle* s, int slot) => stored(s, "use_constant" + slot, false);
+	internal static unsafe void setUseConstant(VolCalcStyle* s, int slot, bool v) => store(s, "use_constant" + slot, v);
+	internal static unsafe double getConstant(VolCalcStyle* s, int slot) => stored(s, "constant" + slot, 0.0);
+	internal static unsafe void setConstant(VolCalcStyle* s, int slot, double v) => store(s, "constant" + slot, v);
+
+	internal static unsafe int getReferenceSaturation(VolCalcStyle* s, int first_slot) => stored(s, "reference_saturation" + first_slot, 0);
+	internal static unsafe void setReferenceSaturation(VolCalcStyle* s, int first_slot, int v) => store(s, "reference_saturation" + first_slot, v);
+
+	// Results: properties and maps made per result, and their options.
+	internal static unsafe bool getMakeProperty(VolCalcStyle* s, int result) => stored(s, "make_property" + result, false);
+	internal static unsafe void setMakeProperty(VolCalcStyle* s, int result, bool v) => store(s, "make_property" + result, v);
+	internal static unsafe bool getMakeMap(VolCalcStyle* s, int result) => stored(s, "make_map" + result, false);
+	internal static unsafe void setMakeMap(VolCalcStyle* s, int result, bool v) => store(s, "make_map" + result, v);
+	internal static unsafe bool getOverwriteProperties(VolCalcStyle* s) => stored(s, "overwrite_properties", false);
+	internal static unsafe void setOverwriteProperties(VolCalcStyle* s, bool v) => store(s, "overwrite_properties", v);
+	internal static unsafe bool getMakeReport(VolCalcStyle* s) => stored(s, "make_report", false);
+	internal static unsafe void setMakeReport(VolCalcStyle* s, bool v) => store(s, "make_report", v);
+	internal static unsafe bool getSmoothMaps(VolCalcStyle* s) => stored(s, "smooth_maps", false);
+	internal static unsafe void setSmoothMaps(VolCalcStyle* s, bool v) => store(s, "smooth_maps", v);
+	internal static unsafe double getMapIncrement(VolCalcStyle* s, int direction) => stored(s, "map_increment" + direction, 0.0);
+	internal static unsafe void setMapIncrement(VolCalcStyle* s, int direction, double v) => store(s, "map_increment" + direction, v);
+
+	// Facies and boundaries the calculation is limited to.
+	internal static unsafe bool getUseFacies(VolCalcStyle* s) => stored(s, "use_facies", false);
+	internal static unsafe void setUseFacies(VolCalcStyle* s, bool v) => store(s, "use_facies", v);
+	internal static unsafe void* getFaciesProperty(VolCalcStyle* s) => (void*)(uint)stored(s, "facies_property", 0);
+	internal static unsafe void setFaciesProperty(VolCalcStyle* s, void* v) => store(s, "facies_property", (int)v);
+	internal static unsafe bool getUsePolygons(VolCalcStyle* s) => stored(s, "use_polygons", false);
+	internal static unsafe void setUsePolygons(VolCalcStyle* s, bool v) => store(s, "use_polygons", v);
+	internal static unsafe bool getUseFilter(VolCalcStyle* s) => stored(s, "use_filter", false);
+	internal static unsafe void setUseFilter(VolCalcStyle* s, bool v) => store(s, "use_filter", v);
+	internal static unsafe bool getUseWellBoundaries(VolCalcStyle* s) => stored(s, "use_well_boundaries", false);
+	internal static unsafe void setUseWellBoundaries(VolCalcStyle* s, bool v) => store(s, "use_well_boundaries", v);
+	internal static unsafe double getWellRadius(VolCalcStyle* s) => stored(s, "well_radius", 0.0);
+	internal static unsafe void setWellRadius(VolCalcStyle* s, double v) => store(s, "well_radius", v);
+
+	// Volume report style: the quantities reported with their expressions, grouping levels and output.
+	internal static unsafe bool getReportQuantity(VolCalcReportStyle* s, int result) => stored(s, "quantity" + result, false);
+	internal static unsafe void setReportQuantity(VolCalcReportStyle* s, int result, bool v) => store(s, "quantity" + result, v);
+	internal static unsafe string getReportExpression(VolCalcReportStyle* s, int result) => stored(s, "expression" + result, "");
+	internal static unsafe void setReportExpression(VolCalcReportStyle* s, int result, string v) => store(s, "expression" + result, v ?? "");
+	internal static unsafe bool getGroupBy(VolCalcReportStyle* s, int level) => stored(s, "group_by" + level, false);
+	internal static unsafe void setGroupBy(VolCalcReportStyle* s, int level, bool v) => store(s, "group_by" + level, v);
+	internal static unsafe int getReportLevel(VolCalcReportStyle* s, int level) => stored(s, "report_level" + level, 1);
+	internal static unsafe void setReportLevel(VolCalcReportStyle* s, int level, int v) => store(s, "report_level" + level, v);
+	internal static unsafe bool getDetailedOutput(VolCalcReportStyle* s) => stored(s, "detailed_output", false);
+	internal static unsafe void setDetailedOutput(VolCalcReportStyle* s, bool v) => store(s, "detailed_output", v);
+	internal static unsafe bool getPivotTable(VolCalcReportStyle* s) => stored(s, "pivot_table", false);
+	internal static unsafe void setPivotTable(VolCalcReportStyle* s, bool v) => store(s, "pivot_table", v);
+	internal static unsafe bool getOutputToFile(VolCalcReportStyle* s) => stored(s, "output_to_file", false);
+	internal static unsafe void setOutputToFile(VolCalcReportStyle* s, bool v) => store(s, "output_to_file", v);
+	internal static unsafe string getOutputFile(VolCalcReportStyle* s) => stored(s, "output_file", "");
+	internal static unsafe void setOutputFile(VolCalcReportStyle* s, string v) => store(s, "output_file", v ?? "");
+	internal static unsafe bool getResetSheet(VolCalcReportStyle* s) => stored(s, "reset_sheet", false);
+	internal static unsafe void setResetSheet(VolCalcReportStyle* s, bool v) => store(s, "reset_sheet", v);
+}
