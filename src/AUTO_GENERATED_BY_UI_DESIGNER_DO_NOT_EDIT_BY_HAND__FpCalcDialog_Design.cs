@@ -541,6 +541,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
     /// <summary>Puts a calculation into the local folder under a kid tag of its own and selects it.</summary>
     private unsafe void addCalc(FaultPropCalcSubject* calc)
     {
+        tabs_.apply();
         calc->identifyable_.kid_ = calc->identifyable_.id_;
         getLocalFolder()->add((NamedSubject*)calc);
         calc_tag_.op_Assign((KidTag*)&calc->identifyable_.kid_);
@@ -592,6 +593,17 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
     /// <summary>Shows the newly selected calculation: its name, and the tabs reset from it.</summary>
     protected unsafe void onCalcSelected(object sender, EventArgs e)
     {
+        // What the tabs show goes to the calculation shown so far (calc_tag_), selected again
+        // for the moment, before the tabs show the newly selected one.
+        int selected = list_list_.SelectedIndex;
+        for (int i = 0; i < list_list_.Items.Count; i++)
+            if (i != selected && Module1.ekf((KidTag*)((UiListEntry)list_list_.Items[i]).Tag, calc_tag_))
+                using (UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope disableEventScope = new UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope(this))
+                {
+                    list_list_.setSelected(i);
+                    tabs_.apply();
+                    list_list_.setSelected(selected);
+                }
         FaultPropCalcSubject* calc = getSelectedCalc();
         calc_tag_.op_Assign(calc == null ? null : (KidTag*)&calc->identifyable_.kid_);
         setNameBox(calc == null ? "" : new string(Module1.getName((NamedSubject*)calc)));
@@ -614,10 +626,10 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         setTitle("Edit property calculation: " + name);
     }
 
-    /// <summary>The folder gets the local list of calculations.</summary>
+    /// <summary>The selected calculation gets what the tabs show; the folder gets the local list of calculations.</summary>
     public override unsafe bool apply()
     {
-        if (!base.apply())
+        if (!base.apply() || !tabs_.apply())
             return false;
         ParentSubject* to = (ParentSubject*)calc_folder_;
         ParentSubject* from = getLocalFolder();
@@ -1094,6 +1106,7 @@ internal class FpPermTab :
             FP_CALC_METHODS method = isLocal(fpcalc) ? FP_CALC_METHODS.CONSTANT : isSurfaceMap(fpcalc) ? FP_CALC_METHODS.GRID_PROPERTY
                 : isVolumeGrid(fpcalc) ? FP_CALC_METHODS.LITH_JUXTA : FP_CALC_METHODS.UNKNOWN;
             cb_method_list_.getList().setEnum((uint)method);
+            ui_tabs_.reset();
         }
     }
 

@@ -91,6 +91,18 @@ internal class FpBase : UiBaseDialogs_NS.UiPart
 	{
 	}
 	
+	/// <summary>
+	/// Selects the entry of list whose kid tag is tag; none is selected when no entry has it.
+	/// </summary>
+	internal static unsafe void selectTag( UiBaseControls_NS.UiBitmapComboBox list, KidTag* tag )
+	{
+		int index = -1;
+		for( int i = 0; i < list.Items.Count; i++ )
+			if( Module1.ekf( (KidTag*)( list.Items[i] as UiBaseControls_NS.UiListEntry ).Tag, tag ) )
+				index = i;
+		list.setSelected( index );
+	}
+
 	public
 	FaultPropCalcSubject.METHOD_TYPE getMethod()
 	{

@@ -51,6 +51,39 @@ namespace USP_NS
 			prop_list_ng_ = cb_nglist_;
 		}
 
+		/// <summary>
+		/// Shows the selected calculation's permeability properties (i, j, k), net/gross and
+		/// transmissibility multiplier choices; apply stores the ones chosen.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			base.reset();
+			FaultPropCalcSubject* calc = owner_ == null ? null : owner_.getSelectedCalc();
+			if (calc == null)
+				return;
+			FpBase.selectTag(prop_list_i_, Module1.getPermeabilityProperty(calc, (int)DirectionType.DIR_I));
+			FpBase.selectTag(prop_list_j_, Module1.getPermeabilityProperty(calc, (int)DirectionType.DIR_J));
+			FpBase.selectTag(prop_list_k_, Module1.getPermeabilityProperty(calc, (int)DirectionType.DIR_K));
+			FpBase.selectTag(prop_list_ng_, Module1.getNetGrossProperty(calc));
+			chk_net_gross_.setBool(Module1.getUseNetGross(calc));
+			chk_use_tm_.Checked = Module1.getUseTransmissibilityMultiplier(calc);
+		}
+
+		public override unsafe bool apply()
+		{
+			FaultPropCalcSubject* calc = owner_ == null ? null : owner_.getSelectedCalc();
+			if (calc != null)
+			{
+				Module1.setPermeabilityProperty(calc, (int)DirectionType.DIR_I, (KidTag*)prop_list_i_.getList().getKidTag());
+				Module1.setPermeabilityProperty(calc, (int)DirectionType.DIR_J, (KidTag*)prop_list_j_.getList().getKidTag());
+				Module1.setPermeabilityProperty(calc, (int)DirectionType.DIR_K, (KidTag*)prop_list_k_.getList().getKidTag());
+				Module1.setNetGrossProperty(calc, (KidTag*)prop_list_ng_.getList().getKidTag());
+				Module1.setUseNetGross(calc, chk_net_gross_.getBool());
+				Module1.setUseTransmissibilityMultiplier(calc, chk_use_tm_.Checked);
+			}
+			return base.apply();
+		}
+
 		public override void  updateDependencies()
 		{
 			base.updateDependencies();

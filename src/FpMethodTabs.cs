@@ -36,6 +36,16 @@ namespace USP_NS
 			return true;
 		}
 
+		/// <summary>
+		/// Every part shows the selected calculation's values for its method.
+		/// </summary>
+		public void reset()
+		{
+			int sz = parts_.Count;
+			for (int i = 0; i < sz; ++i)
+				(parts_[i] as FpBase).reset();
+		}
+
 		public void add(FpBase part)
 		{
 			parts_.Add(part);

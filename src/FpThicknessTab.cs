@@ -165,6 +165,44 @@ namespace USP_NS
         }
         
         /// <summary>
+        /// Shows the selected calculation's thickness method (0 constant, 1 proportional to throw,
+        /// 2 lithology) and its values; the lithology property, equal zones and weights are stored
+        /// as they change.
+        /// </summary>
+        public override void reset()
+        {
+            base.reset();
+            FaultPropCalcSubject* _calc = this.getCalculation();
+            if ( _calc == null )
+            {
+                return;
+            }
+            int _method = Module1.getThicknessMethod( _calc );
+            this.radio_use_constant_.Checked = _method == 0;
+            this.radio_use_prop_to_throw_.Checked = _method == 1;
+            this.radio_use_lithology_.Checked = _method == 2;
+            this.ed_constant_.setValue( Module1.getThicknessConstant( _calc ) );
+            this.ed_multiplier_.setValue( Module1.getThicknessMultiplier( _calc ) );
+            this.btn_use_log_.Checked = Module1.getUseLogDisplacement( _calc );
+            FpBase.selectTag( this.property_list_, Module1.getThicknessProperty( _calc ) );
+            this.chk_equal_zones_.Checked = Module1.getUseEqualZones( _calc );
+            this.table_.rebuildTable( _calc, this.property_list_, FpCalcDialogTabType.FPM_THICKNESS_TAB );
+        }
+        
+        public override bool apply()
+        {
+            FaultPropCalcSubject* _calc = this.getCalculation();
+            if ( _calc != null )
+            {
+                Module1.setThicknessMethod( _calc, this.radio_use_prop_to_throw_.Checked ? 1 : ( this.radio_use_lithology_.Checked ? 2 : 0 ) );
+                Module1.setThicknessConstant( _calc, this.ed_constant_.getDouble() );
+                Module1.setThicknessMultiplier( _calc, this.ed_multiplier_.getDouble() );
+                Module1.setUseLogDisplacement( _calc, this.btn_use_log_.Checked );
+            }
+            return base.apply();
+        }
+        
+        /// <summary>
         /// Called when the GUI container has been created and should pull the data 
         /// from the database and display it.
         /// </summary>

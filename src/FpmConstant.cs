@@ -34,6 +34,25 @@ namespace USP_NS
 			return base.isValid();
 		}
 
+		/// <summary>
+		/// Shows the selected calculation's constant; apply stores the one entered.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			base.reset();
+			FaultPropCalcSubject* calc = getCalculation();
+			if (calc != null)
+				ed_perm_const_.setValue(Module1.getConstantPermeability(calc));
+		}
+
+		public override unsafe bool apply()
+		{
+			FaultPropCalcSubject* calc = getCalculation();
+			if (calc != null)
+				Module1.setConstantPermeability(calc, ed_perm_const_.getDouble());
+			return base.apply();
+		}
+
 		public override void  onInitialize()
 		{
 			base.onInitialize();

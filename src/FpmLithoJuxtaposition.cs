@@ -61,7 +61,12 @@ namespace USP_NS
 				table_.makeHeader(0, i + 1, "Code " + used_property_values_[i], null);
 				table_.makeLabel(i + 1, 0, "Code " + used_property_values_[i]);
 				for (int j = 0; j < n; j++)
+				{
 					table_.makeDouble(i + 1, j + 1, null);
+					float value = Module1.getJuxtapositionValue(calc, used_property_values_[i], used_property_values_[j]);
+					if (value != float.MaxValue)
+						table_.setDouble(i + 1, j + 1, value);
+				}
 			}
 		}
 
@@ -108,6 +113,35 @@ namespace USP_NS
 			table_populated_ = true;
 
 			property_list_.SelectedIndexChanged+= new EventHandler(onPropertySelected);
+		}
+
+
+		/// <summary>
+		/// Shows the selected calculation's property and the values for its pairs of lithologies;
+		/// apply stores the values entered in the table.
+		/// </summary>
+		public override void reset()
+		{
+			base.reset();
+			FaultPropCalcSubject* calc = getCalculation();
+			if (calc == null)
+				return;
+			selectTag(property_list_, Module1.faultPropSelectedProperty(calc));
+			rebuildTable(calc);
+		}
+
+		public override bool apply()
+		{
+			FaultPropCalcSubject* calc = getCalculation();
+			if (calc != null)
+			{
+				int n = used_property_values_.Count;
+				for (int i = 0; i < n; i++)
+					for (int j = 0; j < n; j++)
+						if (table_.canVerifyNumber(i + 1, j + 1))
+							Module1.setJuxtapositionValue(calc, used_property_values_[i], used_property_values_[j], (float)table_.getDouble(i + 1, j + 1));
+			}
+			return base.apply();
 		}
 
 

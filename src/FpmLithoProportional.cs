@@ -98,6 +98,32 @@ namespace USP_NS
 		}
 
 
+		/// <summary>
+		/// Shows the selected calculation's lithology property, equal-zones choice, averaging
+		/// method and weights (the weights are stored as cells are edited).
+		/// </summary>
+		public override void reset()
+		{
+			base.reset();
+			makeAverageMethodsBox();
+			FaultPropCalcSubject* calc = getCalculation();
+			if (calc == null)
+				return;
+			selectTag(cb_property_list_, Module1.faultPropSelectedProperty(calc));
+			chk_equal_zones_.Checked = Module1.faultPropEqualZoneProperty(calc);
+			cb_method_list_.getList().setEnum((uint)Module1.getAveragingMethod(calc));
+			tbl_table_.rebuildTable(calc, cb_property_list_, FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB);
+		}
+
+		public override bool apply()
+		{
+			FaultPropCalcSubject* calc = getCalculation();
+			if (calc != null)
+				Module1.setAveragingMethod(calc, (int)cb_method_list_.getList().getEnum());
+			return base.apply();
+		}
+
+
 		//
 		//
 		// Global

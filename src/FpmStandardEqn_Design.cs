@@ -321,6 +321,37 @@ namespace USP_NS
 			return base.isValid();
 		}
 
+		/// <summary>
+		/// Shows the selected calculation's coefficients a1 to a3 and thresholds; apply stores the
+		/// ones entered.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			base.reset();
+			FaultPropCalcSubject* calc = getCalculation();
+			if (calc == null)
+				return;
+			ed_edit_a1_.setValue(Module1.getEquationCoefficient(calc, 1));
+			ed_edit_a2_.setValue(Module1.getEquationCoefficient(calc, 2));
+			ed_edit_a3_.setValue(Module1.getEquationCoefficient(calc, 3));
+			ed_edit_shale_thresh_.setValue(Module1.getShaleThreshold(calc));
+			ed_edit_disp_thresh_.setValue(Module1.getDisplacementThreshold(calc));
+		}
+
+		public override unsafe bool apply()
+		{
+			FaultPropCalcSubject* calc = getCalculation();
+			if (calc != null)
+			{
+				Module1.setEquationCoefficient(calc, 1, ed_edit_a1_.getDouble());
+				Module1.setEquationCoefficient(calc, 2, ed_edit_a2_.getDouble());
+				Module1.setEquationCoefficient(calc, 3, ed_edit_a3_.getDouble());
+				Module1.setShaleThreshold(calc, ed_edit_shale_thresh_.getDouble());
+				Module1.setDisplacementThreshold(calc, ed_edit_disp_thresh_.getDouble());
+			}
+			return base.apply();
+		}
+
 		public override void onInitialize()
 		{
 			base.onInitialize();

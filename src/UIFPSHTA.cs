@@ -603,6 +603,36 @@ namespace USP_NS
 		}
 
 
+		// Shows the selected calculation's shale method (0 constant, 1 grid property, 2 lithology)
+		// and its values; the lithology property, equal zones and weights are stored as they change.
+		unsafe public override void reset()
+		{
+			base.reset();
+			FaultPropCalcSubject *calc = this.getCalculation();
+			if(calc == null) return;
+			int method = Module1.getShaleMethod(calc);
+			this.radio_use_constant_.Checked = method == 0;
+			this.radio_from_gridprop_.Checked = method == 1;
+			this.radio_use_lithology_.Checked = method == 2;
+			this.ed_constant_.setValue(Module1.getShaleConstant(calc));
+			FpBase.selectTag(this.prop_list_, Module1.getShaleGridProperty(calc));
+			FpBase.selectTag(this.property_list_, Module1.hgl(calc));
+			this.chk_equal_zones_.Checked = Module1.hgm(calc);
+			this.table_.rebuildTable(calc, this.property_list_, FpCalcDialogTabType.FPM_SHALE_TAB);
+		}
+
+		unsafe public override bool apply()
+		{
+			FaultPropCalcSubject *calc = this.getCalculation();
+			if(calc != null)
+			{
+				Module1.setShaleMethod(calc, this.radio_from_gridprop_.Checked ? 1 : this.radio_use_lithology_.Checked ? 2 : 0);
+				Module1.setShaleConstant(calc, this.ed_constant_.getDouble());
+				Module1.setShaleGridProperty(calc, (KidTag*)this.prop_list_.getList().getKidTag());
+			}
+			return base.apply();
+		}
+
 		// UiPart virtual method
 		public override void onInitialize()
 		{

@@ -57,6 +57,84 @@ return !Module1.emn(sty);
 }
 
 //--------------------------------------------------------------------------------------------
+// reset: the controls show the process's well adjustment style, as on WellAdjustStylePage
+public override unsafe void reset ()
+{
+base.reset();
+WellAdjustStyle* style = Module1.getWellAdjustStyleEx(getProcess(), true);
+if ( style == null )
+	{
+	return;
+	}
+chk_well_use_radius_.Checked = style->well_use_radius_;
+chk_adjust_local_.Checked = style->adjust_local;
+chk_iconize_residual_points_.Checked = style->iconize_residual_points_;
+chk_iconize_residual_surface_.Checked = style->iconize_residual_surface_;
+chk_well_iconize_overwrite_.Checked = style->iconize_overwrite_;
+chk_well_report_make_.Checked = style->report_make_;
+chk_well_report_reset_.Checked = style->report_reset_;
+ed_well_radius_.setValue(style->well_radius_.Val());
+cb_interp_method_.setSelectedItem((int)style->interp_method_);
+cb_interp_exp_.setSelectedItem(style->interp_exp_);
+radio_adjust_none_.Checked = style->well_adj_ == WellAdjustStyle.WellAdjustment.NONE;
+radio_adjust_global_.Checked = style->well_adj_ == WellAdjustStyle.WellAdjustment.GLOBAL;
+radio_adjust_segment_.Checked = style->well_adj_ == WellAdjustStyle.WellAdjustment.SEGMENT;
+radio_adjust_cell_only_.Checked = style->well_adj_ == WellAdjustStyle.WellAdjustment.CELL;
+chk_give_dip_and_azimuth_.Checked = style->give_adjusted_dip_and_azimuth;
+chk_use_zone_log_.Checked = style->use_zone_log_tops_;
+var zc_style = style->zone_log_ref();
+if ( zc_style != null )
+	{
+	chk_use_zone_logs_.Checked = zc_style->use_zone_logs_;
+	ed_md_inc_.setValue(zc_style->MD_inc_);
+	ed_threshold_.setValue(zc_style->threshold_);
+	ed_tolerance_.setValue(zc_style->raw_zone_tolerance_);
+	chk_use_zone_log_radius_.Checked = zc_style->use_zone_log_radius_;
+	ed_zone_log_radius_.setValue(zc_style->zone_log_radius_);
+	}
+}
+
+//--------------------------------------------------------------------------------------------
+// apply: the controls go back to the process's well adjustment style
+public override unsafe bool apply ()
+{
+WellAdjustStyle* wa_style = Module1.getWellAdjustStyleEx(getProcess(), true);
+if ( wa_style == null )
+	{
+	return base.apply();
+	}
+wa_style->well_radius_.Assign(Module1.lit(ed_well_radius_.getDouble()), Module1.epu());
+wa_style->well_use_radius_ = chk_well_use_radius_.Checked;
+wa_style->adjust_local = chk_adjust_local_.Checked;
+wa_style->iconize_residual_points_ = chk_iconize_residual_points_.Checked;
+wa_style->iconize_residual_surface_ = chk_iconize_residual_surface_.Checked;
+wa_style->iconize_overwrite_ = chk_well_iconize_overwrite_.Checked;
+wa_style->report_make_ = chk_well_report_make_.Checked;
+wa_style->report_reset_ = chk_well_report_reset_.Checked;
+wa_style->interp_method_ = (geoEnums.GlobalInterpType)cb_interp_method_.getInt();
+wa_style->interp_exp_ = cb_interp_exp_.getInt();
+// If no radio is checked, well_adj_ keeps its stored value.
+if ( radio_adjust_none_.Checked ) wa_style->well_adj_ = WellAdjustStyle.WellAdjustment.NONE;
+else if ( radio_adjust_global_.Checked ) wa_style->well_adj_ = WellAdjustStyle.WellAdjustment.GLOBAL;
+else if ( radio_adjust_segment_.Checked ) wa_style->well_adj_ = WellAdjustStyle.WellAdjustment.SEGMENT;
+else if ( radio_adjust_cell_only_.Checked ) wa_style->well_adj_ = WellAdjustStyle.WellAdjustment.CELL;
+wa_style->give_adjusted_dip_and_azimuth = chk_give_dip_and_azimuth_.Checked;
+// Zone logs and zone-log tops are exclusive, as on the page.
+wa_style->use_zone_log_tops_ = chk_use_zone_logs_.Checked ? false : chk_use_zone_log_.Checked;
+var zc_style = wa_style->zone_log_ref();
+if ( zc_style != null )
+	{
+	zc_style->use_zone_logs_ = chk_use_zone_logs_.Checked;
+	zc_style->use_zone_log_radius_ = chk_use_zone_log_radius_.Checked;
+	zc_style->MD_inc_ = ed_md_inc_.getDouble();
+	zc_style->threshold_ = ed_threshold_.getDouble();
+	zc_style->raw_zone_tolerance_ = ed_tolerance_.getDouble();
+	zc_style->zone_log_radius_ = ed_zone_log_radius_.getDouble();
+	}
+return base.apply();
+}
+
+//--------------------------------------------------------------------------------------------
 // updateDependencies
 public override void updateDependencies ()
 {

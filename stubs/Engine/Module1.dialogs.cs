@@ -34,6 +34,9 @@ internal partial class Module1
 		hgl(to)->id_ = hgl(from)->id_;
 		getThicknessProperty(to)->id_ = getThicknessProperty(from)->id_;
 		faultPropSelectedProperty(to)->id_ = faultPropSelectedProperty(from)->id_;
+		getShaleGridProperty(to)->id_ = getShaleGridProperty(from)->id_;
+		getNetGrossProperty(to)->id_ = getNetGrossProperty(from)->id_;
+		for (int d = 0; d < 3; d++) getPermeabilityProperty(to, d)->id_ = getPermeabilityProperty(from, d)->id_;
 	}
 
 	/// <summary>The distinct codes (whole values) held by the cells of a discrete property, ascending.</summary>

@@ -72,4 +72,45 @@ internal partial class Module1
 	internal static unsafe void setOutputFile(VolCalcReportStyle* s, string v) => store(s, "output_file", v ?? "");
 	internal static unsafe bool getResetSheet(VolCalcReportStyle* s) => stored(s, "reset_sheet", false);
 	internal static unsafe void setResetSheet(VolCalcReportStyle* s, bool v) => store(s, "reset_sheet", v);
+
+	// Fault property calculation: the values of its permeability method panels.
+	internal static unsafe double getConstantPermeability(FaultPropCalcSubject* c) => stored(c, "constant_perm", 0.0);
+	internal static unsafe void setConstantPermeability(FaultPropCalcSubject* c, double v) => store(c, "constant_perm", v);
+	internal static unsafe double getEquationCoefficient(FaultPropCalcSubject* c, int i) => stored(c, "coefficient" + i, 0.0);
+	internal static unsafe void setEquationCoefficient(FaultPropCalcSubject* c, int i, double v) => store(c, "coefficient" + i, v);
+	internal static unsafe double getShaleThreshold(FaultPropCalcSubject* c) => stored(c, "shale_threshold", 0.0);
+	internal static unsafe void setShaleThreshold(FaultPropCalcSubject* c, double v) => store(c, "shale_threshold", v);
+	internal static unsafe double getDisplacementThreshold(FaultPropCalcSubject* c) => stored(c, "displacement_threshold", 0.0);
+	internal static unsafe void setDisplacementThreshold(FaultPropCalcSubject* c, double v) => store(c, "displacement_threshold", v);
+	internal static unsafe int getAveragingMethod(FaultPropCalcSubject* c) => stored(c, "averaging_method", 0);
+	internal static unsafe void setAveragingMethod(FaultPropCalcSubject* c, int v) => store(c, "averaging_method", v);
+	/// <summary>The value for two lithology codes meeting across a fault (unset: float.MaxValue).</summary>
+	internal static unsafe float getJuxtapositionValue(FaultPropCalcSubject* c, int code_a, int code_b) => stored(c, "juxtaposition" + code_a + ":" + code_b, float.MaxValue);
+	internal static unsafe void setJuxtapositionValue(FaultPropCalcSubject* c, int code_a, int code_b, float v) => store(c, "juxtaposition" + code_a + ":" + code_b, v);
+
+	// The shale and thickness tabs: the method (0 constant, 1 grid property or proportional to throw, 2 lithology) and its values.
+	internal static unsafe int getShaleMethod(FaultPropCalcSubject* c) => stored(c, "shale_method", 0);
+	internal static unsafe void setShaleMethod(FaultPropCalcSubject* c, int v) => store(c, "shale_method", v);
+	internal static unsafe double getShaleConstant(FaultPropCalcSubject* c) => stored(c, "shale_constant", 0.0);
+	internal static unsafe void setShaleConstant(FaultPropCalcSubject* c, double v) => store(c, "shale_constant", v);
+	internal static unsafe KidTag* getShaleGridProperty(FaultPropCalcSubject* c) => part<KidTag>(c, "shale_grid_property");
+	internal static unsafe void setShaleGridProperty(FaultPropCalcSubject* c, KidTag* t) { if (c != null) getShaleGridProperty(c)->id_ = kid(t); }
+	internal static unsafe int getThicknessMethod(FaultPropCalcSubject* c) => stored(c, "thickness_method", 0);
+	internal static unsafe void setThicknessMethod(FaultPropCalcSubject* c, int v) => store(c, "thickness_method", v);
+	internal static unsafe double getThicknessConstant(FaultPropCalcSubject* c) => stored(c, "thickness_constant", 0.0);
+	internal static unsafe void setThicknessConstant(FaultPropCalcSubject* c, double v) => store(c, "thickness_constant", v);
+	internal static unsafe double getThicknessMultiplier(FaultPropCalcSubject* c) => stored(c, "thickness_multiplier", 0.0);
+	internal static unsafe void setThicknessMultiplier(FaultPropCalcSubject* c, double v) => store(c, "thickness_multiplier", v);
+	internal static unsafe bool getUseLogDisplacement(FaultPropCalcSubject* c) => stored(c, "log_displacement", false);
+	internal static unsafe void setUseLogDisplacement(FaultPropCalcSubject* c, bool v) => store(c, "log_displacement", v);
+
+	// The grid permeability tab: the permeability property per direction (0 i, 1 j, 2 k) and net/gross.
+	internal static unsafe KidTag* getPermeabilityProperty(FaultPropCalcSubject* c, int direction) => part<KidTag>(c, "perm_property" + direction);
+	internal static unsafe void setPermeabilityProperty(FaultPropCalcSubject* c, int direction, KidTag* t) { if (c != null) getPermeabilityProperty(c, direction)->id_ = kid(t); }
+	internal static unsafe KidTag* getNetGrossProperty(FaultPropCalcSubject* c) => part<KidTag>(c, "net_gross_property");
+	internal static unsafe void setNetGrossProperty(FaultPropCalcSubject* c, KidTag* t) { if (c != null) getNetGrossProperty(c)->id_ = kid(t); }
+	internal static unsafe bool getUseNetGross(FaultPropCalcSubject* c) => stored(c, "use_net_gross", false);
+	internal static unsafe void setUseNetGross(FaultPropCalcSubject* c, bool v) => store(c, "use_net_gross", v);
+	internal static unsafe bool getUseTransmissibilityMultiplier(FaultPropCalcSubject* c) => stored(c, "use_tm", false);
+	internal static unsafe void setUseTransmissibilityMultiplier(FaultPropCalcSubject* c, bool v) => store(c, "use_tm", v);
 }
