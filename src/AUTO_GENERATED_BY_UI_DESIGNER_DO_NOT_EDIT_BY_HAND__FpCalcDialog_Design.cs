@@ -766,6 +766,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         FpGridPermTab gridPermTab = new FpGridPermTab(this);
         tabs_.addPart(gridPermTab);
         gridPermTab.initializePart();
+        gridPermTab.reset(0);
         tabs_.part_post_init_ += new PartPostInitEventHandler(onPartPostInit);
         tabs_.endDelayedInitialization();
     }

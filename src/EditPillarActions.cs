@@ -216,15 +216,22 @@ internal unsafe class EditFaultModelActionsEx : EditFaultModelActions
    #region public callback functions
 
    /// <summary>
-   /// Asks for the conversion settings first; the active process converts the selection only
-   /// when the dialog is left with OK.
+   /// Asks for the conversion settings first, starting from those the edit process keeps; when
+   /// the dialog is left with OK the process keeps the entered ones and converts the selection
+   /// with them.
    /// </summary>
    protected override void onConvertToFault()
    {
-      using (ConvertToPillarFaultsDialog dialog = new ConvertToPillarFaultsDialog(1, 0.0, 0, true))
+      ProcessSubject* process = getEditProcess();
+      using (ConvertToPillarFaultsDialog dialog = new ConvertToPillarFaultsDialog(Module1.getConvertSkipNo(process), Module1.getConvertMaxDistance(process), Module1.getConvertExtraHeight(process), true))
       {
          if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+         {
+            Module1.setConvertSkipNo(process, dialog.geted_skip_no_value());
+            Module1.setConvertMaxDistance(process, dialog.geted_max_distance_value());
+            Module1.setConvertExtraHeight(process, dialog.gettrack_extra_height_value());
             makeProcessOperation(cmdID.ID_EDITFAULTMODEL_DRAW_FROM_SELECTED);
+         }
       }
    }
 

@@ -28,6 +28,53 @@ namespace USP_NS
       t.addItem(hint_, "You can also re-map the facies that were in the original training image to the current template by using the arrows."); 
     }
 
+    /// <summary>
+    /// Lists the project's templates with the pattern's own template selected, and shows the
+    /// pattern's facies mapped onto it.
+    /// </summary>
+    public override unsafe void reset()
+    {
+      base.reset();
+
+      MPFaciesPatternSubject* mop = (MPFaciesPatternSubject*)getSubject();
+      ParentSubject* parent = getRoot().getProject();
+
+      if (mop == null || parent == null)
+        return;
+
+      UiBaseControls_NS.UiItemList list = cb_list_.getList();
+      list.reset();
+      for (int i = 0; i < (int)parent->kids_.size(); i++)
+      {
+        NamedSubject* kid = (NamedSubject*)(uint)parent->kids_[i];
+        if (Module1.ffz(&kid->identifyable_) == null)
+          continue;
+        list.addSubject(new string(Module1.getName(kid)), null, kid, &kid->identifyable_.kid_);
+        if (kid->identifyable_.id_ == mop->getTemplateId())
+          cb_list_.setSelected(cb_list_.getSize() - 1);
+      }
+      onSelect(this, EventArgs.Empty);
+    }
+
+    /// <summary>
+    /// The pattern gets the selected template and the codes its facies are mapped to, row by row.
+    /// </summary>
+    public override unsafe bool apply()
+    {
+      MPFaciesPatternSubject* mop = (MPFaciesPatternSubject*)getSubject();
+      NamedSubject* nn = (NamedSubject*)cb_list_.getList().getSubject();
+
+      if (mop != null && nn != null)
+      {
+        mop->setTemplateId(nn->identifyable_.id_);
+        IntVector* to = mop->getFaciesTo();
+        to->clear();
+        for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+          to->push_back(tbl_table_.getFacies(row));
+      }
+      return base.apply();
+    }
+
     public override void updateDependencies()
     {      
       base.updateDependencies();

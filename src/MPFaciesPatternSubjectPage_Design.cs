@@ -77,6 +77,13 @@ namespace USP_NS
 				this.makeLabel(row, this.ITEM_ORIG_NAME, orig_style != null ? new string(Module1.getColorTableName(orig_style, orig_code)) : "");
 			}
 		}
+		/// <summary>
+		/// The code a row's facies is mapped to in the new template.
+		/// </summary>
+		public int getFacies(int row)
+		{
+			return int.Parse(this.getString(row, this.ITEM_FACIES));
+		}
 		[DebuggerStepThrough]
 		private void DisposeComponents()
 		{

@@ -29,7 +29,7 @@ public class DialogTests
             dialog.btn_add_style_.PerformClick();
             var tab = (FpPermTab)dialog.tabs_.getPartAt(0);
             var methods = tab.cb_method_list_;
-            Assert.Equal(new[] { "CONSTANT", "UNKNOWN", "GRID_PROPERTY", "LITH_JUXTA" }, methods.Items.Cast<object>().Select(o => o.ToString()));
+            Assert.Equal(new[] { "CONSTANT", "GRID_PROPERTY", "UNKNOWN", "LITH_JUXTA" }, methods.Items.Cast<object>().Select(o => o.ToString()));
             Assert.Equal((uint)FP_CALC_METHODS.UNKNOWN, methods.getList().getEnum()); // a new calculation has no method
             methods.getList().setEnum((uint)FP_CALC_METHODS.LITH_JUXTA);
             FaultPropCalcSubject* first = dialog.getSelectedCalc();

@@ -113,4 +113,12 @@ internal partial class Module1
 	internal static unsafe void setUseNetGross(FaultPropCalcSubject* c, bool v) => store(c, "use_net_gross", v);
 	internal static unsafe bool getUseTransmissibilityMultiplier(FaultPropCalcSubject* c) => stored(c, "use_tm", false);
 	internal static unsafe void setUseTransmissibilityMultiplier(FaultPropCalcSubject* c, bool v) => store(c, "use_tm", v);
+
+	// The pillar fault conversion settings an edit process keeps; the conversion it makes uses them.
+	internal static unsafe int getConvertSkipNo(ProcessSubject* p) => stored(p, "convert_skip_no", 1);
+	internal static unsafe void setConvertSkipNo(ProcessSubject* p, int v) => store(p, "convert_skip_no", v);
+	internal static unsafe double getConvertMaxDistance(ProcessSubject* p) => stored(p, "convert_max_distance", 0.0);
+	internal static unsafe void setConvertMaxDistance(ProcessSubject* p, double v) => store(p, "convert_max_distance", v);
+	internal static unsafe int getConvertExtraHeight(ProcessSubject* p) => stored(p, "convert_extra_height", 0);
+	internal static unsafe void setConvertExtraHeight(ProcessSubject* p, int v) => store(p, "convert_extra_height", v);
 }

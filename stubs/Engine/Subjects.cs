@@ -194,6 +194,7 @@ public unsafe struct MPFaciesPatternSubject
 	public IntVector facies_from_, facies_to_;
 	public DoubleVector frequency_;
 	public int getTemplateId() => template_id_;
+	public void setTemplateId(int id) => template_id_ = id;
 	public IntVector* getFaciesFrom() { fixed (IntVector* v = &facies_from_) return v; }
 	public IntVector* getFaciesTo() { fixed (IntVector* v = &facies_to_) return v; }
 	public DoubleVector* getFrequency() { fixed (DoubleVector* v = &frequency_) return v; }
