@@ -338,6 +338,14 @@ namespace USP_NS
             chk_use_filter_.Checked = Module1.getUseFilter(style);
             chk_use_well_boundaries_.Checked = Module1.getUseWellBoundaries(style);
             ed_well_radius_.setValue(Module1.getWellRadius(style));
+            UiBaseControls_NS.UiItemList list = polygons_list_.getList();
+            list.reset();
+            IntVector* polygons = Module1.getPolygons(style);
+            for (int i = 0; i < (int)polygons->size(); i++)
+            {
+                NamedSubject* polygon = (NamedSubject*)(uint)(*polygons)[i];
+                list.addSubject(new string(Module1.getName(polygon)), null, polygon, null);
+            }
         }
 
         public override unsafe bool apply()
@@ -349,6 +357,10 @@ namespace USP_NS
                 Module1.setUseFilter(style, chk_use_filter_.Checked);
                 Module1.setUseWellBoundaries(style, chk_use_well_boundaries_.Checked);
                 Module1.setWellRadius(style, ed_well_radius_.getDouble());
+                IntVector* polygons = Module1.getPolygons(style);
+                polygons->clear();
+                for (int i = 0; i < polygons_list_.Items.Count; i++)
+                    polygons->push_back((int)((UiBaseControls_NS.UiListEntry)polygons_list_.Items[i]).Subject);
             }
             return base.apply();
         }

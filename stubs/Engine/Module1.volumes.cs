@@ -46,6 +46,8 @@ internal partial class Module1
 	internal static unsafe void setFaciesProperty(VolCalcStyle* s, void* v) => store(s, "facies_property", (int)v);
 	internal static unsafe bool getUsePolygons(VolCalcStyle* s) => stored(s, "use_polygons", false);
 	internal static unsafe void setUsePolygons(VolCalcStyle* s, bool v) => store(s, "use_polygons", v);
+	/// <summary>The polygons (NamedSubject* each) that bound the calculation, in the user's order.</summary>
+	internal static unsafe IntVector* getPolygons(VolCalcStyle* s) => part<IntVector>(s, "polygons");
 	internal static unsafe bool getUseFilter(VolCalcStyle* s) => stored(s, "use_filter", false);
 	internal static unsafe void setUseFilter(VolCalcStyle* s, bool v) => store(s, "use_filter", v);
 	internal static unsafe bool getUseWellBoundaries(VolCalcStyle* s) => stored(s, "use_well_boundaries", false);
