@@ -54,6 +54,7 @@ namespace USP_NS
         public override void reset()
         {
             base.reset();
+            resetPropertyLists();
             resetPropertyValues(0);
         }
 

@@ -70,6 +70,7 @@ namespace USP_NS
 		public override unsafe void reset()
 		{
 			base.reset();
+			resetPropertyLists();
 			resetPropertyValues(first_slot_);
 			VolCalcStyle* style = getVolCalcStyle();
 			if (style == null)
