@@ -753,9 +753,9 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
     }
 
     /// <summary>
-    /// The grid permeability tab is initialized straight away, unlike the others, which wait for
-    /// endDelayedInitialization. The post-init handler is attached before that call so it also
-    /// fires for the delayed parts.
+    /// The grid permeability tab is initialized (and reset from the selected calculation) straight
+    /// away, unlike the others, which wait for endDelayedInitialization. The post-init handler is
+    /// attached before that call so it also fires for the delayed parts.
     /// </summary>
     public override void onInitialize()
     {
