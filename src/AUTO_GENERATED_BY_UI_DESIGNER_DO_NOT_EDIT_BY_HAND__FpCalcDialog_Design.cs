@@ -1093,8 +1093,8 @@ internal class FpPermTab :
     }
 
     /// <summary>
-    /// Shows the method whose flag is set on the selected calculation; one with no flag set shows
-    /// UNKNOWN.
+    /// Shows the method whose flag is set on the selected calculation (one with no flag set shows
+    /// UNKNOWN), and the calculation's values on the method panels.
     /// </summary>
     public override unsafe void reset()
     {
