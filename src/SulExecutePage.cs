@@ -428,8 +428,47 @@ internal partial class SulExecutePage : SulExecutePage_Design
         if (logs_part_ == null)
             return;
         logs_part_.reset();
+        welltops_part_.reset();
         points_part_.resetByInput();
         welltops_part_.resetByInput();
+    }
+
+    /// <summary>
+    /// Loads the scale-up style of the process, when it has one: the source (its method), new or
+    /// existing property, overwrite or add and the LGR filter; the parts load theirs.
+    /// </summary>
+    public override unsafe void reset()
+    {
+        ScaleUpLogStyle* style = getStyleEx();
+        if (style != null)
+        {
+            chk_use_logs_.Checked = style->method_ == (int)ScaleUpLogStyle.Method.WellLogs;
+            radio_use_welltops_.Checked = style->method_ == (int)ScaleUpLogStyle.Method.WellTops;
+            radio_use_points_.Checked = style->method_ == (int)ScaleUpLogStyle.Method.Points;
+            radio_use_existing_.Checked = Module1.getUseExisting(style);
+            radio_use_new_.Checked = !radio_use_existing_.Checked;
+            chk_overwrite_.Checked = Module1.getOverwrite(style);
+            radio_replace_add_.Checked = !chk_overwrite_.Checked;
+            chk_use_lgr_filter_.Checked = Module1.getUseLgrFilter(style);
+        }
+        resetStyle(style);
+    }
+
+    /// <summary>
+    /// Writes the page's choices into the scale-up style (made when missing); the part of the
+    /// chosen source writes its settings.
+    /// </summary>
+    public override unsafe bool apply()
+    {
+        ScaleUpLogStyle* style = getStyleEx(true);
+        style->method_ = (int)(radio_use_points_.Checked ? ScaleUpLogStyle.Method.Points
+            : radio_use_welltops_.Checked ? ScaleUpLogStyle.Method.WellTops : ScaleUpLogStyle.Method.WellLogs);
+        Module1.setUseExisting(style, useExisting());
+        Module1.setOverwrite(style, chk_overwrite_.Checked);
+        Module1.setUseLgrFilter(style, chk_use_lgr_filter_.Checked);
+        if (radio_use_points_.Checked)
+            return points_part_.apply();
+        return radio_use_welltops_.Checked ? welltops_part_.apply() : logs_part_.apply();
     }
 
     public override void updateDependencies()

@@ -101,6 +101,26 @@ namespace USP_NS
 		}
 
 		/// <summary>
+		/// The tabs load, check and write their settings of the scale-up style.
+		/// </summary>
+		public override void reset()
+		{
+			tabs_.reset(0);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool isValid()
+		{
+			return tabs_.isValid() && base.isValid();
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool apply()
+		{
+			return tabs_.apply() && base.apply();
+		}
+
+		/// <summary>
 		/// Whether the chosen log is discrete (it then takes the discrete average methods).
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -71,6 +71,33 @@ namespace USP_NS
 			((IDisposable)a).Dispose();
 		}
 
+		/// <summary>
+		/// The seed of the page's scale-up style, made with the style when create is set.
+		/// </summary>
+		private unsafe DsSeed* getSeed(System.Boolean create)
+		{
+			SulExecutePage page = getPage() as SulExecutePage;
+			return page == null ? null : Module1.getSeed(page.getStyleEx(create));
+		}
+
+		public override unsafe void reset()
+		{
+			interp_seed_kit_.reset(getSeed(false), isCmd());
+		}
+
+		/// <summary>
+		/// An unticked seed box leaves the seed to be drawn at random.
+		/// </summary>
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+		public override unsafe System.Boolean apply()
+		{
+			DsSeed* seed = getSeed(true);
+			seed->use_random_ = (byte)(chk_seed_use_.Checked ? 0 : 1);
+			if (chk_seed_use_.Checked && ed_seed_.canVerify())
+				seed->seed_ = ed_seed_.getInt();
+			return base.apply();
+		}
+
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public override unsafe System.Boolean isValid()
 		{

@@ -278,6 +278,42 @@ namespace USP_NS
 			return true;
 		}
 
+		/// <summary>
+		/// Loads the settings of the scale-up style, when there is one, into the controls.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			ScaleUpLogStyle* style = parent_.getStyleEx();
+			if (style == null)
+				return;
+			setAverageMethod(Module1.getAverageMethod(style));
+			cb_scale_up_method_.setValue(Module1.getScaleUpMethod(style));
+			cb_treat_log_as_.setValue(Module1.getTreatLogAsPoints(style) ? 1 : 0);
+			chk_use_bias_log_list_.Checked = Module1.getUseBiasLog(style);
+			chk_use_min_no_points_.Checked = Module1.getUseMinNoPoints(style);
+			ed_min_no_points_.setValue(Module1.getMinNoPoints(style));
+			chk_use_facies_weight_.Checked = Module1.getUseFaciesWeight(style);
+			selectAllWells(Module1.getAllWells(style));
+		}
+
+		/// <summary>
+		/// Writes the controls into the scale-up style, made when missing.
+		/// </summary>
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+		public override unsafe System.Boolean apply()
+		{
+			ScaleUpLogStyle* style = parent_.getStyleEx(true);
+			Module1.setAverageMethod(style, (mathEnums.AverageMethod)cb_average_method_.getInt());
+			Module1.setScaleUpMethod(style, cb_scale_up_method_.getInt());
+			Module1.setTreatLogAsPoints(style, cb_treat_log_as_.getInt() == 1);
+			Module1.setUseBiasLog(style, chk_use_bias_log_list_.Checked);
+			Module1.setUseMinNoPoints(style, chk_use_min_no_points_.Checked);
+			Module1.setMinNoPoints(style, ed_min_no_points_.getInt());
+			Module1.setUseFaciesWeight(style, chk_use_facies_weight_.Checked);
+			Module1.setAllWells(style, chk_well_select_all_.Checked);
+			return base.apply();
+		}
+
 		public unsafe void setAverageMethod(mathEnums.AverageMethod average_method)
 		{
 			cb_average_method_.setValue((System.Int32)average_method);

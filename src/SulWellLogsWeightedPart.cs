@@ -201,6 +201,29 @@ namespace USP_NS
 			return isTableOk() && base.isValid();
 		}
 
+		/// <summary>
+		/// Shows the equal-zones choice and the weights of the scale-up style.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			ScaleUpLogStyle* style = parent_.getStyleEx();
+			chk_equal_zones_.Checked = Module1.getEqualZones(style);
+			rebuildTableIfNeeded(style, 1);
+		}
+
+		/// <summary>
+		/// Writes the equal-zones choice and the weights into the scale-up style, made when missing.
+		/// </summary>
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+		public override unsafe System.Boolean apply()
+		{
+			ScaleUpLogStyle* style = parent_.getStyleEx(true);
+			Module1.setEqualZones(style, chk_equal_zones_.Checked);
+			tbl_table_.storeValues();
+			applyTable(style);
+			return base.apply();
+		}
+
 		public unsafe void rebuildTableIfNeeded(ScaleUpLogStyle* style)
 		{
 			rebuildTableIfNeeded(style, 0);

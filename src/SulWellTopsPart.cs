@@ -117,6 +117,31 @@ namespace USP_NS
 			updateDependencies();
 		}
 
+		/// <summary>
+		/// Loads the scale-up method and the "all" choices of the scale-up style, when there is one.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			ScaleUpLogStyle * style = parent_.getStyleEx();
+			if(style == null)
+				return;
+			cb_scale_up_method_.setValue(Module1.getScaleUpMethod(style));
+			selectAllWells(Module1.getAllWells(style));
+			selectAllSurfaces(Module1.getAllSurfaces(style));
+		}
+
+		/// <summary>
+		/// Writes the scale-up method and the "all" choices into the scale-up style.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			ScaleUpLogStyle * style = parent_.getStyleEx(true);
+			Module1.setScaleUpMethod(style, cb_scale_up_method_.getInt());
+			Module1.setAllWells(style, chk_well_all_.Checked);
+			Module1.setAllSurfaces(style, chk_surface_all_.Checked);
+			return base.apply();
+		}
+
 		public SulWellTopsPart(SulExecutePage parent)
 		{
 			parent_ = parent;

@@ -329,7 +329,8 @@ public struct MPFaciesPatternStyle { public int vtable_; public Identifyable ide
 public struct MakeHorizonsStyle { public int vtable_; public Identifyable identifyable_; public UniqueTagVector well_tops_; }
 public struct MakeSurfaceStyle { public int vtable_; public Identifyable identifyable_; public int method_; }
 public struct MakeZoneStyle { public int vtable_; public Identifyable identifyable_; public int no_zones_; }
-public struct ScaleUpLogStyle { public int vtable_; public Identifyable identifyable_; public int method_; }
+/// <summary>Well-log scale-up settings; method_ is the source scaled up.</summary>
+public struct ScaleUpLogStyle { public enum Method { WellLogs, WellTops, Points } public int vtable_; public Identifyable identifyable_; public int method_; }
 public struct ScaleUpPropStyle { public int vtable_; public Identifyable identifyable_; public int method_; }
 public struct SegmentStyle { public int vtable_; public Identifyable identifyable_; public KidTagVector segments_; }
 public struct VolCalcStyle { public int vtable_; public Identifyable identifyable_; public int method_; }

@@ -1,0 +1,34 @@
+// Stand-in for the engine's getters and setters of the scale-up styles that the well-log and
+// property scale-up pages keep their settings in (what a setter stores its getter returns).
+internal partial class Module1
+{
+	// Well-log scale-up (SulExecutePage and its parts): property choice, averaging, points and seed.
+	internal static unsafe bool getUseExisting(ScaleUpLogStyle* s) => stored(s, "use_existing", false);
+	internal static unsafe void setUseExisting(ScaleUpLogStyle* s, bool v) => store(s, "use_existing", v);
+	internal static unsafe bool getOverwrite(ScaleUpLogStyle* s) => stored(s, "overwrite", false);
+	internal static unsafe void setOverwrite(ScaleUpLogStyle* s, bool v) => store(s, "overwrite", v);
+	internal static unsafe bool getUseLgrFilter(ScaleUpLogStyle* s) => stored(s, "use_lgr_filter", false);
+	internal static unsafe void setUseLgrFilter(ScaleUpLogStyle* s, bool v) => store(s, "use_lgr_filter", v);
+	internal static unsafe mathEnums.AverageMethod getAverageMethod(ScaleUpLogStyle* s) => stored(s, "average_method", (mathEnums.AverageMethod)0);
+	internal static unsafe void setAverageMethod(ScaleUpLogStyle* s, mathEnums.AverageMethod v) => store(s, "average_method", v);
+	internal static unsafe int getScaleUpMethod(ScaleUpLogStyle* s) => stored(s, "scale_up_method", 0);
+	internal static unsafe void setScaleUpMethod(ScaleUpLogStyle* s, int v) => store(s, "scale_up_method", v);
+	internal static unsafe bool getTreatLogAsPoints(ScaleUpLogStyle* s) => stored(s, "as_points", true);
+	internal static unsafe void setTreatLogAsPoints(ScaleUpLogStyle* s, bool v) => store(s, "as_points", v);
+	internal static unsafe bool getUseBiasLog(ScaleUpLogStyle* s) => stored(s, "use_bias_log", false);
+	internal static unsafe void setUseBiasLog(ScaleUpLogStyle* s, bool v) => store(s, "use_bias_log", v);
+	internal static unsafe bool getUseMinNoPoints(ScaleUpLogStyle* s) => stored(s, "use_min_no_points", false);
+	internal static unsafe void setUseMinNoPoints(ScaleUpLogStyle* s, bool v) => store(s, "use_min_no_points", v);
+	internal static unsafe int getMinNoPoints(ScaleUpLogStyle* s) => stored(s, "min_no_points", 0);
+	internal static unsafe void setMinNoPoints(ScaleUpLogStyle* s, int v) => store(s, "min_no_points", v);
+	internal static unsafe bool getUseFaciesWeight(ScaleUpLogStyle* s) => stored(s, "use_facies_weight", false);
+	internal static unsafe void setUseFaciesWeight(ScaleUpLogStyle* s, bool v) => store(s, "use_facies_weight", v);
+	internal static unsafe bool getAllWells(ScaleUpLogStyle* s) => stored(s, "all_wells", false);
+	internal static unsafe void setAllWells(ScaleUpLogStyle* s, bool v) => store(s, "all_wells", v);
+	internal static unsafe bool getAllSurfaces(ScaleUpLogStyle* s) => stored(s, "all_surfaces", false);
+	internal static unsafe void setAllSurfaces(ScaleUpLogStyle* s, bool v) => store(s, "all_surfaces", v);
+	internal static unsafe bool getEqualZones(ScaleUpLogStyle* s) => stored(s, "equal_zones", false);
+	internal static unsafe void setEqualZones(ScaleUpLogStyle* s, bool v) => store(s, "equal_zones", v);
+	/// <summary>The seed of the scale-up (made with defaults on first use).</summary>
+	internal static unsafe DsSeed* getSeed(ScaleUpLogStyle* s) => part<DsSeed>(s, "seed");
+}
