@@ -49,6 +49,71 @@ internal partial class SupExecutePage: SupExecutePage_Design
     }
 
     /// <summary>
+    /// Rebuilds the tree from the upscalings the process keeps: each grid upscaling with the
+    /// property upscalings under it, their target and whether they are calculated.
+    /// </summary>
+    public override unsafe void reset()
+    {
+        using (UiUserControl.DisableEventScope disable = new UiUserControl.DisableEventScope(this))
+        {
+            property_tree_.deleteAllItems();
+            IntVector* grids = Module1.getGridUpscalings(Module1.getScaleUpPropStyleEx(getProcess(), false));
+            for (int i = 0; grids != null && i < (int)grids->size(); i++)
+            {
+                PropertyUpscalingStyle* grid_style = (PropertyUpscalingStyle*)(uint)*grids->at((uint)i);
+                NamedSubject* grid = Module1.ftu((UniqueTag*)grid_style->source_grid_, 0);
+                GridItemData grid_data = new GridItemData(Module1.fax(grid != null ? &grid->identifyable_ : null), grid_style);
+                UiTreeItem grid_item = property_tree_.insertClrTreeItem(null, grid_data);
+                grid_data.setTreeAndItem(property_tree_, grid_item);
+                property_tree_.updateItem(grid_item);
+                IntVector* upscalings = Module1.getPropertyUpscalings(grid_style);
+                for (int j = 0; j < (int)upscalings->size(); j++)
+                {
+                    PropertyUpscalingStyle* style = (PropertyUpscalingStyle*)(uint)*upscalings->at((uint)j);
+                    PropertyUpscaleItemData upscale_data = new PropertyUpscaleItemData();
+                    upscale_data.UpscaleStyle = style;
+                    upscale_data.CreateNew = Module1.getCreateNew(style);
+                    upscale_data.NewName = Module1.getNewName(style);
+                    upscale_data.Calculate = Module1.getCalculate(style);
+                    KidTagVector added_target_tags = new KidTagVector();
+                    property_tree_.addUpscale(grid_item, upscale_data, &added_target_tags);
+                    Vec.destroy((int*)&added_target_tags);
+                }
+                property_tree_.expandCompletely(grid_item);
+            }
+            resetSubTab(null);
+        }
+    }
+
+    /// <summary>
+    /// The process keeps the upscalings of the tree, in its order, with their target and whether
+    /// they are calculated.
+    /// </summary>
+    public override unsafe bool apply()
+    {
+        if (!base.apply())
+            return false;
+        IntVector* grids = Module1.getGridUpscalings(Module1.getScaleUpPropStyleEx(getProcess(), true));
+        grids->clear();
+        for (UiTreeItem grid_item = property_tree_.getFirstItem(); grid_item != null; grid_item = grid_item.getNextSiblingItem())
+        {
+            GridItemData grid_data = grid_item.getClrPointer() as GridItemData;
+            grids->push_back((int)grid_data.UpscaleStyle);
+            IntVector* upscalings = Module1.getPropertyUpscalings(grid_data.UpscaleStyle);
+            upscalings->clear();
+            for (UiTreeItem item = grid_item.getChildItem(); item != null; item = item.getNextSiblingItem())
+            {
+                PropertyUpscaleItemData upscale_data = (PropertyUpscaleItemData)item.getClrPointer();
+                upscalings->push_back((int)upscale_data.UpscaleStyle);
+                Module1.setCreateNew(upscale_data.UpscaleStyle, upscale_data.CreateNew);
+                Module1.setNewName(upscale_data.UpscaleStyle, upscale_data.NewName);
+                Module1.setCalculate(upscale_data.UpscaleStyle, upscale_data.Calculate);
+            }
+        }
+        return true;
+    }
+
+    /// <summary>
     /// Adds the host's selected property under the item of its grid (added first when the tree
     /// has none), as a new upscaling of that property. A selection that is not a property held by
     /// its grid's property folder adds nothing.

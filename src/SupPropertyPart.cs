@@ -104,12 +104,14 @@ namespace USP_NS
 		    this.analytic_part_.Visible = method == 5;
 		    this.tensor_part_.Visible = method == 6;
 	    }
-	    private void  onMethodChanged(object sender, EventArgs args)
+	    private unsafe void  onMethodChanged(object sender, EventArgs args)
 	    {
 		    using (DisableEventScope ev = new DisableEventScope(this))
 		    {
 			    onEvent();
 			    markChanged();
+			    if (this.property_upscale_data_ != null)
+				    Module1.setUpscalingMethod(this.property_upscale_data_.UpscaleStyle, this.cb_method_.getSelected());
 			    showMethodPart();
 			    updateDependencies();
 		    }
@@ -169,6 +171,9 @@ namespace USP_NS
 		    {
 			    base.onInitialize();
 			    this.calc_change_listener_ = new CalculateChangeListener(this);
+			    // The algorithms in the order of their tooltips, which showMethodPart follows.
+			    foreach (string method in new string[] { "Default", "Averaging (volume-weighted)", "Averaging (cell count)", "Summation", "Sample cell center", "Directional averaging", "Flow-based upscaling" })
+				    this.cb_method_.addItem(method, this.cb_method_.getNoItems());
 			    this.average_part_ = new USP_NS.SupAveragePart();
 			    this.analytic_part_ = new USP_NS.SupAnalyticPart();
 			    this.tensor_part_ = new USP_NS.SupTensorPart();
@@ -181,8 +186,8 @@ namespace USP_NS
 		    }
 	    }
 
-	    /// <summary> Shows the single item: new or existing target, its name and Calculate. </summary>
-	    public override void  reset()
+	    /// <summary> Shows the single item: new or existing target, its name, Calculate and its method. </summary>
+	    public override unsafe void  reset()
 	    {
 		    using (DisableEventScope d = new DisableEventScope(this))
 		    {
@@ -192,6 +197,7 @@ namespace USP_NS
 			    this.radio_overwrite_existing_.Checked = !this.property_upscale_data_.CreateNew;
 			    this.edit_new_name_.Text = this.property_upscale_data_.NewName ?? "";
 			    resetCalculate();
+			    this.cb_method_.setSelected(Module1.getUpscalingMethod(this.property_upscale_data_.UpscaleStyle));
 			    showMethodPart();
 		    }
 	    }

@@ -48,4 +48,35 @@ public unsafe class ScaleUpRoundTripTests
         using (var d = Open("SUL_OPERATIONS_LABEL", p))
             Assert.Equal(2.5, Find<SulWellLogsWeightedPart>(d).tbl_table_.getDouble(1, 2));
     }
+
+    [Fact]
+    public void PropertyScaleUpKeepsItsTreeWithTheNewNameAndMethod()
+    {
+        ScaleUpPropProcess* p = Engine.subject<ScaleUpPropProcess>("sup");
+        PillarGridSubject* fine = Engine.subject<PillarGridSubject>("fine");
+        PropertySubject* poro = Module1.createProperty(fine, false);
+        poro->identifyable_.parent_ = (int)fine;
+        Module1.rename(&poro->identifyable_, "PORO");
+        using (var d = Open("SUP_OPERATIONS_LABEL", p))
+        {
+            SupExecutePage page = Find<SupExecutePage>(d);
+            UiBaseControls_NS.UiDropSite.selection_ = (NamedSubject*)poro;
+            Click(page.btn_property_get_);
+            UiBaseControls_NS.UiDropSite.selection_ = null;
+            page.property_tree_.setSelectedAt(page.property_tree_.getFirstItem().getChildItem(), true);
+            SupPropertyPart part = Find<SupPropertyPart>(page);
+            Click(part.radio_create_new_);
+            part.edit_new_name_.Text = "PORO_up";
+            part.cb_method_.setSelected(3);
+            d.btn_ok_.PerformClick();
+        }
+        using (var d = Open("SUP_OPERATIONS_LABEL", p))
+        {
+            SupExecutePage page = Find<SupExecutePage>(d);
+            UiBaseControls_NS.UiTreeItem item = page.property_tree_.getFirstItem().getChildItem();
+            Assert.Equal("PORO_up", item.Text);
+            page.property_tree_.setSelectedAt(item, true);
+            Assert.Equal(3, Find<SupPropertyPart>(page).cb_method_.getSelected());
+        }
+    }
 }

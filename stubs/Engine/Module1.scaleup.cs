@@ -1,5 +1,6 @@
 // Stand-in for the engine's getters and setters of the scale-up styles that the well-log and
-// property scale-up pages keep their settings in (what a setter stores its getter returns).
+// property scale-up pages keep their settings in (what a setter stores its getter returns), and
+// the upscalings a property scale-up keeps.
 internal partial class Module1
 {
 	// Well-log scale-up (SulExecutePage and its parts): property choice, averaging, points and seed.
@@ -31,4 +32,18 @@ internal partial class Module1
 	internal static unsafe void setEqualZones(ScaleUpLogStyle* s, bool v) => store(s, "equal_zones", v);
 	/// <summary>The seed of the scale-up (made with defaults on first use).</summary>
 	internal static unsafe DsSeed* getSeed(ScaleUpLogStyle* s) => part<DsSeed>(s, "seed");
+
+	// Property scale-up (SupExecutePage): the grid upscalings in tree order, each with the property
+	// upscalings under it (pointers, made empty on first use), and per property upscaling its
+	// method (the index in the property part's method list), target and whether it is calculated.
+	internal static unsafe IntVector* getGridUpscalings(ScaleUpPropStyle* s) => part<IntVector>(s, "grid_upscalings");
+	internal static unsafe IntVector* getPropertyUpscalings(PropertyUpscalingStyle* grid) => part<IntVector>(grid, "property_upscalings");
+	internal static unsafe int getUpscalingMethod(PropertyUpscalingStyle* s) => stored(s, "method", 0);
+	internal static unsafe void setUpscalingMethod(PropertyUpscalingStyle* s, int v) => store(s, "method", v);
+	internal static unsafe bool getCreateNew(PropertyUpscalingStyle* s) => stored(s, "create_new", false);
+	internal static unsafe void setCreateNew(PropertyUpscalingStyle* s, bool v) => store(s, "create_new", v);
+	internal static unsafe string getNewName(PropertyUpscalingStyle* s) => stored<string>(s, "new_name", null);
+	internal static unsafe void setNewName(PropertyUpscalingStyle* s, string v) => store(s, "new_name", v);
+	internal static unsafe bool getCalculate(PropertyUpscalingStyle* s) => stored(s, "calculate", false);
+	internal static unsafe void setCalculate(PropertyUpscalingStyle* s, bool v) => store(s, "calculate", v);
 }
