@@ -16,8 +16,9 @@ namespace USP_NS {
 		// Initial page setup
 		public override void onInitialize()
 		{
-			// The hidden position box only marks where the scale-up part is placed. The coarse
-			// drop site is disabled, so only the fine grid can be dropped.
+			// The hidden position box only marks where the scale-up part is placed. The fine grid
+			// can be fetched with its button or dropped; the coarse grid, which apply writes the
+			// zones to, is dropped.
 			using (UiUserControl.DisableEventScope events = new UiUserControl.DisableEventScope(this))
 			{
 				base.onInitialize();
@@ -26,9 +27,33 @@ namespace USP_NS {
 				scale_up_zones_.addToParent(this, pic_position_box_);
 
 				drop_drop_grid_fine_.attach(btn_get_grid_fine_);
-
-				drop_drop_grid_coarse_.Enabled = false;
 			}
+		}
+
+		/// <summary>
+		/// Shows the grids the process keeps; the table shows the zones of the coarse grid, which
+		/// the last apply wrote, else those of the fine grid.
+		/// </summary>
+		public override void reset()
+		{
+			drop_drop_grid_fine_.setSubject((NamedSubject*)Module1.getScaleUpFineGrid(getProcess()));
+			drop_drop_grid_coarse_.setSubject((NamedSubject*)Module1.getScaleUpCoarseGrid(getProcess()));
+			if (getCoarseGrid() != null)
+				scale_up_zones_.resetZones(Module1.itm(getCoarseGrid()), false);
+			else
+				scale_up_zones_.resetZones();
+		}
+
+		/// <summary>
+		/// The process keeps both grids; the coarse grid gets the zones of the table.
+		/// </summary>
+		public override bool apply()
+		{
+			Module1.setScaleUpFineGrid(getProcess(), getFineGrid());
+			Module1.setScaleUpCoarseGrid(getProcess(), getCoarseGrid());
+			bool has_changed_zones;
+			scale_up_zones_.applyCoarseGrid(getCoarseGrid(), &has_changed_zones);
+			return base.apply();
 		}
 
 		/// <summary>

@@ -79,4 +79,30 @@ public unsafe class ScaleUpRoundTripTests
             Assert.Equal(3, Find<SupPropertyPart>(page).cb_method_.getSelected());
         }
     }
+
+    [Fact]
+    public void ZoneScaleUpWritesTheTableToTheCoarseGridAndShowsItAgain()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("suli");
+        PillarGridSubject* fine = Engine.subject<PillarGridSubject>("fine"), coarse = Engine.subject<PillarGridSubject>("coarse");
+        fine->getZoneFolder()->count_ = 3;
+        using (var d = Open("SULI_OPERATIONS_LABEL", p))
+        {
+            SuzExecutePage page = Find<SuzExecutePage>(d);
+            UiBaseControls_NS.UiDropSite.selection_ = (NamedSubject*)fine;
+            Click(page.btn_get_grid_fine_);
+            UiBaseControls_NS.UiDropSite.selection_ = null;
+            page.drop_drop_grid_coarse_.setSubject((NamedSubject*)coarse);
+            SuzTable table = Find<SuzScaleUpPart>(page).tbl_table_;
+            table.setString(1, (int)table.ITEM_NAME, "Upper");
+            d.btn_ok_.PerformClick();
+        }
+        Assert.Equal(3, coarse->getZoneFolder()->count_);
+        using (var d = Open("SULI_OPERATIONS_LABEL", p))
+        {
+            SuzTable table = Find<SuzScaleUpPart>(d).tbl_table_;
+            Assert.Equal(3, table.getNoRows());
+            Assert.Equal("Upper", table.getString(1, (int)table.ITEM_NAME));
+        }
+    }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the engine's getters and setters of the scale-up styles that the well-log and
 // property scale-up pages keep their settings in (what a setter stores its getter returns), and
-// the upscalings a property scale-up keeps.
+// the upscalings a property scale-up keeps; the grids a zone scale-up process keeps.
 internal partial class Module1
 {
 	// Well-log scale-up (SulExecutePage and its parts): property choice, averaging, points and seed.
@@ -46,4 +46,10 @@ internal partial class Module1
 	internal static unsafe void setNewName(PropertyUpscalingStyle* s, string v) => store(s, "new_name", v);
 	internal static unsafe bool getCalculate(PropertyUpscalingStyle* s) => stored(s, "calculate", false);
 	internal static unsafe void setCalculate(PropertyUpscalingStyle* s, bool v) => store(s, "calculate", v);
+
+	// Zone scale-up (SuzExecutePage): the fine grid the zones come from and the coarse grid they go to.
+	internal static unsafe PillarGridSubject* getScaleUpFineGrid(ProcessSubject* p) => (PillarGridSubject*)stored(p, "fine_grid", 0L);
+	internal static unsafe void setScaleUpFineGrid(ProcessSubject* p, PillarGridSubject* g) => store(p, "fine_grid", (long)g);
+	internal static unsafe PillarGridSubject* getScaleUpCoarseGrid(ProcessSubject* p) => (PillarGridSubject*)stored(p, "coarse_grid", 0L);
+	internal static unsafe void setScaleUpCoarseGrid(ProcessSubject* p, PillarGridSubject* g) => store(p, "coarse_grid", (long)g);
 }
