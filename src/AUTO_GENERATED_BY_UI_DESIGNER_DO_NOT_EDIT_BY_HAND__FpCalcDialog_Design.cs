@@ -543,6 +543,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
     /// <summary>Puts a calculation into the local folder under a kid tag of its own and selects it.</summary>
     private unsafe void addCalc(FaultPropCalcSubject* calc)
     {
+        tabs_.apply();
         calc->identifyable_.kid_ = calc->identifyable_.id_;
         getLocalFolder()->add((NamedSubject*)calc);
         calc_tag_.op_Assign((KidTag*)&calc->identifyable_.kid_);
@@ -594,6 +595,17 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
     /// <summary>Shows the newly selected calculation: its name, and the tabs reset from it.</summary>
     protected unsafe void onCalcSelected(object sender, EventArgs e)
     {
+        // What the tabs show goes to the calculation shown so far (calc_tag_), selected again
+        // for the moment, before the tabs show the newly selected one.
+        int selected = list_list_.SelectedIndex;
+        for (int i = 0; i < list_list_.Items.Count; i++)
+            if (i != selected && Module1.ekf((KidTag*)((UiListEntry)list_list_.Items[i]).Tag, calc_tag_))
+                using (UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope disableEventScope = new UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope(this))
+                {
+                    list_list_.setSelected(i);
+                    tabs_.apply();
+                    list_list_.setSelected(selected);
+                }
         FaultPropCalcSubject* calc = getSelectedCalc();
         calc_tag_.op_Assign(calc == null ? null : (KidTag*)&calc->identifyable_.kid_);
         setNameBox(calc == null ? "" : new string(Module1.getName((NamedSubject*)calc)));
@@ -616,10 +628,10 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         setTitle("Edit property calculation: " + name);
     }
 
-    /// <summary>The folder gets the local list of calculations.</summary>
+    /// <summary>The selected calculation gets what the tabs show; the folder gets the local list of calculations.</summary>
     public override unsafe bool apply()
     {
-        if (!base.apply())
+        if (!base.apply() || !tabs_.apply())
             return false;
         ParentSubject* to = (ParentSubject*)calc_folder_;
         ParentSubject* from = getLocalFolder();
@@ -743,9 +755,9 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
     }
 
     /// <summary>
-    /// The grid permeability tab is initialized straight away, unlike the others, which wait for
-    /// endDelayedInitialization. The post-init handler is attached before that call so it also
-    /// fires for the delayed parts.
+    /// The grid permeability tab is initialized (and reset from the selected calculation) straight
+    /// away, unlike the others, which wait for endDelayedInitialization. The post-init handler is
+    /// attached before that call so it also fires for the delayed parts.
     /// </summary>
     public override void onInitialize()
     {
@@ -756,6 +768,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         FpGridPermTab gridPermTab = new FpGridPermTab(this);
         tabs_.addPart(gridPermTab);
         gridPermTab.initializePart();
+        gridPermTab.reset(0);
         tabs_.part_post_init_ += new PartPostInitEventHandler(onPartPostInit);
         tabs_.endDelayedInitialization();
     }
@@ -1082,8 +1095,8 @@ internal class FpPermTab :
     }
 
     /// <summary>
-    /// Shows the method whose flag is set on the selected calculation; one with no flag set shows
-    /// UNKNOWN.
+    /// Shows the method whose flag is set on the selected calculation (one with no flag set shows
+    /// UNKNOWN), and the calculation's values on the method panels.
     /// </summary>
     public override unsafe void reset()
     {
@@ -1096,6 +1109,7 @@ internal class FpPermTab :
             FP_CALC_METHODS method = isLocal(fpcalc) ? FP_CALC_METHODS.CONSTANT : isSurfaceMap(fpcalc) ? FP_CALC_METHODS.GRID_PROPERTY
                 : isVolumeGrid(fpcalc) ? FP_CALC_METHODS.LITH_JUXTA : FP_CALC_METHODS.UNKNOWN;
             cb_method_list_.getList().setEnum((uint)method);
+            ui_tabs_.reset();
         }
     }
 
