@@ -230,7 +230,7 @@ internal unsafe class EditFaultModelActionsEx : EditFaultModelActions
             Module1.setConvertSkipNo(process, dialog.geted_skip_no_value());
             Module1.setConvertMaxDistance(process, dialog.geted_max_distance_value());
             Module1.setConvertExtraHeight(process, dialog.gettrack_extra_height_value());
-            makeProcessOperation(cmdID.ID_EDITFAULTMODEL_DRAW_FROM_SELECTED);
+            makeProcessOperation(cmdID.ID_EDITFAULTMODEL_DRAW_FROM_SELECTED, process);
          }
       }
    }

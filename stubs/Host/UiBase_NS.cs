@@ -104,9 +104,11 @@ namespace UiBase_NS
         /// Makes the command an operation of the active process, the one the handlers work on
         /// (getActiveProcessSubject); nothing without one.
         /// </summary>
-        protected static void makeProcessOperation(int id)
+        protected static void makeProcessOperation(int id) => makeProcessOperation(id, active_process_);
+        /// <summary>Makes the command an operation of the process the handler names; nothing without one.</summary>
+        protected static void makeProcessOperation(int id, ProcessSubject* process)
         {
-            if (active_process_ != null) getOperations(active_process_)->push_back(id);
+            if (process != null) getOperations(process)->push_back(id);
         }
         /// <summary>Makes sure a process exists for the command: without one a new process becomes the active one. The command is made on it.</summary>
         protected static void assertProcessExists(ProcessSubject* process, int id)
