@@ -200,6 +200,44 @@ internal class MzoExecutePage
 
         return true;
    }
+  /// <summary>
+  /// Lists the intervals of the grid, one per zone, and selects the one the style works on.
+  /// </summary>
+  private unsafe void fillIntervalCB()
+  {
+    cb_interval_.removeAll();
+    ZoneFolder* zones = Module1.getZones(Module1.getPillarGrid(Module1.getModelProcess(getProcess())));
+    for(int i = 0; zones != null && i < zones->count_; i++)
+      cb_interval_.addItem(new string(Module1.getName((NamedSubject*) zones->getZone(i))), i);
+    // Before an interval is chosen the table starts at the first one, which the list shows.
+    MakeZonesStyle* style = getStyleEx(false);
+    int interval = style == null ? int.MaxValue : Module1.getActiveInterval(style);
+    cb_interval_.setSelected(interval == int.MaxValue ? 0 : interval);
+    prev_interval_ = cb_interval_.getSelected();
+  }
+
+  public override void reset()
+  {
+    using( DisableEventScope scope = new DisableEventScope(this) )
+    {
+      base.reset();
+      fillIntervalCB();
+      tabs_.reset(0);
+    }
+  }
+
+  [return: MarshalAsAttribute (UnmanagedType.U1)]
+  public override bool isValid()
+  {
+    return tabs_.isValid() && base.isValid();
+  }
+
+  [return: MarshalAsAttribute (UnmanagedType.U1)]
+  public override bool apply()
+  {
+    return tabs_.apply() && base.apply();
+  }
+
   public void enableUncertaintyPart([MarshalAsAttribute (UnmanagedType.U1)] bool enable)
   {
     // The part and its tab are switched together so they stay in step.

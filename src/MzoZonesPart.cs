@@ -570,6 +570,53 @@ namespace USP_NS
             return true;
         }
         /// <summary>
+        /// Loads the zones and horizons of the pillar grid from the interval on, a zone or a
+        /// horizon as the row's parity asks for, until the grid has no more.
+        /// </summary>
+        protected unsafe void resetSubjects(int interval)
+        {
+            tbl_table_.setNoRows(0);
+            ProcessSubject* process = (ProcessSubject*) getProcess();
+            PillarGridSubject* pillar_grid = Module1.getPillarGrid(Module1.getModelProcess(process));
+            if(pillar_grid == null)
+                return;
+            HorizonFolder* horizons = Module1.getHorizons(pillar_grid);
+            ZoneFolder* zones = Module1.getZones(pillar_grid);
+            int index = interval == int.MaxValue ? 0 : interval;
+            int zone = index, horizon = index;
+            for(int row = 1; ; row++)
+            {
+                if(tbl_table_.isZone(row) && zones != null && zone < zones->count_)
+                    insertSubZone(row, zones->getZone(zone++));
+                else if(tbl_table_.isHorizon(row) && horizon < Module1.horizonFolderSize(horizons))
+                    insertHorizon(row, Module1.horizonFolderSubscriptM(horizons, horizon++));
+                else
+                    break;
+            }
+            tbl_table_.setNoChanged();
+        }
+
+        /// <summary>
+        /// Shows the zones and horizons of the interval the process's zones style works on.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            using(UiUserControl.DisableEventScope disableEvents = new UiUserControl.DisableEventScope(this))
+            {
+                MakeZonesStyle* style = Module1.getMakeZonesStyleEx(getProcess(), false);
+                interval_ = style == null ? int.MaxValue : Module1.getActiveInterval(style);
+                resetSubjects(interval_);
+            }
+            updateDependencies();
+        }
+
+        public override bool apply()
+        {
+            applySubjects(interval_);
+            return base.apply();
+        }
+
+        /// <summary>
         /// Writes the table rows back to the horizons and zones of the pillar grid for the given
         /// interval; does nothing when there is no model process or no pillar grid.
         /// </summary>

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using USP_NS;
+using Xunit;
+
+/// <summary>Zones, sub-zones, surfaces and make property: what is entered is kept on the process and shown on the next opening.</summary>
+public unsafe class ZonesRoundTripTests
+{
+    static ZonesRoundTripTests() { UiSubjectProcessesDomain.integrate(); }
+
+    static UiProcessSettingsDialog Open(string label, void* p) { var d = new UiProcessSettingsDialog(label, (ProcessSubject*)p); d.Show(); return d; }
+    static T Page<T>(UiSettingsDialog d) => Enumerable.Range(0, d.getNoPages()).Select(d.getPageAt).OfType<T>().Single();
+    static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+    static T Find<T>(Control c) => All(c).OfType<T>().First();
+    static void Click(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+    static PillarGridSubject* Grid(ProcessSubject* p) => Module1.getPillarGrid(Module1.getModelProcess(p));
+
+    [Fact]
+    public void ZoneTableIsLoadedFromTheGridAndWrittenBack()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mzo-rt");
+        ZoneFolder* zones = Module1.getZones(Grid(p));
+        zones->count_ = 1;
+        Module1.rename(&zones->getZone(0)->identifyable_, "Old zone");
+        using (var d = Open("MZO_OPERATIONS_LABEL", p))
+        {
+            MzoZonesPart part = Find<MzoZonesPart>(d);
+            Assert.Equal("Old zone", part.tbl_table_.getString(1, 1));
+            Assert.Equal("Old zone", Page<MzoExecutePage>(d).cb_interval_.Text);
+            Click(part.btn_row_append_);
+            part.tbl_table_.setString(2, 1, "Upper");
+            Assert.True(d.apply());
+        }
+        Assert.Equal(2, zones->count_);
+        Assert.Equal(1, Module1.getHorizons(Grid(p))->count_);
+        using (var d = Open("MZO_OPERATIONS_LABEL", p))
+        {
+            MzoTable table = Find<MzoZonesPart>(d).tbl_table_;
+            Assert.Equal(3, table.getNoRows());
+            Assert.Equal("Upper", table.getString(2, 1));
+            Assert.Equal(2, Page<MzoExecutePage>(d).cb_interval_.getNoItems());
+        }
+    }
+}
