@@ -66,6 +66,56 @@ namespace USP_NS
 			}
 		}
 		
+		// The zones of the grid the process works on; null without one
+		unsafe protected ZoneFolder* getZoneFolder()
+		{
+			return Module1.getZones(Module1.getPillarGrid(Module1.getModelProcess(getProcess())));
+		}
+
+		// Load one row per zone of the grid, with the zone's sub-zone settings of the style
+		unsafe protected void resetTable(LayeringStyle *style)
+		{
+			tbl_table_.setNoRows(0);
+			ZoneFolder* zones = getZoneFolder();
+			for (int i = 0; zones != null && i < zones->count_; i++)
+			{
+				int nRow = i + 1;
+				ZoneSubject* zone = zones->getZone(i);
+				tbl_table_.insertZone(nRow);
+				tbl_table_.setString(nRow, (int)tbl_table_.ITEM_NAME, new string(Module1.getName((NamedSubject*)zone)));
+				if (style != null)
+				{
+					tbl_table_.setBool(nRow, (int)tbl_table_.ITEM_CALCULATE, Module1.getCalculate(style, i));
+					tbl_table_.setZoneDivision(nRow, Module1.getZoneDivision(style, i));
+					tbl_table_.resetDivision(nRow, Module1.getThickness(style, i), false);
+					tbl_table_.setBool(nRow, (int)tbl_table_.ITEM_USE_EROSION, Module1.getUseErosion(style, i));
+					tbl_table_.setBool(nRow, (int)tbl_table_.ITEM_USE_BASE, Module1.getUseBase(style, i));
+				}
+				tbl_table_.resetStatusField(nRow, zone);
+			}
+			tbl_table_.setNoChanged();
+		}
+
+		// Write the rows back: the names to the zones of the grid, the sub-zone settings to the style
+		unsafe protected void applyTable(LayeringStyle *style)
+		{
+			ZoneFolder* zones = getZoneFolder();
+			if (style == null || zones == null)
+				return;
+			tbl_table_.storeValues();
+			for (int nRow = 1; nRow <= tbl_table_.getNoRows() && nRow <= zones->count_; nRow++)
+			{
+				int i = nRow - 1;
+				Module1.rename(&zones->getZone(i)->identifyable_, tbl_table_.getString(nRow, (int)tbl_table_.ITEM_NAME));
+				Module1.setCalculate(style, i, tbl_table_.getBool(nRow, (int)tbl_table_.ITEM_CALCULATE));
+				Module1.setZoneDivision(style, i, tbl_table_.getZoneDivision(nRow));
+				Module1.setThickness(style, i, tbl_table_.getPointer(nRow, (int)tbl_table_.ITEM_THICKNESS));
+				Module1.setUseErosion(style, i, tbl_table_.getBool(nRow, (int)tbl_table_.ITEM_USE_EROSION));
+				Module1.setUseBase(style, i, tbl_table_.getBool(nRow, (int)tbl_table_.ITEM_USE_BASE));
+			}
+			tbl_table_.setNoChanged();
+		}
+
 		// Down button event - move active zone down (squeeze)
 		protected void onDown(Object sender, EventArgs e)
 		{
@@ -138,11 +188,13 @@ namespace USP_NS
 		public override unsafe void reset()
 		{
 			resetStyle(getStyleEx(false));
+			resetTable(getStyleEx(false));
 		}
 
 		public override unsafe bool apply()
 		{
 			applyStyle(getStyleEx(true));
+			applyTable(getStyleEx(true));
 			return base.apply();
 		}
 		

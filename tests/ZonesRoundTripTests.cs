@@ -46,4 +46,28 @@ public unsafe class ZonesRoundTripTests
             Assert.Equal(2, Page<MzoExecutePage>(d).cb_interval_.getNoItems());
         }
     }
+
+    [Fact]
+    public void SubZoneTableIsLoadedFromTheGridZonesAndKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("msz-rt");
+        ZoneFolder* zones = Module1.getZones(Grid(p));
+        zones->count_ = 2;
+        Module1.rename(&zones->getZone(1)->identifyable_, "Lower");
+        using (var d = Open("MSZ_OPERATIONS_LABEL", p))
+        {
+            LayeringTable table = Page<MszZonesPage>(d).tbl_table_;
+            Assert.Equal(2, table.getNoRows());
+            Assert.Equal("Lower", table.getString(2, (int)table.ITEM_NAME));
+            table.setZoneDivision(2, geoEnums.ZoneDivision.zd_FromTop);
+            table.setBool(2, (int)table.ITEM_USE_BASE, true);
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MSZ_OPERATIONS_LABEL", p))
+        {
+            LayeringTable table = Page<MszZonesPage>(d).tbl_table_;
+            Assert.Equal(geoEnums.ZoneDivision.zd_FromTop, table.getZoneDivision(2));
+            Assert.True(table.getBool(2, (int)table.ITEM_USE_BASE) && !table.getBool(1, (int)table.ITEM_USE_BASE));
+        }
+    }
 }

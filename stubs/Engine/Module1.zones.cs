@@ -5,4 +5,17 @@ internal partial class Module1
 {
 	/// <summary>The interval the zones style works on; int.MaxValue until one is chosen.</summary>
 	internal static unsafe int getActiveInterval(MakeZonesStyle* s) => stored(s, "active_interval", int.MaxValue);
+
+	// The sub-zone settings a layering style keeps for each zone of the grid (by zone index).
+	internal static unsafe bool getCalculate(LayeringStyle* s, int zone) => stored(s, "calculate" + zone, false);
+	internal static unsafe void setCalculate(LayeringStyle* s, int zone, bool v) => store(s, "calculate" + zone, v);
+	internal static unsafe geoEnums.ZoneDivision getZoneDivision(LayeringStyle* s, int zone) => stored(s, "division" + zone, default(geoEnums.ZoneDivision));
+	internal static unsafe void setZoneDivision(LayeringStyle* s, int zone, geoEnums.ZoneDivision v) => store(s, "division" + zone, v);
+	/// <summary>The fractions of a zone's division (a thickness object, 0 for none).</summary>
+	internal static unsafe int getThickness(LayeringStyle* s, int zone) => stored(s, "thickness" + zone, 0);
+	internal static unsafe void setThickness(LayeringStyle* s, int zone, int v) => store(s, "thickness" + zone, v);
+	internal static unsafe bool getUseErosion(LayeringStyle* s, int zone) => stored(s, "use_erosion" + zone, false);
+	internal static unsafe void setUseErosion(LayeringStyle* s, int zone, bool v) => store(s, "use_erosion" + zone, v);
+	internal static unsafe bool getUseBase(LayeringStyle* s, int zone) => stored(s, "use_base" + zone, false);
+	internal static unsafe void setUseBase(LayeringStyle* s, int zone, bool v) => store(s, "use_base" + zone, v);
 }
