@@ -334,6 +334,11 @@ namespace USP_NS {
 	public override void reset() {
 	    using (DisableEventScope a = new DisableEventScope(this)) {
 		base.reset();
+		MakeSurfaceStyle* style = getStyleEx(false);
+		if (style != null) {
+		    chk_use_name_.Checked = Module1.getUseName(style);
+		    ed_name_.setString(new string(Module1.getOutputName(style)));
+		}
 		for (int i = 0; i < tabs_.getNoRealControls(); i++)
 		    if (tabs_.getPartAt(i).isInitialized())
 			resetPart(tabs_.getPartAt(i));
@@ -341,12 +346,36 @@ namespace USP_NS {
 	}
 
 	/// <summary>
-	/// Stores the chosen interpolation method in the surface style.
+	/// Writes a part's values back as resetPart loaded them: an interpolation part into the
+	/// surface style, any other part by its own apply.
+	/// </summary>
+	public bool applyPart(UiPart part) {
+	    MakeSurfaceStyle* style = getStyleEx(true);
+	    GeneralInterpPart interp = part as GeneralInterpPart;
+	    if (interp != null)
+		return interp.apply(style != null ? (int)style + 4 : 0);
+	    return part.apply();
+	}
+
+	public override bool isValid() {
+	    return tabs_.isValid() && base.isValid();
+	}
+
+	/// <summary>
+	/// Stores the output name and the chosen interpolation method in the surface style, then the
+	/// tabs write theirs.
 	/// </summary>
 	public override bool apply() {
 	    MakeSurfaceStyle* style = getStyleEx(true);
+	    if (style != null) {
+		Module1.setUseName(style, chk_use_name_.Checked);
+		Module1.setOutputName(style, ed_name_.getString());
+	    }
 	    if (style != null && interpolate_part_ != null && interpolate_part_.isInitialized())
 		Module1.setMethod((InterpolateStyle*)style, (int)interpolate_part_.getMethod());
+	    for (int i = 0; i < tabs_.getNoRealControls(); i++)
+		if (tabs_.getPartAt(i).isInitialized() && !applyPart(tabs_.getPartAt(i)))
+		    return false;
 	    return base.apply();
 	}
 

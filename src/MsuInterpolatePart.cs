@@ -245,6 +245,30 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// The method tabs are valid as well.
+        /// </summary>
+        public override bool isValid()
+        {
+            return tabs_.isValid() && base.isValid();
+        }
+
+        /// <summary>
+        /// The method tabs write their settings into the page's surface style, as the page loaded
+        /// them.
+        /// </summary>
+        public override bool apply()
+        {
+            MsuExecutePage page = getPage() as MsuExecutePage;
+            for (int i = 0; i < tabs_.getNoRealControls(); i++)
+            {
+                UiPart part = tabs_.getPartAt(i);
+                if (part.isInitialized() && !(page != null ? page.applyPart(part) : part.apply()))
+                    return false;
+            }
+            return base.apply();
+        }
+
+        /// <summary>
         /// The enum is cast from the integer stored with each combo item in onInitialize, so item
         /// values must stay equal to the enum values.
         /// </summary>

@@ -70,4 +70,51 @@ public unsafe class ZonesRoundTripTests
             Assert.True(table.getBool(2, (int)table.ITEM_USE_BASE) && !table.getBool(1, (int)table.ITEM_USE_BASE));
         }
     }
+
+    [Fact]
+    public void SurfaceOutputNameIsKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("msu-rt");
+        using (var d = Open("MSU_OPERATIONS_LABEL", p))
+        {
+            MsuExecutePage page = Page<MsuExecutePage>(d);
+            Click(page.chk_use_name_);
+            page.ed_name_.setString("Top surface");
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MSU_OPERATIONS_LABEL", p))
+        {
+            MsuExecutePage page = Page<MsuExecutePage>(d);
+            Assert.True(page.chk_use_name_.Checked);
+            Assert.Equal("Top surface", page.ed_name_.getString());
+        }
+    }
+
+    [Fact]
+    public void InvalidKrigingLimitsRefuseOk()
+    {
+        UiPart.operational_debug_level_ = 2;   // kriging 2D is offered from this level on
+        try
+        {
+            using (var d = Open("MSU_OPERATIONS_LABEL", Engine.subject<ProcessSubject>("msu-krig")))
+            {
+                MsuInterpolatePart interp = Find<MsuInterpolatePart>(d);
+                interp.initializePart();
+                interp.cb_method_.setValue((int)geoEnums.GlobalInterpType.KRIG_2D);
+                MsuKrigingDistrPart distr = Find<MsuKrigingDistrPart>(interp);
+                distr.initializePart();
+                interp.getTabs().ActiveTab = (UiTabPage)interp.Parent;   // the limits are checked where shown
+                distr.getTabs().ActiveTab = (UiTabPage)distr.Parent;
+                Click(distr.chk_do_normal_score_);
+                distr.cb_min_mode_.setValue(1);
+                distr.cb_max_mode_.setValue(1);
+                distr.ed_min_.Text = "10";
+                distr.ed_max_.Text = "1";
+                Assert.False(d.isValid());
+                distr.ed_max_.Text = "20";
+                Assert.True(d.isValid());
+            }
+        }
+        finally { UiPart.operational_debug_level_ = 0; }
+    }
 }

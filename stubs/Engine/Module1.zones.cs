@@ -18,4 +18,10 @@ internal partial class Module1
 	internal static unsafe void setUseErosion(LayeringStyle* s, int zone, bool v) => store(s, "use_erosion" + zone, v);
 	internal static unsafe bool getUseBase(LayeringStyle* s, int zone) => stored(s, "use_base" + zone, false);
 	internal static unsafe void setUseBase(LayeringStyle* s, int zone, bool v) => store(s, "use_base" + zone, v);
+
+	// The output of a make-surface style: whether a new name is given, and the name.
+	internal static unsafe bool getUseName(MakeSurfaceStyle* s) => stored(s, "use_name", false);
+	internal static unsafe void setUseName(MakeSurfaceStyle* s, bool v) => store(s, "use_name", v);
+	internal static unsafe char* getOutputName(MakeSurfaceStyle* s) => text(stored(s, "output_name", ""));
+	internal static unsafe void setOutputName(MakeSurfaceStyle* s, string v) => store(s, "output_name", v);
 }
