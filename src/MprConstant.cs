@@ -16,6 +16,25 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Shows the constant value of the process's property style.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), false );
+            if( style != null )
+                ed_value_.setValue( Module1.getConstant( style ) );
+        }
+
+        public override unsafe bool apply()
+        {
+            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), true );
+            if( style != null && ed_value_.canVerify() )
+                Module1.setConstant( style, ed_value_.getDouble() );
+            return base.apply();
+        }
+
+        /// <summary>
         /// Factory taking the method id, so callers can build this panel through a common creation
         /// signature.
         /// </summary>

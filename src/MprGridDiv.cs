@@ -174,6 +174,28 @@ namespace USP_NS
             this.makeTable(chk_equal_zones_.Checked,
                 chk_equal_segments_.Checked, chk_all_surfaces_.Checked);
             resetTable(style_copy);
+            resetSurfaces(style);
+            base.reset();
+        }
+        /// <summary>
+        /// Shows the surfaces the style keeps in the surface cells of the table.
+        /// </summary>
+        protected void resetSurfaces(MakePropertyStyle* style)
+        {
+            if (style == null)
+                return;
+            for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                for (int col = 2; col <= tbl_table_.getNoCols(); col += 2)
+                    tbl_table_.setUniqueTag(row, col, Module1.getDivSurface(style, row, col));
+        }
+        /// <summary>
+        /// Writes the surface cells of the table into the style.
+        /// </summary>
+        protected void applySurfaces(MakePropertyStyle* style)
+        {
+            for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                for (int col = 2; col <= tbl_table_.getNoCols(); col += 2)
+                    Module1.setDivSurface(style, row, col, tbl_table_.getUniqueTag(row, col));
         }
         /// <summary>
         /// Writes the choices of the working copy into the property style, which is made when
@@ -189,6 +211,7 @@ namespace USP_NS
                 style->setEqualZone(style_copy->equal_zone_);
                 style->setEqualSurfaces(style_copy->equal_surfaces_);
                 style->setTable((MakePropertyStyle.TableExpansion)style_copy->getTable());
+                applySurfaces(style);
             }
             return base.apply();
         }

@@ -16,6 +16,33 @@ namespace USP_NS
         }
         
         /// <summary>
+        /// Shows the mean and standard deviation of the process's property style.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), false );
+            if( style != null )
+            {
+                ed_mean_.setValue( Module1.getNormalMean( style ) );
+                ed_std_.setValue( Module1.getNormalStd( style ) );
+            }
+        }
+
+        public override unsafe bool apply()
+        {
+            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), true );
+            if( style != null )
+            {
+                if( ed_mean_.canVerify() )
+                    Module1.setNormalMean( style, ed_mean_.getDouble() );
+                if( ed_std_.canVerify() )
+                    Module1.setNormalStd( style, ed_std_.getDouble() );
+            }
+            return base.apply();
+        }
+
+        /// <summary>
         /// Factory taking the method id, so callers can build this panel through a common creation
         /// signature.
         /// </summary>

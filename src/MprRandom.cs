@@ -16,6 +16,33 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Shows the range of the random values of the process's property style.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), false );
+            if( style != null )
+            {
+                ed_min_.setValue( Module1.getRandomMin( style ) );
+                ed_max_.setValue( Module1.getRandomMax( style ) );
+            }
+        }
+
+        public override unsafe bool apply()
+        {
+            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), true );
+            if( style != null )
+            {
+                if( ed_min_.canVerify() )
+                    Module1.setRandomMin( style, ed_min_.getDouble() );
+                if( ed_max_.canVerify() )
+                    Module1.setRandomMax( style, ed_max_.getDouble() );
+            }
+            return base.apply();
+        }
+
+        /// <summary>
         /// Factory taking the method id, so callers can build this panel through a common creation
         /// signature.
         /// </summary>

@@ -67,6 +67,28 @@ namespace USP_NS
 			foreach (propEnums.PropertyType type in types)
 				list.getList().addEnum(type.ToString(), new String(Module1.ejs(type)), (uint)type);
 		}
+		/// <summary>
+		/// Shows the property template the process's style keeps for this method; a part without
+		/// a template list is left alone.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			UiSubjectBaseControls_NS.UiTemplateComboBox list = getTemplateList();
+			MakePropertyStyle* style = Module1.getMakePropertyStyleEx(getProcess(), false);
+			if (list != null && style != null)
+				list.getList().setEnum(Module1.getTemplate(style, method_id_));
+		}
+		/// <summary>
+		/// Keeps the chosen property template for this method in the process's style.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			UiSubjectBaseControls_NS.UiTemplateComboBox list = getTemplateList();
+			MakePropertyStyle* style = Module1.getMakePropertyStyleEx(getProcess(), true);
+			if (list != null && style != null && list.getList().getEnum() != uint.MaxValue)
+				Module1.setTemplate(style, method_id_, list.getList().getEnum());
+			return base.apply();
+		}
 		public String getMethod()
 		{
 			return method_id_;

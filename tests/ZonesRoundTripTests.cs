@@ -117,4 +117,51 @@ public unsafe class ZonesRoundTripTests
         }
         finally { UiPart.operational_debug_level_ = 0; }
     }
+
+    static T MethodPart<T>(UiProcessSettingsDialog d, MakePropertyStyle.PropertyMethods method)
+    {
+        Page<MprSettingsPage>(d).cb_method_.getList().setEnum((uint)method);
+        return All(d).OfType<T>().Single();
+    }
+
+    [Fact]
+    public void PropertyMethodValuesAreKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mpr-rt");
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            MethodPart<MprConstant>(d, MakePropertyStyle.PropertyMethods.Constant).ed_value_.Text = "7";
+            MprRandom random = MethodPart<MprRandom>(d, MakePropertyStyle.PropertyMethods.Random);
+            random.ed_min_.Text = "1";
+            random.ed_max_.Text = "5";
+            MethodPart<MprNormal>(d, MakePropertyStyle.PropertyMethods.Normal).ed_std_.Text = "2";
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            Assert.Equal(7, MethodPart<MprConstant>(d, MakePropertyStyle.PropertyMethods.Constant).ed_value_.getDouble());
+            MprRandom random = MethodPart<MprRandom>(d, MakePropertyStyle.PropertyMethods.Random);
+            Assert.Equal(new[] { 1.0, 5.0 }, new[] { random.ed_min_.getDouble(), random.ed_max_.getDouble() });
+            Assert.Equal(2, MethodPart<MprNormal>(d, MakePropertyStyle.PropertyMethods.Normal).ed_std_.getDouble());
+        }
+    }
+
+    [Fact]
+    public void GridDivisionSurfaceCellsAreKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mpr-div-rt");
+        UniqueTag* surface = (UniqueTag*)Engine.subject<SurfaceSubject>("divider");
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            MprGridDiv part = MethodPart<MprGridDiv>(d, MakePropertyStyle.PropertyMethods.GridDiv);
+            part.tbl_table_.setUniqueTag(1, 2, surface);
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            MprGridDiv part = Find<MprGridDiv>(d);
+            Assert.True(part.tbl_table_.getUniqueTag(1, 2) == surface);
+            Assert.True(d.isValid());
+        }
+    }
 }

@@ -24,4 +24,22 @@ internal partial class Module1
 	internal static unsafe void setUseName(MakeSurfaceStyle* s, bool v) => store(s, "use_name", v);
 	internal static unsafe char* getOutputName(MakeSurfaceStyle* s) => text(stored(s, "output_name", ""));
 	internal static unsafe void setOutputName(MakeSurfaceStyle* s, string v) => store(s, "output_name", v);
+
+	// The values of the make-property methods a make-property style keeps.
+	/// <summary>The property template chosen for a method (uint.MaxValue: none).</summary>
+	internal static unsafe uint getTemplate(MakePropertyStyle* s, string method) => stored(s, "template" + method, uint.MaxValue);
+	internal static unsafe void setTemplate(MakePropertyStyle* s, string method, uint v) => store(s, "template" + method, v);
+	internal static unsafe double getConstant(MakePropertyStyle* s) => stored(s, "constant", 0.0);
+	internal static unsafe void setConstant(MakePropertyStyle* s, double v) => store(s, "constant", v);
+	internal static unsafe double getRandomMin(MakePropertyStyle* s) => stored(s, "random_min", 0.0);
+	internal static unsafe void setRandomMin(MakePropertyStyle* s, double v) => store(s, "random_min", v);
+	internal static unsafe double getRandomMax(MakePropertyStyle* s) => stored(s, "random_max", 0.0);
+	internal static unsafe void setRandomMax(MakePropertyStyle* s, double v) => store(s, "random_max", v);
+	internal static unsafe double getNormalMean(MakePropertyStyle* s) => stored(s, "normal_mean", 0.0);
+	internal static unsafe void setNormalMean(MakePropertyStyle* s, double v) => store(s, "normal_mean", v);
+	internal static unsafe double getNormalStd(MakePropertyStyle* s) => stored(s, "normal_std", 0.0);
+	internal static unsafe void setNormalStd(MakePropertyStyle* s, double v) => store(s, "normal_std", v);
+	/// <summary>The surface dividing the grid in a zone (row) and segment (column) of the division table; null for none.</summary>
+	internal static unsafe UniqueTag* getDivSurface(MakePropertyStyle* s, int row, int col) => (UniqueTag*)stored(s, "div_surface" + row + "," + col, 0L);
+	internal static unsafe void setDivSurface(MakePropertyStyle* s, int row, int col, UniqueTag* t) => store(s, "div_surface" + row + "," + col, (long)t);
 }
