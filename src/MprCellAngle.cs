@@ -47,6 +47,31 @@ namespace USP_NS
             initTemplateListWith( propEnums.PropertyType.Angular );
         }
 
+        /// <summary>
+        /// Shows the angle type and plane; the combos hold their values as item data.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            MakePropertyStyle* style = getStyleEx( false );
+            if( style != null )
+            {
+                cb_angle_type_.setValue( Module1.getOption( style, method_id_, "angle_type" ) );
+                cb_angle_plane_.setValue( Module1.getOption( style, method_id_, "angle_plane" ) );
+            }
+        }
+
+        public override unsafe bool apply()
+        {
+            MakePropertyStyle* style = getStyleEx( true );
+            if( style != null )
+            {
+                Module1.setOption( style, method_id_, "angle_type", cb_angle_type_.getInt() );
+                Module1.setOption( style, method_id_, "angle_plane", cb_angle_plane_.getInt() );
+            }
+            return base.apply();
+        }
+
         public override UiSubjectBaseControls_NS.UiTemplateComboBox getTemplateList()
         {
             return cb_template_list_;

@@ -18,6 +18,25 @@ namespace USP_NS
             initTemplateListWith( propEnums.PropertyType.Empirical );
         }
 
+        /// <summary>
+        /// Shows the direction the cell height is measured along.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            MakePropertyStyle* style = getStyleEx( false );
+            if( style != null )
+                setChecked( Module1.getOption( style, method_id_, "along" ), radio_along_pillar_, radio_along_normal_, radio_along_zaxis_ );
+        }
+
+        public override unsafe bool apply()
+        {
+            MakePropertyStyle* style = getStyleEx( true );
+            if( style != null )
+                Module1.setOption( style, method_id_, "along", getChecked( radio_along_pillar_, radio_along_normal_, radio_along_zaxis_ ) );
+            return base.apply();
+        }
+
         public override UiSubjectBaseControls_NS.UiTemplateComboBox getTemplateList()
         {
             return cb_template_list_;

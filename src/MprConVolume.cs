@@ -54,6 +54,56 @@ namespace USP_NS
             pick_calendar_completion_.Enabled = use_seed && chk_use_completions_.Checked;
         }
 
+        /// <summary>
+        /// Shows the connection rules, the seeds and the limits of the connected volumes.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            MakePropertyStyle* style = getStyleEx( false );
+            if( style == null )
+                return;
+            chk_use_filter_.Checked = Module1.getUse( style, method_id_, "use_filter" );
+            chk_cross_zones_.Checked = Module1.getUse( style, method_id_, "cross_zones" );
+            chk_cross_faults_.Checked = Module1.getUse( style, method_id_, "cross_faults" );
+            chk_use_code_.Checked = Module1.getUse( style, method_id_, "use_code" );
+            chk_use_seeds_.Checked = Module1.getUse( style, method_id_, "use_seeds" );
+            setChecked( Module1.getOption( style, method_id_, "seeds" ), radio_use_connected_, radio_use_disconnected_ );
+            drop_drop_well_.setSubject( Module1.getObject( style, method_id_, "wells" ) );
+            chk_visible_wells_.Checked = Module1.getUse( style, method_id_, "visible_wells" );
+            chk_use_completions_.Checked = Module1.getUse( style, method_id_, "use_completions" );
+            pick_calendar_completion_.Value = Module1.getDate( style, method_id_, "completions" );
+            chk_limit_by_number_.Checked = Module1.getUse( style, method_id_, "limit_by_number" );
+            ed_limit_by_number_.setValue( Module1.getValue( style, method_id_, "limit_by_number" ) );
+            chk_limit_by_size_.Checked = Module1.getUse( style, method_id_, "limit_by_size" );
+            ed_limit_by_size_.setValue( Module1.getValue( style, method_id_, "limit_by_size" ) );
+        }
+
+        public override unsafe bool apply()
+        {
+            MakePropertyStyle* style = getStyleEx( true );
+            if( style != null )
+            {
+                Module1.setUse( style, method_id_, "use_filter", chk_use_filter_.Checked );
+                Module1.setUse( style, method_id_, "cross_zones", chk_cross_zones_.Checked );
+                Module1.setUse( style, method_id_, "cross_faults", chk_cross_faults_.Checked );
+                Module1.setUse( style, method_id_, "use_code", chk_use_code_.Checked );
+                Module1.setUse( style, method_id_, "use_seeds", chk_use_seeds_.Checked );
+                Module1.setOption( style, method_id_, "seeds", getChecked( radio_use_connected_, radio_use_disconnected_ ) );
+                Module1.setObject( style, method_id_, "wells", drop_drop_well_.getSubject() );
+                Module1.setUse( style, method_id_, "visible_wells", chk_visible_wells_.Checked );
+                Module1.setUse( style, method_id_, "use_completions", chk_use_completions_.Checked );
+                Module1.setDate( style, method_id_, "completions", pick_calendar_completion_.Value );
+                Module1.setUse( style, method_id_, "limit_by_number", chk_limit_by_number_.Checked );
+                if( ed_limit_by_number_.canVerify() )
+                    Module1.setValue( style, method_id_, "limit_by_number", ed_limit_by_number_.getDouble() );
+                Module1.setUse( style, method_id_, "limit_by_size", chk_limit_by_size_.Checked );
+                if( ed_limit_by_size_.canVerify() )
+                    Module1.setValue( style, method_id_, "limit_by_size", ed_limit_by_size_.getDouble() );
+            }
+            return base.apply();
+        }
+
         public override UiSubjectBaseControls_NS.UiTemplateComboBox getTemplateList()
         {
             return cb_template_list_;

@@ -21,14 +21,14 @@ namespace USP_NS
         public override unsafe void reset()
         {
             base.reset();
-            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), false );
+            MakePropertyStyle* style = getStyleEx( false );
             if( style != null )
                 ed_value_.setValue( Module1.getConstant( style ) );
         }
 
         public override unsafe bool apply()
         {
-            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), true );
+            MakePropertyStyle* style = getStyleEx( true );
             if( style != null && ed_value_.canVerify() )
                 Module1.setConstant( style, ed_value_.getDouble() );
             return base.apply();

@@ -34,6 +34,31 @@ namespace USP_NS
             btn_get_object_.Enabled = radio_object_.Checked;
         }
 
+        /// <summary>
+        /// Shows what the distance is measured to, and the object when it is one.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            MakePropertyStyle* style = getStyleEx( false );
+            if( style != null )
+            {
+                setChecked( Module1.getOption( style, method_id_, "to" ), radio_object_, radio_faults_, radio_upscaled_ );
+                drop_drop_object_.setSubject( Module1.getObject( style, method_id_, "object" ) );
+            }
+        }
+
+        public override unsafe bool apply()
+        {
+            MakePropertyStyle* style = getStyleEx( true );
+            if( style != null )
+            {
+                Module1.setOption( style, method_id_, "to", getChecked( radio_object_, radio_faults_, radio_upscaled_ ) );
+                Module1.setObject( style, method_id_, "object", drop_drop_object_.getSubject() );
+            }
+            return base.apply();
+        }
+
         public override UiSubjectBaseControls_NS.UiTemplateComboBox getTemplateList()
         {
             return cb_template_list_;

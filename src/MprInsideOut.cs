@@ -10,6 +10,25 @@ namespace USP_NS
         {
         }
 
+        /// <summary>
+        /// Shows the value of the process's property style for this method.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            MakePropertyStyle* style = getStyleEx( false );
+            if( style != null )
+                ed_value_.setValue( Module1.getValue( style, method_id_, "value" ) );
+        }
+
+        public override unsafe bool apply()
+        {
+            MakePropertyStyle* style = getStyleEx( true );
+            if( style != null && ed_value_.canVerify() )
+                Module1.setValue( style, method_id_, "value", ed_value_.getDouble() );
+            return base.apply();
+        }
+
         public override UiSubjectBaseControls_NS.UiTemplateComboBox getTemplateList()
         {
             return cb_template_list_;

@@ -21,7 +21,7 @@ namespace USP_NS
         public override unsafe void reset()
         {
             base.reset();
-            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), false );
+            MakePropertyStyle* style = getStyleEx( false );
             if( style != null )
             {
                 ed_mean_.setValue( Module1.getNormalMean( style ) );
@@ -31,7 +31,7 @@ namespace USP_NS
 
         public override unsafe bool apply()
         {
-            MakePropertyStyle* style = Module1.getMakePropertyStyleEx( getProcess(), true );
+            MakePropertyStyle* style = getStyleEx( true );
             if( style != null )
             {
                 if( ed_mean_.canVerify() )

@@ -28,6 +28,31 @@ namespace USP_NS
     {
     }
 
+    /// <summary>
+    /// Shows the wells and whether only the visible ones are used.
+    /// </summary>
+    public override unsafe void reset()
+    {
+      base.reset();
+      MakePropertyStyle* style = getStyleEx(false);
+      if (style != null)
+      {
+        drop_object_.setSubject(Module1.getObject(style, method_id_, "wells"));
+        ch_visible_only_.Checked = Module1.getUse(style, method_id_, "visible_only");
+      }
+    }
+
+    public override unsafe bool apply()
+    {
+      MakePropertyStyle* style = getStyleEx(true);
+      if (style != null)
+      {
+        Module1.setObject(style, method_id_, "wells", drop_object_.getSubject());
+        Module1.setUse(style, method_id_, "visible_only", ch_visible_only_.Checked);
+      }
+      return base.apply();
+    }
+
     public override UiTemplateComboBox getTemplateList()
     {
       return cb_template_list_;

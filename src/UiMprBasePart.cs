@@ -74,7 +74,7 @@ namespace USP_NS
 		public override unsafe void reset()
 		{
 			UiSubjectBaseControls_NS.UiTemplateComboBox list = getTemplateList();
-			MakePropertyStyle* style = Module1.getMakePropertyStyleEx(getProcess(), false);
+			MakePropertyStyle* style = getStyleEx(false);
 			if (list != null && style != null)
 				list.getList().setEnum(Module1.getTemplate(style, method_id_));
 		}
@@ -84,10 +84,32 @@ namespace USP_NS
 		public override unsafe bool apply()
 		{
 			UiSubjectBaseControls_NS.UiTemplateComboBox list = getTemplateList();
-			MakePropertyStyle* style = Module1.getMakePropertyStyleEx(getProcess(), true);
+			MakePropertyStyle* style = getStyleEx(true);
 			if (list != null && style != null && list.getList().getEnum() != uint.MaxValue)
 				Module1.setTemplate(style, method_id_, list.getList().getEnum());
 			return base.apply();
+		}
+		/// <summary>
+		/// The property style of the process; with force_create a missing style is made.
+		/// </summary>
+		protected unsafe MakePropertyStyle* getStyleEx(bool force_create)
+		{
+			return Module1.getMakePropertyStyleEx(getProcess(), force_create);
+		}
+		/// <summary>
+		/// The place of the checked button among radios, -1 when none is checked.
+		/// </summary>
+		protected static int getChecked(params System.Windows.Forms.RadioButton[] radios)
+		{
+			return Array.FindIndex(radios, radio => radio.Checked);
+		}
+		/// <summary>
+		/// Checks the button at index among radios; an index outside them changes nothing.
+		/// </summary>
+		protected static void setChecked(int index, params System.Windows.Forms.RadioButton[] radios)
+		{
+			if (index >= 0 && index < radios.Length)
+				radios[index].Checked = true;
 		}
 		public String getMethod()
 		{

@@ -164,4 +164,24 @@ public unsafe class ZonesRoundTripTests
             Assert.True(d.isValid());
         }
     }
+
+    [Fact]
+    public void PropertyMethodChoicesAndTemplateAreKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mpr-rel-rt");
+        uint undefined = (uint)propEnums.PropertyType.Undefined;   // the second template offered
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            MprRelDepth part = MethodPart<MprRelDepth>(d, MakePropertyStyle.PropertyMethods.RelDepth);
+            Click(part.radio_from_top_);
+            part.cb_template_list_.getList().setEnum(undefined);
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+        {
+            MprRelDepth part = Find<MprRelDepth>(d);
+            Assert.True(part.radio_from_top_.Checked && !part.radio_abs_depth_.Checked);
+            Assert.Equal(undefined, part.cb_template_list_.getList().getEnum());
+        }
+    }
 }
