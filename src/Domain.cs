@@ -192,6 +192,24 @@ namespace USP_NS {
     }
 
     internal partial class InterpEstimationPart : InterpEstimationPart_Design {
+        /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, drop_model_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, drop_model_);
+            return base.apply(style);
+        }
+
         protected override System.Windows.Forms.Control getBtnReset() {
             return btn_reset_;
         }

@@ -10,6 +10,24 @@ namespace USP_NS
     class Interp2dVariogramPart : Interp2dVariogramPart_Design
     {
         /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_azimuth_, cb_variance_output_, cb_variogram_type_, chk_use_variance_output_, chk_variance_normalized_, chk_variance_to_std_, ed_nugget_, ed_range_x_, ed_range_y_, ed_sill_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_azimuth_, cb_variance_output_, cb_variogram_type_, chk_use_variance_output_, chk_variance_normalized_, chk_variance_to_std_, ed_nugget_, ed_range_x_, ed_range_y_, ed_sill_);
+            return base.apply(style);
+        }
+
+        /// <summary>
         /// Every accessor below returns a designer field; outside the designer these stay null
         /// until createControls has run InitializeComponent.
         /// </summary>

@@ -36,6 +36,24 @@ namespace USP_NS
 
     internal class InterpConvergentAdvancedPart : InterpConvergentAdvancedPart_Design
     {
+        /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_no_smoothing_, cb_no_snap_nodes_, cb_projection_order_, chk_fill_holes_, chk_fix_smoothing_, chk_use_init_grid_interval_, chk_use_no_smoothing_, ed_init_grid_interval_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_no_smoothing_, cb_no_snap_nodes_, cb_projection_order_, chk_fill_holes_, chk_fix_smoothing_, chk_use_init_grid_interval_, chk_use_no_smoothing_, ed_init_grid_interval_);
+            return base.apply(style);
+        }
+
         // ---------------------------------------------------
         // fulfill the combos
 

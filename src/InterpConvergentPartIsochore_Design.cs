@@ -291,6 +291,24 @@ namespace USP_NS
 	// ----------------------------------------------------------------
 	internal class InterpConvergentPartIsochore : InterpConvergentPartIsochore_Design
 	{
+		/// <summary>
+		/// Shows the settings the surface style (style is its handle) keeps for this part.
+		/// </summary>
+		public override unsafe void resetStyle(int style)
+		{
+		    base.resetStyle(style);
+		    StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, chk_allow_residual_, chk_use_max_value_, chk_use_max_value_percent_, chk_use_min_value_, chk_use_min_value_percent_, ed_max_residual_, ed_max_value_, ed_min_value_);
+		}
+
+		/// <summary>
+		/// Writes the part's settings into the surface style.
+		/// </summary>
+		public override unsafe bool apply(int style)
+		{
+		    StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, chk_allow_residual_, chk_use_max_value_, chk_use_max_value_percent_, chk_use_min_value_, chk_use_min_value_percent_, ed_max_residual_, ed_max_value_, ed_min_value_);
+		    return base.apply(style);
+		}
+
 		protected override Control getBtnReset()
 		{
 			return btn_reset_;

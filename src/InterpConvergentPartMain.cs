@@ -490,6 +490,24 @@ namespace USP_NS
 	internal class InterpConvergentPartMain : USP_NS.InterpConvergentPartMain_Design
 	{
         /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_method_, chk_allow_residual_, chk_fill_fault_polygons_, chk_use_fault_z_values_, chk_use_influence_radius_, chk_use_max_value_, chk_use_max_value_percent_, chk_use_min_value_, chk_use_min_value_percent_, ed_fault_influence_, ed_influence_radius_, ed_max_residual_, ed_max_value_, ed_min_value_, radio_azim_only_, radio_dip_azim_, radio_dip_azim_none_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_method_, chk_allow_residual_, chk_fill_fault_polygons_, chk_use_fault_z_values_, chk_use_influence_radius_, chk_use_max_value_, chk_use_max_value_percent_, chk_use_min_value_, chk_use_min_value_percent_, ed_fault_influence_, ed_influence_radius_, ed_max_residual_, ed_max_value_, ed_min_value_, radio_azim_only_, radio_dip_azim_, radio_dip_azim_none_);
+            return base.apply(style);
+        }
+
+        /// <summary>
         /// The reset button is handed to the base class through this override, which is how the
         /// base can reach btn_reset_.
         /// </summary>

@@ -4,6 +4,24 @@ namespace USP_NS
 {
 	internal partial class InterpMinCurvePart : USP_NS.InterpMinCurvePart_Design
 	{
+		/// <summary>
+		/// Shows the settings the surface style (style is its handle) keeps for this part.
+		/// </summary>
+		public override unsafe void resetStyle(int style)
+		{
+		    base.resetStyle(style);
+		    StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_global_interp_, cb_interp_exp_, cb_local_interp_, cb_local_radius_, chk_is_low_density_);
+		}
+
+		/// <summary>
+		/// Writes the part's settings into the surface style.
+		/// </summary>
+		public override unsafe bool apply(int style)
+		{
+		    StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_global_interp_, cb_interp_exp_, cb_local_interp_, cb_local_radius_, chk_is_low_density_);
+		    return base.apply(style);
+		}
+
 		protected override System.Windows.Forms.Control getBtnReset()
 		{
 			return this.btn_reset_;

@@ -7,6 +7,24 @@ namespace USP_NS
 {
     internal partial class InterpSgSim2DPart : InterpSgSim2DPart_Design
     {
+        /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_min_mode_, cb_max_mode_, ed_min_, ed_max_, chk_seed_use_, ed_seed_, chk_use_input_, radio_use_normal_distr_, ed_mean_, ed_std_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_min_mode_, cb_max_mode_, ed_min_, ed_max_, chk_seed_use_, ed_seed_, chk_use_input_, radio_use_normal_distr_, ed_mean_, ed_std_);
+            return base.apply(style);
+        }
+
         private InterpSeedKit interp_seed_kit_;
         protected override  System.Windows.Forms.Control  getBtnReset() { return btn_reset_; }
                 

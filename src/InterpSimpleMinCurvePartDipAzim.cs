@@ -22,6 +22,24 @@ namespace USP_NS {
         /// createControls to have run first.
         /// </summary>
         protected override System.Windows.Forms.Control getBtnReset() {  return btn_reset_;  }
+        /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_global_interp_, cb_local_radius_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_global_interp_, cb_local_radius_);
+            return base.apply(style);
+        }
+
         protected override UiComboBox getCbLocalRadius() {  return cb_local_radius_;  }
         protected override UiComboBox getCbGlobalInterp() { return cb_global_interp_;  }
         protected override UiHelper getHint() { return hint_;  }

@@ -263,6 +263,24 @@ namespace USP_NS
 	internal class InterpSimpleMinCurvePartResample : InterpSimpleMinCurvePartResample_Design
 	{
 		/// <summary>
+		/// Shows the settings the surface style (style is its handle) keeps for this part.
+		/// </summary>
+		public override unsafe void resetStyle(int style)
+		{
+		    base.resetStyle(style);
+		    StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, radio_interp_convergent_, radio_interp_min_curv_, cb_global_interp_);
+		}
+
+		/// <summary>
+		/// Writes the part's settings into the surface style.
+		/// </summary>
+		public override unsafe bool apply(int style)
+		{
+		    StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, radio_interp_convergent_, radio_interp_min_curv_, cb_global_interp_);
+		    return base.apply(style);
+		}
+
+		/// <summary>
 		/// The following accessors hand the base class the controls this design page creates; each
 		/// is null until InitializeComponent has run.
 		/// </summary>

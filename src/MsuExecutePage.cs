@@ -339,6 +339,7 @@ namespace USP_NS {
 		    chk_use_name_.Checked = Module1.getUseName(style);
 		    ed_name_.setString(new string(Module1.getOutputName(style)));
 		}
+		StyleControlsKit.reset((InterpolateStyle*)style, this, drop_surface_, drop_input_, drop_faults_, drop_boundary_, chk_apply_folder_);
 		for (int i = 0; i < tabs_.getNoRealControls(); i++)
 		    if (tabs_.getPartAt(i).isInitialized())
 			resetPart(tabs_.getPartAt(i));
@@ -362,8 +363,8 @@ namespace USP_NS {
 	}
 
 	/// <summary>
-	/// Stores the output name and the chosen interpolation method in the surface style, then the
-	/// tabs write theirs.
+	/// Stores the output, the input and the chosen interpolation method in the surface style, then
+	/// the tabs write theirs.
 	/// </summary>
 	public override bool apply() {
 	    MakeSurfaceStyle* style = getStyleEx(true);
@@ -371,6 +372,7 @@ namespace USP_NS {
 		Module1.setUseName(style, chk_use_name_.Checked);
 		Module1.setOutputName(style, ed_name_.getString());
 	    }
+	    StyleControlsKit.apply((InterpolateStyle*)style, this, drop_surface_, drop_input_, drop_faults_, drop_boundary_, chk_apply_folder_);
 	    if (style != null && interpolate_part_ != null && interpolate_part_.isInitialized())
 		Module1.setMethod((InterpolateStyle*)style, (int)interpolate_part_.getMethod());
 	    for (int i = 0; i < tabs_.getNoRealControls(); i++)

@@ -255,6 +255,26 @@ namespace USP_NS
     /// </summary>
     internal class MsuKrigingDistrPart : MsuKrigingDistrPart_Design
     {
+        /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            interp_do_normal_score_kit_.reset((Identifyable*)style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_min_mode_, cb_max_mode_, ed_min_, ed_max_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            interp_do_normal_score_kit_.apply((Identifyable*)style);
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_min_mode_, cb_max_mode_, ed_min_, ed_max_);
+            return base.apply(style);
+        }
+
         #region Construction and destruction
 
         /// <summary>

@@ -18,6 +18,26 @@ using UiSubjectCases_NS;
 internal partial class MsuKt3DPart : MsuKt3DPart_Design
 {
     /// <summary>
+    /// Shows the settings the surface style (style is its handle) keeps for this part.
+    /// </summary>
+    public override unsafe void resetStyle(int style)
+    {
+        base.resetStyle(style);
+        interp_do_normal_score_kit_.reset((Identifyable*)style);
+        StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_min_mode_, cb_max_mode_, ed_min_, ed_max_, chk_use_colc_, drop_surface_site_, ed_corr_coeff_);
+    }
+
+    /// <summary>
+    /// Writes the part's settings into the surface style.
+    /// </summary>
+    public override unsafe bool apply(int style)
+    {
+        interp_do_normal_score_kit_.apply((Identifyable*)style);
+        StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_min_mode_, cb_max_mode_, ed_min_, ed_max_, chk_use_colc_, drop_surface_site_, ed_corr_coeff_);
+        return base.apply(style);
+    }
+
+    /// <summary>
     /// Pointer to a single unmanaged int that holds the style handle; stays null if the allocation
     /// returns null.
     /// </summary>

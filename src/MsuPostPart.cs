@@ -12,6 +12,24 @@ namespace USP_NS
     // Dialog part for data edit.
     internal class MsuPostPart : MsuPostPart_Design
     {
+        /// <summary>
+        /// Shows the settings the surface style of the process keeps for this part.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            StyleControlsKit.reset((InterpolateStyle*)Module1.getMakeSurfaceStyleEx(getProcess(), false), this, chk_zmin_percent_, cb_min_clip_, ed_zmin_, chk_zmax_percent_, cb_max_clip_, ed_zmax_, chk_use_no_smooth1_, ed_no_smooth1_, chk_use_no_smooth2_, ed_no_smooth2_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style of the process.
+        /// </summary>
+        public override unsafe bool apply()
+        {
+            StyleControlsKit.apply((InterpolateStyle*)Module1.getMakeSurfaceStyleEx(getProcess(), true), this, chk_zmin_percent_, cb_min_clip_, ed_zmin_, chk_zmax_percent_, cb_max_clip_, ed_zmax_, chk_use_no_smooth1_, ed_no_smooth1_, chk_use_no_smooth2_, ed_no_smooth2_);
+            return base.apply();
+        }
+
         public MsuPostPart()
         {
         }

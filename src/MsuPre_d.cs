@@ -461,6 +461,24 @@ namespace USP_NS {
 	/// surface from the current selection.
 	/// </summary>
 	internal class MsuPrePart : MsuPrePart_Design {
+		/// <summary>
+		/// Shows the settings the surface style of the process keeps for this part.
+		/// </summary>
+		public override unsafe void reset()
+		{
+		    base.reset();
+		    StyleControlsKit.reset((InterpolateStyle*)Module1.getMakeSurfaceStyleEx(getProcess(), false), this, chk_use_pre_dir_, ed_pre_dir_, chk_use_pre_refine_, radio_refine_appr_, radio_refine_interp_, radio_refine_linear_, chk_use_surface_, drop_surface_);
+		}
+
+		/// <summary>
+		/// Writes the part's settings into the surface style of the process.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+		    StyleControlsKit.apply((InterpolateStyle*)Module1.getMakeSurfaceStyleEx(getProcess(), true), this, chk_use_pre_dir_, ed_pre_dir_, chk_use_pre_refine_, radio_refine_appr_, radio_refine_interp_, radio_refine_linear_, chk_use_surface_, drop_surface_);
+		    return base.apply();
+		}
+
 		
 		// Protected methods
 

@@ -20,6 +20,24 @@ namespace USP_NS
 {
     partial class MsuWellPart : MsuWellPart_Design
     {
+        /// <summary>
+        /// Shows the settings the surface style of the process keeps for this part.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            base.reset();
+            StyleControlsKit.reset((InterpolateStyle*)Module1.getMakeSurfaceStyleEx(getProcess(), false), this, drop_points_, cb_interp_method_, cb_interp_exp_, radio_adjust_none_, radio_adjust_cell_only_, radio_adjust_global_, chk_adjust_local_, chk_well_use_radius_, ed_well_radius_, chk_use_zone_logs_, chk_use_zone_log_radius_, ed_zone_log_radius_, chk_iconize_residual_points_, chk_iconize_residual_surface_, chk_well_report_make_, chk_well_report_reset_, ed_md_inc_, ed_threshold_, ed_tolerance_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style of the process.
+        /// </summary>
+        public override unsafe bool apply()
+        {
+            StyleControlsKit.apply((InterpolateStyle*)Module1.getMakeSurfaceStyleEx(getProcess(), true), this, drop_points_, cb_interp_method_, cb_interp_exp_, radio_adjust_none_, radio_adjust_cell_only_, radio_adjust_global_, chk_adjust_local_, chk_well_use_radius_, ed_well_radius_, chk_use_zone_logs_, chk_use_zone_log_radius_, ed_zone_log_radius_, chk_iconize_residual_points_, chk_iconize_residual_surface_, chk_well_report_make_, chk_well_report_reset_, ed_md_inc_, ed_threshold_, ed_tolerance_);
+            return base.apply();
+        }
+
         // internal data members *********************************************
 
         /// <summary>

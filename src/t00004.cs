@@ -428,6 +428,24 @@ namespace USP_NS {
     /// Summary description for Interp2dSimplePart.
     /// </summary>
     internal class Interp2dSimplePart : Interp2dSimplePart_Design {
+        /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_azimuth_, cb_function_, cb_interp_exp_, chk_use_max_search_radius_, ed_max_search_radius_, ed_ratio_);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, cb_azimuth_, cb_function_, cb_interp_exp_, chk_use_max_search_radius_, ed_max_search_radius_, ed_ratio_);
+            return base.apply(style);
+        }
+
         
         /// <summary>
         /// Adds nothing to construction; controls still depend on createControls having run.

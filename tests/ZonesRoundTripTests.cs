@@ -98,13 +98,9 @@ public unsafe class ZonesRoundTripTests
         {
             using (var d = Open("MSU_OPERATIONS_LABEL", Engine.subject<ProcessSubject>("msu-krig")))
             {
-                MsuInterpolatePart interp = Find<MsuInterpolatePart>(d);
-                interp.initializePart();
+                MsuInterpolatePart interp = Show<MsuInterpolatePart>(d);
                 interp.cb_method_.setValue((int)geoEnums.GlobalInterpType.KRIG_2D);
-                MsuKrigingDistrPart distr = Find<MsuKrigingDistrPart>(interp);
-                distr.initializePart();
-                interp.getTabs().ActiveTab = (UiTabPage)interp.Parent;   // the limits are checked where shown
-                distr.getTabs().ActiveTab = (UiTabPage)distr.Parent;
+                MsuKrigingDistrPart distr = Show<MsuKrigingDistrPart>(interp);   // the limits are checked where shown
                 Click(distr.chk_do_normal_score_);
                 distr.cb_min_mode_.setValue(1);
                 distr.cb_max_mode_.setValue(1);
@@ -182,6 +178,35 @@ public unsafe class ZonesRoundTripTests
             MprRelDepth part = Find<MprRelDepth>(d);
             Assert.True(part.radio_from_top_.Checked && !part.radio_abs_depth_.Checked);
             Assert.Equal(undefined, part.cb_template_list_.getList().getEnum());
+        }
+    }
+
+    /// <summary>Shows the tab of a part, as a user's click on it does (the part loads its settings when first shown).</summary>
+    static T Show<T>(Control owner) where T : UiPart
+    {
+        T part = All(owner).OfType<T>().First();
+        part.getTabs().ActiveTab = (UiTabPage)part.Parent;
+        return part;
+    }
+
+    [Fact]
+    public void SurfaceMethodAndPageTabSettingsAreKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("msu-parts-rt");
+        using (var d = Open("MSU_OPERATIONS_LABEL", p))
+        {
+            MsuInterpolatePart interp = Show<MsuInterpolatePart>(d);
+            interp.cb_method_.setValue((int)geoEnums.GlobalInterpType.MIN_CURV);
+            Click(Show<InterpMinCurvePart>(interp).chk_is_low_density_);
+            Show<MsuPostPart>(d).ed_zmin_.Text = "-2500";
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MSU_OPERATIONS_LABEL", p))
+        {
+            MsuInterpolatePart interp = Show<MsuInterpolatePart>(d);
+            Assert.Equal(geoEnums.GlobalInterpType.MIN_CURV, interp.getMethod());
+            Assert.True(Show<InterpMinCurvePart>(interp).chk_is_low_density_.Checked);
+            Assert.Equal(-2500, Show<MsuPostPart>(d).ed_zmin_.getDouble());
         }
     }
 }

@@ -327,7 +327,7 @@ public struct FaciesBodyStyle { public int vtable_; public Identifyable identify
 /// <summary>Settings of a multi-point facies pattern: search template size and shape, multigrids, uninformed nodes.</summary>
 public struct MPFaciesPatternStyle { public int vtable_; public Identifyable identifyable_; public int template_id_; public int ni_, nj_, nk_, n_multigrids_, max_uninformed_; public byte ellipsoid_; }
 public struct MakeHorizonsStyle { public int vtable_; public Identifyable identifyable_; public UniqueTagVector well_tops_; }
-public struct MakeSurfaceStyle { public int vtable_; public Identifyable identifyable_; public int method_; }
+public struct MakeSurfaceStyle { public int vtable_; public Identifyable identifyable_; public DistributionStyle data_distribution; public int method_; } // begins as an InterpolateStyle, which the surface page reads it as
 public struct MakeZoneStyle { public int vtable_; public Identifyable identifyable_; public int no_zones_; }
 public struct ScaleUpLogStyle { public int vtable_; public Identifyable identifyable_; public int method_; }
 public struct ScaleUpPropStyle { public int vtable_; public Identifyable identifyable_; public int method_; }
