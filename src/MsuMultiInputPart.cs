@@ -361,6 +361,48 @@ namespace USP_NS
         // ------------------------------------------------------------------------------------------
 
         /// <summary>
+        /// Loads one row per input the surface style of the process keeps, with its weight.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                base.reset();
+                MakeSurfaceStyle* style = Module1.getMakeSurfaceStyleEx(getProcess(), false);
+                if (style == null)
+                    return;
+                tbl_table_.makeHeadings();
+                for (int i = 0; i < Module1.getNoInputs(style); i++)
+                {
+                    insertRow(i + 1);
+                    tbl_table_.setUniqueTag(i + 1, UiMultiInputTable.COL_INPUT_SUBJECT, Module1.getInput(style, i));
+                    tbl_table_.setWeight(i + 1, Module1.getInputWeight(style, i));
+                }
+            }
+        }
+        // ------------------------------------------------------------------------------------------
+
+        /// <summary>
+        /// Writes the rows, in table order, to the inputs of the surface style of the process.
+        /// </summary>
+        public override unsafe bool apply()
+        {
+            MakeSurfaceStyle* style = Module1.getMakeSurfaceStyleEx(getProcess(), true);
+            if (style != null)
+            {
+                tbl_table_.storeValues();
+                Module1.setNoInputs(style, tbl_table_.getNoRows());
+                for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                {
+                    Module1.setInput(style, row - 1, tbl_table_.getInput(row));
+                    Module1.setInputWeight(style, row - 1, tbl_table_.getWeight(row));
+                }
+            }
+            return base.apply();
+        }
+        // ------------------------------------------------------------------------------------------
+
+        /// <summary>
         /// Inserts a new row into the table.
         /// </summary>
         /// <param name="nRow">The row where the new row should be put.</param>

@@ -3,14 +3,14 @@ using System.Windows.Forms;
 namespace USP_NS
 {
     /// <summary>
-    /// Keeps the plain controls of a surface part (check boxes, radio buttons, edits, combo boxes
-    /// and drop sites) on the interpolation style, each under its part's and its control's name:
-    /// reset shows what the style keeps and leaves a control alone while the style keeps nothing
-    /// for it, apply writes the controls back (an edit only when it holds a number).
+    /// Keeps the plain controls of a part (check boxes, radio buttons, edits, combo boxes and drop
+    /// sites) on a style, each under its part's and its control's name: reset shows what the style
+    /// keeps and leaves a control alone while the style keeps nothing for it, apply writes the
+    /// controls back (an edit only when it holds a number).
     /// </summary>
     internal static class StyleControlsKit
     {
-        public static unsafe void reset(InterpolateStyle* style, Control part, params Control[] controls)
+        public static unsafe void reset(void* style, Control part, params Control[] controls)
         {
             if (style == null)
                 return;
@@ -40,7 +40,7 @@ namespace USP_NS
             }
         }
 
-        public static unsafe void apply(InterpolateStyle* style, Control part, params Control[] controls)
+        public static unsafe void apply(void* style, Control part, params Control[] controls)
         {
             if (style == null)
                 return;

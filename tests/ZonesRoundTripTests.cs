@@ -199,6 +199,9 @@ public unsafe class ZonesRoundTripTests
             interp.cb_method_.setValue((int)geoEnums.GlobalInterpType.MIN_CURV);
             Click(Show<InterpMinCurvePart>(interp).chk_is_low_density_);
             Show<MsuPostPart>(d).ed_zmin_.Text = "-2500";
+            MsuMultiInputPart input = Show<MsuMultiInputPart>(d);
+            Click(input.btn_row_append_);
+            input.tbl_table_.setWeight(1, 0.5);
             Assert.True(d.apply());
         }
         using (var d = Open("MSU_OPERATIONS_LABEL", p))
@@ -207,6 +210,9 @@ public unsafe class ZonesRoundTripTests
             Assert.Equal(geoEnums.GlobalInterpType.MIN_CURV, interp.getMethod());
             Assert.True(Show<InterpMinCurvePart>(interp).chk_is_low_density_.Checked);
             Assert.Equal(-2500, Show<MsuPostPart>(d).ed_zmin_.getDouble());
+            UiMultiInputTable table = Show<MsuMultiInputPart>(d).tbl_table_;
+            Assert.Equal(1, table.getNoRows());
+            Assert.Equal(0.5, table.getWeight(1));
         }
     }
 }

@@ -57,13 +57,20 @@ internal partial class Module1
 	/// <summary>A date a method uses (the completions date); today until set.</summary>
 	internal static unsafe System.DateTime getDate(MakePropertyStyle* s, string method, string date) => stored(s, method + "." + date, System.DateTime.Today);
 	internal static unsafe void setDate(MakePropertyStyle* s, string method, string date, System.DateTime v) => store(s, method + "." + date, v);
-	// The settings of the surface method parts an interpolation style keeps, by name: an option
-	// (a check box, radio button or list choice; -1 until set), a value (float.MaxValue until set)
-	// and a subject.
-	internal static unsafe int getStyleOption(InterpolateStyle* s, string name) => stored(s, name, -1);
-	internal static unsafe void setStyleOption(InterpolateStyle* s, string name, int v) => store(s, name, v);
-	internal static unsafe double getStyleValue(InterpolateStyle* s, string name) => stored(s, name, (double)float.MaxValue);
-	internal static unsafe void setStyleValue(InterpolateStyle* s, string name, double v) => store(s, name, v);
-	internal static unsafe NamedSubject* getStyleObject(InterpolateStyle* s, string name) => (NamedSubject*)stored(s, name, 0L);
-	internal static unsafe void setStyleObject(InterpolateStyle* s, string name, NamedSubject* v) => store(s, name, (long)v);
+	// The settings of the parts that keep their plain controls on a style (StyleControlsKit), by
+	// name: an option (a check box, radio button or list choice; -1 until set), a value
+	// (float.MaxValue until set) and a subject.
+	internal static unsafe int getStyleOption(void* s, string name) => stored(s, name, -1);
+	internal static unsafe void setStyleOption(void* s, string name, int v) => store(s, name, v);
+	internal static unsafe double getStyleValue(void* s, string name) => stored(s, name, (double)float.MaxValue);
+	internal static unsafe void setStyleValue(void* s, string name, double v) => store(s, name, v);
+	internal static unsafe NamedSubject* getStyleObject(void* s, string name) => (NamedSubject*)stored(s, name, 0L);
+	internal static unsafe void setStyleObject(void* s, string name, NamedSubject* v) => store(s, name, (long)v);
+	// The input data of a make-surface style: how many, and each one's tag and weight.
+	internal static unsafe int getNoInputs(MakeSurfaceStyle* s) => stored(s, "no_inputs", 0);
+	internal static unsafe void setNoInputs(MakeSurfaceStyle* s, int v) => store(s, "no_inputs", v);
+	internal static unsafe UniqueTag* getInput(MakeSurfaceStyle* s, int i) => (UniqueTag*)stored(s, "input" + i, 0L);
+	internal static unsafe void setInput(MakeSurfaceStyle* s, int i, UniqueTag* v) => store(s, "input" + i, (long)v);
+	internal static unsafe double getInputWeight(MakeSurfaceStyle* s, int i) => stored(s, "input_weight" + i, 1.0);
+	internal static unsafe void setInputWeight(MakeSurfaceStyle* s, int i, double v) => store(s, "input_weight" + i, v);
 }
