@@ -59,6 +59,32 @@ namespace USP_NS
 		}
 		
 
+		/// <summary>
+		/// Shows the settings the zones style of the process keeps.
+		/// </summary>
+		public override unsafe void	reset()
+		{
+			using (DisableEventScope	guard = new DisableEventScope(this)) 
+				StyleControlsKit.reset(Module1.getMakeZonesStyleEx(getProcess(), false), this, getControls());
+		}
+
+		public override unsafe bool	apply()
+		{
+			StyleControlsKit.apply(Module1.getMakeZonesStyleEx(getProcess(), true), this, getControls());
+			return base.apply();
+		}
+
+		/// <summary>
+		/// The controls whose values the zones style keeps.
+		/// </summary>
+		private Control[]			getControls()
+		{
+			return new Control[] { radio_conformable_global_, radio_conformable_segment_, cb_interp_method_, cb_interp_exp_,
+				chk_use_erosion_, chk_use_base_, chk_erosion_iconize_, chk_use_erosion_tolerance_, ed_erosion_tolerance_,
+				chk_use_well_according_, chk_do_well_correct_before_, chk_do_well_correct_after_,
+				chk_use_min_thickness_, ed_min_thickness_, chk_use_prop_, cb_start_from_, ed_no_normal_smoothings_, chk_do_debug_ };
+		}
+
 		public override void		updateDependencies()					
 		{
 			byte						uiFlags;

@@ -597,7 +597,8 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// Shows the zones and horizons of the interval the process's zones style works on.
+        /// Shows the zones and horizons of the interval the process's zones style works on, and the
+        /// building choices the style keeps.
         /// </summary>
         public override unsafe void reset()
         {
@@ -606,13 +607,15 @@ namespace USP_NS
                 MakeZonesStyle* style = Module1.getMakeZonesStyleEx(getProcess(), false);
                 interval_ = style == null ? int.MaxValue : Module1.getActiveInterval(style);
                 resetSubjects(interval_);
+                StyleControlsKit.reset(style, this, cb_build_from_, cb_vol_corr_, cb_height_along_, chk_has_steep_slopes_, cb_use_multiple_drop_, cb_use_uncertainty_);
             }
             updateDependencies();
         }
 
-        public override bool apply()
+        public override unsafe bool apply()
         {
             applySubjects(interval_);
+            StyleControlsKit.apply(Module1.getMakeZonesStyleEx(getProcess(), true), this, cb_build_from_, cb_vol_corr_, cb_height_along_, chk_has_steep_slopes_, cb_use_multiple_drop_, cb_use_uncertainty_);
             return base.apply();
         }
 

@@ -34,6 +34,7 @@ public unsafe class ZonesRoundTripTests
             Assert.Equal("Old zone", Page<MzoExecutePage>(d).cb_interval_.Text);
             Click(part.btn_row_append_);
             part.tbl_table_.setString(2, 1, "Upper");
+            Click(Show<MzoSettingsPart>(d).chk_use_min_thickness_);
             Assert.True(d.apply());
         }
         Assert.Equal(2, zones->count_);
@@ -44,6 +45,7 @@ public unsafe class ZonesRoundTripTests
             Assert.Equal(3, table.getNoRows());
             Assert.Equal("Upper", table.getString(2, 1));
             Assert.Equal(2, Page<MzoExecutePage>(d).cb_interval_.getNoItems());
+            Assert.True(Show<MzoSettingsPart>(d).chk_use_min_thickness_.Checked);
         }
     }
 

@@ -429,10 +429,10 @@ namespace UiBaseDialogs_NS
             }
         }
         public override void endDelayedInitialization() { foreach (UiTabPage t in all_) initPart(t); }
-        /// <summary>Updates every initialised part, or (all false) only the shown one.</summary>
+        /// <summary>Updates every initialised part; with all false only the tabs themselves, whose parts are left to the caller (a part on a tab calls it).</summary>
         public void updateDependencies(bool all = true)
         {
-            foreach (UiPart p in parts()) if (all || p.Parent == SelectedTab) p.updateDependencies();
+            if (all) foreach (UiPart p in parts()) p.updateDependencies();
         }
         public bool isValid() => parts().All(p => p.isValid());
         public bool apply() => parts().All(p => p.apply());
