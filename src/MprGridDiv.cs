@@ -155,7 +155,8 @@ namespace USP_NS
         }
         /// <summary>
         /// Loads the working copy (made on first use) from the property style of the process and
-        /// shows it: the check boxes, then the table laid out and enabled from them.
+        /// shows it: the check boxes, then the table laid out and enabled from them, with the
+        /// surfaces the style keeps.
         /// </summary>
         public override void reset()
         {
@@ -199,7 +200,7 @@ namespace USP_NS
         }
         /// <summary>
         /// Writes the choices of the working copy into the property style, which is made when
-        /// missing; the method is the settings page's.
+        /// missing, with the surfaces of the table; the method is the settings page's.
         /// </summary>
         public override bool apply()
         {
