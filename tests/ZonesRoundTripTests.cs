@@ -217,4 +217,24 @@ public unsafe class ZonesRoundTripTests
             Assert.Equal(0.5, table.getWeight(1));
         }
     }
+
+    [Fact]
+    public void ChoosingAnIntervalShowsAndWritesTheZonesFromIt()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mzo-interval");
+        ZoneFolder* zones = Module1.getZones(Grid(p));
+        zones->count_ = 2;
+        Module1.rename(&zones->getZone(0)->identifyable_, "A");
+        Module1.rename(&zones->getZone(1)->identifyable_, "B");
+        using (var d = Open("MZO_OPERATIONS_LABEL", p))
+        {
+            MzoTable table = Find<MzoZonesPart>(d).tbl_table_;
+            Assert.Equal("A", table.getString(1, 1));
+            Page<MzoExecutePage>(d).cb_interval_.setSelected(1);
+            Assert.Equal("B", table.getString(1, 1));
+            table.setString(1, 1, "B2");
+            Assert.True(d.apply());
+        }
+        Assert.Equal(new[] { "A", "B2" }, new[] { 0, 1 }.Select(i => new string(Module1.getName((NamedSubject*)zones->getZone(i)))).ToArray());
+    }
 }
