@@ -83,6 +83,8 @@ namespace USP_NS
 				ZoneSubject* zone = zones->getZone(i);
 				tbl_table_.insertZone(nRow);
 				tbl_table_.setString(nRow, (int)tbl_table_.ITEM_NAME, new string(Module1.getName((NamedSubject*)zone)));
+				if (!Module1.getColor((NamedSubject*)zone).IsEmpty)
+					tbl_table_.setColor(nRow, (int)tbl_table_.ITEM_COLOR, Module1.getColor((NamedSubject*)zone));
 				if (style != null)
 				{
 					tbl_table_.setBool(nRow, (int)tbl_table_.ITEM_CALCULATE, Module1.getCalculate(style, i));
@@ -96,7 +98,7 @@ namespace USP_NS
 			tbl_table_.setNoChanged();
 		}
 
-		// Write the rows back: the names to the zones of the grid, the sub-zone settings to the style
+		// Write the rows back: names and colours to the zones of the grid, the sub-zone settings to the style
 		unsafe protected void applyTable(LayeringStyle *style)
 		{
 			ZoneFolder* zones = getZoneFolder();
@@ -107,6 +109,7 @@ namespace USP_NS
 			{
 				int i = nRow - 1;
 				Module1.rename(&zones->getZone(i)->identifyable_, tbl_table_.getString(nRow, (int)tbl_table_.ITEM_NAME));
+				Module1.setColor((NamedSubject*)zones->getZone(i), tbl_table_.getColor(nRow, (int)tbl_table_.ITEM_COLOR));
 				Module1.setCalculate(style, i, tbl_table_.getBool(nRow, (int)tbl_table_.ITEM_CALCULATE));
 				Module1.setZoneDivision(style, i, tbl_table_.getZoneDivision(nRow));
 				Module1.setThickness(style, i, tbl_table_.getPointer(nRow, (int)tbl_table_.ITEM_THICKNESS));

@@ -83,14 +83,16 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// Loads a horizon row from the horizon: its name, the uncertainty of its depth and its
-        /// status. A new row (no horizon) keeps its default name, gets a constant uncertainty
-        /// and is marked new.
+        /// Loads a horizon row from the horizon: its name and colour, the uncertainty of its depth
+        /// and its status. A new row (no horizon) keeps its default name, gets a constant
+        /// uncertainty and is marked new.
         /// </summary>
         protected unsafe void resetHorizon(int row, HorizonSubject* subject)
         {
             if(subject != null)
                 tbl_table_.setString(row, 1, new string(Module1.getName((NamedSubject*) subject)));
+            if(subject != null && !Module1.getColor((NamedSubject*) subject).IsEmpty)
+                tbl_table_.setColor(row, 2, Module1.getColor((NamedSubject*) subject));
             tbl_table_.resetUncertaintyFactor(row, subject == null ? geoEnums.FactorType.FT_CONSTANT : Module1.getUncertaintyFactorType(subject->identifyable_.id_));
             if(subject != null)
                 tbl_table_.setStatusDone(row, 10);
@@ -105,6 +107,8 @@ namespace USP_NS
         {
             if(subject != null)
                 tbl_table_.setString(row, 1, new string(Module1.getName((NamedSubject*) subject)));
+            if(subject != null && !Module1.getColor((NamedSubject*) subject).IsEmpty)
+                tbl_table_.setColor(row, 2, Module1.getColor((NamedSubject*) subject));
             tbl_table_.resetThickness(row, null);
             tbl_table_.resetUncertaintyFactor(row, subject == null ? geoEnums.FactorType.FT_CONSTANT : Module1.getUncertaintyFactorType(subject->identifyable_.id_));
             if(subject != null && Module1.erp(subject))
@@ -140,8 +144,8 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// Writes the horizon rows, in table order, to the horizons of the grid from the interval
-        /// on; the folder grows to hold them.
+        /// Writes the horizon rows (names and colours), in table order, to the horizons of the grid
+        /// from the interval on; the folder grows to hold them.
         /// </summary>
         protected unsafe void applyHorizons(HorizonFolder* horizons, int interval)
         {
@@ -154,7 +158,9 @@ namespace USP_NS
                     continue;
                 if(index >= horizons->count_)
                     horizons->count_ = index + 1;
-                Module1.rename(&Module1.horizonFolderSubscriptM(horizons, index++)->identifyable_, tbl_table_.getString(row, 1));
+                HorizonSubject* horizon = Module1.horizonFolderSubscriptM(horizons, index++);
+                Module1.rename(&horizon->identifyable_, tbl_table_.getString(row, 1));
+                Module1.setColor((NamedSubject*) horizon, tbl_table_.getColor(row, 2));
             }
         }
 
@@ -172,7 +178,9 @@ namespace USP_NS
                     continue;
                 if(index >= zones->count_)
                     zones->count_ = index + 1;
-                Module1.rename(&zones->getZone(index++)->identifyable_, tbl_table_.getString(row, 1));
+                ZoneSubject* zone = zones->getZone(index++);
+                Module1.rename(&zone->identifyable_, tbl_table_.getString(row, 1));
+                Module1.setColor((NamedSubject*) zone, tbl_table_.getColor(row, 2));
             }
         }
 

@@ -63,6 +63,7 @@ public unsafe class ZonesRoundTripTests
             Assert.Equal("Lower", table.getString(2, (int)table.ITEM_NAME));
             table.setZoneDivision(2, geoEnums.ZoneDivision.zd_FromTop);
             table.setBool(2, (int)table.ITEM_USE_BASE, true);
+            table.fillZoneColors();
             Assert.True(d.apply());
         }
         using (var d = Open("MSZ_OPERATIONS_LABEL", p))
@@ -70,6 +71,7 @@ public unsafe class ZonesRoundTripTests
             LayeringTable table = Page<MszZonesPage>(d).tbl_table_;
             Assert.Equal(geoEnums.ZoneDivision.zd_FromTop, table.getZoneDivision(2));
             Assert.True(table.getBool(2, (int)table.ITEM_USE_BASE) && !table.getBool(1, (int)table.ITEM_USE_BASE));
+            Assert.Equal(LayeringTable.hueColor(3).ToArgb(), table.getColor(2, (int)table.ITEM_COLOR).ToArgb());
         }
     }
 

@@ -73,4 +73,7 @@ internal partial class Module1
 	internal static unsafe void setInput(MakeSurfaceStyle* s, int i, UniqueTag* v) => store(s, "input" + i, (long)v);
 	internal static unsafe double getInputWeight(MakeSurfaceStyle* s, int i) => stored(s, "input_weight" + i, 1.0);
 	internal static unsafe void setInputWeight(MakeSurfaceStyle* s, int i, double v) => store(s, "input_weight" + i, v);
+	/// <summary>The colour of a zone or horizon; empty until one is given.</summary>
+	internal static unsafe System.Drawing.Color getColor(NamedSubject* s) => stored(s, "color", 0) is int c && c != 0 ? System.Drawing.Color.FromArgb(c) : System.Drawing.Color.Empty;
+	internal static unsafe void setColor(NamedSubject* s, System.Drawing.Color v) => store(s, "color", v.ToArgb());
 }
