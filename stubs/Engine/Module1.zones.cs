@@ -1,6 +1,8 @@
 // Stand-in for the native engine functions that the zone, sub-zone, surface and make-property
 // pages call on Module1: the active interval of a zones style, the sub-zones of a layering style,
-// the surface method settings and the values of the make-property methods.
+// the colours of zones and horizons, the output and inputs of a surface style, the values of the
+// make-property methods and the settings parts keep on a style by name (StyleControlsKit). Each
+// value is kept per object in the store: what a setter stores its getter returns.
 internal partial class Module1
 {
 	/// <summary>The interval the zones style works on; int.MaxValue until one is chosen.</summary>
@@ -57,6 +59,7 @@ internal partial class Module1
 	/// <summary>A date a method uses (the completions date); today until set.</summary>
 	internal static unsafe System.DateTime getDate(MakePropertyStyle* s, string method, string date) => stored(s, method + "." + date, System.DateTime.Today);
 	internal static unsafe void setDate(MakePropertyStyle* s, string method, string date, System.DateTime v) => store(s, method + "." + date, v);
+
 	// The settings of the parts that keep their plain controls on a style (StyleControlsKit), by
 	// name: an option (a check box, radio button or list choice; -1 until set), a value
 	// (float.MaxValue until set) and a subject.
@@ -66,6 +69,7 @@ internal partial class Module1
 	internal static unsafe void setStyleValue(void* s, string name, double v) => store(s, name, v);
 	internal static unsafe NamedSubject* getStyleObject(void* s, string name) => (NamedSubject*)stored(s, name, 0L);
 	internal static unsafe void setStyleObject(void* s, string name, NamedSubject* v) => store(s, name, (long)v);
+
 	// The input data of a make-surface style: how many, and each one's tag and weight.
 	internal static unsafe int getNoInputs(MakeSurfaceStyle* s) => stored(s, "no_inputs", 0);
 	internal static unsafe void setNoInputs(MakeSurfaceStyle* s, int v) => store(s, "no_inputs", v);
@@ -73,6 +77,7 @@ internal partial class Module1
 	internal static unsafe void setInput(MakeSurfaceStyle* s, int i, UniqueTag* v) => store(s, "input" + i, (long)v);
 	internal static unsafe double getInputWeight(MakeSurfaceStyle* s, int i) => stored(s, "input_weight" + i, 1.0);
 	internal static unsafe void setInputWeight(MakeSurfaceStyle* s, int i, double v) => store(s, "input_weight" + i, v);
+
 	/// <summary>The colour of a zone or horizon; empty until one is given.</summary>
 	internal static unsafe System.Drawing.Color getColor(NamedSubject* s) => stored(s, "color", 0) is int c && c != 0 ? System.Drawing.Color.FromArgb(c) : System.Drawing.Color.Empty;
 	internal static unsafe void setColor(NamedSubject* s, System.Drawing.Color v) => store(s, "color", v.ToArgb());
