@@ -19,6 +19,19 @@ public unsafe class ZonesRoundTripTests
     static T Find<T>(Control c) => All(c).OfType<T>().First();
     static void Click(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
     static PillarGridSubject* Grid(ProcessSubject* p) => Module1.getPillarGrid(Module1.getModelProcess(p));
+    /// <summary>Shows the tab of a part, as a user's click on it does (the part loads its settings when first shown).</summary>
+    static T Show<T>(Control owner) where T : UiPart
+    {
+        T part = All(owner).OfType<T>().First();
+        part.getTabs().ActiveTab = (UiTabPage)part.Parent;
+        return part;
+    }
+    /// <summary>The part of a make-property method, shown by choosing the method.</summary>
+    static T MethodPart<T>(UiProcessSettingsDialog d, MakePropertyStyle.PropertyMethods method)
+    {
+        Page<MprSettingsPage>(d).cb_method_.getList().setEnum((uint)method);
+        return All(d).OfType<T>().Single();
+    }
 
     [Fact]
     public void ZoneTableIsLoadedFromTheGridAndWrittenBack()
@@ -118,12 +131,6 @@ public unsafe class ZonesRoundTripTests
         finally { UiPart.operational_debug_level_ = 0; }
     }
 
-    static T MethodPart<T>(UiProcessSettingsDialog d, MakePropertyStyle.PropertyMethods method)
-    {
-        Page<MprSettingsPage>(d).cb_method_.getList().setEnum((uint)method);
-        return All(d).OfType<T>().Single();
-    }
-
     [Fact]
     public void PropertyMethodValuesAreKept()
     {
@@ -183,14 +190,6 @@ public unsafe class ZonesRoundTripTests
             Assert.True(part.radio_from_top_.Checked && !part.radio_abs_depth_.Checked);
             Assert.Equal(undefined, part.cb_template_list_.getList().getEnum());
         }
-    }
-
-    /// <summary>Shows the tab of a part, as a user's click on it does (the part loads its settings when first shown).</summary>
-    static T Show<T>(Control owner) where T : UiPart
-    {
-        T part = All(owner).OfType<T>().First();
-        part.getTabs().ActiveTab = (UiTabPage)part.Parent;
-        return part;
     }
 
     [Fact]
