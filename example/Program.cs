@@ -113,13 +113,21 @@ static unsafe class Program
     // Labels whose pages show a subject rather than a process: their dialog gets the subject only.
     static readonly string[] SubjectLabels = { "MPFP_SUBJECT_LABEL" };
 
-    /// <summary>A stand-in engine subject of the given struct type, with default settings, on the project's model.</summary>
+    /// <summary>
+    /// A stand-in engine subject of the given struct type, with default settings, on the project's
+    /// model. The host keeps it: a second opening of the same label or dialog gets the same one.
+    /// </summary>
     static void* Subject(Type t, string name)
     {
+        if (Subjects.TryGetValue((t, name), out IntPtr kept))
+            return (void*)kept;
         void* s = Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(t).Invoke(null, new object[] { name }));
         Project.open(s);
+        Subjects[(t, name)] = (IntPtr)s;
         return s;
     }
+
+    static readonly Dictionary<(Type, string), IntPtr> Subjects = new Dictionary<(Type, string), IntPtr>();
 
     /// <summary>
     /// Creates a dialog with the project's facies property for a property argument, stand-in
