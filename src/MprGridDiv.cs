@@ -155,14 +155,15 @@ namespace USP_NS
         }
         /// <summary>
         /// Loads the working copy (made on first use) from the property style of the process and
-        /// shows it: the check boxes, then the table laid out and enabled from them.
+        /// shows it: the check boxes, then the table laid out and enabled from them, with the
+        /// surfaces the style keeps.
         /// </summary>
         public override void reset()
         {
             MakePropertyStyle* style_copy = this.getStyleCopy();
             if (null == style_copy)
             {
-                style_copy = Engine.alloc<MakePropertyStyle>();
+                style_copy = Module1.constructMakePropertyStyle((MakePropertyStyle*)Module1.@new((uint)sizeof(MakePropertyStyle)));
                 style_copy_.setPtr((int)style_copy);
             }
             MakePropertyStyle* style = Module1.getMakePropertyStyleEx(this.getProcess(), false);
@@ -174,10 +175,32 @@ namespace USP_NS
             this.makeTable(chk_equal_zones_.Checked,
                 chk_equal_segments_.Checked, chk_all_surfaces_.Checked);
             resetTable(style_copy);
+            resetSurfaces(style);
+            base.reset();
+        }
+        /// <summary>
+        /// Shows the surfaces the style keeps in the surface cells of the table.
+        /// </summary>
+        protected void resetSurfaces(MakePropertyStyle* style)
+        {
+            if (style == null)
+                return;
+            for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                for (int col = 2; col <= tbl_table_.getNoCols(); col += 2)
+                    tbl_table_.setUniqueTag(row, col, Module1.getDivSurface(style, row, col));
+        }
+        /// <summary>
+        /// Writes the surface cells of the table into the style.
+        /// </summary>
+        protected void applySurfaces(MakePropertyStyle* style)
+        {
+            for (int row = 1; row <= tbl_table_.getNoRows(); row++)
+                for (int col = 2; col <= tbl_table_.getNoCols(); col += 2)
+                    Module1.setDivSurface(style, row, col, tbl_table_.getUniqueTag(row, col));
         }
         /// <summary>
         /// Writes the choices of the working copy into the property style, which is made when
-        /// missing; the method is the settings page's.
+        /// missing, with the surfaces of the table; the method is the settings page's.
         /// </summary>
         public override bool apply()
         {
@@ -189,6 +212,7 @@ namespace USP_NS
                 style->setEqualZone(style_copy->equal_zone_);
                 style->setEqualSurfaces(style_copy->equal_surfaces_);
                 style->setTable((MakePropertyStyle.TableExpansion)style_copy->getTable());
+                applySurfaces(style);
             }
             return base.apply();
         }

@@ -67,6 +67,50 @@ namespace USP_NS
 			foreach (propEnums.PropertyType type in types)
 				list.getList().addEnum(type.ToString(), new String(Module1.ejs(type)), (uint)type);
 		}
+		/// <summary>
+		/// Shows the property template the process's style keeps for this method; a part without
+		/// a template list is left alone.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			UiSubjectBaseControls_NS.UiTemplateComboBox list = getTemplateList();
+			MakePropertyStyle* style = getStyleEx(false);
+			if (list != null && style != null)
+				list.getList().setEnum(Module1.getTemplate(style, method_id_));
+		}
+		/// <summary>
+		/// Keeps the chosen property template for this method in the process's style.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			UiSubjectBaseControls_NS.UiTemplateComboBox list = getTemplateList();
+			MakePropertyStyle* style = getStyleEx(true);
+			if (list != null && style != null && list.getList().getEnum() != uint.MaxValue)
+				Module1.setTemplate(style, method_id_, list.getList().getEnum());
+			return base.apply();
+		}
+		/// <summary>
+		/// The property style of the process; with force_create a missing style is made.
+		/// </summary>
+		protected unsafe MakePropertyStyle* getStyleEx(bool force_create)
+		{
+			return Module1.getMakePropertyStyleEx(getProcess(), force_create);
+		}
+		/// <summary>
+		/// The place of the checked button among radios, -1 when none is checked.
+		/// </summary>
+		protected static int getChecked(params System.Windows.Forms.RadioButton[] radios)
+		{
+			return Array.FindIndex(radios, radio => radio.Checked);
+		}
+		/// <summary>
+		/// Checks the button at index among radios; an index outside them changes nothing.
+		/// </summary>
+		protected static void setChecked(int index, params System.Windows.Forms.RadioButton[] radios)
+		{
+			if (index >= 0 && index < radios.Length)
+				radios[index].Checked = true;
+		}
 		public String getMethod()
 		{
 			return method_id_;
