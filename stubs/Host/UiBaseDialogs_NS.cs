@@ -324,6 +324,8 @@ namespace UiBaseDialogs_NS
         /// <summary>Per page: createControls, onInitialize, handleInternalEvents(true), reset (loads the process's settings); on load then updateDependencies, updateDialog.</summary>
         public override void onInitialize()
         {
+            // Without pages the empty content panel gives way to the dialog's own controls.
+            m_contentPanel.Visible = pages_.Count > 0 || m_contentPanel.Controls.Count > 1;
             foreach (UiPage p in pages_) { p.initializePart(); p.reset(); p.updateTitle(); }
             activatePage();
             watchEdits(m_contentPanel);
