@@ -52,6 +52,7 @@ namespace UiBaseDialogs_NS
             created_ = initialized_ = true;
             onInitialize();
             hookEvents(true);
+            PerformLayout(); // the designer resumes layout without one; the scroll range takes in the controls
         }
 
         /// <summary>Called by handlers when the user changed something: enables Apply and tells the tabs.</summary>
