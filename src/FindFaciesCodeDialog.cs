@@ -85,9 +85,35 @@ namespace USP_NS
 			facies_color_ = null;
 		}
 
-		public override void onInitialize()
+		/// <summary>
+		/// The combo lists the facies codes of the property's template, by name.
+		/// </summary>
+		public override unsafe void onInitialize()
 		{
 			base.onInitialize();
+			ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)prop_subject_));
+			for (int i = 0; i < Module1.getColorTableSize(codes); i++)
+			{
+				int code = Module1.getColorTableCode(codes, i);
+				cb_facies_code_.getList().addEnum(new string(Module1.getColorTableName(codes, code)), null, (uint)code);
+			}
+		}
+
+		/// <summary>
+		/// The chosen code, its name and colour are kept for the getters.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			int index = cb_facies_code_.getSelected();
+			ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)prop_subject_));
+			if (index >= 0)
+			{
+				setFaciesCode(cb_facies_code_.getList().getEnum());
+				setFaciesName(cb_facies_code_.getList().getString());
+				Color color = ColorTranslator.FromWin32((int)Module1.getColorTableColor(codes, index));
+				setFaciesColor(&color);
+			}
+			return base.apply();
 		}
 
 		public uint getFaciesCode()

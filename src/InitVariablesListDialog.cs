@@ -204,6 +204,40 @@ namespace USP_NS
             this.btn_col_delete_.Click += new EventHandler(this.onColDelete);
             this.cb_use_multiple_drop_.Click += new EventHandler(this.onUseMultipleDrop);
             this.Closing += new CancelEventHandler(this.onClosing);
+            this.reset();
+        }
+
+        /// <summary>
+        /// The table shows the command's headers and subjects as updateSubjectList stored them:
+        /// one subject column per header, its rows next; a single column whose header is the
+        /// command's own result keeps that header.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            UniqueTagVector* subjects = Module1.hls(this.utility_cmd_);
+            UniqueTagVector* headers = Module1.hlt(this.utility_cmd_);
+            int num = Math.Max((int)headers->size(), subjects->size() > 0 ? 1 : 0);
+            int rows = num == 0 ? 0 : (int)subjects->size() / num;
+            for (int i = 1; i <= num; i++)
+            {
+                this.tbl_table_.insertCol(2 * i - 1);
+                this.addColumn(2 * i);
+                this.tbl_table_.setUniqueTag(0, 2 * i, i <= headers->size() ? copyTag(headers->at((uint)(i - 1))) : Module1.fcn((BaseCmd*)this.utility_cmd_, (BaseCmd**)0));
+            }
+            for (int nRow = 1; nRow <= rows; nRow++)
+            {
+                this.addRow(nRow);
+                for (int i = 1; i <= num; i++)
+                    this.tbl_table_.setUniqueTag(nRow, 2 * i, copyTag(subjects->at((uint)((i - 1) * rows + nRow - 1))));
+            }
+            this.tbl_table_.setNoChanged();
+        }
+
+        private static unsafe UniqueTag* copyTag(UniqueTag* tag)
+        {
+            UniqueTag* copy = (UniqueTag*)Module1.@new((uint)sizeof(UniqueTag));
+            *copy = *tag;
+            return copy;
         }
 
         protected void onClosing(object sender, CancelEventArgs e)

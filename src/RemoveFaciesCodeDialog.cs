@@ -20,8 +20,8 @@ namespace USP_NS
 
 	internal class RemoveFaciesCodeDialog : USP_NS.RemoveFaciesCodeDialog_Design
 	{
-		private PropertySubject prop_subject_;
-		private BoolVector use_codes_;
+		private unsafe PropertySubject* prop_subject_;
+		private unsafe BoolVector* use_codes_;
 
 		/// <summary>
 		/// Stays 0 until set, so setFaciesCode(0) on a new dialog returns false and changes
@@ -30,6 +30,48 @@ namespace USP_NS
 		protected uint facies_code_;
 		protected Color facies_color_;
 		protected string facies_name_;
+
+		/// <summary>
+		/// The host hands the property and which of its codes are in use, as to FindFaciesCodeDialog.
+		/// </summary>
+		public unsafe RemoveFaciesCodeDialog(PropertySubject* prop_subject, BoolVector* use_codes)
+		{
+			prop_subject_ = prop_subject;
+			use_codes_ = use_codes;
+		}
+
+		/// <summary>
+		/// The combo lists the property's codes that are in use, by name.
+		/// </summary>
+		public override unsafe void onInitialize()
+		{
+			base.onInitialize();
+			ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)prop_subject_));
+			for (int i = 0; i < Module1.getColorTableSize(codes); i++)
+			{
+				int code = Module1.getColorTableCode(codes, i);
+				if (i < use_codes_->size() && *use_codes_->at((uint)i))
+					cb_facies_code_.getList().addEnum(new string(Module1.getColorTableName(codes, code)), null, (uint)code);
+			}
+		}
+
+		/// <summary>
+		/// The chosen code, its name and colour are kept for the getters.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			if (cb_facies_code_.getSelected() >= 0)
+			{
+				uint code = cb_facies_code_.getList().getEnum();
+				ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)prop_subject_));
+				for (int i = 0; i < Module1.getColorTableSize(codes); i++)
+					if (Module1.getColorTableCode(codes, i) == (int)code)
+						setFaciesColor(ColorTranslator.FromWin32((int)Module1.getColorTableColor(codes, i)));
+				setFaciesCode(code);
+				setFaciesName(cb_facies_code_.getList().getString());
+			}
+			return base.apply();
+		}
 
 		protected override UiBaseControls_NS.UiButton getBtnOk()
 		{

@@ -373,6 +373,34 @@ namespace USP_NS
       theTool.addText(btn_generate_, "Generate the workflow for selected item.");
       theTool.addText(btn_test_, "Test if the workflow is ok (syntax checking) (Ctrl+T).");
       theTool.addText(btn_run_, "Run the workflow (Ctrl+R).");
+      reset();
+    }
+
+    /// <summary>
+    /// Shows the project's workflow: its name, author, comments and commands.
+    /// </summary>
+    public override unsafe void reset()
+    {
+      CmdArray* workflow = Module1.getWorkflow();
+      ed_name_.setString(new String(Module1.getWorkflowName(workflow)));
+      ed_author_.setString(new String(Module1.getWorkflowAuthor(workflow)));
+      ed_comments_.setString(new String(Module1.getWorkflowComments(workflow)));
+      work_flow_.setCmds(workflow);
+    }
+
+    /// <summary>
+    /// The workflow keeps the name, author, comments and a copy of every row's command.
+    /// </summary>
+    public override unsafe bool apply()
+    {
+      CmdArray* workflow = Module1.getWorkflow();
+      Module1.setWorkflowName(workflow, ed_name_.getString());
+      Module1.setWorkflowAuthor(workflow, ed_author_.getString());
+      Module1.setWorkflowComments(workflow, ed_comments_.getString());
+      Module1.CmdArray_clear(workflow);
+      for (int line = 0; line < work_flow_.getSize(); line++)
+        Module1.CmdArray_add(workflow, Module1.copyCmd(work_flow_.getCmdAt(line)));
+      return base.apply();
     }
 
     public override unsafe void updateDependencies()

@@ -517,11 +517,49 @@ namespace USP_NS
 			if (study != null)
 				this.name_.setString(new string(Module1.getName((NamedSubject*)study)));
 			this.resetProcesses(0);
+			// The study's rows and settings, as apply kept them in its style; a new study starts
+			// empty.
+			UncertaintyStudyStyle* style = study != null ? (UncertaintyStudyStyle*)(uint)study->style_ : null;
+			this.uncertainty_.setCmds(style != null ? &style->uncertainty_ : null);
+			this.variables_.setCmds(style != null ? &style->variables_ : null);
+			if (style != null)
+			{
+				this.no_iterations_.setValue(style->no_iterations_);
+				this.method_.setSelected(style->method_);
+				this.chk_use_lh_.Checked = style->use_lh_ != 0;
+				this.ui_int_strength_.Value = style->strength_;
+			}
 			this.updateNoRealizations();
 		}
 
 		/// <summary>
-		/// The lists work on the grid of the dropped case.
+		/// The study keeps its rows (copies of the commands) and settings in its style.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			UncertaintySubject* study = this.getUncertaintySubject();
+			if (study != null)
+			{
+				if (study->style_ == 0)
+					study->style_ = (int)Module1.createUncertaintyStudyStyle();
+				UncertaintyStudyStyle* style = (UncertaintyStudyStyle*)(uint)study->style_;
+				Module1.CmdArray_clear(&style->uncertainty_);
+				for (int line = 0; line < this.uncertainty_.getSize(); line++)
+					Module1.CmdArray_add(&style->uncertainty_, Module1.copyCmd(this.uncertainty_.getCmdAt(line)));
+				Module1.CmdArray_clear(&style->variables_);
+				for (int line = 0; line < this.variables_.getSize(); line++)
+					Module1.CmdArray_add(&style->variables_, Module1.copyCmd(this.variables_.getCmdAt(line)));
+				style->no_iterations_ = this.no_iterations_.getInt();
+				style->method_ = this.method_.getSelected();
+				style->use_lh_ = (byte)(this.chk_use_lh_.Checked ? 1 : 0);
+				style->strength_ = (int)this.ui_int_strength_.Value;
+			}
+			return base.apply();
+		}
+
+		/// <summary>
+		/// The lists work on the grid of the dropped case; the process list shows the project's
+		/// processes.
 		/// </summary>
 		private unsafe void resetProcesses(int from_line)
 		{
@@ -529,6 +567,7 @@ namespace USP_NS
 			this.processes_.setDefaultGrid(grid);
 			this.uncertainty_.setDefaultGrid(grid);
 			this.variables_.setDefaultGrid(grid);
+			this.processes_.setCmds(Module1.getProcessCmds());
 		}
 
 		/// <summary>
