@@ -1,0 +1,113 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using USP_NS;
+using Xunit;
+
+/// <summary>The standalone dialogs keep what is entered: OK/Apply, then a second opening or the getters show it.</summary>
+public unsafe class AnalysisRoundTripTests
+{
+    static AnalysisRoundTripTests() { UiSubjectProcessesDomain.integrate(); }
+
+    static void Raise(Control c, string on, EventArgs e) => typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
+    static void Click(Control c) => Raise(c, "OnClick", EventArgs.Empty);
+    static T Field<T>(object o, string name) => (T)typeof(InitVariablesListDialog_Design).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+    /// <summary>A discrete property whose template has the codes 1 and 2 (blue, green).</summary>
+    static PropertySubject* Facies()
+    {
+        PropertySubject* p = Engine.subject<PropertySubject>("facies");
+        ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)p));
+        codes->codes_.push_back(1); codes->colors_.push_back((uint)ColorTranslator.ToWin32(Color.Blue));
+        codes->codes_.push_back(2); codes->colors_.push_back((uint)ColorTranslator.ToWin32(Color.Green));
+        return p;
+    }
+
+    [Fact]
+    public void FindFaciesCodeDialogListsThePropertysCodesAndKeepsTheChoice()
+    {
+        using var dialog = new FindFaciesCodeDialog(Facies());
+        int listed = 0;
+        dialog.Shown += (s, e) => { listed = dialog.cb_facies_code_.getSize(); dialog.cb_facies_code_.setSelected(1); dialog.btn_ok_.PerformClick(); };
+        Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+        Assert.Equal(2, listed);
+        Assert.Equal((2u, "Facies 2", Color.Green.ToArgb()), (dialog.getFaciesCode(), dialog.getFaciesName(), dialog.getFaciesColor()->ToArgb()));
+    }
+
+    [Fact]
+    public void RemoveFaciesCodeDialogListsTheCodesInUseAndKeepsTheChoice()
+    {
+        BoolVector* use = Engine.alloc<BoolVector>();
+        use->push_back(false); use->push_back(true);
+        using var dialog = new RemoveFaciesCodeDialog(Facies(), use);
+        dialog.Show();
+        Assert.Equal(1, dialog.cb_facies_code_.getSize());
+        dialog.cb_facies_code_.setSelected(0);
+        dialog.btn_ok_.PerformClick();
+        Assert.Equal((2u, "Facies 2"), (dialog.getFaciesCode(), dialog.getFaciesName()));
+    }
+
+    [Fact]
+    public void WorkflowKeepsItsNameAndRowsForTheNextOpening()
+    {
+        using (var dialog = new WorkFlowDialog())
+        {
+            dialog.Show();
+            dialog.ed_name_.Text = "Base case";
+            dialog.work_flow_.insertCmdAt(0, Engine.alloc<BaseCmd>());
+            dialog.btn_local_ok_.PerformClick();
+        }
+        using var again = new WorkFlowDialog();
+        again.Show();
+        Assert.Equal(("Base case", 1), (again.ed_name_.Text, again.work_flow_.getSize()));
+    }
+
+    [Fact]
+    public void VariablesListKeepsItsSubjectsOnTheCommand()
+    {
+        UtilityCmd* cmd = Engine.alloc<UtilityCmd>();
+        UniqueTag* header = Engine.alloc<UniqueTag>(), subject = Engine.alloc<UniqueTag>();
+        header->id_ = 11; subject->id_ = 12;
+        using (var dialog = new InitVariablesListDialog(cmd))
+        {
+            dialog.Show();
+            Field<Button>(dialog, "btn_col_append_").PerformClick();
+            Field<Button>(dialog, "btn_row_append_").PerformClick();
+            var table = Field<UiInitVariablesListTable>(dialog, "tbl_table_");
+            table.setUniqueTag(0, 2, header);
+            table.setUniqueTag(1, 2, subject);
+            Field<Button>(dialog, "btn_ok_").PerformClick();
+            dialog.setDelete();
+        }
+        using var again = new InitVariablesListDialog(cmd);
+        again.Show();
+        var shown = Field<UiInitVariablesListTable>(again, "tbl_table_");
+        Assert.Equal((1, 11, 12), (shown.getNoRows(), shown.getUniqueTag(0, 2)->id_, shown.getUniqueTag(1, 2)->id_));
+        again.setDelete();
+    }
+
+    [Fact]
+    public void UncertaintyStudyKeepsItsRowsAndIterations()
+    {
+        BaseCmd* process = Engine.alloc<BaseCmd>();
+        process->type_ = 7;
+        Module1.CmdArray_add(Module1.getProcessCmds(), process);
+        using (var dialog = new UncertaintyDialog())
+        {
+            dialog.Show();
+            dialog.name_.Text = "Study";
+            Click(dialog.btn_create_);
+            Assert.True(dialog.processes_.getSize() > 0);
+            dialog.processes_.setSelectedAt(dialog.processes_.getSize() - 1, true);
+            Click(dialog.insert_uncertainty_);
+            dialog.no_iterations_.Text = "7";
+            dialog.btn_local_ok_.PerformClick();
+        }
+        using var again = new UncertaintyDialog();
+        again.Show();
+        Click(again.edit_radio_);
+        again.subjectList_.setSelected(again.subjectList_.getSize() - 1);
+        Assert.Equal((1, 7, "7"), (again.uncertainty_.getSize(), again.uncertainty_.getCmdAt(0)->type_, again.no_iterations_.Text));
+    }
+}
