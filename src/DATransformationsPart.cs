@@ -1003,8 +1003,68 @@ namespace USP_NS
       {
         list_transforms_.removeAll();
       }
+      // The chain stored for the settings shown is made again, each transform with its active
+      // flag (the first parameter apply keeps for it).
+      DanZoneStyle* style = this.getActiveStyle();
+      DanTransformations* stored = style != null ? &style->transformations_ : null;
+      if (stored != null)
+      {
+        this.local_transforms_->no_intervals_ = stored->no_intervals_;
+        this.local_transforms_->use_percent_ = stored->use_percent_;
+        for (int i = 0; i < ClassIdVector.size(&stored->class_ids_); i++)
+        {
+          sbyte* id = *ClassIdVector.at(&stored->class_ids_, (uint)i);
+          DATransformationKidPart kid_part = this.createKidPart(id, i);
+          this.kid_parts_.Add(kid_part);
+          base.Controls.Add(kid_part);
+          kid_part.BringToFront();
+          kid_part.initializePart();
+          using (new UiUserControl.DisableEventScope(this))
+          {
+            list_transforms_.insertAt(i, TransformationClassIds.getName(id));
+            list_transforms_.setEnableAt(i, *stored->parameters_.get(i)->at(0) != 0);
+          }
+        }
+        for (int i = 0; i < this.kid_parts_.Count; i++)
+          (this.kid_parts_[i] as DATransformationKidPart).copyPrecedingTransformsFrom(this.getTransforms());
+      }
       this.transforms_touched_ = false;
       this.prev_selected_ = 0x7fffffff;
+    }
+
+    /// <summary>
+    /// The chain is kept for the settings shown: the class id of each transform, its active flag,
+    /// and the histogram's interval count and percent choice.
+    /// </summary>
+    public override unsafe bool apply()
+    {
+      DanZoneStyle* style = this.getActiveStyle();
+      if (style != null)
+      {
+        DanTransformations* stored = &style->transformations_;
+        DanTransformations.destruct(stored);
+        for (int i = 0; i < this.kid_parts_.Count; i++)
+        {
+          ClassIdVector.push_back(&stored->class_ids_, this.getClassId((this.kid_parts_[i] as DATransformationKidPart).getTransformationClassId()));
+          stored->parameters_.resize(i + 1);
+          stored->parameters_.get(i)->push_back(this.isTransformActive(i) ? 1 : 0);
+        }
+        stored->no_transforms_ = this.kid_parts_.Count;
+        stored->no_intervals_ = this.cb_histogram_no_columns_.getInt();
+        stored->use_percent_ = (byte)(this.chk_histogram_percent_.getBool() ? 1 : 0);
+      }
+      return base.apply();
+    }
+
+    /// <summary>
+    /// The candidate's class id (one native copy of each) with the given name.
+    /// </summary>
+    private unsafe sbyte* getClassId(string name)
+    {
+      for (int k = 0; k < ClassIdVector.size(this.transforms_selection_ids_); k++)
+        if (new string(*ClassIdVector.at(this.transforms_selection_ids_, (uint)k)).Equals(name))
+          return *ClassIdVector.at(this.transforms_selection_ids_, (uint)k);
+      return null;
     }
 
     /// <summary>

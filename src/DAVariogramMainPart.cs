@@ -152,6 +152,7 @@ namespace USP_NS
 				tab_page.Controls.Add(variogram_part);
 				variogram_parts_.Controls.Add(tab_page);
 				variogram_part.initializePart();
+				variogram_part.reset();
 			}
 		}
 

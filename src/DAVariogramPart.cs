@@ -632,9 +632,53 @@ namespace USP_NS
         /// <summary>
         /// The direction pages sit in tabs, which the base does not reach.
         /// </summary>
-        public override bool apply()
+        public override unsafe bool apply()
         {
+            // The shared settings go to every direction; each direction keeps its own range and
+            // azimuth.
+            if (style_ != null)
+            {
+                DanDirVariogram*[] dirs = { &style_->horizontal_, &style_->vert_, &style_->vertical_ };
+                for (int i = 0; i < dirs.Length; i++)
+                {
+                    DanDirVariogram* dir = dirs[i];
+                    dir->type_ = getFunctionType();
+                    dir->sill_ = getSill();
+                    dir->nugget_ = getNugget();
+                    dir->dip_ = ed_dip_.getDouble();
+                }
+                style_->horizontal_.range_ = getMajorRange();
+                style_->vert_.range_ = getMinorRange();
+                style_->vertical_.range_ = getVerticalRange();
+                style_->horizontal_.azimuth_ = ed_major_direction_.getDouble();
+                style_->vert_.azimuth_ = ed_minor_direction_.getDouble();
+            }
             return tabs_.apply() && base.apply();
+        }
+
+        /// <summary>
+        /// Loads the variogram stored for this part; the change handlers hand it to the direction
+        /// pages.
+        /// </summary>
+        public override unsafe void reset()
+        {
+            if (style_ == null)
+                return;
+            cb_variogram_function_.setValue(style_->horizontal_.type_);
+            ed_sill_.setValue(style_->horizontal_.sill_);
+            ed_nugget_.setValue(style_->horizontal_.nugget_);
+            ed_dip_.setValue(style_->horizontal_.dip_);
+            ed_major_range_.setValue(style_->horizontal_.range_);
+            ed_minor_range_.setValue(style_->vert_.range_);
+            ed_vertical_range_.setValue(style_->vertical_.range_);
+            ed_major_direction_.setValue(style_->horizontal_.azimuth_);
+            onKillFocusMajorDir(this, null);
+            onChangedVariogramFunction(this, null);
+            onChangedSill(this, null);
+            onChangedNugget(this, null);
+            onChangedMajorRange(this, null);
+            onChangedMinorRange(this, null);
+            onChangedVerticalRange(this, null);
         }
 
         public unsafe DanVariogram* getStyle()

@@ -167,6 +167,8 @@ namespace USP_NS
             {
                 das->current_zone_ = cb_zone_list_.getSelected();
             }
+            // The property shown keeps the edited copy.
+            Module1.setDataAnalysisStyle(getPropertySubject(), das);
             return true;
         }
         protected unsafe void resetFacies()
@@ -586,15 +588,24 @@ namespace USP_NS
             cb_property_list_.rebuild();
             cb_facies_list_.getList().useDiscrete(true);
             cb_facies_list_.rebuild();
+            prev_property_ = (NamedSubject*)cb_property_list_.getList().getSubject();
+            resetPropertyStyle();
+            resetFaciesProperty();
+            resetZones();
+            touchFilter();
+        }
+
+        /// <summary>
+        /// The copy takes the selected property's data analysis; the data source and filter show it.
+        /// </summary>
+        private unsafe void resetPropertyStyle()
+        {
+            Module1.getDataAnalysisStyle(getPropertySubject(), getDataAnalysisStyle());
             DataAnalysisStyle* style = getDataAnalysisStyle();
             chk_use_upscaled_.setBool(style->use_upscaled_);
             chk_use_logs_.setBool(style->use_logs_);
             chk_use_property_.setBool(style->use_property_ || !(style->use_upscaled_ || style->use_logs_));
             chk_use_filter_.Checked = style->use_filter_;
-            prev_property_ = (NamedSubject*)cb_property_list_.getList().getSubject();
-            resetFaciesProperty();
-            resetZones();
-            touchFilter();
         }
 
         private unsafe void resetFaciesProperty()
@@ -788,6 +799,7 @@ namespace USP_NS
         {
             applyPrevZone();
             prev_property_ = (NamedSubject*)cb_property_list_.getList().getSubject();
+            resetPropertyStyle();
             resetFaciesProperty();
             resetZones();
             updateTabsEnabled();

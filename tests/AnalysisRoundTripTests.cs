@@ -1,14 +1,17 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using USP_NS;
 using Xunit;
 
 /// <summary>The standalone dialogs keep what is entered: OK/Apply, then a second opening or the getters show it.</summary>
-public unsafe class AnalysisRoundTripTests
+public unsafe class AnalysisRoundTripTests : IDisposable
 {
     static AnalysisRoundTripTests() { UiSubjectProcessesDomain.integrate(); }
+    // The project's workflow is left empty for the other tests.
+    public void Dispose() => Module1.CmdArray_clear(Module1.getWorkflow());
 
     static void Raise(Control c, string on, EventArgs e) => typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
     static void Click(Control c) => Raise(c, "OnClick", EventArgs.Empty);
@@ -109,5 +112,61 @@ public unsafe class AnalysisRoundTripTests
         Click(again.edit_radio_);
         again.subjectList_.setSelected(again.subjectList_.getSize() - 1);
         Assert.Equal((1, 7, "7"), (again.uncertainty_.getSize(), again.uncertainty_.getCmdAt(0)->type_, again.no_iterations_.Text));
+    }
+
+    // ---- data analysis ----
+
+    /// <summary>A data analysis dialog on the property, its zone to be changed (the tabs show).</summary>
+    static DataAnalysisDialog Analysis(PropertySubject* property)
+    {
+        var dialog = new DataAnalysisDialog();
+        dialog.cb_property_list_.getList().addSubject("property", null, property, null);
+        dialog.cb_property_list_.setSelected(0);
+        dialog.Show();
+        if (dialog.btn_leave_unchanged_.getBool())
+            Click(dialog.btn_leave_unchanged_);
+        return dialog;
+    }
+    static T Tab<T>(DataAnalysisDialog dialog, int index) where T : Control
+    {
+        var part = (T)(object)dialog.tabs_.getPartAt(index);
+        dialog.tabs_.SelectedIndex = dialog.tabs_.TabCount - 1;
+        dialog.tabs_.ActiveTab = (UiBaseDialogs_NS.UiTabPage)part.Parent;
+        return part;
+    }
+
+    [Fact]
+    public void TransformationChainIsKeptOnThePropertyAndShownAgain()
+    {
+        PropertySubject* property = Engine.subject<PropertySubject>("porosity");
+        using (var dialog = Analysis(property))
+        {
+            var part = Tab<DATransformationsPart>(dialog, 3);
+            part.list_transforms_selection_.setSelectedAt(4, true); // normal score
+            part.btn_insert_last_.PerformClick();
+            dialog.btn_local_apply_.PerformClick();
+        }
+        using var again = Analysis(property);
+        Assert.Equal(new object[] { "Normal score" }, Tab<DATransformationsPart>(again, 3).list_transforms_.Items.Cast<object>().Select(o => o.ToString()).ToArray());
+    }
+
+    [Fact]
+    public void VariogramRangeIsKeptOnThePropertyAndShownAgain()
+    {
+        PropertySubject* property = Engine.subject<PropertySubject>("permeability");
+        using (var dialog = Analysis(property))
+        {
+            Variogram(dialog).ed_major_range_.Text = "1234";
+            dialog.btn_local_ok_.PerformClick();
+        }
+        using var again = Analysis(property);
+        Assert.Equal(1234.0, Variogram(again).getMajorRange());
+    }
+
+    static DAVariogramPart Variogram(DataAnalysisDialog dialog)
+    {
+        var main = Tab<DAVariogramMainPart>(dialog, 4);
+        var pages = (TabControl)typeof(DAVariogramMainPart_Design).GetField("variogram_parts_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+        return (DAVariogramPart)pages.TabPages[0].Controls[0];
     }
 }

@@ -179,6 +179,14 @@ public static unsafe class Engine
 		}
 	}
 
+	/// <summary>The parts of type t that owner holds, with their keys.</summary>
+	public static List<(string key, IntPtr part)> partsOf(void* owner, Type t)
+	{
+		var list = new List<(string, IntPtr)>();
+		lock (parts_) foreach (var e in parts_) if (e.Key.Item1 == (IntPtr)owner && e.Key.Item2 == t) list.Add((e.Key.Item3, e.Value));
+		return list;
+	}
+
 	/// <summary>A zero-terminated copy of s (ANSI) in the arena.</summary>
 	public static sbyte* str(string s)
 	{

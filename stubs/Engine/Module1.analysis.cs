@@ -33,3 +33,59 @@ internal partial class Module1
 	/// <summary>A new uncertainty study style with default settings.</summary>
 	internal static unsafe UncertaintyStudyStyle* createUncertaintyStudyStyle() => Engine.alloc<UncertaintyStudyStyle>();
 }
+
+internal partial class Module1
+{
+	/// <summary>The data analysis kept on the property is copied into copy (a dialog's copy of it).</summary>
+	internal static unsafe void getDataAnalysisStyle(PropertySubject* p, DataAnalysisStyle* copy) => copyDataAnalysis(copy, part<DataAnalysisStyle>(p, "data_analysis"));
+	/// <summary>The property keeps a copy of the data analysis given.</summary>
+	internal static unsafe void setDataAnalysisStyle(PropertySubject* p, DataAnalysisStyle* copy) => copyDataAnalysis(part<DataAnalysisStyle>(p, "data_analysis"), copy);
+
+	/// <summary>to becomes a deep copy of from: its settings, its zones' and their facies codes' styles.</summary>
+	static unsafe void copyDataAnalysis(DataAnalysisStyle* to, DataAnalysisStyle* from)
+	{
+		if (to == null || from == null || to == from) return;
+		*to = *from;
+		copyKept(to, from);
+		copyZoneStyles(to, from);
+	}
+
+	/// <summary>The zone (or facies code) styles that owner to holds become copies of from's; those from has not are cleared.</summary>
+	static unsafe void copyZoneStyles(void* to, void* from)
+	{
+		var source = Engine.partsOf(from, typeof(DanZoneStyle));
+		foreach (var (key, p) in Engine.partsOf(to, typeof(DanZoneStyle)))
+			if (!source.Exists(e => e.key == key))
+			{
+				DanZoneStyle* z = (DanZoneStyle*)p;
+				int zone = z->zone_;
+				*z = default(DanZoneStyle);
+				z->zone_ = zone;
+				forget(z);
+				copyZoneStyles(z, null);
+			}
+		foreach (var (key, p) in source)
+		{
+			DanZoneStyle* d = part<DanZoneStyle>(to, key), s = (DanZoneStyle*)p;
+			*d = *s;
+			// The vectors get storage of their own.
+			vconstruct(&d->attr_probability_.values_, &s->attr_probability_.values_, 8);
+			vconstruct(&d->attr_probability_.functions_, &s->attr_probability_.functions_, 4);
+			vconstruct(&d->transformations_.class_ids_, &s->transformations_.class_ids_, sizeof(sbyte*));
+			vconstruct(&d->transformations_.parameters_, &s->transformations_.parameters_, 16);
+			for (int i = 0, n = vcount(&s->transformations_.parameters_, 16); i < n; i++)
+				vconstruct(vat(&d->transformations_.parameters_, (uint)i, 16), vat(&s->transformations_.parameters_, (uint)i, 16), 8);
+			copyKept(d, s);
+			copyZoneStyles(d, s);
+		}
+	}
+
+	/// <summary>What the store keeps for from is kept for to instead.</summary>
+	static unsafe void copyKept(void* to, void* from)
+	{
+		forget(to);
+		lock (vals_)
+			foreach (var k in new System.Collections.Generic.List<(long, string)>(vals_.Keys))
+				if (k.Item1 == (long)from) vals_[((long)to, k.Item2)] = vals_[k];
+	}
+}
