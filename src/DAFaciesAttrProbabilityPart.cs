@@ -649,6 +649,35 @@ namespace USP_NS{
       return true;
     }
 
+    /// <summary>
+    /// The codes of the dialog and the curve each keeps in its settings.
+    /// </summary>
+    public override void
+    reset(){
+      DanZoneStyle* style = getActiveStyle();
+      resetProbCodesList(style);
+      resetFunctions(style);
+    }
+
+    /// <summary>
+    /// Each code's settings keep the curve shown for it (edited in place) and its lock.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public override bool
+    apply(){
+      DanZoneStyle* style = getActiveStyle();
+      UIntVector* used = getUsedCodes();
+      for (System.UInt32 c = 0; style != null && used != null && c < used->size(); c++){
+        DanAttrProbability* probability = &Module1.findStyle(style, (System.Int32)(*used->at(c)), true)->attr_probability_;
+        Function2* function = ed_probability_.getFunctionAt((System.Int32)c);
+        if (function != null && probability->functions_.size() == 0)
+          probability->functions_.push_back(function);
+        probability->no_functions_ = (System.Int32)probability->functions_.size();
+        probability->is_immutable_ = (System.Byte)(ed_probability_.isLockedAt((System.Int32)c) ? 1 : 0);
+      }
+      return base.apply();
+    }
+
     public override void
     onChangedDataSelection(){
       touchUsedCodes();

@@ -60,6 +60,33 @@ namespace USP_NS
 			}
 		}
 
+		public override void onInitialize()
+		{
+			base.onInitialize();
+		}
+
+		/// <summary>
+		/// One curve per facies code of the dialog: the proportion curve kept in the code's
+		/// settings, edited in place.
+		/// </summary>
+		public override unsafe void reset()
+		{
+			DataAnalysisDialog dialog = getDanDialog() as DataAnalysisDialog;
+			DanZoneStyle* style = getActiveStyle();
+			using (new UiUserControl.DisableEventScope(this))
+			{
+				list_property_prob_list_.Items.Clear();
+				for (int i = 0; dialog != null && i < dialog.cb_facies_code_.getSize(); i++)
+				{
+					uint code = dialog.cb_facies_code_.getList().getEnumAt(i);
+					list_property_prob_list_.getList().addEnum(dialog.cb_facies_code_.Items[i].ToString(), null, code);
+					prob_layer_probability_.setFunctionAt(i, Module1.getProportionFunction(Module1.findStyle(style, (int)code, true)), false);
+				}
+				list_property_prob_list_.setSelected(list_property_prob_list_.getSize() > 0 ? 0 : -1);
+				prob_layer_probability_.setActiveFunction(list_property_prob_list_.getSelected());
+			}
+		}
+
 		public override void updateDependencies()
 		{
 			base.updateDependencies();

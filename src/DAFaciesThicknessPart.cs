@@ -42,6 +42,37 @@ namespace USP_NS
 			}
 		}
 
+		public override void onInitialize()
+		{
+			base.onInitialize();
+		}
+
+		/// <summary>
+		/// The facies codes of the dialog, all checked; the thickness is counted as the settings
+		/// shown keep it (cells or simbox thickness).
+		/// </summary>
+		public override unsafe void reset()
+		{
+			DataAnalysisDialog dialog = getDanDialog() as DataAnalysisDialog;
+			using (new UiUserControl.DisableEventScope(this))
+			{
+				list_codes_list_.Items.Clear();
+				for (int i = 0; dialog != null && i < dialog.cb_facies_code_.getSize(); i++)
+				{
+					list_codes_list_.getList().addEnum(dialog.cb_facies_code_.Items[i].ToString(), null, dialog.cb_facies_code_.getList().getEnumAt(i));
+					list_codes_list_.setCheckedAt(i, true);
+				}
+				chk_use_simbox_.Checked = Module1.getThicknessInSimbox(getActiveStyle());
+				thick_facies_thickness_.setIsSimbox(chk_use_simbox_.Checked);
+			}
+		}
+
+		public override unsafe bool apply()
+		{
+			Module1.setThicknessInSimbox(getActiveStyle(), chk_use_simbox_.Checked);
+			return base.apply();
+		}
+
 		public override bool handleInternalEvents(bool subscribe)
 		{
 			if (!base.handleInternalEvents(subscribe))

@@ -25,6 +25,7 @@ namespace USP_NS
         private unsafe shared.StyleHolder* style_copy_;
         private unsafe Index3Vector* upscaled_cells_;
         private unsafe DADialog_FilterNotifyer* filter_notifyer_;
+        private bool codes_hooked_;
         private bool isContinuous()
         {
             return !isDiscrete();
@@ -439,6 +440,7 @@ namespace USP_NS
             cb_property_list_.SelectedIndexChanged += new EventHandler(onPropertyList);
             cb_zone_list_.SelectedIndexChanged += new EventHandler(onZoneList);
             cb_facies_code_.SelectedIndexChanged += new EventHandler(onCodeList);
+            codes_hooked_ = true;
             cb_facies_list_.SelectedIndexChanged += new EventHandler(onFaciesList);
             tabs_.selected_index_changed_ += new EventHandler(onTabs);
             tabs_.part_post_init_ += new PartPostInitEventHandler(onPartPostInit);
@@ -636,8 +638,26 @@ namespace USP_NS
             prev_facies_ = (NamedSubject*)cb_facies_list_.getList().getSubject();
         }
 
-        private void resetCodeList()
+        /// <summary>
+        /// The codes are those of the discrete property analysed, else of the facies property
+        /// chosen; the first is shown.
+        /// </summary>
+        private unsafe void resetCodeList()
         {
+            NamedSubject* coded = isDiscrete() ? (NamedSubject*)getPropertySubject()
+                : prev_facies_ != null ? (NamedSubject*)prev_facies_->getIdentifyable() : null;
+            ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate(coded));
+            // The parts still show the codes left, so the list's own handler stays out.
+            cb_facies_code_.SelectedIndexChanged -= onCodeList;
+            cb_facies_code_.getList().reset();
+            for (int i = 0; i < Module1.getColorTableSize(codes); i++)
+            {
+                int code = Module1.getColorTableCode(codes, i);
+                cb_facies_code_.getList().addEnum(new string(Module1.getColorTableName(codes, code)), null, (uint)code);
+            }
+            cb_facies_code_.setSelected(cb_facies_code_.getSize() > 0 ? 0 : -1);
+            if (codes_hooked_)
+                cb_facies_code_.SelectedIndexChanged += onCodeList;
             prev_code_ = cb_facies_code_.getSelected();
         }
 

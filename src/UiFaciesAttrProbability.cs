@@ -598,6 +598,11 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
         locked_.op_FunctionCall().push_back(locked);
     }
 
+    public Function2 *getFunctionAt(int index) {
+        if( index < 0 || index >= (int) functions_.size() ) return null;
+        return functions_.op_FunctionCall().at((uint) index);
+    }
+
     public void removeFaciesCode(uint code) {
         UIntVector *codes = codes_.op_FunctionCall();
         for( int i = (int) codes->size() - 1; i >= 0; i-- ) {

@@ -97,6 +97,20 @@ unsafe partial class UiLayerProbability:UiCanvas {
         Invalidate();
     }
 
+    /// <summary>
+    /// Curve index shows function, kept as given so that edits reach it; the curves are given in
+    /// order, so index 0 starts the list again.
+    /// </summary>
+    public void setFunctionAt(int index, Function2 *function, bool locked) {
+        if( index == 0 ) {
+            while( functions_.op_FunctionCall().size() > 0 ) functions_.op_FunctionCall().remove(functions_.op_FunctionCall().size() - 1);
+            while( locked_.op_FunctionCall().size() > 0 ) locked_.op_FunctionCall().remove(locked_.op_FunctionCall().size() - 1);
+        }
+        functions_.op_FunctionCall().push_back(function);
+        locked_.op_FunctionCall().push_back(locked);
+        Invalidate();
+    }
+
     public void setNoGridX(int @in) {
         no_grid_x_ = @in;
     }

@@ -18,9 +18,9 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     static T Field<T>(object o, string name) => (T)typeof(InitVariablesListDialog_Design).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
     /// <summary>A discrete property whose template has the codes 1 and 2 (blue, green).</summary>
-    static PropertySubject* Facies()
+    static PropertySubject* Facies(bool discrete = false)
     {
-        PropertySubject* p = Engine.subject<PropertySubject>("facies");
+        PropertySubject* p = discrete ? Module1.createTemporaryProperty(true) : Engine.subject<PropertySubject>("facies");
         ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)p));
         codes->codes_.push_back(1); codes->colors_.push_back((uint)ColorTranslator.ToWin32(Color.Blue));
         codes->codes_.push_back(2); codes->colors_.push_back((uint)ColorTranslator.ToWin32(Color.Green));
@@ -168,5 +168,21 @@ public unsafe class AnalysisRoundTripTests : IDisposable
         var main = Tab<DAVariogramMainPart>(dialog, 4);
         var pages = (TabControl)typeof(DAVariogramMainPart_Design).GetField("variogram_parts_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
         return (DAVariogramPart)pages.TabPages[0].Controls[0];
+    }
+
+    [Fact]
+    public void FaciesPartsShowTheCodesOfADiscretePropertyAndKeepTheThicknessCount()
+    {
+        PropertySubject* property = Facies(discrete: true);
+        using (var dialog = Analysis(property))
+        {
+            Assert.Equal(2, Tab<DAFaciesProportionPart>(dialog, 0).list_property_prob_list_.getSize());
+            var thickness = Tab<DAFaciesThicknessPart>(dialog, 1);
+            Assert.Equal(2, thickness.list_codes_list_.getSize());
+            thickness.chk_use_simbox_.Checked = true;
+            dialog.btn_local_apply_.PerformClick();
+        }
+        using var again = Analysis(property);
+        Assert.True(Tab<DAFaciesThicknessPart>(again, 1).chk_use_simbox_.Checked);
     }
 }

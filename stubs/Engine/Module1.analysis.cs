@@ -71,6 +71,10 @@ internal partial class Module1
 			// The vectors get storage of their own.
 			vconstruct(&d->attr_probability_.values_, &s->attr_probability_.values_, 8);
 			vconstruct(&d->attr_probability_.functions_, &s->attr_probability_.functions_, 4);
+			for (int i = 0, n = vcount(&s->attr_probability_.functions_, 4); i < n; i++)
+				*(int*)vat(&d->attr_probability_.functions_, (uint)i, 4) = (int)copyFunction(null, *(Function2**)vat(&s->attr_probability_.functions_, (uint)i, 4));
+			Function2* proportion = part<Function2>(s, "proportion", false);
+			if (proportion != null) copyFunction(getProportionFunction(d), proportion);
 			vconstruct(&d->transformations_.class_ids_, &s->transformations_.class_ids_, sizeof(sbyte*));
 			vconstruct(&d->transformations_.parameters_, &s->transformations_.parameters_, 16);
 			for (int i = 0, n = vcount(&s->transformations_.parameters_, 16); i < n; i++)
@@ -78,6 +82,18 @@ internal partial class Module1
 			copyKept(d, s);
 			copyZoneStyles(d, s);
 		}
+	}
+
+	/// <summary>to (a new one when null) becomes a copy of the curve from, with points of its own.</summary>
+	static unsafe Function2* copyFunction(Function2* to, Function2* from)
+	{
+		if (from == null) return null;
+		if (to == null) to = Engine.alloc<Function2>();
+		*to = *from;
+		to->shared_.count_ = 0;
+		vconstruct(&to->points_, &from->points_, sizeof(Vertex2));
+		vconstruct(&to->selection_, &from->selection_, 1);
+		return to;
 	}
 
 	/// <summary>What the store keeps for from is kept for to instead.</summary>
@@ -88,4 +104,13 @@ internal partial class Module1
 			foreach (var k in new System.Collections.Generic.List<(long, string)>(vals_.Keys))
 				if (k.Item1 == (long)from) vals_[((long)to, k.Item2)] = vals_[k];
 	}
+}
+
+internal partial class Module1
+{
+	/// <summary>The vertical proportion curve kept in a facies code's settings, empty at first.</summary>
+	internal static unsafe Function2* getProportionFunction(DanZoneStyle* s) => part<Function2>(s, "proportion");
+	/// <summary>Whether the facies thickness is counted in simbox thickness (else in cells).</summary>
+	internal static unsafe bool getThicknessInSimbox(DanZoneStyle* s) => stored(s, "thickness_in_simbox", false);
+	internal static unsafe void setThicknessInSimbox(DanZoneStyle* s, bool v) => store(s, "thickness_in_simbox", v);
 }
