@@ -55,6 +55,27 @@ namespace USP_NS
             radio_outside_to_edge_.Enabled = umin || umax;         
         }
 
+        /// <summary>
+        /// Kept as: use minimum, minimum, use maximum, maximum, outside values to the edge.
+        /// </summary>
+        public override unsafe void applyParameters(DoubleVector* parameters) {
+            parameters->push_back(chk_use_minimum_.Checked ? 1 : 0);
+            parameters->push_back(ed_minimum_.getDouble());
+            parameters->push_back(chk_use_maximum_.Checked ? 1 : 0);
+            parameters->push_back(ed_maximum_.getDouble());
+            parameters->push_back(radio_outside_to_edge_.Checked ? 1 : 0);
+        }
+
+        public override unsafe void resetParameters(DoubleVector* parameters) {
+            chk_use_minimum_.Checked = *parameters->at(1) != 0;
+            ed_minimum_.setValue(*parameters->at(2));
+            chk_use_maximum_.Checked = *parameters->at(3) != 0;
+            ed_maximum_.setValue(*parameters->at(4));
+            radio_outside_to_edge_.Checked = *parameters->at(5) != 0;
+            radio_undef_outside_.Checked = !radio_outside_to_edge_.Checked;
+            updateDependencies();
+        }
+
         public override void onChangedDataSelection() {
             base.onChangedDataSelection();
         }

@@ -152,6 +152,18 @@ namespace USP_NS
 		public virtual void killWorkerThreads()
 		{
 		}
+
+		/// <summary>
+		/// The transformations part keeps each transform's settings as numbers after its active
+		/// flag: applyParameters appends them, resetParameters shows them again (from index 1).
+		/// </summary>
+		public virtual unsafe void applyParameters(DoubleVector* parameters)
+		{
+		}
+
+		public virtual unsafe void resetParameters(DoubleVector* parameters)
+		{
+		}
 	}
 
 	/// <summary>

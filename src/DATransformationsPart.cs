@@ -1019,6 +1019,7 @@ namespace USP_NS
           base.Controls.Add(kid_part);
           kid_part.BringToFront();
           kid_part.initializePart();
+          kid_part.resetParameters(stored->parameters_.get(i));
           using (new UiUserControl.DisableEventScope(this))
           {
             list_transforms_.insertAt(i, TransformationClassIds.getName(id));
@@ -1048,6 +1049,7 @@ namespace USP_NS
           ClassIdVector.push_back(&stored->class_ids_, this.getClassId((this.kid_parts_[i] as DATransformationKidPart).getTransformationClassId()));
           stored->parameters_.resize(i + 1);
           stored->parameters_.get(i)->push_back(this.isTransformActive(i) ? 1 : 0);
+          (this.kid_parts_[i] as DATransformationKidPart).applyParameters(stored->parameters_.get(i));
         }
         stored->no_transforms_ = this.kid_parts_.Count;
         stored->no_intervals_ = this.cb_histogram_no_columns_.getInt();

@@ -144,10 +144,18 @@ public unsafe class AnalysisRoundTripTests : IDisposable
             var part = Tab<DATransformationsPart>(dialog, 3);
             part.list_transforms_selection_.setSelectedAt(4, true); // normal score
             part.btn_insert_last_.PerformClick();
+            part.list_transforms_selection_.setSelectedAt(0, true); // input truncation
+            part.btn_insert_above_.PerformClick();
+            var truncation = part.Controls.OfType<DAInputTruncPart>().Single();
+            truncation.chk_use_minimum_.Checked = true;
+            truncation.ed_minimum_.Text = "0.05";
             dialog.btn_local_apply_.PerformClick();
         }
         using var again = Analysis(property);
-        Assert.Equal(new object[] { "Normal score" }, Tab<DATransformationsPart>(again, 3).list_transforms_.Items.Cast<object>().Select(o => o.ToString()).ToArray());
+        var shown = Tab<DATransformationsPart>(again, 3);
+        Assert.Equal("Input truncation,Normal score", string.Join(",", shown.list_transforms_.Items.Cast<object>()));
+        var kept = shown.Controls.OfType<DAInputTruncPart>().Single();
+        Assert.Equal((true, 0.05), (kept.chk_use_minimum_.Checked, kept.ed_minimum_.getDouble()));
     }
 
     [Fact]
