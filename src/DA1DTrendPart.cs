@@ -600,6 +600,37 @@ namespace USP_NS
             return true;
         }
 
+        /// <summary>
+        /// Kept as: azimuth, dip, then the coordinate buttons (simbox and real XY; simbox, real,
+        /// zone top and zone bottom Z) as flags.
+        /// </summary>
+        public override unsafe void applyParameters(DoubleVector* parameters)
+        {
+            parameters->push_back(cb_azimuth_.getDouble());
+            parameters->push_back(ed_dip_.getDouble());
+            foreach (UiToggleButton radio in coordinateButtons())
+                parameters->push_back(radio.getBool() ? 1 : 0);
+        }
+
+        public override unsafe void resetParameters(DoubleVector* parameters)
+        {
+            using (new UiUserControl.DisableEventScope(this))
+            {
+                cb_azimuth_.setValue(*parameters->at(1));
+                ed_dip_.setValue(*parameters->at(2));
+                UiToggleButton[] radios = coordinateButtons();
+                for (int i = 0; i < radios.Length; i++)
+                    radios[i].setBool(*parameters->at((uint)(3 + i)) != 0);
+                applyCoordinateSystem(*(DTAlongVector**)local_transform_);
+                onChangedVector(false);
+            }
+        }
+
+        private UiToggleButton[] coordinateButtons()
+        {
+            return new UiToggleButton[] { radio_simbox_xy_, radio_real_xy_, radio_simbox_z_, radio_real_z_, radio_distance_zone_top_, radio_distance_zone_bottom_ };
+        }
+
         public override void killWorkerThreads()
         {
             ui_cross_plot_.getCrossPlot().killThreads();

@@ -292,6 +292,12 @@ namespace USP_NS
 			ui_cross_plot_.getCrossPlot().killThreads();
 		}
 
+		public override bool apply()
+		{
+			localApply();
+			return base.apply();
+		}
+
 		public virtual unsafe void resetABFromFunction(Function2* function)
 		{
 			resetABFromFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), function);

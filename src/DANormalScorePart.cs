@@ -223,6 +223,43 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Kept as: mean, std, minimum, maximum, their modes, the histogram choice, despike and
+        /// the histogram's column count.
+        /// </summary>
+        public override unsafe void applyParameters(DoubleVector* parameters)
+        {
+            parameters->push_back(ed_mean_.getDouble());
+            parameters->push_back(ed_std_.getDouble());
+            parameters->push_back(ed_minimum_.getDouble());
+            parameters->push_back(ed_maximum_.getDouble());
+            parameters->push_back(min_mode_);
+            parameters->push_back(max_mode_);
+            parameters->push_back(radio_use_histogram_.Checked ? 1 : 0);
+            parameters->push_back(chk_despike_.Checked ? 1 : 0);
+            parameters->push_back(cb_histogram_no_columns_.getInt());
+        }
+
+        public override unsafe void resetParameters(DoubleVector* parameters)
+        {
+            using (DisableEventScope disable = new DisableEventScope(this))
+            {
+                ed_mean_.setValue(*parameters->at(1));
+                ed_std_.setValue(*parameters->at(2));
+                ed_minimum_.setValue(*parameters->at(3));
+                ed_maximum_.setValue(*parameters->at(4));
+                min_mode_ = (int)*parameters->at(5);
+                max_mode_ = (int)*parameters->at(6);
+                cb_min_mode_.setValue(min_mode_);
+                cb_max_mode_.setValue(max_mode_);
+                radio_use_histogram_.Checked = *parameters->at(7) != 0;
+                radio_use_raw_data_.Checked = !radio_use_histogram_.Checked;
+                chk_despike_.Checked = *parameters->at(8) != 0;
+                cb_histogram_no_columns_.setValue((int)*parameters->at(9));
+            }
+            updateDependencies();
+        }
+
+        /// <summary>
         /// Item values are what getInt and setValue exchange: 0 relative and 1 absolute for the
         /// limit modes, the bin count itself for the column box.
         /// </summary>

@@ -52,6 +52,27 @@ namespace USP_NS
             }
         }
 
+        /// <summary>
+        /// Kept as: scaling used, general (else linear) scaling, A and B.
+        /// </summary>
+        public override unsafe void applyParameters(DoubleVector* parameters)
+        {
+            parameters->push_back(getChkScale().Checked ? 1 : 0);
+            parameters->push_back(getRadioScaleGeneral().Checked ? 1 : 0);
+            parameters->push_back(getEdScaleA().getDouble());
+            parameters->push_back(getEdScaleB().getDouble());
+        }
+
+        public override unsafe void resetParameters(DoubleVector* parameters)
+        {
+            getChkScale().Checked = *parameters->at(1) != 0;
+            getRadioScaleGeneral().Checked = *parameters->at(2) != 0;
+            getRadioScaleLinear().Checked = !getRadioScaleGeneral().Checked;
+            getEdScaleA().setValue(*parameters->at(3));
+            getEdScaleB().setValue(*parameters->at(4));
+            updateDependencies();
+        }
+
         protected unsafe void localReset(DT2D3DTrend* local_transform)
         {
             if (getChkScale() != null && getRadioScaleGeneral() != null && getRadioScaleLinear() != null && getEdScaleA() != null && getEdScaleB() != null && getChkSpline() != null)

@@ -149,13 +149,14 @@ public unsafe class AnalysisRoundTripTests : IDisposable
             var truncation = part.Controls.OfType<DAInputTruncPart>().Single();
             truncation.chk_use_minimum_.Checked = true;
             truncation.ed_minimum_.Text = "0.05";
+            part.Controls.OfType<DANormalScorePart>().Single().ed_std_.Text = "0.5";
             dialog.btn_local_apply_.PerformClick();
         }
         using var again = Analysis(property);
         var shown = Tab<DATransformationsPart>(again, 3);
         Assert.Equal("Input truncation,Normal score", string.Join(",", shown.list_transforms_.Items.Cast<object>()));
         var kept = shown.Controls.OfType<DAInputTruncPart>().Single();
-        Assert.Equal((true, 0.05), (kept.chk_use_minimum_.Checked, kept.ed_minimum_.getDouble()));
+        Assert.Equal((true, 0.05, 0.5), (kept.chk_use_minimum_.Checked, kept.ed_minimum_.getDouble(), shown.Controls.OfType<DANormalScorePart>().Single().ed_std_.getDouble()));
     }
 
     [Fact]
@@ -192,5 +193,29 @@ public unsafe class AnalysisRoundTripTests : IDisposable
         }
         using var again = Analysis(property);
         Assert.True(Tab<DAFaciesThicknessPart>(again, 1).chk_use_simbox_.Checked);
+    }
+
+    [Fact]
+    public void TrendTransformsKeepTheirSettingsInTheChain()
+    {
+        PropertySubject* property = Engine.subject<PropertySubject>("net to gross");
+        using (var dialog = Analysis(property))
+        {
+            var part = Tab<DATransformationsPart>(dialog, 3);
+            part.list_transforms_selection_.setSelectedAt(1, true); // 1D trend
+            part.btn_insert_last_.PerformClick();
+            part.list_transforms_selection_.setSelectedAt(2, true); // 2D trend
+            part.btn_insert_last_.PerformClick();
+            var t1 = part.Controls.OfType<DA1DTrendPart>().Single();
+            t1.cb_azimuth_.Text = "33"; t1.ed_dip_.Text = "12"; t1.radio_real_z_.Checked = true;
+            var t2 = part.Controls.OfType<DA2DTrendPart>().Single();
+            t2.chk_scale_.Checked = true; t2.ed_scale_a_.Text = "2.5";
+            dialog.btn_local_apply_.PerformClick();
+        }
+        using var again = Analysis(property);
+        var shown = Tab<DATransformationsPart>(again, 3);
+        var k1 = shown.Controls.OfType<DA1DTrendPart>().Single();
+        var k2 = shown.Controls.OfType<DA2DTrendPart>().Single();
+        Assert.Equal((33.0, 12.0, true, true, 2.5), (k1.cb_azimuth_.getDouble(), k1.ed_dip_.getDouble(), k1.radio_real_z_.Checked, k2.chk_scale_.Checked, k2.ed_scale_a_.getDouble()));
     }
 }

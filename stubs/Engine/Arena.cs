@@ -93,6 +93,10 @@ public static unsafe class Engine
 			if (!free_.TryGetValue(n, out var list)) free_[n] = list = new Stack<IntPtr>();
 			list.Push((IntPtr)p);
 		}
+		// A block handed out again must not find the parts of the object that had it before.
+		lock (parts_)
+			foreach (var k in new List<(IntPtr, Type, string)>(parts_.Keys))
+				if (k.Item1 == (IntPtr)p) parts_.Remove(k);
 	}
 
 	/// <summary>The live objects that were created as type t, oldest first.</summary>
