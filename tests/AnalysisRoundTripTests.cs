@@ -18,9 +18,18 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     static T Field<T>(object o, string name) => (T)typeof(InitVariablesListDialog_Design).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
     /// <summary>A discrete property whose template has the codes 1 and 2 (blue, green).</summary>
+    /// <summary>A property in a grid's property folder, where the host's property lists find it.</summary>
+    static PropertySubject* Property(string name, bool discrete = false)
+    {
+        PropertySubject* p = Engine.subject<PropertySubject>(name);
+        p->folder_ = (int)Engine.alloc<PropertyFolder>();
+        Module1.setDiscreteProperty(p, discrete);
+        return p;
+    }
+
     static PropertySubject* Facies(bool discrete = false)
     {
-        PropertySubject* p = discrete ? Module1.createTemporaryProperty(true) : Engine.subject<PropertySubject>("facies");
+        PropertySubject* p = Property("facies", discrete);
         ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)p));
         codes->codes_.push_back(1); codes->colors_.push_back((uint)ColorTranslator.ToWin32(Color.Blue));
         codes->codes_.push_back(2); codes->colors_.push_back((uint)ColorTranslator.ToWin32(Color.Green));
@@ -93,16 +102,14 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     [Fact]
     public void UncertaintyStudyKeepsItsRowsAndIterations()
     {
-        BaseCmd* process = Engine.alloc<BaseCmd>();
+        BaseCmd* process = &Engine.alloc<PillarGridCmd>()->base_;
         process->type_ = 7;
-        Module1.CmdArray_add(Module1.getProcessCmds(), process);
         using (var dialog = new UncertaintyDialog())
         {
             dialog.Show();
             dialog.name_.Text = "Study";
             Click(dialog.btn_create_);
-            Assert.True(dialog.processes_.getSize() > 0);
-            dialog.processes_.setSelectedAt(dialog.processes_.getSize() - 1, true);
+            dialog.processes_.setSelectedAt(Enumerable.Range(0, dialog.processes_.getSize()).Single(l => dialog.processes_.getCmdAt(l) == process), true);
             Click(dialog.insert_uncertainty_);
             dialog.no_iterations_.Text = "7";
             dialog.btn_local_ok_.PerformClick();
@@ -138,7 +145,7 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     [Fact]
     public void TransformationChainIsKeptOnThePropertyAndShownAgain()
     {
-        PropertySubject* property = Engine.subject<PropertySubject>("porosity");
+        PropertySubject* property = Property("porosity");
         using (var dialog = Analysis(property))
         {
             var part = Tab<DATransformationsPart>(dialog, 3);
@@ -162,7 +169,7 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     [Fact]
     public void VariogramRangeIsKeptOnThePropertyAndShownAgain()
     {
-        PropertySubject* property = Engine.subject<PropertySubject>("permeability");
+        PropertySubject* property = Property("permeability");
         using (var dialog = Analysis(property))
         {
             Variogram(dialog).ed_major_range_.Text = "1234";
@@ -198,7 +205,7 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     [Fact]
     public void TrendTransformsKeepTheirSettingsInTheChain()
     {
-        PropertySubject* property = Engine.subject<PropertySubject>("net to gross");
+        PropertySubject* property = Property("net to gross");
         using (var dialog = Analysis(property))
         {
             var part = Tab<DATransformationsPart>(dialog, 3);

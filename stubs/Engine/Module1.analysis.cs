@@ -28,8 +28,14 @@ internal partial class Module1
 internal partial class Module1
 {
 	static unsafe CmdArray* processes_;
-	/// <summary>The project's processes as workflow commands, one each; the host's project adds them.</summary>
-	internal static unsafe CmdArray* getProcessCmds() => processes_ != null ? processes_ : (processes_ = vnew<CmdArray>());
+	/// <summary>The project's processes as workflow commands: the commands the engine holds that run a process on a pillar grid.</summary>
+	internal static unsafe CmdArray* getProcessCmds()
+	{
+		if (processes_ == null) processes_ = vnew<CmdArray>();
+		vclear(processes_);
+		foreach (IntPtr c in Engine.objectsOf(typeof(PillarGridCmd))) CmdArray_add(processes_, (BaseCmd*)c);
+		return processes_;
+	}
 	/// <summary>A new uncertainty study style with default settings.</summary>
 	internal static unsafe UncertaintyStudyStyle* createUncertaintyStudyStyle() => Engine.alloc<UncertaintyStudyStyle>();
 }
