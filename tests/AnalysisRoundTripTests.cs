@@ -67,7 +67,7 @@ public unsafe class AnalysisRoundTripTests : IDisposable
         {
             dialog.Show();
             dialog.ed_name_.Text = "Base case";
-            dialog.work_flow_.insertCmdAt(0, Engine.alloc<BaseCmd>());
+            dialog.work_flow_.insertCmdAt(0, (BaseCmd*)Module1.@new((uint)sizeof(BaseCmd)));
             dialog.btn_local_ok_.PerformClick();
         }
         using var again = new WorkFlowDialog();
@@ -78,7 +78,7 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     [Fact]
     public void VariablesListKeepsItsSubjectsOnTheCommand()
     {
-        UtilityCmd* cmd = Engine.alloc<UtilityCmd>();
+        UtilityCmd* cmd = (UtilityCmd*)Module1.@new((uint)sizeof(UtilityCmd)); // none of the host's commands
         UniqueTag* header = Engine.alloc<UniqueTag>(), subject = Engine.alloc<UniqueTag>();
         header->id_ = 11; subject->id_ = 12;
         using (var dialog = new InitVariablesListDialog(cmd))
@@ -102,14 +102,15 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     [Fact]
     public void UncertaintyStudyKeepsItsRowsAndIterations()
     {
-        BaseCmd* process = &Engine.alloc<PillarGridCmd>()->base_;
-        process->type_ = 7;
+        Project.make(); // its processes
+        string process;
         using (var dialog = new UncertaintyDialog())
         {
             dialog.Show();
             dialog.name_.Text = "Study";
             Click(dialog.btn_create_);
-            dialog.processes_.setSelectedAt(Enumerable.Range(0, dialog.processes_.getSize()).Single(l => dialog.processes_.getCmdAt(l) == process), true);
+            process = new string(Module1.getCmdName(dialog.processes_.getCmdAt(0)));
+            dialog.processes_.setSelectedAt(0, true);
             Click(dialog.insert_uncertainty_);
             dialog.no_iterations_.Text = "7";
             dialog.btn_local_ok_.PerformClick();
@@ -118,7 +119,7 @@ public unsafe class AnalysisRoundTripTests : IDisposable
         again.Show();
         Click(again.edit_radio_);
         again.subjectList_.setSelected(again.subjectList_.getSize() - 1);
-        Assert.Equal((1, 7, "7"), (again.uncertainty_.getSize(), again.uncertainty_.getCmdAt(0)->type_, again.no_iterations_.Text));
+        Assert.Equal((1, process, "7"), (again.uncertainty_.getSize(), new string(Module1.getCmdName(again.uncertainty_.getCmdAt(0))), again.no_iterations_.Text));
     }
 
     // ---- data analysis ----
