@@ -226,12 +226,85 @@ public override void updateDependencies()
 }
 
 /// <summary>
-/// Keeps the zone style the part shows (the handle is the style's Shared part).
+/// Keeps the zone style the part shows (the handle is the style's Shared part) and fills the
+/// controls the part has from it: the run mode, the trend outputs, the smoothing and the seed.
 /// </summary>
 public override void resetStyle(int style)
 {
    base.resetStyle(style);
    style_ = Module1.fhj(style);
+   if (style_ == null)
+      return;
+
+   // The four run radios are one choice: normal, inside wells, outside wells, test only.
+   int run = Module1.getStyleChoice(style_, "run_mode");
+   RadioButton[] radios = { getRadioNormalRun(), getRadioInsideWells(), getRadioOutsideWells(), getRadioTestOnly() };
+   for (int i = 0; i < radios.Length; i++)
+      if (radios[i] != null)
+         radios[i].Checked = i == run;
+
+   CheckBox chk = getChkTrendOnly();
+   if (chk != null) chk.Checked = Module1.getStyleFlag(style_, "trend_only");
+   chk = getChkUseTrend();
+   if (chk != null) chk.Checked = Module1.getStyleFlag(style_, "trend_output");
+   if (property_list_ != null) selectSubject(property_list_, Module1.getStyleSubject(style_, "trend_output_property"));
+   chk = getChkCreateProba();
+   if (chk != null) chk.Checked = Module1.getStyleFlag(style_, "probability_output");
+
+   chk = getChkUseSmooth();
+   if (chk != null) chk.Checked = Module1.getStyleFlag(style_, "smooth");
+   UiEdit ed = getEdDistIj();
+   if (ed != null) ed.setValue(Module1.getStyleValue(style_, "smooth_dist_ij"));
+   ed = getEdDistK();
+   if (ed != null) ed.setValue(Module1.getStyleValue(style_, "smooth_dist_k"));
+   ed = getEdUpscaledImportance();
+   if (ed != null) ed.setValue(Module1.getStyleValue(style_, "upscaled_importance"));
+
+   interp_seed_kit_.reset(&style_->seed, false);
+}
+
+/// <summary>
+/// Writes the controls the part has into the zone style of the handle; an edit that does not
+/// read as a number leaves its value as it was.
+/// </summary>
+public override bool apply(int style)
+{
+   Interpolate3Style* i3s_style = Module1.fhj(style);
+   if (i3s_style != null)
+   {
+      RadioButton[] radios = { getRadioNormalRun(), getRadioInsideWells(), getRadioOutsideWells(), getRadioTestOnly() };
+      for (int i = 0; i < radios.Length; i++)
+         if (radios[i] != null && radios[i].Checked)
+            Module1.setStyleChoice(i3s_style, "run_mode", i);
+
+      CheckBox chk = getChkTrendOnly();
+      if (chk != null) Module1.setStyleFlag(i3s_style, "trend_only", chk.Checked);
+      chk = getChkUseTrend();
+      if (chk != null) Module1.setStyleFlag(i3s_style, "trend_output", chk.Checked);
+      if (property_list_ != null) Module1.setStyleSubject(i3s_style, "trend_output_property", property_list_.getList().getSubject());
+      chk = getChkCreateProba();
+      if (chk != null) Module1.setStyleFlag(i3s_style, "probability_output", chk.Checked);
+
+      chk = getChkUseSmooth();
+      if (chk != null) Module1.setStyleFlag(i3s_style, "smooth", chk.Checked);
+      UiEdit ed = getEdDistIj();
+      if (ed != null && ed.canVerify()) Module1.setStyleValue(i3s_style, "smooth_dist_ij", ed.getDouble());
+      ed = getEdDistK();
+      if (ed != null && ed.canVerify()) Module1.setStyleValue(i3s_style, "smooth_dist_k", ed.getDouble());
+      ed = getEdUpscaledImportance();
+      if (ed != null && ed.canVerify()) Module1.setStyleValue(i3s_style, "upscaled_importance", ed.getDouble());
+
+      // An unticked seed box leaves the seed to be drawn at random.
+      CheckBox chk_seed = getChkSeedUse();
+      UiEdit ed_seed = getEdSeed();
+      if (chk_seed != null && ed_seed != null)
+      {
+         i3s_style->seed.use_random_ = (byte)(chk_seed.Checked ? 0 : 1);
+         if (chk_seed.Checked && ed_seed.canVerify())
+            i3s_style->seed.seed_ = ed_seed.getInt();
+      }
+   }
+   return base.apply(style);
 }
 
 /// <summary>

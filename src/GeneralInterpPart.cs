@@ -61,8 +61,15 @@ namespace USP_NS
 		}
 
 		/// <summary>
+		/// The handle of the style the part shows (the style's Shared part, style + 4; 0 for none),
+		/// held with a reference while the part keeps it.
+		/// </summary>
+		private int style_handle_;
+
+		/// <summary>
 		/// Writes the part's settings into the style of the given handle, as apply does for the
-		/// style the part holds itself.
+		/// style the part holds itself; parts that edit a style write their controls and call this
+		/// last.
 		/// </summary>
 		public virtual bool apply(int style)
 		{
@@ -71,10 +78,50 @@ namespace USP_NS
 
 		/// <summary>
 		/// Reads the part's settings from the style of the given handle (the style's Shared part,
-		/// style + 4; 0 for none). Parts that edit a style keep the handle and fill their controls.
+		/// style + 4; 0 for none): the part keeps the handle, and parts that edit a style fill
+		/// their controls from it after calling this.
 		/// </summary>
 		public virtual void resetStyle(int style)
 		{
+			Module1.eeg(style);
+			Module1.efq(style_handle_);
+			style_handle_ = style;
+		}
+
+		/// <summary>
+		/// The handle last given to resetStyle, 0 for none.
+		/// </summary>
+		protected int getStyleHandle()
+		{
+			return style_handle_;
+		}
+
+		/// <summary>
+		/// Chooses the subject in the list (listing it when the list lacks it, as the pages do for
+		/// a template); a null subject leaves the list without a choice.
+		/// </summary>
+		protected static unsafe void selectSubject(UiBaseControls_NS.UiBitmapComboBox cb, void* subject)
+		{
+			int index = cb.Items.Count - 1;
+			while (index >= 0 && !((cb.Items[index] as UiListEntry) != null && ((UiListEntry)cb.Items[index]).Subject == subject))
+				--index;
+
+			if (index < 0 && subject != null)
+			{
+				cb.getList().addSubject(new string(Module1.getName((NamedSubject*)subject)), null, subject, subject);
+				index = cb.Items.Count - 1;
+			}
+			cb.setSelected(index);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				Module1.efq(style_handle_);
+				style_handle_ = 0;
+			}
+			base.Dispose(disposing);
 		}
 
 		/// <summary>
