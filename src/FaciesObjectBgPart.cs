@@ -58,6 +58,38 @@ namespace USP_NS
 		}
 
         /// <summary>
+        /// Shows the background of the zone style: undefined, a constant facies code or a facies
+        /// property.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style == null)
+                return;
+
+            int background = Module1.getStyleChoice(i3s_style, "background");
+            radio_use_undef_.Checked = background == 0;
+            radio_use_constant_.Checked = background == 1;
+            chk_use_property_.Checked = background == 2;
+            cb_facies_code_.getList().setEnum((uint)Module1.getStyleChoice(i3s_style, "background_code"));
+            selectSubject(cb_property_list_, Module1.getStyleSubject(i3s_style, "background_property"));
+        }
+
+        public override unsafe bool apply(int style)
+        {
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style != null)
+            {
+                Module1.setStyleChoice(i3s_style, "background", radio_use_constant_.Checked ? 1 : chk_use_property_.Checked ? 2 : 0);
+                if (cb_facies_code_.getSelected() >= 0)
+                    Module1.setStyleChoice(i3s_style, "background_code", (int)cb_facies_code_.getList().getEnum());
+                Module1.setStyleSubject(i3s_style, "background_property", cb_property_list_.getList().getSubject());
+            }
+            return base.apply(style);
+        }
+
+        /// <summary>
         /// Subscribes internal event handlers to child controls
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]

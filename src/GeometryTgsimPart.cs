@@ -586,8 +586,7 @@ namespace USP_NS
 				Module1.delete(azimuth_center_);
 			azimuth_center_ = null;
 
-			if (style_.ptr_ != 0)
-				Module1.efq(style_.ptr_);
+			// The holder keeps the style's address; the reference is held by resetStyle's handle.
 			style_.ptr_ = 0;
 		}
 
@@ -868,6 +867,56 @@ namespace USP_NS
 		public override bool isValid()
 		{
 			return base.isValid();
+		}
+
+		/// <summary>
+		/// Keeps the zone style whose Tgsim facies the part draws and shows its geometry: source
+		/// type, direction, azimuth, radius, curvature and the default angle.
+		/// </summary>
+		public override void resetStyle(int style)
+		{
+			base.resetStyle(style);
+			style_.ptr_ = style != 0 ? style - 4 : 0;
+			Interpolate3Style* i3s_style = getStyle();
+			if (i3s_style == null)
+				return;
+
+			using (DisableEventScope disable = new DisableEventScope(this))
+			{
+				radio_line_source_.Checked = Module1.getStyleFlag(i3s_style, "tgsim_line_source");
+				radio_point_source_.Checked = !radio_line_source_.Checked;
+				radio_progradational_.Checked = Module1.getStyleFlag(i3s_style, "tgsim_progradational");
+				radio_retrogradational_.Checked = !radio_progradational_.Checked;
+				radio_use_same_angle_.Checked = Module1.getStyleFlag(i3s_style, "tgsim_same_angle");
+				radio_use_different_angle_.Checked = !radio_use_same_angle_.Checked;
+				cb_azimuth_.setValue(Module1.getStyleValue(i3s_style, "tgsim_azimuth"));
+				ed_radius_.setValue(Module1.getStyleValue(i3s_style, "tgsim_radius"));
+				ed_curvature_.setValue(Module1.getStyleValue(i3s_style, "tgsim_curvature"));
+				ed_default_angle_.setValue(Module1.getStyleValue(i3s_style, "tgsim_default_angle"));
+				is_line_source_ = radio_line_source_.Checked;
+				progradational_ = radio_progradational_.Checked;
+				lbl_static_well_name_.Text = Module1.getTgsimSelectedWell(i3s_style);
+			}
+		}
+
+		public override bool apply(int style)
+		{
+			Interpolate3Style* i3s_style = Module1.fhj(style);
+			if (i3s_style != null)
+			{
+				Module1.setStyleFlag(i3s_style, "tgsim_line_source", radio_line_source_.Checked);
+				Module1.setStyleFlag(i3s_style, "tgsim_progradational", radio_progradational_.Checked);
+				Module1.setStyleFlag(i3s_style, "tgsim_same_angle", radio_use_same_angle_.Checked);
+				if (cb_azimuth_.canVerify())
+					Module1.setStyleValue(i3s_style, "tgsim_azimuth", cb_azimuth_.getDouble());
+				if (ed_radius_.canVerify())
+					Module1.setStyleValue(i3s_style, "tgsim_radius", ed_radius_.getDouble());
+				if (ed_curvature_.canVerify())
+					Module1.setStyleValue(i3s_style, "tgsim_curvature", ed_curvature_.getDouble());
+				if (ed_default_angle_.canVerify())
+					Module1.setStyleValue(i3s_style, "tgsim_default_angle", ed_default_angle_.getDouble());
+			}
+			return base.apply(style);
 		}
 
 		public virtual string getSelectedWellName()

@@ -502,6 +502,45 @@ FaciesObjectOutputPart_Design {
         return true;
     }
     /// <summary>
+    /// Shows the outputs the zone style asks for: the body, azimuth and intra-body properties and
+    /// their options.
+    /// </summary>
+    public override unsafe void resetStyle(int style) {
+        base.resetStyle(style);
+        Interpolate3Style* i3s_style = Module1.fhj(style);
+        if (i3s_style == null)
+            return;
+        chk_use_body_.Checked = Module1.getStyleFlag(i3s_style, "output_body");
+        selectSubject(cb_body_, Module1.getStyleSubject(i3s_style, "output_body_property"));
+        chk_use_code_.Checked = Module1.getStyleFlag(i3s_style, "output_body_code");
+        cb_facies_code_.getList().setEnum((uint)Module1.getStyleChoice(i3s_style, "output_code"));
+        chk_use_azimuth_.Checked = Module1.getStyleFlag(i3s_style, "output_azimuth");
+        selectSubject(cb_azimuth_, Module1.getStyleSubject(i3s_style, "output_azimuth_property"));
+        chk_use_intra_.Checked = Module1.getStyleFlag(i3s_style, "output_intra");
+        selectSubject(cb_intra_, Module1.getStyleSubject(i3s_style, "output_intra_property"));
+        chk_simbox_.Checked = Module1.getStyleFlag(i3s_style, "output_intra_simbox");
+        chk_proportion_.Checked = Module1.getStyleFlag(i3s_style, "output_intra_proportion");
+        chk_from_top_.Checked = Module1.getStyleFlag(i3s_style, "output_intra_from_top");
+    }
+    public override unsafe bool apply(int style) {
+        Interpolate3Style* i3s_style = Module1.fhj(style);
+        if (i3s_style != null) {
+            Module1.setStyleFlag(i3s_style, "output_body", chk_use_body_.Checked);
+            Module1.setStyleSubject(i3s_style, "output_body_property", cb_body_.getList().getSubject());
+            Module1.setStyleFlag(i3s_style, "output_body_code", chk_use_code_.Checked);
+            if (cb_facies_code_.getSelected() >= 0)
+                Module1.setStyleChoice(i3s_style, "output_code", (int)cb_facies_code_.getList().getEnum());
+            Module1.setStyleFlag(i3s_style, "output_azimuth", chk_use_azimuth_.Checked);
+            Module1.setStyleSubject(i3s_style, "output_azimuth_property", cb_azimuth_.getList().getSubject());
+            Module1.setStyleFlag(i3s_style, "output_intra", chk_use_intra_.Checked);
+            Module1.setStyleSubject(i3s_style, "output_intra_property", cb_intra_.getList().getSubject());
+            Module1.setStyleFlag(i3s_style, "output_intra_simbox", chk_simbox_.Checked);
+            Module1.setStyleFlag(i3s_style, "output_intra_proportion", chk_proportion_.Checked);
+            Module1.setStyleFlag(i3s_style, "output_intra_from_top", chk_from_top_.Checked);
+        }
+        return base.apply(style);
+    }
+    /// <summary>
     /// Makes a new output property in the model's grid, lists it and selects it.
     /// </summary>
     unsafe void createOutput(UiSubjectModels_NS.UiPropertyComboBox cb, bool discrete) {
