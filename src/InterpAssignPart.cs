@@ -197,6 +197,73 @@ namespace USP_NS
             return true;
         }
 
+        /// <summary>
+        /// The value source radios in the order of their choice in the style.
+        /// </summary>
+        RadioButton[] getSourceRadios ()
+        {
+            return new RadioButton[] { radio_use_undef_, radio_use_constant_, chk_use_property_, chk_use_surface_, chk_use_function_, radio_use_seismic_ };
+        }
+
+        /// <summary>
+        /// Shows what the zone style assigns: undefined, a constant (or facies code), a property,
+        /// a surface, a vertical function or resampled seismic, with their settings.
+        /// </summary>
+        public override unsafe void resetStyle (int style)
+        {
+            base.resetStyle (style);
+            Interpolate3Style * i3s_style = Module1.fhj (style);
+            if (i3s_style == null)
+                return;
+
+            using (DisableEventScope scope = new DisableEventScope (this))
+            {
+                int source = Module1.getStyleChoice (i3s_style, "assign_source");
+                RadioButton[] radios = getSourceRadios ();
+                for (int i = 0; i < radios.Length; i++)
+                    radios[i].Checked = i == source;
+                ed_constant_number_.setValue (Module1.getStyleValue (i3s_style, "assign_constant"));
+                cb_facies_code_.getList ().setEnum ((uint) Module1.getStyleChoice (i3s_style, "assign_code"));
+                selectSubject (cb_property_list_, Module1.getStyleSubject (i3s_style, "assign_property"));
+                drop_drop_surface_.setSubject ((NamedSubject *) Module1.getStyleSubject (i3s_style, "assign_surface"));
+                drop_function_site_.setSubject ((NamedSubject *) Module1.getStyleSubject (i3s_style, "assign_function"));
+                drop_drop_seismic_.setSubject ((NamedSubject *) Module1.getStyleSubject (i3s_style, "assign_seismic"));
+                UiComboBox[] combos = { cb_vertical_type_, cb_quality_, cb_average_method_ };
+                string[] names = { "assign_vertical_type", "assign_quality", "assign_average_method" };
+                for (int i = 0; i < combos.Length; i++)
+                    if (combos[i].getSize () > 0)
+                        combos[i].setSelected (Module1.getStyleChoice (i3s_style, names[i]));
+                chk_upscaled_unchanged_.Checked = Module1.getStyleFlag (i3s_style, "assign_upscaled_unchanged");
+            }
+        }
+
+        public override unsafe bool apply (int style)
+        {
+            Interpolate3Style * i3s_style = Module1.fhj (style);
+            if (i3s_style != null)
+            {
+                RadioButton[] radios = getSourceRadios ();
+                for (int i = 0; i < radios.Length; i++)
+                    if (radios[i].Checked)
+                        Module1.setStyleChoice (i3s_style, "assign_source", i);
+                if (ed_constant_number_.canVerify ())
+                    Module1.setStyleValue (i3s_style, "assign_constant", ed_constant_number_.getDouble ());
+                if (cb_facies_code_.getSelected () >= 0)
+                    Module1.setStyleChoice (i3s_style, "assign_code", (int) cb_facies_code_.getList ().getEnum ());
+                Module1.setStyleSubject (i3s_style, "assign_property", cb_property_list_.getList ().getSubject ());
+                Module1.setStyleSubject (i3s_style, "assign_surface", drop_drop_surface_.getSubject ());
+                Module1.setStyleSubject (i3s_style, "assign_function", drop_function_site_.getSubject ());
+                Module1.setStyleSubject (i3s_style, "assign_seismic", drop_drop_seismic_.getSubject ());
+                UiComboBox[] combos = { cb_vertical_type_, cb_quality_, cb_average_method_ };
+                string[] names = { "assign_vertical_type", "assign_quality", "assign_average_method" };
+                for (int i = 0; i < combos.Length; i++)
+                    if (combos[i].getSelected () >= 0)
+                        Module1.setStyleChoice (i3s_style, names[i], combos[i].getSelected ());
+                Module1.setStyleFlag (i3s_style, "assign_upscaled_unchanged", chk_upscaled_unchanged_.Checked);
+            }
+            return base.apply (style);
+        }
+
         VerticalFunctionKit         vertical_function_kit_;
     };
 }

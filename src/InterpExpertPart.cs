@@ -297,5 +297,74 @@ namespace USP_NS
         {
             method_ = method;
         }
+
+        /// <summary>
+        /// The edits and boxes of the part by the name each keeps its setting under in the style.
+        /// </summary>
+        private UiBaseControls_NS.UiEdit[] getValueEdits(out string[] names)
+        {
+            names = new string[] { "search_radius", "ndmin", "ndmax", "noct", "ncnode", "nmult", "size_factor" };
+            return new UiBaseControls_NS.UiEdit[] { ed_search_radius_, ed_ndmin_, ed_ndmax_, ed_noct_, ed_ncnode_, ed_nmult_, ed_size_factor_ };
+        }
+
+        private CheckBox[] getFlagChecks(out string[] names)
+        {
+            names = new string[] { "use_noct", "use_nmult", "keep_tempfiles", "use_bcv", "use_layer", "use_fast_search" };
+            return new CheckBox[] { chk_use_noct_, chk_use_nmult_, chk_keep_tempfiles_, chk_use_bcv_, chk_use_layer_, chk_use_fast_search_ };
+        }
+
+        /// <summary>
+        /// Shows the expert settings of the zone style: the kriging type (in its kriging record),
+        /// the search and GSLIB settings, cross-validation and the temporary files.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style == null)
+                return;
+
+            using (UiBaseControls_NS.UiUserControl.DisableEventScope ds = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                cb_kriging_type_.setSelectedItem(i3s_style->kriging_.type_);
+                string[] names;
+                UiBaseControls_NS.UiEdit[] edits = getValueEdits(out names);
+                for (int i = 0; i < edits.Length; i++)
+                    edits[i].setValue(Module1.getStyleValue(i3s_style, "expert_" + names[i]));
+                CheckBox[] checks = getFlagChecks(out names);
+                for (int i = 0; i < checks.Length; i++)
+                    checks[i].Checked = Module1.getStyleFlag(i3s_style, "expert_" + names[i]);
+                // Each pair of radios is one choice.
+                radio_use_sstrat_1_.Checked = Module1.getStyleFlag(i3s_style, "expert_sstrat");
+                radio_use_sstrat_.Checked = !radio_use_sstrat_1_.Checked;
+                radio_use_xyz_.Checked = Module1.getStyleFlag(i3s_style, "expert_use_xyz");
+                radio_use_ijk_.Checked = !radio_use_xyz_.Checked;
+                dir_temp_dir_.setValue(Module1.getStyleText(i3s_style, "expert_temp_dir"));
+                selectSubject(cb_bcv_property_list_, Module1.getStyleSubject(i3s_style, "expert_bcv_property"));
+            }
+        }
+
+        public override unsafe bool apply(int style)
+        {
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style != null)
+            {
+                if (cb_kriging_type_.getSelectedItem() != null)
+                    i3s_style->kriging_.type_ = cb_kriging_type_.getSelectedItem().IntData;
+                string[] names;
+                UiBaseControls_NS.UiEdit[] edits = getValueEdits(out names);
+                for (int i = 0; i < edits.Length; i++)
+                    if (edits[i].canVerify())
+                        Module1.setStyleValue(i3s_style, "expert_" + names[i], edits[i].getDouble());
+                CheckBox[] checks = getFlagChecks(out names);
+                for (int i = 0; i < checks.Length; i++)
+                    Module1.setStyleFlag(i3s_style, "expert_" + names[i], checks[i].Checked);
+                Module1.setStyleFlag(i3s_style, "expert_sstrat", radio_use_sstrat_1_.Checked);
+                Module1.setStyleFlag(i3s_style, "expert_use_xyz", radio_use_xyz_.Checked);
+                Module1.setStyleText(i3s_style, "expert_temp_dir", dir_temp_dir_.Text);
+                Module1.setStyleSubject(i3s_style, "expert_bcv_property", cb_bcv_property_list_.getList().getSubject());
+            }
+            return base.apply(style);
+        }
     };
 }

@@ -160,6 +160,49 @@ namespace USP_NS
 
         public void setMethod(geoEnums.GlobalInterpType method) { method_ = method; }
 
+        private UiBaseControls_NS.UiEdit[] getValueEdits(out string[] names)
+        {
+            names = new string[] { "range_x", "range_y", "range_z", "dip", "nugget", "sill", "variance" };
+            return new UiBaseControls_NS.UiEdit[] { ed_range_x_, ed_range_y_, ed_range_z_, ed_dip_, ed_nugget_, ed_sill_, ed_variance_ };
+        }
+
+        /// <summary>
+        /// Shows the interfingering variogram of the zone style: its type, ranges, dip, nugget,
+        /// sill and variance.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style == null)
+                return;
+
+            using(new UiUserControl.DisableEventScope(this))
+            {
+                cb_variogram_type_.setSelectedItem(Module1.getStyleChoice(i3s_style, "fingering_type"));
+                string[] names;
+                UiBaseControls_NS.UiEdit[] edits = getValueEdits(out names);
+                for (int i = 0; i < edits.Length; i++)
+                    edits[i].setValue(Module1.getStyleValue(i3s_style, "fingering_" + names[i]));
+            }
+        }
+
+        public override unsafe bool apply(int style)
+        {
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style != null)
+            {
+                if (cb_variogram_type_.getSelected() >= 0)
+                    Module1.setStyleChoice(i3s_style, "fingering_type", cb_variogram_type_.getInt());
+                string[] names;
+                UiBaseControls_NS.UiEdit[] edits = getValueEdits(out names);
+                for (int i = 0; i < edits.Length; i++)
+                    if (edits[i].canVerify())
+                        Module1.setStyleValue(i3s_style, "fingering_" + names[i], edits[i].getDouble());
+            }
+            return base.apply(style);
+        }
+
         #region Member variables___________________________________________________
         private geoEnums.GlobalInterpType method_;
         #endregion

@@ -457,6 +457,115 @@ namespace USP_NS
             return true;
         }
 
+        /// <summary>
+        /// The fields the handlers use are the controls the subclass hands over.
+        /// </summary>
+        public override void onInitialize()
+        {
+            base.onInitialize();
+            ellipse_ = getEllipseTrendFigure();
+            lva_corr_property_ = getCbLvaCorrOutput();
+            lva_list_ = getCbLvaPropertyList();
+            lva_site_ = getDropLvaSite();
+            variance_output_ = getCbVarianceOutput();
+            if (getCbVariogramType() != null)
+                getCbVariogramType().initVariogramFunc(include_gaussian_);
+        }
+
+        /// <summary>
+        /// The edits of the part by the name each keeps its number under in the style.
+        /// </summary>
+        private UiEdit[] getValueEdits(out string[] names)
+        {
+            names = new string[] { "range_x", "range_y", "range_z", "nugget", "sill", "azimuth", "dip" };
+            return new UiEdit[] { getEdRangeX(), getEdRangeY(), getEdRangeZ(), getEdNugget(), getEdSill(), getCbAzimuth(), getEdDip() };
+        }
+
+        private CheckBox[] getFlagChecks(out string[] names)
+        {
+            names = new string[] { "use_lva", "lva_correction", "lva_corr_output", "variance_output", "variance_normalized", "variance_to_std" };
+            return new CheckBox[] { getChkUseLva(), getChkUseLvaCorrection(), getChkUseLvaCorrOutput(), getChkUseVarianceOutput(), getChkVarianceNormalized(), getChkVarianceToStd() };
+        }
+
+        /// <summary>
+        /// Shows the variogram of the zone style: type, ranges, nugget, sill, azimuth and dip, the
+        /// locally varying azimuth and the variance outputs.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style == null)
+                return;
+
+            using (DisableEventScope scope = new DisableEventScope(this))
+            {
+                string[] names;
+                UiEdit[] edits = getValueEdits(out names);
+                for (int i = 0; i < edits.Length; i++)
+                    if (edits[i] != null)
+                        edits[i].setValue(Module1.getStyleValue(i3s_style, "variogram_" + names[i]));
+
+                CheckBox[] checks = getFlagChecks(out names);
+                for (int i = 0; i < checks.Length; i++)
+                    if (checks[i] != null)
+                        checks[i].Checked = Module1.getStyleFlag(i3s_style, "variogram_" + names[i]);
+
+                UiComboBox cb = getCbVariogramType();
+                if (cb != null)
+                    cb.setSelectedItem(Module1.getStyleChoice(i3s_style, "variogram_type"));
+                cb = getCbLvaMode();
+                if (cb != null && cb.getSize() > 0)
+                    cb.setSelected(Module1.getStyleChoice(i3s_style, "variogram_lva_mode"));
+
+                if (getCbLvaPropertyList() != null)
+                    selectSubject(getCbLvaPropertyList(), Module1.getStyleSubject(i3s_style, "variogram_lva_property"));
+                if (getCbLvaCorrOutput() != null)
+                    selectSubject(getCbLvaCorrOutput(), Module1.getStyleSubject(i3s_style, "variogram_lva_corr_output_property"));
+                if (getCbVarianceOutput() != null)
+                    selectSubject(getCbVarianceOutput(), Module1.getStyleSubject(i3s_style, "variogram_variance_output_property"));
+                if (getDropLvaSite() != null)
+                    getDropLvaSite().setSubject((NamedSubject*)Module1.getStyleSubject(i3s_style, "variogram_lva_surface"));
+
+                updateAzimuthSlider();
+            }
+        }
+
+        public override unsafe bool apply(int style)
+        {
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style != null)
+            {
+                string[] names;
+                UiEdit[] edits = getValueEdits(out names);
+                for (int i = 0; i < edits.Length; i++)
+                    if (edits[i] != null && edits[i].canVerify())
+                        Module1.setStyleValue(i3s_style, "variogram_" + names[i], edits[i].getDouble());
+
+                CheckBox[] checks = getFlagChecks(out names);
+                for (int i = 0; i < checks.Length; i++)
+                    if (checks[i] != null)
+                        Module1.setStyleFlag(i3s_style, "variogram_" + names[i], checks[i].Checked);
+
+                UiComboBox cb = getCbVariogramType();
+                if (cb != null && cb.getSelected() >= 0)
+                    Module1.setStyleChoice(i3s_style, "variogram_type", cb.getInt());
+                cb = getCbLvaMode();
+                if (cb != null && cb.getSelected() >= 0)
+                    Module1.setStyleChoice(i3s_style, "variogram_lva_mode", cb.getSelected());
+
+                if (getCbLvaPropertyList() != null)
+                    Module1.setStyleSubject(i3s_style, "variogram_lva_property", getCbLvaPropertyList().getList().getSubject());
+                if (getCbLvaCorrOutput() != null)
+                    Module1.setStyleSubject(i3s_style, "variogram_lva_corr_output_property", getCbLvaCorrOutput().getList().getSubject());
+                if (getCbVarianceOutput() != null)
+                    Module1.setStyleSubject(i3s_style, "variogram_variance_output_property", getCbVarianceOutput().getList().getSubject());
+                if (getDropLvaSite() != null)
+                    Module1.setStyleSubject(i3s_style, "variogram_lva_surface", getDropLvaSite().getSubject());
+            }
+            return base.apply(style);
+        }
+
         public void setMethod(geoEnums.GlobalInterpType method)
         { 
             method_= method;

@@ -664,6 +664,53 @@ namespace USP_NS
 			Module1.efq(*(int*)style_);
 			*(int*)style_ = style;
 			interp_logarithm_kit_.reset((Identifyable*)style);
+
+			Interpolate3Style* i3s_style = Module1.fhj(style);
+			if (i3s_style == null)
+				return;
+
+			using (var dummyDisabler = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+			{
+				string[] names;
+				global::UiBaseControls_NS.UiEdit[] edits = getValueEdits(out names);
+				for (int i = 0; i < edits.Length; i++)
+					if (edits[i] != null)
+						edits[i].setValue(Module1.getStyleValue(i3s_style, "settings_" + names[i]));
+
+				global::UiBaseControls_NS.UiComboBox[] combos = getChoiceCombos(out names);
+				for (int i = 0; i < combos.Length; i++)
+					if (combos[i] != null && combos[i].getSize() > 0)
+						combos[i].setSelected(Module1.getStyleChoice(i3s_style, "settings_" + names[i]));
+
+				global::System.Windows.Forms.CheckBox chk = this.getChkUseMaxSearchRadius();
+				if (chk != null)
+					chk.Checked = Module1.getStyleFlag(i3s_style, "settings_use_max_search_radius");
+
+				// The layering is one choice: follow layers or horizontal.
+				global::System.Windows.Forms.RadioButton follow = this.getRadioFollowLayers(), horizontal = this.getRadioHorizontal();
+				if (follow != null && horizontal != null)
+				{
+					horizontal.Checked = Module1.getStyleFlag(i3s_style, "settings_horizontal");
+					follow.Checked = !horizontal.Checked;
+				}
+
+				updateRatioSlider();
+			}
+		}
+
+		/// <summary>
+		/// The edits and lists of the panel by the name each keeps its value under in the style.
+		/// </summary>
+		private global::UiBaseControls_NS.UiEdit[] getValueEdits(out string[] names)
+		{
+			names = new string[] { "ratio", "range", "max_search_radius", "azimuth", "min", "max" };
+			return new global::UiBaseControls_NS.UiEdit[] { this.getEdRatio(), this.getEdRange(), this.getEdMaxSearchRadius(), this.getEdAzimuth(), this.getEdMin(), this.getEdMax() };
+		}
+
+		private global::UiBaseControls_NS.UiComboBox[] getChoiceCombos(out string[] names)
+		{
+			names = new string[] { "min_mode", "max_mode", "function", "interp_exp" };
+			return new global::UiBaseControls_NS.UiComboBox[] { this.getCbMinMode(), this.getCbMaxMode(), this.getCbFunction(), this.getCbInterpExp() };
 		}
 
 		private unsafe void releaseStyle()
@@ -678,6 +725,29 @@ namespace USP_NS
 		public override unsafe bool apply(int style)
 		{
 			interp_logarithm_kit_.apply((Identifyable*)style);
+
+			Interpolate3Style* i3s_style = Module1.fhj(style);
+			if (i3s_style != null)
+			{
+				string[] names;
+				global::UiBaseControls_NS.UiEdit[] edits = getValueEdits(out names);
+				for (int i = 0; i < edits.Length; i++)
+					if (edits[i] != null && edits[i].canVerify())
+						Module1.setStyleValue(i3s_style, "settings_" + names[i], edits[i].getDouble());
+
+				global::UiBaseControls_NS.UiComboBox[] combos = getChoiceCombos(out names);
+				for (int i = 0; i < combos.Length; i++)
+					if (combos[i] != null && combos[i].getSelected() >= 0)
+						Module1.setStyleChoice(i3s_style, "settings_" + names[i], combos[i].getSelected());
+
+				global::System.Windows.Forms.CheckBox chk = this.getChkUseMaxSearchRadius();
+				if (chk != null)
+					Module1.setStyleFlag(i3s_style, "settings_use_max_search_radius", chk.Checked);
+
+				global::System.Windows.Forms.RadioButton horizontal = this.getRadioHorizontal();
+				if (horizontal != null)
+					Module1.setStyleFlag(i3s_style, "settings_horizontal", horizontal.Checked);
+			}
 			return base.apply(style);
 		}
 

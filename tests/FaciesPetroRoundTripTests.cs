@@ -56,4 +56,25 @@ public unsafe class FaciesPetroRoundTripTests
             Assert.Equal(7.0, sisim.ed_dist_ij_.getDouble());
         }
     }
+
+    [Fact]
+    public void PetroMethodsKeepTheirPartsSettings()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("petro-round-trip");
+        using (var d = Open("EMPTY_RESULTS_petro_LABEL", p))
+        {
+            Tab<Interp3dVariogramPart>(Method(d, G.GIT_SGSIM)).ed_range_x_.setValue(1500.0);
+            InterpAssignPart assign = Tab<InterpAssignPart>(Method(d, G.GIT_CONSTANT));
+            Click(assign.radio_use_constant_);
+            assign.ed_constant_number_.setValue(0.25);
+            Ok(d);
+        }
+        using (var d = Open("EMPTY_RESULTS_petro_LABEL", p))
+        {
+            InterpAssignPart assign = Tab<InterpAssignPart>(Method(d, G.GIT_CONSTANT));
+            Assert.True(assign.radio_use_constant_.Checked);
+            Assert.Equal(0.25, assign.ed_constant_number_.getDouble());
+            Assert.Equal(1500.0, Tab<Interp3dVariogramPart>(Method(d, G.GIT_SGSIM)).ed_range_x_.getDouble());
+        }
+    }
 }

@@ -427,6 +427,8 @@ namespace UiBaseDialogs_NS
                 UiTabPage t = all_[i];
                 setEnableRealAt(i, (t.is_active_ == null || t.is_active_()) && t.part_.canBeActive());
             }
+            // The page shown after pages came and went may be another one at the same index.
+            if (IsHandleCreated) initPart(SelectedTab as UiTabPage);
         }
         public override void endDelayedInitialization() { foreach (UiTabPage t in all_) initPart(t); }
         /// <summary>Updates every initialised part, or (all false) only the shown one.</summary>
