@@ -85,6 +85,35 @@ namespace USP_NS {
 			}			
 		}
 
+		/// <summary>
+		/// Keeps the zone style (its second seed is the one of the multi-point simulation) and
+		/// shows the seed and the simulation path options.
+		/// </summary>
+		public override unsafe void resetStyle(int style) {
+			base.resetStyle(style);
+			style_ = Module1.fhj(style);
+			if (style_ == null) {
+				return;
+			}
+			interp_seed_kit_.reset(&style_->seed_param1, false);
+			chk_patched_.Checked = Module1.getStyleFlag(style_, "mps_patched");
+			chk_hierarchical_.Checked = Module1.getStyleFlag(style_, "mps_hierarchical");
+		}
+
+		public override unsafe bool apply(int style) {
+			Interpolate3Style* i3s_style = Module1.fhj(style);
+			if (i3s_style != null) {
+				// An unticked seed box leaves the seed to be drawn at random.
+				i3s_style->seed_param1.use_random_ = (byte)(chk_seed_use_.Checked ? 0 : 1);
+				if (chk_seed_use_.Checked && ed_seed_.canVerify()) {
+					i3s_style->seed_param1.seed_ = ed_seed_.getInt();
+				}
+				Module1.setStyleFlag(i3s_style, "mps_patched", chk_patched_.Checked);
+				Module1.setStyleFlag(i3s_style, "mps_hierarchical", chk_hierarchical_.Checked);
+			}
+			return base.apply(style);
+		}
+
 	}
 
 	internal class MPFaciesTabHint_Design: GeneralInterpPart {

@@ -324,6 +324,46 @@ namespace USP_NS
     }
 
 
+    /// <summary>
+    /// Shows the soft conditioning of the zone style: the probability property, its weights and
+    /// whether it is normalized.
+    /// </summary>
+    public override unsafe void resetStyle(int style)
+    {
+      base.resetStyle(style);
+      Interpolate3Style* i3s_style = Module1.fhj(style);
+      if (i3s_style == null)
+        return;
+
+      using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+      {
+        chk_use_property_.Checked = Module1.getStyleFlag(i3s_style, "mps_use_soft_property");
+        selectSubject(cb_property_list_, Module1.getStyleSubject(i3s_style, "mps_soft_property"));
+        chk_normalize_.Checked = Module1.getStyleFlag(i3s_style, "mps_soft_normalize");
+        cb_soft_list_.setSelectedItem(Module1.getStyleChoice(i3s_style, "mps_soft_selection"));
+        edt_tau1_.setValue(Module1.getStyleValue(i3s_style, "mps_tau1"));
+        edt_tau2_.setValue(Module1.getStyleValue(i3s_style, "mps_tau2"));
+      }
+    }
+
+    public override unsafe bool apply(int style)
+    {
+      Interpolate3Style* i3s_style = Module1.fhj(style);
+      if (i3s_style != null)
+      {
+        Module1.setStyleFlag(i3s_style, "mps_use_soft_property", chk_use_property_.Checked);
+        Module1.setStyleSubject(i3s_style, "mps_soft_property", cb_property_list_.getList().getSubject());
+        Module1.setStyleFlag(i3s_style, "mps_soft_normalize", chk_normalize_.Checked);
+        if (cb_soft_list_.getSelected() >= 0)
+          Module1.setStyleChoice(i3s_style, "mps_soft_selection", cb_soft_list_.getInt());
+        if (edt_tau1_.canVerify())
+          Module1.setStyleValue(i3s_style, "mps_tau1", edt_tau1_.getDouble());
+        if (edt_tau2_.canVerify())
+          Module1.setStyleValue(i3s_style, "mps_tau2", edt_tau2_.getDouble());
+      }
+      return base.apply(style);
+    }
+
     protected void onPropertyList(object sender, System.EventArgs e)
     {
       // The scope is disposed even if onEvent or updateDependencies throws.

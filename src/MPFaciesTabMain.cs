@@ -156,6 +156,44 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// Shows the training images of the zone style: the region property, the table of its
+        /// regions and the options.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style == null)
+                return;
+
+            using (UiBaseControls_NS.UiUserControl.DisableEventScope scope = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
+            {
+                chk_use_property_.Checked = Module1.getStyleFlag(i3s_style, "mps_use_region_property");
+                selectSubject(cb_property_list_, Module1.getStyleSubject(i3s_style, "mps_region_property"));
+                chk_independent_regions_.Checked = Module1.getStyleFlag(i3s_style, "mps_independent_regions");
+                chk_ignore_values_.Checked = Module1.getStyleFlag(i3s_style, "mps_ignore_values");
+                edt_factor_.setValue(Module1.getStyleValue(i3s_style, "mps_factor"));
+                tbl_table_.reset(style, getTemplateSubject(), chk_use_property_.Checked ? (PropertySubject*)cb_property_list_.getPropertySubject() : null);
+            }
+        }
+
+        public override unsafe bool apply(int style)
+        {
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style != null)
+            {
+                Module1.setStyleFlag(i3s_style, "mps_use_region_property", chk_use_property_.Checked);
+                Module1.setStyleSubject(i3s_style, "mps_region_property", cb_property_list_.getList().getSubject());
+                Module1.setStyleFlag(i3s_style, "mps_independent_regions", chk_independent_regions_.Checked);
+                Module1.setStyleFlag(i3s_style, "mps_ignore_values", chk_ignore_values_.Checked);
+                if (edt_factor_.canVerify())
+                    Module1.setStyleValue(i3s_style, "mps_factor", edt_factor_.getDouble());
+                tbl_table_.applyStyle(style);
+            }
+            return base.apply(style);
+        }
+
+        /// <summary>
         /// The facies template of the property being modelled.
         /// </summary>
         private unsafe TemplateSubject* getTemplateSubject()

@@ -91,10 +91,43 @@ namespace USP_NS {
                base.makeDouble(row, getCol(item) + 1, null);
             } /* next item */
             
+            // The rows of a zone style show what it keeps for them.
+            Interpolate3Style* zone_style = Module1.fhj(style);
+            if (zone_style != null) {
+               base.setBool(row, ITEM_ACTIVE, Module1.getStyleFlag(zone_style, "mps_row" + row + "_active"));
+               base.setSubject(row, ITEM_SUBJECT, Module1.getStyleSubject(zone_style, "mps_row" + row + "_pattern"));
+               for (int item = 0; item < no_facies; ++item) {
+                  base.setDouble(row, getCol(item) + 1, Module1.getStyleValue(zone_style, "mps_row" + row + "_value" + item));
+               } /* next item */
+            } /* fi */
+            
             updateSum(row);
          } /* next row */
          
          return;
+      }
+      
+      /// <summary>
+      /// Writes each row's choice, pattern and user values into the zone style of the handle.
+      /// </summary>
+      public unsafe void
+      applyStyle(int style)
+      {
+         Interpolate3Style* zone_style = Module1.fhj(style);
+         if (zone_style == null) {
+            return;
+         } /* fi */
+         
+         base.storeValues();
+         for (int row = 1; row <= base.getNoRows(); ++row) {
+            Module1.setStyleFlag(zone_style, "mps_row" + row + "_active", base.getBool(row, ITEM_ACTIVE));
+            Module1.setStyleSubject(zone_style, "mps_row" + row + "_pattern", base.getSubject(row, ITEM_SUBJECT));
+            for (int item = 0; item < getNoFacies(); ++item) {
+               if (base.canVerifyNumber(row, getCol(item) + 1)) {
+                  Module1.setStyleValue(zone_style, "mps_row" + row + "_value" + item, base.getDouble(row, getCol(item) + 1));
+               } /* fi */
+            } /* next item */
+         } /* next row */
       }
       
       /// <summary>

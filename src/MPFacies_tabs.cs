@@ -246,6 +246,32 @@ namespace USP_NS
     {
       return btn_reset_;
     }
+
+    /// <summary>
+    /// Shows the scaling and rotation between the training image and the modelled property.
+    /// </summary>
+    public override unsafe void resetStyle(int style)
+    {
+      base.resetStyle(style);
+      Interpolate3Style* i3s_style = Module1.fhj(style);
+      if (i3s_style == null)
+        return;
+      edt_scaling_.setValue(Module1.getStyleValue(i3s_style, "mps_scaling"));
+      edt_rotation_.setValue(Module1.getStyleValue(i3s_style, "mps_rotation"));
+    }
+
+    public override unsafe bool apply(int style)
+    {
+      Interpolate3Style* i3s_style = Module1.fhj(style);
+      if (i3s_style != null)
+      {
+        if (edt_scaling_.canVerify())
+          Module1.setStyleValue(i3s_style, "mps_scaling", edt_scaling_.getDouble());
+        if (edt_rotation_.canVerify())
+          Module1.setStyleValue(i3s_style, "mps_rotation", edt_rotation_.getDouble());
+      }
+      return base.apply(style);
+    }
   }
 
   /// <summary>
