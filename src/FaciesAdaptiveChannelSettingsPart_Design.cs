@@ -29,6 +29,61 @@ namespace USP_NS
     {
     }
 
+    /// <summary>
+    /// Shows the settings of the body style (the handle is its Shared part): each edit, box,
+    /// choice, list and drop site of the page keeps its setting on the body under its name.
+    /// </summary>
+    public override unsafe void resetStyle(int style)
+    {
+      base.resetStyle(style);
+      FaciesBodyStyle* body = style != 0 ? (FaciesBodyStyle*)(style - 4) : null;
+      if (body == null)
+        return;
+
+      using (new UiUserControl.DisableEventScope(this))
+      {
+        foreach (Control c in FaciesBodyPartControls.of(this))
+        {
+          if (c is CheckBox)
+            ((CheckBox)c).Checked = Module1.getBodyFlag(body, c.Name);
+          else if (c is RadioButton)
+            ((RadioButton)c).Checked = Module1.getBodyFlag(body, c.Name);
+          else if (c is UiPropertyComboBox)
+            selectSubject((UiPropertyComboBox)c, Module1.getBodySubject(body, c.Name));
+          else if (c is UiComboBox)
+            ((UiComboBox)c).setSelected(Module1.getBodyChoice(body, c.Name));
+          else if (c is UiDropSite)
+            ((UiDropSite)c).setSubject((NamedSubject*)Module1.getBodySubject(body, c.Name));
+          else
+            c.Text = Module1.getBodyText(body, c.Name);
+        }
+      }
+    }
+
+    public override unsafe bool apply(int style)
+    {
+      FaciesBodyStyle* body = style != 0 ? (FaciesBodyStyle*)(style - 4) : null;
+      if (body != null)
+      {
+        foreach (Control c in FaciesBodyPartControls.of(this))
+        {
+          if (c is CheckBox)
+            Module1.setBodyFlag(body, c.Name, ((CheckBox)c).Checked);
+          else if (c is RadioButton)
+            Module1.setBodyFlag(body, c.Name, ((RadioButton)c).Checked);
+          else if (c is UiPropertyComboBox)
+            Module1.setBodySubject(body, c.Name, ((UiPropertyComboBox)c).getList().getSubject());
+          else if (c is UiComboBox)
+            Module1.setBodyChoice(body, c.Name, ((UiComboBox)c).getSelected());
+          else if (c is UiDropSite)
+            Module1.setBodySubject(body, c.Name, ((UiDropSite)c).getSubject());
+          else
+            Module1.setBodyText(body, c.Name, c.Text);
+        }
+      }
+      return base.apply(style);
+    }
+
     public override void onInitialize()
     {
       base.onInitialize();
@@ -108,6 +163,24 @@ namespace USP_NS
           tooltips.addItem(hint_fraction, "By default, an object replaces stratigraphically lower objects in the list (non-channel bodies accept other replacement rules), so the facies fraction you have specified may not be preserved exactly.");
           tooltips.addItem(hint_fraction, "Non-channel bodies can be prevented from replacing preexisting facies by specifying 'Replace None' in the replacement rules.");
         }
+      }
+    }
+  }
+
+  /// <summary>
+  /// The settings controls of a body page (not those of parts placed on it, which keep their own).
+  /// </summary>
+  internal static class FaciesBodyPartControls
+  {
+    public static IEnumerable<Control> of(Control parent)
+    {
+      foreach (Control c in parent.Controls)
+      {
+        if (c is UiEdit || c is TextBox || c is CheckBox || c is RadioButton || c is UiComboBox || c is UiDropSite)
+          yield return c;
+        else if (!(c is GeneralInterpPart))
+          foreach (Control k in of(c))
+            yield return k;
       }
     }
   }

@@ -595,6 +595,23 @@ namespace USP_NS
         /// Rebuilds the list from the bodies of the style; the selection stays on the same
         /// position while there is one.
         /// </summary>
+        /// <summary>
+        /// A tab part, once initialized, reads the body shown and updates its controls.
+        /// </summary>
+        protected new unsafe void onPartPostInit(object sender, UiBaseControls_NS.PartPostInitEventArgs e)
+        {
+            GeneralInterpPart part = e.getPart() as GeneralInterpPart;
+            if (part == null)
+            {
+                return;
+            }
+            part.initializePart();
+            FaciesBodyStyle* body = getActiveBodyStyle();
+            part.resetStyle(body != null ? (int)body + 4 : 0);
+            part.updateDependencies();
+        }
+
+
         protected unsafe void updateBodyList()
         {
             using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))

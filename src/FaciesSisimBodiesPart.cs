@@ -341,6 +341,22 @@ namespace USP_NS
         }
 
         /// <summary>
+        /// A tab part, once initialized, reads the facies shown and updates its controls.
+        /// </summary>
+        protected new unsafe void onPartPostInit(object sender, PartPostInitEventArgs e)
+        {
+            GeneralInterpPart part = e.getPart() as GeneralInterpPart;
+            if (part == null)
+            {
+                return;
+            }
+            part.initializePart();
+            Interpolate3Style* facies_style = getActiveFaciesStyle();
+            part.resetStyle(facies_style != null ? (int)facies_style + 4 : 0);
+            part.updateDependencies();
+        }
+
+        /// <summary>
         /// The copy buffer keeps its own style, made on the first copy.
         /// </summary>
         unsafe protected void onListCopy(object sender, System.EventArgs e)

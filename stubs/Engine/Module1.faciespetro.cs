@@ -19,8 +19,8 @@ internal partial class Module1
 	// The same settings of a facies body style.
 	internal static unsafe bool getBodyFlag(FaciesBodyStyle* b, string name) => stored(b, name, false);
 	internal static unsafe void setBodyFlag(FaciesBodyStyle* b, string name, bool v) => store(b, name, v);
-	internal static unsafe double getBodyValue(FaciesBodyStyle* b, string name) => stored(b, name, 0.0);
-	internal static unsafe void setBodyValue(FaciesBodyStyle* b, string name, double v) => store(b, name, v);
+	internal static unsafe string getBodyText(FaciesBodyStyle* b, string name) => stored(b, name, "");
+	internal static unsafe void setBodyText(FaciesBodyStyle* b, string name, string v) => store(b, name, v ?? "");
 	internal static unsafe int getBodyChoice(FaciesBodyStyle* b, string name) => stored(b, name, 0);
 	internal static unsafe void setBodyChoice(FaciesBodyStyle* b, string name, int v) => store(b, name, v);
 	internal static unsafe void* getBodySubject(FaciesBodyStyle* b, string name) => (void*)(uint)stored(b, name, 0);
