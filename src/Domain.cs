@@ -336,6 +336,37 @@ namespace USP_NS {
             return true;
         }
 
+        /// <summary>
+        /// Keeps the zone style (its address in style_) and shows the neural net it estimates
+        /// with and the outputs it makes.
+        /// </summary>
+        public override unsafe void resetStyle(int style) {
+            base.resetStyle(style);
+            Module1.eeg(style);
+            Module1.FREE(style_->count != 0 ? style_->count + 4 : 0);
+            style_->count = style != 0 ? style - 4 : 0;
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style == null) return;
+            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this)) {
+                drop_model_.setSubject((NamedSubject*)Module1.getStyleSubject(i3s_style, "estimation_model"));
+                chk_create_probability_.Checked = Module1.getStyleFlag(i3s_style, "estimation_probability");
+                chk_create_pc_.Checked = Module1.getStyleFlag(i3s_style, "estimation_pc");
+                cb_use_multiple_drop_.Checked = Module1.getStyleFlag(i3s_style, "estimation_multiple_drop");
+                tbl_table_.useMultipleDrop(cb_use_multiple_drop_.Checked);
+            }
+        }
+
+        public override unsafe bool apply(int style) {
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style != null) {
+                Module1.setStyleSubject(i3s_style, "estimation_model", drop_model_.getSubject());
+                Module1.setStyleFlag(i3s_style, "estimation_probability", chk_create_probability_.Checked);
+                Module1.setStyleFlag(i3s_style, "estimation_pc", chk_create_pc_.Checked);
+                Module1.setStyleFlag(i3s_style, "estimation_multiple_drop", cb_use_multiple_drop_.Checked);
+            }
+            return base.apply(style);
+        }
+
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>

@@ -71,6 +71,39 @@ namespace USP_NS
 		}
 		
 		/// <summary>
+		/// Shows the 2D trend of the facies style: the surface, whether it is scaled and the
+		/// maximum probability.
+		/// </summary>
+		public override unsafe void resetStyle(int style)
+		{
+			base.resetStyle(style);
+			Interpolate3Style* i3s_style = Module1.fhj(style);
+			if (i3s_style == null)
+				return;
+			using (DisableEventScope scope = new DisableEventScope(this))
+			{
+				chk_use_surface_.Checked = Module1.getStyleFlag(i3s_style, "trend2d_use_surface");
+				drop_drop_surface_.setSubject((NamedSubject*)Module1.getStyleSubject(i3s_style, "trend2d_surface"));
+				chk_scale_trends_.Checked = Module1.getStyleFlag(i3s_style, "trend2d_scale");
+				ed_max_prob_.setValue(Module1.getStyleValue(i3s_style, "trend2d_max_prob"));
+			}
+		}
+
+		public override unsafe bool apply(int style)
+		{
+			Interpolate3Style* i3s_style = Module1.fhj(style);
+			if (i3s_style != null)
+			{
+				Module1.setStyleFlag(i3s_style, "trend2d_use_surface", chk_use_surface_.Checked);
+				Module1.setStyleSubject(i3s_style, "trend2d_surface", drop_drop_surface_.getSubject());
+				Module1.setStyleFlag(i3s_style, "trend2d_scale", chk_scale_trends_.Checked);
+				if (ed_max_prob_.canVerify())
+					Module1.setStyleValue(i3s_style, "trend2d_max_prob", ed_max_prob_.getDouble());
+			}
+			return base.apply(style);
+		}
+
+		/// <summary>
 		/// onEvent runs before the surface is set, and both run with events disabled.
 		/// </summary>
 		public void onGetSurface(object sender, EventArgs e)

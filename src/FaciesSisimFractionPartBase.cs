@@ -227,6 +227,96 @@ namespace USP_NS
             }
         }
 
+        private CheckBox[] getFlagChecks(out string[] names)
+        {
+            names = new string[] { "trust", "scale_trends", "use_property", "use_surface", "use_function" };
+            return new CheckBox[] { getChkTrustFraction(), getChkScaleTrends(), getChkUseProperty(), getChkUseSurface(), getChkUseFunction() };
+        }
+
+        private RadioButton[] getSourceRadios()
+        {
+            return new RadioButton[] { getRadioUseManual(), getRadioUseUpscaled(), getRadioUseWellLog(), getRadioUseProperty() };
+        }
+
+        /// <summary>
+        /// Keeps the facies style (its address is the seed of the process parameters) and shows
+        /// its fraction: the source, the fraction, the maximum probability and the trends.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            Module1.eeg(style);
+            releaseStyle();
+            style_.seed = style != 0 ? style - 4 : 0;
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style == null)
+                return;
+
+            using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
+            {
+                string[] names;
+                CheckBox[] checks = getFlagChecks(out names);
+                for (int i = 0; i < checks.Length; i++)
+                    if (checks[i] != null)
+                        checks[i].Checked = Module1.getStyleFlag(i3s_style, "fraction_" + names[i]);
+
+                // The sources are one choice: manual, upscaled cells, well logs, property.
+                int source = Module1.getStyleChoice(i3s_style, "fraction_source");
+                RadioButton[] radios = getSourceRadios();
+                for (int i = 0; i < radios.Length; i++)
+                    if (radios[i] != null)
+                        radios[i].Checked = i == source;
+
+                UiEdit ed = getEdFraction();
+                if (ed != null)
+                {
+                    ed.setValue(Module1.getStyleValue(i3s_style, "fraction_value"), 2);
+                    prev_fraction_ = ed.getDouble();
+                }
+                ed = getEdMaxProb();
+                if (ed != null)
+                    ed.setValue(Module1.getStyleValue(i3s_style, "fraction_max_prob"));
+                if (property_list_ != null)
+                    selectSubject(property_list_, Module1.getStyleSubject(i3s_style, "fraction_trend_property"));
+                if (drop_surface_ != null)
+                    drop_surface_.setSubject((NamedSubject*)Module1.getStyleSubject(i3s_style, "fraction_trend_surface"));
+                if (drop_function_ != null)
+                    drop_function_.setSubject((NamedSubject*)Module1.getStyleSubject(i3s_style, "fraction_trend_function"));
+            }
+        }
+
+        public override unsafe bool apply(int style)
+        {
+            Interpolate3Style* i3s_style = Module1.fhj(style);
+            if (i3s_style != null)
+            {
+                string[] names;
+                CheckBox[] checks = getFlagChecks(out names);
+                for (int i = 0; i < checks.Length; i++)
+                    if (checks[i] != null)
+                        Module1.setStyleFlag(i3s_style, "fraction_" + names[i], checks[i].Checked);
+
+                RadioButton[] radios = getSourceRadios();
+                for (int i = 0; i < radios.Length; i++)
+                    if (radios[i] != null && radios[i].Checked)
+                        Module1.setStyleChoice(i3s_style, "fraction_source", i);
+
+                UiEdit ed = getEdFraction();
+                if (ed != null && ed.canVerify())
+                    Module1.setStyleValue(i3s_style, "fraction_value", ed.getDouble());
+                ed = getEdMaxProb();
+                if (ed != null && ed.canVerify())
+                    Module1.setStyleValue(i3s_style, "fraction_max_prob", ed.getDouble());
+                if (property_list_ != null)
+                    Module1.setStyleSubject(i3s_style, "fraction_trend_property", property_list_.getList().getSubject());
+                if (drop_surface_ != null)
+                    Module1.setStyleSubject(i3s_style, "fraction_trend_surface", drop_surface_.getSubject());
+                if (drop_function_ != null)
+                    Module1.setStyleSubject(i3s_style, "fraction_trend_function", drop_function_.getSubject());
+            }
+            return base.apply(style);
+        }
+
         /// <summary>
         /// This part never becomes active on its own.
         /// </summary>
