@@ -77,4 +77,83 @@ public unsafe class FaciesPetroRoundTripTests
             Assert.Equal(1500.0, Tab<Interp3dVariogramPart>(Method(d, G.GIT_SGSIM)).ed_range_x_.getDouble());
         }
     }
+
+    [Fact]
+    public void EachZoneShowsItsOwnVariogram()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("petro-zones");
+        Module1.efy(Module1.getModelProcess(p))->getZoneFolder()->count_ = 2;
+        using (var d = Open("EMPTY_RESULTS_petro_LABEL", p))
+        {
+            Interpolate3StylePart zones = Method(d, G.GIT_SGSIM);
+            Click(zones.chk_use_zones_);
+            Tab<Interp3dVariogramPart>(zones).ed_range_x_.setValue(100.0);
+            zones.cb_zone_list_.setSelected(1);
+            Tab<Interp3dVariogramPart>(zones).ed_range_x_.setValue(200.0);
+            Ok(d);
+        }
+        using (var d = Open("EMPTY_RESULTS_petro_LABEL", p))
+        {
+            Interpolate3StylePart zones = Method(d, G.GIT_SGSIM);
+            Assert.Equal(100.0, Tab<Interp3dVariogramPart>(zones).ed_range_x_.getDouble());
+            zones.cb_zone_list_.setSelected(1);
+            Assert.Equal(200.0, Tab<Interp3dVariogramPart>(zones).ed_range_x_.getDouble());
+        }
+    }
+
+    [Fact]
+    public void AnUntickedSeedIsDrawnAtRandomAndKeepsTheSeedGivenBefore()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("facies-seed");
+        using (var d = Open("EMPTY_RESULTS_LABEL", p))
+        {
+            FaciesTgsimSettingsPart part = Tab<FaciesTgsimSettingsPart>(Method(d, G.GIT_TGSIM));
+            part.chk_seed_use_.Checked = true;
+            part.ed_seed_.setValue(42);
+            Ok(d);
+        }
+        using (var d = Open("EMPTY_RESULTS_LABEL", p))
+        {
+            FaciesTgsimSettingsPart part = Tab<FaciesTgsimSettingsPart>(Method(d, G.GIT_TGSIM));
+            Assert.True(part.chk_seed_use_.Checked);
+            Click(part.chk_seed_use_);
+            part.ed_seed_.setValue(99);
+            Ok(d);
+        }
+        Interpolate3Style* style = Module1.getZoneStyle(Module1.getModelingStyleEx(p, false), 0);
+        Assert.Equal(1, style->seed.use_random_);
+        Assert.Equal(42, style->seed.seed_);
+    }
+
+    [Fact]
+    public void EachFaciesBodyKeepsItsOwnSettings()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("facies-bodies");
+        Interpolate3Style* zone = Module1.getZoneStyle(Module1.getModelingStyleEx(p, true), 0);
+        Module1.addBody(&zone->bodies_, geoEnums.BodyShape.SYMMETRICAL_RADIAL);
+        Module1.addBody(&zone->bodies_, geoEnums.BodyShape.RADIAL_FAN);
+        using (var d = Open("EMPTY_RESULTS_LABEL", p))
+        {
+            FaciesObjectBodiesPart bodies = Tab<FaciesObjectBodiesPart>(Method(d, G.GIT_OMODELING));
+            Click(Body<FaciesBodySettingsPart>(bodies, 1).chk_inside_at_base_);
+            Click(Body<FaciesBodySettingsPart>(bodies, 0).chk_inside_at_top_);
+            Ok(d);
+        }
+        using (var d = Open("EMPTY_RESULTS_LABEL", p))
+        {
+            FaciesObjectBodiesPart bodies = Tab<FaciesObjectBodiesPart>(Method(d, G.GIT_OMODELING));
+            FaciesBodySettingsPart settings = Body<FaciesBodySettingsPart>(bodies, 1);
+            Assert.True(!settings.chk_inside_at_top_.Checked && settings.chk_inside_at_base_.Checked);
+            Body<FaciesBodySettingsPart>(bodies, 0);
+            Assert.True(settings.chk_inside_at_top_.Checked && !settings.chk_inside_at_base_.Checked);
+        }
+    }
+    /// <summary>The body page of type T for the body chosen in the list.</summary>
+    static T Body<T>(FaciesObjectBodiesPart bodies, int body) where T : UiPart
+    {
+        bodies.list_body_list_.SelectedIndex = body;
+        T part = Enumerable.Range(0, bodies.tabs_.getNoRealControls()).Select(bodies.tabs_.getPartAt).OfType<T>().First();
+        bodies.tabs_.ActiveTab = (UiTabPage)part.Parent;
+        return part;
+    }
 }
