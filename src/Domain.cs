@@ -192,6 +192,25 @@ namespace USP_NS {
     }
 
     internal partial class InterpEstimationPart : InterpEstimationPart_Design {
+        /// <summary>
+        /// Shows the settings the surface style (style is its handle) keeps for this part.
+        /// </summary>
+        public override unsafe void resetStyle(int style)
+        {
+            base.resetStyle(style);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, drop_model_, chk_create_probability_, chk_create_pc_, cb_use_multiple_drop_);
+            tbl_table_.useMultipleDrop(cb_use_multiple_drop_.Checked);
+        }
+
+        /// <summary>
+        /// Writes the part's settings into the surface style.
+        /// </summary>
+        public override unsafe bool apply(int style)
+        {
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, drop_model_, chk_create_probability_, chk_create_pc_, cb_use_multiple_drop_);
+            return base.apply(style);
+        }
+
         protected override System.Windows.Forms.Control getBtnReset() {
             return btn_reset_;
         }
@@ -334,37 +353,6 @@ namespace USP_NS {
 
 
             return true;
-        }
-
-        /// <summary>
-        /// Keeps the zone style (its address in style_) and shows the neural net it estimates
-        /// with and the outputs it makes.
-        /// </summary>
-        public override unsafe void resetStyle(int style) {
-            base.resetStyle(style);
-            Module1.eeg(style);
-            Module1.FREE(style_->count != 0 ? style_->count + 4 : 0);
-            style_->count = style != 0 ? style - 4 : 0;
-            Interpolate3Style* i3s_style = Module1.fhj(style);
-            if (i3s_style == null) return;
-            using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this)) {
-                drop_model_.setSubject((NamedSubject*)Module1.getStyleSubject(i3s_style, "estimation_model"));
-                chk_create_probability_.Checked = Module1.getStyleFlag(i3s_style, "estimation_probability");
-                chk_create_pc_.Checked = Module1.getStyleFlag(i3s_style, "estimation_pc");
-                cb_use_multiple_drop_.Checked = Module1.getStyleFlag(i3s_style, "estimation_multiple_drop");
-                tbl_table_.useMultipleDrop(cb_use_multiple_drop_.Checked);
-            }
-        }
-
-        public override unsafe bool apply(int style) {
-            Interpolate3Style* i3s_style = Module1.fhj(style);
-            if (i3s_style != null) {
-                Module1.setStyleSubject(i3s_style, "estimation_model", drop_model_.getSubject());
-                Module1.setStyleFlag(i3s_style, "estimation_probability", chk_create_probability_.Checked);
-                Module1.setStyleFlag(i3s_style, "estimation_pc", chk_create_pc_.Checked);
-                Module1.setStyleFlag(i3s_style, "estimation_multiple_drop", cb_use_multiple_drop_.Checked);
-            }
-            return base.apply(style);
         }
 
         /// <summary> 
