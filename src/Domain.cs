@@ -198,7 +198,8 @@ namespace USP_NS {
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, drop_model_);
+            StyleControlsKit.reset(Module1.ptr_interpolate_style((Identifyable*)style), this, drop_model_, chk_create_probability_, chk_create_pc_, cb_use_multiple_drop_);
+            tbl_table_.useMultipleDrop(cb_use_multiple_drop_.Checked);
         }
 
         /// <summary>
@@ -206,7 +207,7 @@ namespace USP_NS {
         /// </summary>
         public override unsafe bool apply(int style)
         {
-            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, drop_model_);
+            StyleControlsKit.apply(Module1.ptr_interpolate_style((Identifyable*)style), this, drop_model_, chk_create_probability_, chk_create_pc_, cb_use_multiple_drop_);
             return base.apply(style);
         }
 
