@@ -25,7 +25,7 @@ namespace USP_NS
         private unsafe shared.StyleHolder* style_copy_;
         private unsafe Index3Vector* upscaled_cells_;
         private unsafe DADialog_FilterNotifyer* filter_notifyer_;
-        private bool codes_hooked_;
+        private bool lists_hooked_;
         private bool isContinuous()
         {
             return !isDiscrete();
@@ -440,8 +440,8 @@ namespace USP_NS
             cb_property_list_.SelectedIndexChanged += new EventHandler(onPropertyList);
             cb_zone_list_.SelectedIndexChanged += new EventHandler(onZoneList);
             cb_facies_code_.SelectedIndexChanged += new EventHandler(onCodeList);
-            codes_hooked_ = true;
             cb_facies_list_.SelectedIndexChanged += new EventHandler(onFaciesList);
+            lists_hooked_ = true;
             tabs_.selected_index_changed_ += new EventHandler(onTabs);
             tabs_.part_post_init_ += new PartPostInitEventHandler(onPartPostInit);
         }
@@ -627,9 +627,23 @@ namespace USP_NS
             return true;
         }
 
+        /// <summary>
+        /// The facies property the zone keeps is chosen again (the list's handler stays out, as
+        /// the parts still show the settings left), then whether its codes are used.
+        /// </summary>
         private unsafe void resetUseFacies()
         {
             DanZoneStyle* dzs = getActiveZoneStyle();
+            cb_facies_list_.SelectedIndexChanged -= onFaciesList;
+            for (int i = 0; dzs != null && i < cb_facies_list_.getSize(); i++)
+            {
+                PropertySubject* facies = (PropertySubject*)((NamedSubject*)((UiListEntry)cb_facies_list_.Items[i]).Subject)->getIdentifyable();
+                if (facies != null && facies->subjectId() == (uint)dzs->facies_proportion_.current_facies_)
+                    cb_facies_list_.setSelected(i);
+            }
+            if (lists_hooked_)
+                cb_facies_list_.SelectedIndexChanged += onFaciesList;
+            prev_facies_ = (NamedSubject*)cb_facies_list_.getList().getSubject();
             prev_use_facies_ = dzs != null && dzs->facies_proportion_.use_facies_ && canUseFacies();
             chk_use_codes_.setBool(prev_use_facies_);
         }
@@ -657,7 +671,7 @@ namespace USP_NS
                 cb_facies_code_.getList().addEnum(new string(Module1.getColorTableName(codes, code)), null, (uint)code);
             }
             cb_facies_code_.setSelected(cb_facies_code_.getSize() > 0 ? 0 : -1);
-            if (codes_hooked_)
+            if (lists_hooked_)
                 cb_facies_code_.SelectedIndexChanged += onCodeList;
             prev_code_ = cb_facies_code_.getSelected();
         }

@@ -226,4 +226,18 @@ public unsafe class AnalysisRoundTripTests : IDisposable
         var k2 = shown.Controls.OfType<DA2DTrendPart>().Single();
         Assert.Equal((33.0, 12.0, true, true, 2.5), (k1.cb_azimuth_.getDouble(), k1.ed_dip_.getDouble(), k1.radio_real_z_.Checked, k2.chk_scale_.Checked, k2.ed_scale_a_.getDouble()));
     }
+
+    [Fact]
+    public void FaciesChoiceOfAContinuousPropertyIsKept()
+    {
+        PropertySubject* property = Property("sonic"), facies = Facies(discrete: true);
+        using (var dialog = Analysis(property))
+        {
+            dialog.cb_facies_list_.setSelected(Enumerable.Range(0, dialog.cb_facies_list_.getSize()).Single(i => ((UiBaseControls_NS.UiListEntry)dialog.cb_facies_list_.Items[i]).Subject == facies));
+            Click(dialog.chk_use_codes_);
+            dialog.btn_local_ok_.PerformClick();
+        }
+        using var again = Analysis(property);
+        Assert.Equal(((IntPtr)facies, true, 2), ((IntPtr)again.cb_facies_list_.getList().getSubject(), again.chk_use_codes_.Checked, again.cb_facies_code_.getSize()));
+    }
 }
