@@ -82,7 +82,7 @@ namespace USP_NS
             if (i3s_style != null)
             {
                 Module1.setStyleChoice(i3s_style, "background", radio_use_constant_.Checked ? 1 : chk_use_property_.Checked ? 2 : 0);
-                if (cb_facies_code_.getSelected() >= 0)
+                if (cb_facies_code_.getSelected() != int.MaxValue)
                     Module1.setStyleChoice(i3s_style, "background_code", (int)cb_facies_code_.getList().getEnum());
                 Module1.setStyleSubject(i3s_style, "background_property", cb_property_list_.getList().getSubject());
             }

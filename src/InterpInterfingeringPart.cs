@@ -192,7 +192,7 @@ namespace USP_NS
             Interpolate3Style* i3s_style = Module1.fhj(style);
             if (i3s_style != null)
             {
-                if (cb_variogram_type_.getSelected() >= 0)
+                if (cb_variogram_type_.getSelected() != int.MaxValue)
                     Module1.setStyleChoice(i3s_style, "fingering_type", cb_variogram_type_.getInt());
                 string[] names;
                 UiBaseControls_NS.UiEdit[] edits = getValueEdits(out names);

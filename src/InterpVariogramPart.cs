@@ -548,10 +548,10 @@ namespace USP_NS
                         Module1.setStyleFlag(i3s_style, "variogram_" + names[i], checks[i].Checked);
 
                 UiComboBox cb = getCbVariogramType();
-                if (cb != null && cb.getSelected() >= 0)
+                if (cb != null && cb.getSelected() != int.MaxValue)
                     Module1.setStyleChoice(i3s_style, "variogram_type", cb.getInt());
                 cb = getCbLvaMode();
-                if (cb != null && cb.getSelected() >= 0)
+                if (cb != null && cb.getSelected() != int.MaxValue)
                     Module1.setStyleChoice(i3s_style, "variogram_lva_mode", cb.getSelected());
 
                 if (getCbLvaPropertyList() != null)

@@ -354,7 +354,7 @@ namespace USP_NS
         Module1.setStyleFlag(i3s_style, "mps_use_soft_property", chk_use_property_.Checked);
         Module1.setStyleSubject(i3s_style, "mps_soft_property", cb_property_list_.getList().getSubject());
         Module1.setStyleFlag(i3s_style, "mps_soft_normalize", chk_normalize_.Checked);
-        if (cb_soft_list_.getSelected() >= 0)
+        if (cb_soft_list_.getSelected() != int.MaxValue)
           Module1.setStyleChoice(i3s_style, "mps_soft_selection", cb_soft_list_.getInt());
         if (edt_tau1_.canVerify())
           Module1.setStyleValue(i3s_style, "mps_tau1", edt_tau1_.getDouble());

@@ -528,7 +528,7 @@ FaciesObjectOutputPart_Design {
             Module1.setStyleFlag(i3s_style, "output_body", chk_use_body_.Checked);
             Module1.setStyleSubject(i3s_style, "output_body_property", cb_body_.getList().getSubject());
             Module1.setStyleFlag(i3s_style, "output_body_code", chk_use_code_.Checked);
-            if (cb_facies_code_.getSelected() >= 0)
+            if (cb_facies_code_.getSelected() != int.MaxValue)
                 Module1.setStyleChoice(i3s_style, "output_code", (int)cb_facies_code_.getList().getEnum());
             Module1.setStyleFlag(i3s_style, "output_azimuth", chk_use_azimuth_.Checked);
             Module1.setStyleSubject(i3s_style, "output_azimuth_property", cb_azimuth_.getList().getSubject());

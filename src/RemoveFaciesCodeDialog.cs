@@ -60,7 +60,7 @@ namespace USP_NS
 		/// </summary>
 		public override unsafe bool apply()
 		{
-			if (cb_facies_code_.getSelected() >= 0)
+			if (cb_facies_code_.getSelected() != int.MaxValue)
 			{
 				uint code = cb_facies_code_.getList().getEnum();
 				ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)prop_subject_));

@@ -58,7 +58,7 @@ namespace USP_NS
                     Module1.setStyleOption(style, name, check.Checked ? 1 : 0);
                 else if (control is RadioButton radio)
                     Module1.setStyleOption(style, name, radio.Checked ? 1 : 0);
-                else if (control is UiBaseControls_NS.UiComboBox combo && combo.getSelected() >= 0)
+                else if (control is UiBaseControls_NS.UiComboBox combo && combo.getSelected() != int.MaxValue)
                     Module1.setStyleOption(style, name, combo.getInt());
             }
         }

@@ -737,7 +737,7 @@ namespace USP_NS
 
 				global::UiBaseControls_NS.UiComboBox[] combos = getChoiceCombos(out names);
 				for (int i = 0; i < combos.Length; i++)
-					if (combos[i] != null && combos[i].getSelected() >= 0)
+					if (combos[i] != null && combos[i].getSelected() != int.MaxValue)
 						Module1.setStyleChoice(i3s_style, "settings_" + names[i], combos[i].getSelected());
 
 				global::System.Windows.Forms.CheckBox chk = this.getChkUseMaxSearchRadius();
