@@ -50,7 +50,8 @@ public override Boolean isValid()
   return base.isValid();
   }
 //---------------------------------------------------------------------------
-// Loads which faults and trends the gridding uses from the gridding style.
+// Loads which faults and trends the gridding uses, and which of them the trees tick, from the
+// gridding style.
 public unsafe override void resetStyle()
   {
   GriddingStyle* style = getStyleEx();
@@ -60,6 +61,10 @@ public unsafe override void resetStyle()
     radio_use_selected_.Checked = Module1.getUseSelected(style);
     chk_use_all_faults_.Checked = Module1.getUseAllFaults(style);
     chk_use_all_trends_.Checked = Module1.getUseAllTrends(style);
+    for(UiTreeItem item = tree_fault_list_.getFirstItem(); item != null; item = tree_fault_list_.getNextItem(item))
+      item.Checked = Module1.getUseFault(style, tree_fault_list_.getPointerAt(item));
+    for(UiTreeItem item = tree_trend_list_.getFirstItem(); item != null; item = tree_trend_list_.getNextItem(item))
+      item.Checked = Module1.getUseTrend(style, tree_trend_list_.getPointerAt(item));
     }
   }
 //---------------------------------------------------------------------------
@@ -72,6 +77,10 @@ public unsafe override Boolean apply()
     Module1.setUseSelected(style, radio_use_selected_.Checked);
     Module1.setUseAllFaults(style, chk_use_all_faults_.Checked);
     Module1.setUseAllTrends(style, chk_use_all_trends_.Checked);
+    for(UiTreeItem item = tree_fault_list_.getFirstItem(); item != null; item = tree_fault_list_.getNextItem(item))
+      Module1.setUseFault(style, tree_fault_list_.getPointerAt(item), item.Checked);
+    for(UiTreeItem item = tree_trend_list_.getFirstItem(); item != null; item = tree_trend_list_.getNextItem(item))
+      Module1.setUseTrend(style, tree_trend_list_.getPointerAt(item), item.Checked);
     }
   return base.apply();
   }

@@ -1,7 +1,7 @@
 // Stand-in for the native engine functions that the gridding, make-horizons faults, simple-gridding,
 // zone-mapping, rectangle-polygon and make-model pages call on Module1: the gridding style and what it
-// keeps, the settings of each fault, the inputs a simple gridding and a zone mapping keep, the
-// rectangle a polygon process makes and the name of a new model.
+// keeps (with the faults and trends its trees tick), the settings of each fault, the inputs a simple
+// gridding and a zone mapping keep, the rectangle a polygon process makes and the name of a new model.
 using System;
 
 internal partial class Module1
@@ -51,6 +51,10 @@ internal partial class Module1
 	internal static unsafe void setUseAllFaults(GriddingStyle* s, bool v) => store(s, "UseAllFaults", v);
 	internal static unsafe bool getUseAllTrends(GriddingStyle* s) => stored(s, "UseAllTrends", false);
 	internal static unsafe void setUseAllTrends(GriddingStyle* s, bool v) => store(s, "UseAllTrends", v);
+	internal static unsafe bool getUseFault(GriddingStyle* s, void* fault) => stored(s, "UseFault" + (long)fault, false);
+	internal static unsafe void setUseFault(GriddingStyle* s, void* fault, bool v) => store(s, "UseFault" + (long)fault, v);
+	internal static unsafe bool getUseTrend(GriddingStyle* s, void* trend) => stored(s, "UseTrend" + (long)trend, false);
+	internal static unsafe void setUseTrend(GriddingStyle* s, void* trend, bool v) => store(s, "UseTrend" + (long)trend, v);
 
 	// symbols page
 	internal static unsafe double getMarkerSize(GriddingStyle* s) => stored(s, "MarkerSize", 0.0);

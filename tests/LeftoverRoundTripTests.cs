@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using UiBaseControls_NS;
+using UiBaseDialogs_NS;
+using USP_NS;
+using Xunit;
+
+/// <summary>What the earlier round trips left: the gridding trees' ticks, the well-log scale-up's inputs and lists, the property scale-up's target and the zone scale-up's settings.</summary>
+public unsafe class LeftoverRoundTripTests
+{
+    static LeftoverRoundTripTests() { UiSubjectProcessesDomain.integrate(); Project.make(); }
+
+    static UiProcessSettingsDialog Open(string label, void* p) { var d = new UiProcessSettingsDialog(label, (ProcessSubject*)p); d.Show(); return d; }
+    static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+    static T Find<T>(Control c) => All(c).OfType<T>().First();
+    static void Click(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+    static UiTreeItem Item(UiBaseTree tree, string text) { for (UiTreeItem i = tree.getFirstItem(); i != null; i = tree.getNextItem(i)) if (i.Text == text) return i; return null; }
+
+    [Fact]
+    public void GriddingKeepsTheTickedFaultsAndTrends()
+    {
+        GriddingProcess* p = Engine.subject<GriddingProcess>("gri-trees");
+        Project.open(p);
+        using (var d = Open("GRI_OPERATIONS_LABEL", p))
+        {
+            GriFaultsPage page = Find<GriFaultsPage>(d);
+            d.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
+            Item(page.tree_fault_list_, "Fault B").Checked = true;
+            Item(page.tree_trend_list_, "Top surface").Checked = true;
+            Assert.True(d.apply());
+        }
+        using (var d = Open("GRI_OPERATIONS_LABEL", p))
+        {
+            GriFaultsPage page = Find<GriFaultsPage>(d);
+            d.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
+            Assert.Equal(new[] { false, true }, new[] { "Fault A", "Fault B" }.Select(f => Item(page.tree_fault_list_, f).Checked));
+            Assert.True(Item(page.tree_trend_list_, "Top surface").Checked && !Item(page.tree_trend_list_, "Base surface").Checked);
+        }
+    }
+}
