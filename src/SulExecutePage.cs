@@ -435,7 +435,8 @@ internal partial class SulExecutePage : SulExecutePage_Design
 
     /// <summary>
     /// Loads the scale-up style of the process, when it has one: the source (its method), new or
-    /// existing property, overwrite or add and the LGR filter; the parts load theirs.
+    /// existing property, overwrite or add, the LGR filter and the dropped inputs; the parts load
+    /// theirs.
     /// </summary>
     public override unsafe void reset()
     {
@@ -450,6 +451,8 @@ internal partial class SulExecutePage : SulExecutePage_Design
             chk_overwrite_.Checked = Module1.getOverwrite(style);
             radio_replace_add_.Checked = !chk_overwrite_.Checked;
             chk_use_lgr_filter_.Checked = Module1.getUseLgrFilter(style);
+            drop_drop_points_.setSubject(Module1.getPoints(style));
+            drop_drop_welltops_.setSubject(Module1.getWellTops(style));
         }
         resetStyle(style);
     }
@@ -466,6 +469,8 @@ internal partial class SulExecutePage : SulExecutePage_Design
         Module1.setUseExisting(style, useExisting());
         Module1.setOverwrite(style, chk_overwrite_.Checked);
         Module1.setUseLgrFilter(style, chk_use_lgr_filter_.Checked);
+        Module1.setPoints(style, drop_drop_points_.getSubject());
+        Module1.setWellTops(style, drop_drop_welltops_.getSubject());
         if (radio_use_points_.Checked)
             return points_part_.apply();
         return radio_use_welltops_.Checked ? welltops_part_.apply() : logs_part_.apply();
@@ -597,6 +602,16 @@ internal partial class SulExecutePage : SulExecutePage_Design
     }
 
     public bool useExisting() { return radio_use_existing_.Checked; }
+
+    /// <summary>
+    /// Selects the entry of the list that holds the subject, when the list holds it.
+    /// </summary>
+    internal static unsafe void selectSubject(UiBitmapComboBox list, void* subject)
+    {
+        for (int i = 0; i < list.Items.Count; i++)
+            if (list.Items[i] is UiListEntry entry && entry.Subject == subject)
+                list.setSelected(i);
+    }
 
     protected override void Dispose(bool disposing)
     {

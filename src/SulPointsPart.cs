@@ -45,8 +45,9 @@ namespace USP_NS
 		}
 
 		/// <summary>
-		/// Refills the attribute list from the parent's current points. The list is emptied when
-		/// there are no points, then dependent controls are refreshed.
+		/// Refills the attribute list from the parent's current points, with the attribute of the
+		/// scale-up style chosen. The list is emptied when there are no points, then dependent
+		/// controls are refreshed.
 		/// </summary>
 		public unsafe void resetByInput()
 		{
@@ -55,8 +56,18 @@ namespace USP_NS
 				cb_attr_list_.clear();
 			else
 				Module1.setSubject(cb_attr_list_, Module1.getAttributes(input));
+			SulExecutePage.selectSubject(cb_attr_list_, Module1.getAttribute(parent_.getStyleEx()));
 			// Runs in both branches so controls follow the new list contents.
 			updateDependencies();
+		}
+
+		/// <summary>
+		/// Writes the chosen attribute into the scale-up style.
+		/// </summary>
+		public override unsafe bool apply()
+		{
+			Module1.setAttribute(parent_.getStyleEx(true), cb_attr_list_.getSubject());
+			return base.apply();
 		}
 	}
 }

@@ -101,10 +101,12 @@ namespace USP_NS
 		}
 
 		/// <summary>
-		/// The tabs load, check and write their settings of the scale-up style.
+		/// The log of the scale-up style is chosen; the tabs load, check and write their settings
+		/// of the scale-up style.
 		/// </summary>
-		public override void reset()
+		public override unsafe void reset()
 		{
+			SulExecutePage.selectSubject(cb_well_log_list_, Module1.getLogTemplate(getStyleEx()));
 			tabs_.reset(0);
 		}
 
@@ -115,8 +117,9 @@ namespace USP_NS
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		public override bool apply()
+		public override unsafe bool apply()
 		{
+			Module1.setLogTemplate(getStyleEx(true), getLogTemplate());
 			return tabs_.apply() && base.apply();
 		}
 

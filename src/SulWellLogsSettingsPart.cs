@@ -290,6 +290,8 @@ namespace USP_NS
 			cb_scale_up_method_.setValue(Module1.getScaleUpMethod(style));
 			cb_treat_log_as_.setValue(Module1.getTreatLogAsPoints(style) ? 1 : 0);
 			chk_use_bias_log_list_.Checked = Module1.getUseBiasLog(style);
+			rebuildBiasLogList();
+			SulExecutePage.selectSubject(cb_bias_log_list_, Module1.getBiasLog(style));
 			chk_use_min_no_points_.Checked = Module1.getUseMinNoPoints(style);
 			ed_min_no_points_.setValue(Module1.getMinNoPoints(style));
 			chk_use_facies_weight_.Checked = Module1.getUseFaciesWeight(style);
@@ -307,6 +309,7 @@ namespace USP_NS
 			Module1.setScaleUpMethod(style, cb_scale_up_method_.getInt());
 			Module1.setTreatLogAsPoints(style, cb_treat_log_as_.getInt() == 1);
 			Module1.setUseBiasLog(style, chk_use_bias_log_list_.Checked);
+			Module1.setBiasLog(style, cb_bias_log_list_.getSubject());
 			Module1.setUseMinNoPoints(style, chk_use_min_no_points_.Checked);
 			Module1.setMinNoPoints(style, ed_min_no_points_.getInt());
 			Module1.setUseFaciesWeight(style, chk_use_facies_weight_.Checked);

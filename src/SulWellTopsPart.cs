@@ -104,8 +104,9 @@ namespace USP_NS
 		}
 
 		/// <summary>
-		/// Refills the attribute list from the parent's current well tops. The list is emptied
-		/// when there are no well tops, then dependent controls are refreshed.
+		/// Refills the attribute list from the parent's current well tops, with the attribute of the
+		/// scale-up style chosen. The list is emptied when there are no well tops, then dependent
+		/// controls are refreshed.
 		/// </summary>
 		public unsafe void resetByInput()
 		{
@@ -114,6 +115,7 @@ namespace USP_NS
 				cb_attr_list_.clear();
 			else
 				Module1.setSubject(cb_attr_list_, Module1.getAttributes(input));
+			SulExecutePage.selectSubject(cb_attr_list_, Module1.getAttribute(parent_.getStyleEx()));
 			updateDependencies();
 		}
 
@@ -131,7 +133,7 @@ namespace USP_NS
 		}
 
 		/// <summary>
-		/// Writes the scale-up method and the "all" choices into the scale-up style.
+		/// Writes the scale-up method, the "all" choices and the attribute into the scale-up style.
 		/// </summary>
 		public override unsafe bool apply()
 		{
@@ -139,6 +141,7 @@ namespace USP_NS
 			Module1.setScaleUpMethod(style, cb_scale_up_method_.getInt());
 			Module1.setAllWells(style, chk_well_all_.Checked);
 			Module1.setAllSurfaces(style, chk_surface_all_.Checked);
+			Module1.setAttribute(style, cb_attr_list_.getSubject());
 			return base.apply();
 		}
 

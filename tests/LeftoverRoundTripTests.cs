@@ -40,4 +40,34 @@ public unsafe class LeftoverRoundTripTests
             Assert.True(Item(page.tree_trend_list_, "Top surface").Checked && !Item(page.tree_trend_list_, "Base surface").Checked);
         }
     }
+
+    static void Choose(ComboBox list, string text) => list.SelectedIndex = list.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(text);
+
+    [Fact]
+    public void WellLogScaleUpKeepsItsInputLogBiasLogAndAttribute()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("sul-inputs");
+        NamedSubject* tops = (NamedSubject*)Engine.objectsOf(typeof(WellTopsSubject)).First();
+        using (var d = Open("SUL_OPERATIONS_LABEL", p))
+        {
+            SulExecutePage page = Find<SulExecutePage>(d);
+            Click(page.radio_use_welltops_);
+            UiDropSite.selection_ = tops;
+            Click(page.btn_get_welltops_);
+            UiDropSite.selection_ = null;
+            Find<SulWellTopsPart>(d).cb_attr_list_.setSelected(0);
+            Assert.True(d.apply());
+            Click(page.chk_use_logs_);
+            Choose(Find<SulWellLogsPart>(d).cb_well_log_list_, "Porosity log template");
+            Choose(Find<SulWellLogsSettingsPart>(d).cb_bias_log_list_, "Facies");
+            Assert.True(d.apply());
+        }
+        using (var d = Open("SUL_OPERATIONS_LABEL", p))
+        {
+            Assert.True(Find<SulExecutePage>(d).drop_drop_welltops_.getSubject() == tops);
+            Assert.Equal(0, Find<SulWellTopsPart>(d).cb_attr_list_.getSelected());
+            Assert.Equal("Porosity log template", Find<SulWellLogsPart>(d).cb_well_log_list_.Text);
+            Assert.Equal("Facies", Find<SulWellLogsSettingsPart>(d).cb_bias_log_list_.Text);
+        }
+    }
 }

@@ -2,8 +2,9 @@
 // (example/, and the tests) makes before it opens anything, built through the engine stand-in's
 // own structs and natives so that pages and the host's lists find it where they look: a pillar
 // grid with three zones and their four horizons, two faults, a discrete facies property with three
-// codes and a continuous porosity property; two surfaces; two wells with tops and a porosity log;
-// a gridding process; the workflow commands; and the model every process of the project works on.
+// codes and a continuous porosity property; two surfaces; two wells with tops and a porosity log,
+// and the log's template; a gridding process; the workflow commands; and the model every process
+// of the project works on.
 using System;
 
 /// <summary>A well and its subjects (tops, logs), laid out as a ParentSubject.</summary>
@@ -78,7 +79,9 @@ public static unsafe class Project
 			project->add((NamedSubject*)surface);
 		}
 
-		// Two wells, each with its tops and a porosity log, which the porosity property has in its cells.
+		// Two wells, each with its tops and a porosity log (of the porosity log template), which the
+		// porosity property has in its cells.
+		project->add((NamedSubject*)named<LogTemplateSubject>("Porosity log template"));
 		LogsInCells* in_cells = porosity_->getLogsInCells();
 		LogInCells** items = (LogInCells**)Engine.alloc(8);
 		in_cells->items_ = (int)items;

@@ -3,7 +3,7 @@
 // the upscalings a property scale-up keeps; the grids a zone scale-up process keeps.
 internal partial class Module1
 {
-	// Well-log scale-up (SulExecutePage and its parts): property choice, averaging, points and seed.
+	// Well-log scale-up (SulExecutePage and its parts): property choice, averaging, points, inputs and seed.
 	internal static unsafe bool getUseExisting(ScaleUpLogStyle* s) => stored(s, "use_existing", false);
 	internal static unsafe void setUseExisting(ScaleUpLogStyle* s, bool v) => store(s, "use_existing", v);
 	internal static unsafe bool getOverwrite(ScaleUpLogStyle* s) => stored(s, "overwrite", false);
@@ -30,6 +30,17 @@ internal partial class Module1
 	internal static unsafe void setAllSurfaces(ScaleUpLogStyle* s, bool v) => store(s, "all_surfaces", v);
 	internal static unsafe bool getEqualZones(ScaleUpLogStyle* s) => stored(s, "equal_zones", false);
 	internal static unsafe void setEqualZones(ScaleUpLogStyle* s, bool v) => store(s, "equal_zones", v);
+	// The input dropped for the points or well-tops source, and the log, bias log and attribute chosen.
+	internal static unsafe NamedSubject* getPoints(ScaleUpLogStyle* s) => (NamedSubject*)stored(s, "points", 0L);
+	internal static unsafe void setPoints(ScaleUpLogStyle* s, NamedSubject* v) => store(s, "points", (long)v);
+	internal static unsafe NamedSubject* getWellTops(ScaleUpLogStyle* s) => (NamedSubject*)stored(s, "well_tops", 0L);
+	internal static unsafe void setWellTops(ScaleUpLogStyle* s, NamedSubject* v) => store(s, "well_tops", (long)v);
+	internal static unsafe void* getLogTemplate(ScaleUpLogStyle* s) => (void*)stored(s, "log_template", 0L);
+	internal static unsafe void setLogTemplate(ScaleUpLogStyle* s, void* v) => store(s, "log_template", (long)v);
+	internal static unsafe void* getBiasLog(ScaleUpLogStyle* s) => (void*)stored(s, "bias_log", 0L);
+	internal static unsafe void setBiasLog(ScaleUpLogStyle* s, void* v) => store(s, "bias_log", (long)v);
+	internal static unsafe void* getAttribute(ScaleUpLogStyle* s) => (void*)stored(s, "attribute", 0L);
+	internal static unsafe void setAttribute(ScaleUpLogStyle* s, void* v) => store(s, "attribute", (long)v);
 	/// <summary>The seed of the scale-up (made with defaults on first use).</summary>
 	internal static unsafe DsSeed* getSeed(ScaleUpLogStyle* s) => part<DsSeed>(s, "seed");
 

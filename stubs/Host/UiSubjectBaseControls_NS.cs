@@ -25,6 +25,13 @@ namespace UiSubjectBaseControls_NS
     public unsafe class UiLogTemplateComboBox : UiBitmapComboBox
     {
         public LogTemplateSubject* getLogTemplate() => (LogTemplateSubject*)getList().getSubject();
+        /// <summary>Lists the log templates the engine holds.</summary>
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Items.Count == 0)
+                foreach (System.IntPtr t in EngineSubjects.of(typeof(LogTemplateSubject))) getList().addSubject(EngineSubjects.name((void*)t), null, (void*)t, (void*)t);
+        }
     }
     public class UiDiscreteTemplateList : UiBitmapList
     {
