@@ -116,20 +116,24 @@ namespace USP_NS
 			    updateDependencies();
 		    }
 	    }
-	    private void  onTargetPropChanged(object sender, EventArgs args)
+	    private unsafe void  onTargetPropChanged(object sender, EventArgs args)
 	    {
 		    using (DisableEventScope ev = new DisableEventScope(this))
 		    {
 			    onEvent();
 			    markChanged();
+			    if (this.property_upscale_data_ != null)
+				    Module1.setTargetProperty(this.property_upscale_data_.UpscaleStyle, this.cb_existing_props_.getSubject());
 		    }
 	    }
-	    private void  onEnsureAllValues(object sender, EventArgs args)
+	    private unsafe void  onEnsureAllValues(object sender, EventArgs args)
 	    {
 		    using (DisableEventScope ev = new DisableEventScope(this))
 		    {
 			    onEvent();
 			    markChanged();
+			    if (this.property_upscale_data_ != null)
+				    Module1.setEnsureAllValues(this.property_upscale_data_.UpscaleStyle, this.check_ensure_all_values_.Checked);
 		    }
 	    }
 	    private void  onCreateNewOverwrite(object sender, EventArgs args)
@@ -186,7 +190,10 @@ namespace USP_NS
 		    }
 	    }
 
-	    /// <summary> Shows the single item: new or existing target, its name, Calculate and its method. </summary>
+	    /// <summary>
+	    /// Shows the single item: new or existing target, its name, Calculate, its method, the
+	    /// existing property it overwrites and whether all cells get values.
+	    /// </summary>
 	    public override unsafe void  reset()
 	    {
 		    using (DisableEventScope d = new DisableEventScope(this))
@@ -198,6 +205,8 @@ namespace USP_NS
 			    this.edit_new_name_.Text = this.property_upscale_data_.NewName ?? "";
 			    resetCalculate();
 			    this.cb_method_.setSelected(Module1.getUpscalingMethod(this.property_upscale_data_.UpscaleStyle));
+			    USP_NS.SulExecutePage.selectSubject(this.cb_existing_props_, Module1.getTargetProperty(this.property_upscale_data_.UpscaleStyle));
+			    this.check_ensure_all_values_.Checked = Module1.getEnsureAllValues(this.property_upscale_data_.UpscaleStyle);
 			    showMethodPart();
 		    }
 	    }

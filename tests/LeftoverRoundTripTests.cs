@@ -70,4 +70,30 @@ public unsafe class LeftoverRoundTripTests
             Assert.Equal("Facies", Find<SulWellLogsSettingsPart>(d).cb_bias_log_list_.Text);
         }
     }
+
+    [Fact]
+    public void PropertyScaleUpKeepsTheTargetPropertyAndEnsureAllValues()
+    {
+        ScaleUpPropProcess* p = Engine.subject<ScaleUpPropProcess>("sup-target");
+        using (var d = Open("SUP_OPERATIONS_LABEL", p))
+        {
+            SupExecutePage page = Find<SupExecutePage>(d);
+            UiDropSite.selection_ = (NamedSubject*)Project.porosity_;
+            Click(page.btn_property_get_);
+            UiDropSite.selection_ = null;
+            page.property_tree_.setSelectedAt(page.property_tree_.getFirstItem().getChildItem(), true);
+            SupPropertyPart part = Find<SupPropertyPart>(page);
+            Choose(part.cb_existing_props_, "Porosity");
+            part.check_ensure_all_values_.Checked = true;
+            d.btn_ok_.PerformClick();
+        }
+        using (var d = Open("SUP_OPERATIONS_LABEL", p))
+        {
+            SupExecutePage page = Find<SupExecutePage>(d);
+            page.property_tree_.setSelectedAt(page.property_tree_.getFirstItem().getChildItem(), true);
+            SupPropertyPart part = Find<SupPropertyPart>(page);
+            Assert.Equal("Porosity", part.cb_existing_props_.Text);
+            Assert.True(part.check_ensure_all_values_.Checked);
+        }
+    }
 }

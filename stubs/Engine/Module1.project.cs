@@ -58,7 +58,8 @@ public static unsafe class Project
 		FaultFolder* ff = grid_->getFaultFolder();
 		foreach (string name in new[] { "Fault A", "Fault B" }) ff->kids_.push_back((int)named<NamedSubject>(name));
 
-		// The properties, listed in the grid's folder by folder id (1, 2) and by subject id.
+		// The properties, listed in the grid's folder by folder id (1, 2) and by subject id, with the
+		// grid as their parent.
 		PropertyFolder* pf = grid_->getPropertyFolder();
 		facies_ = property(pf, "Facies", true, (i, j, k) => 1 + (i + j + k) % 3);
 		porosity_ = property(pf, "Porosity", false, (i, j, k) => 0.1 + 0.02 * ((7 * i + 3 * j + k) % 10));
@@ -128,6 +129,7 @@ public static unsafe class Project
 	{
 		PropertySubject* p = named<PropertySubject>(name);
 		p->folder_ = (int)folder;
+		p->identifyable_.parent_ = (int)grid_;
 		Module1.setDiscreteProperty(p, discrete);
 		Engine.setPart(folder, p, "property" + ++folder->count_);
 		Engine.setPart(folder, p, "property" + p->identifyable_.id_);

@@ -46,7 +46,8 @@ internal partial class Module1
 
 	// Property scale-up (SupExecutePage): the grid upscalings in tree order, each with the property
 	// upscalings under it (pointers, made empty on first use), and per property upscaling its
-	// method (the index in the property part's method list), target and whether it is calculated.
+	// method (the index in the property part's method list), target, the existing property it
+	// overwrites, whether all cells must get values and whether it is calculated.
 	internal static unsafe IntVector* getGridUpscalings(ScaleUpPropStyle* s) => part<IntVector>(s, "grid_upscalings");
 	internal static unsafe IntVector* getPropertyUpscalings(PropertyUpscalingStyle* grid) => part<IntVector>(grid, "property_upscalings");
 	internal static unsafe int getUpscalingMethod(PropertyUpscalingStyle* s) => stored(s, "method", 0);
@@ -55,6 +56,10 @@ internal partial class Module1
 	internal static unsafe void setCreateNew(PropertyUpscalingStyle* s, bool v) => store(s, "create_new", v);
 	internal static unsafe string getNewName(PropertyUpscalingStyle* s) => stored<string>(s, "new_name", null);
 	internal static unsafe void setNewName(PropertyUpscalingStyle* s, string v) => store(s, "new_name", v);
+	internal static unsafe void* getTargetProperty(PropertyUpscalingStyle* s) => (void*)stored(s, "target_property", 0L);
+	internal static unsafe void setTargetProperty(PropertyUpscalingStyle* s, void* v) => store(s, "target_property", (long)v);
+	internal static unsafe bool getEnsureAllValues(PropertyUpscalingStyle* s) => stored(s, "ensure_all_values", false);
+	internal static unsafe void setEnsureAllValues(PropertyUpscalingStyle* s, bool v) => store(s, "ensure_all_values", v);
 	internal static unsafe bool getCalculate(PropertyUpscalingStyle* s) => stored(s, "calculate", false);
 	internal static unsafe void setCalculate(PropertyUpscalingStyle* s, bool v) => store(s, "calculate", v);
 
