@@ -31,11 +31,12 @@ namespace USP_NS {
 		}
 
 		/// <summary>
-		/// Shows the grids the process keeps; the table shows the zones of the coarse grid, which
-		/// the last apply wrote, else those of the fine grid.
+		/// Shows the grids and the scale-up settings the process keeps; the table shows the zones
+		/// of the coarse grid, which the last apply wrote, else those of the fine grid.
 		/// </summary>
 		public override void reset()
 		{
+			scale_up_zones_.resetStyle();
 			drop_drop_grid_fine_.setSubject((NamedSubject*)Module1.getScaleUpFineGrid(getProcess()));
 			drop_drop_grid_coarse_.setSubject((NamedSubject*)Module1.getScaleUpCoarseGrid(getProcess()));
 			if (getCoarseGrid() != null)
@@ -45,7 +46,8 @@ namespace USP_NS {
 		}
 
 		/// <summary>
-		/// The process keeps both grids; the coarse grid gets the zones of the table.
+		/// The process keeps both grids (and, through the part, its settings); the coarse grid
+		/// gets the zones of the table.
 		/// </summary>
 		public override bool apply()
 		{

@@ -84,15 +84,39 @@ internal class SuzScaleUpPart : SuzScaleUpPart_Design {
    }
 
    /// <summary>
-   /// The table gets its columns first; the zones then come from the fine grid, if one is set.
+   /// The height-along and start-from lists are filled and the table gets its columns; the zones
+   /// then come from the fine grid, if one is set.
    /// </summary>
    public override void onInitialize() {
       using(DisableEventScope ds=new DisableEventScope(this)) {
          base.onInitialize();
+         UiSubjectBaseDialogs_NS.UiHintsKit.initHeightAlong(cb_height_along_, hint_height_along_hint_);
+         UiSubjectBaseDialogs_NS.UiHintsKit.initBuildFrom(cb_start_from_, hint_start_from_hint_);
          tbl_table_.initColumns();
          tbl_table_.setColCount((int)tbl_table_.ITEM_LAST-1);
          resetZones();
       }
+   }
+
+   /// <summary>
+   /// The settings the process keeps: stair-step faulting, resampling (with the fault model) and
+   /// matching, minimum thickness, collapse, height along and multiple drop.
+   /// </summary>
+   private System.Windows.Forms.Control[] settings() {
+      return new System.Windows.Forms.Control[] { chk_use_stair_step_faulting_, radio_reverse_ijk_, radio_segmentation_ijk_,
+         chk_use_stair_step_auto_segment_, radio_resamling_none_, radio_resamling_from_grid_, radio_resamling_from_faultmodel_,
+         drop_drop_faultmodel_, radio_match_by_name_, radio_match_by_kidtag_, chk_use_match_log_, chk_keep_locked_unchanged_,
+         chk_use_min_thickness_, ed_min_thickness_, chk_use_prop_, cb_start_from_, chk_use_collapse_, ed_collapse_,
+         cb_height_along_, chk_has_steep_slopes_, cb_use_multiple_drop_ };
+   }
+
+   public unsafe void resetStyle() {
+      StyleControlsKit.reset(getProcess(),this,settings());
+   }
+
+   public override unsafe bool apply() {
+      StyleControlsKit.apply(getProcess(),this,settings());
+      return base.apply();
    }
 
    protected void onGetFaultModel(object sender,EventArgs e) {

@@ -96,4 +96,33 @@ public unsafe class LeftoverRoundTripTests
             Assert.True(part.check_ensure_all_values_.Checked);
         }
     }
+
+    [Fact]
+    public void ZoneScaleUpKeepsItsSettingsAndTheFaultModel()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("suli-settings");
+        using (var d = Open("SULI_OPERATIONS_LABEL", p))
+        {
+            SuzScaleUpPart part = Find<SuzScaleUpPart>(d);
+            Click(part.radio_resamling_from_faultmodel_);
+            UiDropSite.selection_ = (NamedSubject*)Project.grid_;
+            Click(part.btn_get_faultmodel_);
+            UiDropSite.selection_ = null;
+            Click(part.chk_use_stair_step_faulting_);
+            Click(part.radio_segmentation_ijk_);
+            part.chk_use_min_thickness_.Checked = true;
+            part.ed_min_thickness_.Text = "2.5";
+            part.cb_height_along_.setSelected(1);
+            d.btn_ok_.PerformClick();
+        }
+        using (var d = Open("SULI_OPERATIONS_LABEL", p))
+        {
+            SuzScaleUpPart part = Find<SuzScaleUpPart>(d);
+            Assert.Equal(new[] { true, true, true }, new[] { part.chk_use_stair_step_faulting_.Checked, part.radio_segmentation_ijk_.Checked, part.radio_resamling_from_grid_.Checked });
+            Assert.True(part.drop_drop_faultmodel_.getSubject() == (NamedSubject*)Project.grid_);
+            Assert.True(part.chk_use_min_thickness_.Checked);
+            Assert.Equal(2.5, part.ed_min_thickness_.getDouble());
+            Assert.Equal(1, part.cb_height_along_.getSelected());
+        }
+    }
 }
