@@ -1,10 +1,10 @@
 // Stand-in for the project the host has open in the engine: a small project that the host
 // (example/, and the tests) makes before it opens anything, built through the engine stand-in's
 // own structs and natives so that pages and the host's lists find it where they look: a pillar
-// grid with three zones and their four horizons, two faults, a discrete facies property with three
-// codes and a continuous porosity property; two surfaces; two wells with tops and a porosity log,
-// and the log's template; a gridding process; the workflow commands; and the model every process
-// of the project works on.
+// grid with three zones and their four horizons, its upscaled grid of two zones, two faults, a
+// discrete facies property with three codes and a continuous porosity property; two surfaces; two
+// wells with tops and a porosity log, and the log's template; a gridding process; the workflow
+// commands; and the model every process of the project works on.
 using System;
 
 /// <summary>A well and its subjects (tops, logs), laid out as a ParentSubject.</summary>
@@ -54,6 +54,15 @@ public static unsafe class Project
 		ZoneFolder* zf = grid_->getZoneFolder();
 		zf->count_ = zones.Length;
 		for (int i = 0; i < zones.Length; i++) { var z = named<ZoneSubject>(zones[i]); z->top_ = i; z->base_ = i + 1; Engine.setPart(zf, z, "zone" + i); }
+
+		// The grid's upscaled grid: the same area in two layers (zones Upper and Lower).
+		PillarGridSubject* coarse = named<PillarGridSubject>("Coarse grid");
+		coarse->grid_.grid = grid_->grid_.grid;
+		coarse->grid_.grid.nk = 3;
+		coarse->getZoneFolder()->count_ = 2;
+		for (int i = 0; i < 2; i++) Engine.setPart(coarse->getZoneFolder(), named<ZoneSubject>(zones[2 * i]), "zone" + i);
+		grid_->upscaled_grid_ = (int)coarse;
+		project->add((NamedSubject*)coarse);
 
 		FaultFolder* ff = grid_->getFaultFolder();
 		foreach (string name in new[] { "Fault A", "Fault B" }) ff->kids_.push_back((int)named<NamedSubject>(name));
