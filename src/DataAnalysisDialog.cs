@@ -25,6 +25,7 @@ namespace USP_NS
         private unsafe shared.StyleHolder* style_copy_;
         private unsafe Index3Vector* upscaled_cells_;
         private unsafe DADialog_FilterNotifyer* filter_notifyer_;
+        private bool lists_hooked_;
         private bool isContinuous()
         {
             return !isDiscrete();
@@ -167,6 +168,8 @@ namespace USP_NS
             {
                 das->current_zone_ = cb_zone_list_.getSelected();
             }
+            // The property shown keeps the edited copy.
+            Module1.setDataAnalysisStyle(getPropertySubject(), das);
             return true;
         }
         protected unsafe void resetFacies()
@@ -438,6 +441,7 @@ namespace USP_NS
             cb_zone_list_.SelectedIndexChanged += new EventHandler(onZoneList);
             cb_facies_code_.SelectedIndexChanged += new EventHandler(onCodeList);
             cb_facies_list_.SelectedIndexChanged += new EventHandler(onFaciesList);
+            lists_hooked_ = true;
             tabs_.selected_index_changed_ += new EventHandler(onTabs);
             tabs_.part_post_init_ += new PartPostInitEventHandler(onPartPostInit);
         }
@@ -587,15 +591,24 @@ namespace USP_NS
             cb_facies_list_.getList().useContinuous(false);
             cb_facies_list_.getList().useDiscrete(true);
             cb_facies_list_.rebuild();
+            prev_property_ = (NamedSubject*)cb_property_list_.getList().getSubject();
+            resetPropertyStyle();
+            resetFaciesProperty();
+            resetZones();
+            touchFilter();
+        }
+
+        /// <summary>
+        /// The copy takes the selected property's data analysis; the data source and filter show it.
+        /// </summary>
+        private unsafe void resetPropertyStyle()
+        {
+            Module1.getDataAnalysisStyle(getPropertySubject(), getDataAnalysisStyle());
             DataAnalysisStyle* style = getDataAnalysisStyle();
             chk_use_upscaled_.setBool(style->use_upscaled_);
             chk_use_logs_.setBool(style->use_logs_);
             chk_use_property_.setBool(style->use_property_ || !(style->use_upscaled_ || style->use_logs_));
             chk_use_filter_.Checked = style->use_filter_;
-            prev_property_ = (NamedSubject*)cb_property_list_.getList().getSubject();
-            resetFaciesProperty();
-            resetZones();
-            touchFilter();
         }
 
         private unsafe void resetFaciesProperty()
@@ -614,9 +627,23 @@ namespace USP_NS
             return true;
         }
 
+        /// <summary>
+        /// The facies property the zone keeps is chosen again (the list's handler stays out, as
+        /// the parts still show the settings left), then whether its codes are used.
+        /// </summary>
         private unsafe void resetUseFacies()
         {
             DanZoneStyle* dzs = getActiveZoneStyle();
+            cb_facies_list_.SelectedIndexChanged -= onFaciesList;
+            for (int i = 0; dzs != null && i < cb_facies_list_.getSize(); i++)
+            {
+                PropertySubject* facies = (PropertySubject*)((NamedSubject*)((UiListEntry)cb_facies_list_.Items[i]).Subject)->getIdentifyable();
+                if (facies != null && facies->subjectId() == (uint)dzs->facies_proportion_.current_facies_)
+                    cb_facies_list_.setSelected(i);
+            }
+            if (lists_hooked_)
+                cb_facies_list_.SelectedIndexChanged += onFaciesList;
+            prev_facies_ = (NamedSubject*)cb_facies_list_.getList().getSubject();
             prev_use_facies_ = dzs != null && dzs->facies_proportion_.use_facies_ && canUseFacies();
             chk_use_codes_.setBool(prev_use_facies_);
         }
@@ -626,8 +653,26 @@ namespace USP_NS
             prev_facies_ = (NamedSubject*)cb_facies_list_.getList().getSubject();
         }
 
-        private void resetCodeList()
+        /// <summary>
+        /// The codes are those of the discrete property analysed, else of the facies property
+        /// chosen; the first is shown.
+        /// </summary>
+        private unsafe void resetCodeList()
         {
+            NamedSubject* coded = isDiscrete() ? (NamedSubject*)getPropertySubject()
+                : prev_facies_ != null ? (NamedSubject*)prev_facies_->getIdentifyable() : null;
+            ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate(coded));
+            // The parts still show the codes left, so the list's own handler stays out.
+            cb_facies_code_.SelectedIndexChanged -= onCodeList;
+            cb_facies_code_.getList().reset();
+            for (int i = 0; i < Module1.getColorTableSize(codes); i++)
+            {
+                int code = Module1.getColorTableCode(codes, i);
+                cb_facies_code_.getList().addEnum(new string(Module1.getColorTableName(codes, code)), null, (uint)code);
+            }
+            cb_facies_code_.setSelected(cb_facies_code_.getSize() > 0 ? 0 : -1);
+            if (lists_hooked_)
+                cb_facies_code_.SelectedIndexChanged += onCodeList;
             prev_code_ = cb_facies_code_.getSelected();
         }
 
@@ -789,6 +834,7 @@ namespace USP_NS
         {
             applyPrevZone();
             prev_property_ = (NamedSubject*)cb_property_list_.getList().getSubject();
+            resetPropertyStyle();
             resetFaciesProperty();
             resetZones();
             updateTabsEnabled();
