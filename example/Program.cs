@@ -127,6 +127,14 @@ static unsafe class Program
         return s;
     }
 
+    /// <summary>Which of the facies property's codes are in use: all of them.</summary>
+    static BoolVector* CodesInUse()
+    {
+        BoolVector* use = Engine.alloc<BoolVector>();
+        use->resize(Project.codes_->codes_.size(), true);
+        return use;
+    }
+
     static readonly Dictionary<(Type, string), IntPtr> Subjects = new Dictionary<(Type, string), IntPtr>();
 
     /// <summary>
@@ -139,6 +147,7 @@ static unsafe class Program
         ConstructorInfo c = t.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(x => x.GetParameters().Length).First();
         object[] values = c.GetParameters().Select(p =>
             p.ParameterType == typeof(PropertySubject*) ? (object)(IntPtr)Project.facies_
+            : p.ParameterType == typeof(BoolVector*) ? (IntPtr)CodesInUse()
             : p.ParameterType.IsPointer ? (object)(IntPtr)Subject(p.ParameterType.GetElementType(), p.Name)
             : p.ParameterType == typeof(bool) ? true
             : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();

@@ -34,6 +34,7 @@ public static unsafe class Project
 	public static PillarGridSubject* grid_;
 	public static PropertySubject* facies_, porosity_;
 	public static GriddingProcess* gridding_;
+	public static ColorTableStyle* codes_;
 
 	/// <summary>Makes the project, once; the root's project subject holds its subjects.</summary>
 	public static void make()
@@ -75,7 +76,7 @@ public static unsafe class Project
 		TemplateSubject* ft = template_(project, "Facies", true), pt = template_(project, "Porosity", false);
 		Module1.setTemplate((NamedSubject*)facies_, (NamedSubject*)ft);
 		Module1.setTemplate((NamedSubject*)porosity_, (NamedSubject*)pt);
-		ColorTableStyle* codes = Module1.getStyle(ft);
+		ColorTableStyle* codes = codes_ = Module1.getStyle(ft);
 		string[] facies = { "Sand", "Shale", "Silt" };
 		uint[] colours = { 0x00FFFF, 0x808080, 0x0080C0 };
 		for (int c = 1; c <= facies.Length; c++) { codes->codes_.push_back(c); codes->colors_.push_back(colours[c - 1]); Module1.setColorTableName(codes, c, facies[c - 1]); }
