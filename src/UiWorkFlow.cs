@@ -174,6 +174,24 @@ namespace USP_NS
 		}
 
 
+		/// <summary>
+		/// A utility command's row opens its variables list dialog; the dialog is kept for the row
+		/// until the row is removed.
+		/// </summary>
+		protected override unsafe void onRowDoubleClick(int row)
+		{
+			UtilityCmd *utility = Module1.toUtilityCmd(getCmdAt(row));
+			CmdData cmd_data = getCmdDataAt(row);
+			if(utility != null && cmd_data != null)
+			{
+				if(!list_dialogs_.ContainsKey(cmd_data))
+					list_dialogs_[cmd_data] = new InitVariablesListDialog(utility);
+				list_dialogs_[cmd_data].Show();
+			}
+			base.onRowDoubleClick(row);
+		}
+
+
 		protected override void onCellItemDropped(int row,int cell_index)
 		{
 			updateCmd(row);

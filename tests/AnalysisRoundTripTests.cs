@@ -76,21 +76,24 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     }
 
     [Fact]
-    public void VariablesListKeepsItsSubjectsOnTheCommand()
+    public void VariablesListOpensFromItsWorkflowRowAndKeepsItsSubjectsOnTheCommand()
     {
-        UtilityCmd* cmd = (UtilityCmd*)Module1.@new((uint)sizeof(UtilityCmd)); // none of the host's commands
+        UtilityCmd* cmd = Engine.alloc<UtilityCmd>(); // none of the host's commands
         UniqueTag* header = Engine.alloc<UniqueTag>(), subject = Engine.alloc<UniqueTag>();
         header->id_ = 11; subject->id_ = 12;
-        using (var dialog = new InitVariablesListDialog(cmd))
+        using (var workflow = new WorkFlowDialog())
         {
-            dialog.Show();
+            workflow.Show();
+            workflow.work_flow_.insertCmdAt(0, &cmd->base_);
+            workflow.work_flow_.openDialogAt(0);
+            InitVariablesListDialog dialog = Application.OpenForms.OfType<InitVariablesListDialog>().Single();
             Field<Button>(dialog, "btn_col_append_").PerformClick();
             Field<Button>(dialog, "btn_row_append_").PerformClick();
             var table = Field<UiInitVariablesListTable>(dialog, "tbl_table_");
             table.setUniqueTag(0, 2, header);
             table.setUniqueTag(1, 2, subject);
             Field<Button>(dialog, "btn_ok_").PerformClick();
-            dialog.setDelete();
+            workflow.work_flow_.closeAll();
         }
         using var again = new InitVariablesListDialog(cmd);
         again.Show();

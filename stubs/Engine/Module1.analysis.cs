@@ -28,12 +28,12 @@ internal partial class Module1
 internal partial class Module1
 {
 	static unsafe CmdArray* processes_;
-	/// <summary>The project's processes as workflow commands: the commands the engine holds that run a process on a pillar grid.</summary>
+	/// <summary>The project's processes as workflow commands: the host's commands that run a process on a pillar grid.</summary>
 	internal static unsafe CmdArray* getProcessCmds()
 	{
 		if (processes_ == null) processes_ = vnew<CmdArray>();
 		vclear(processes_);
-		foreach (IntPtr c in Engine.objectsOf(typeof(PillarGridCmd))) CmdArray_add(processes_, (BaseCmd*)c);
+		foreach (IntPtr c in Project.commands_) if (Engine.typeOf((void*)c, out _) == typeof(PillarGridCmd)) CmdArray_add(processes_, (BaseCmd*)c);
 		return processes_;
 	}
 	/// <summary>A new uncertainty study style with default settings.</summary>

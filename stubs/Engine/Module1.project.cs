@@ -35,6 +35,8 @@ public static unsafe class Project
 	public static PropertySubject* facies_, porosity_;
 	public static GriddingProcess* gridding_;
 	public static ColorTableStyle* codes_;
+	/// <summary>The workflow commands the host has, which its function trees list.</summary>
+	public static readonly System.Collections.Generic.List<IntPtr> commands_ = new System.Collections.Generic.List<IntPtr>();
 
 	/// <summary>Makes the project, once; the root's project subject holds its subjects.</summary>
 	public static void make()
@@ -113,15 +115,21 @@ public static unsafe class Project
 		project->add((NamedSubject*)gridding_);
 
 		// The workflow commands the host has: utilities, processes on a pillar grid, operations.
-		foreach (string name in new[] { "Copy", "Rename", "Delete" }) Module1.setCmdName(&Engine.alloc<UtilityCmd>()->base_, name);
+		foreach (string name in new[] { "Copy", "Rename", "Delete" }) command(&Engine.alloc<UtilityCmd>()->base_, name);
 		foreach (string name in new[] { "Make grid", "Make zones", "Scale up properties", "Facies modeling", "Petrophysical modeling" })
 		{
 			PillarGridCmd* c = Engine.alloc<PillarGridCmd>();
 			c->base_.no_args_ = 1;
 			c->base_.args_ = (int)Engine.alloc<BaseCmd.Arg>();
-			Module1.setCmdName(&c->base_, name);
+			command(&c->base_, name);
 		}
-		foreach (string name in new[] { "Refresh", "Smooth" }) Module1.setCmdName(Engine.alloc<BaseCmd>(), name);
+		foreach (string name in new[] { "Refresh", "Smooth" }) command(Engine.alloc<BaseCmd>(), name);
+	}
+
+	static void command(BaseCmd* c, string name)
+	{
+		Module1.setCmdName(c, name);
+		commands_.Add((IntPtr)c);
 	}
 
 	/// <summary>Lets the process work on the project's model (and so on its grid).</summary>

@@ -32,8 +32,18 @@ internal partial class Module1
 	internal static unsafe BaseCmd* copyCmd(BaseCmd* c)
 	{
 		if (c == null) return null;
-		BaseCmd* copy = vnew<BaseCmd>();
-		*copy = *c;
+		UtilityCmd* utility = toUtilityCmd(c);
+		bool grid_cmd = Engine.typeOf(c, out _) == typeof(PillarGridCmd);
+		BaseCmd* copy = utility != null ? &Engine.alloc<UtilityCmd>()->base_ : grid_cmd ? &Engine.alloc<PillarGridCmd>()->base_ : Engine.alloc<BaseCmd>();
+		if (grid_cmd) *(PillarGridCmd*)copy = *(PillarGridCmd*)c; else *copy = *c;
+		if (utility != null)
+		{
+			// A utility command's subject and header lists are copied, not shared.
+			UtilityCmd* to = (UtilityCmd*)copy;
+			to->subjects_ = default; to->headers_ = default;
+			for (uint i = 0; i < utility->subjects_.size(); i++) to->subjects_.push_back(utility->subjects_.at(i));
+			for (uint i = 0; i < utility->headers_.size(); i++) to->headers_.push_back(utility->headers_.at(i));
+		}
 		if (c->args_ != 0 && c->no_args_ > 0)
 		{
 			BaseCmd.Arg* args = (BaseCmd.Arg*)Engine.alloc((uint)(c->no_args_ * sizeof(BaseCmd.Arg)));
@@ -45,6 +55,9 @@ internal partial class Module1
 				if (k.Item1 == (long)c) vals_[((long)copy, k.Item2)] = vals_[k];
 		return copy;
 	}
+
+	/// <summary>dynamic_cast of a workflow command to a utility command (one with a variables list); null for another kind.</summary>
+	internal static unsafe UtilityCmd* toUtilityCmd(BaseCmd* c) => Engine.typeOf(c, out _) == typeof(UtilityCmd) ? (UtilityCmd*)c : null;
 
 	/// <summary>Runs the command (with test_only it is only checked) and marks it so; false when it is marked as failing.</summary>
 	internal static unsafe bool runCmd(BaseCmd* c, bool test_only)

@@ -44,7 +44,7 @@ namespace UiSubjectBaseControls_NS
         public UiCmdTree() { }
         public UiCmdTree(Control owner) { }
         /// <summary>
-        /// Lists the host's workflow commands of the tree's kind (the engine's utility, pillar grid
+        /// Lists the host's workflow commands of the tree's kind (the utility, pillar grid
         /// process and other commands for the utility, process and operations trees, as the designer
         /// names them); each item holds its command.
         /// </summary>
@@ -52,7 +52,7 @@ namespace UiSubjectBaseControls_NS
         {
             clear();
             System.Type kind = Name.Contains("utility") ? typeof(UtilityCmd) : Name.Contains("process") ? typeof(PillarGridCmd) : typeof(BaseCmd);
-            foreach (System.IntPtr c in Engine.objectsOf(kind))
+            foreach (System.IntPtr c in Project.commands_.FindAll(c => Engine.typeOf((void*)c, out _) == kind))
                 insertClrTreeItem(null, c).Text = new string(Module1.getCmdName((BaseCmd*)c));
         }
     }
