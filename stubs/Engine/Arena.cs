@@ -93,6 +93,10 @@ public static unsafe class Engine
 			if (!free_.TryGetValue(n, out var list)) free_[n] = list = new Stack<IntPtr>();
 			list.Push((IntPtr)p);
 		}
+		// A block handed out again must not find the parts of the object that had it before.
+		lock (parts_)
+			foreach (var k in new List<(IntPtr, Type, string)>(parts_.Keys))
+				if (k.Item1 == (IntPtr)p) parts_.Remove(k);
 	}
 
 	/// <summary>The live objects that were created as type t, oldest first.</summary>
@@ -185,6 +189,14 @@ public static unsafe class Engine
 			}
 			return (void*)p;
 		}
+	}
+
+	/// <summary>The parts of type t that owner holds, with their keys.</summary>
+	public static List<(string key, IntPtr part)> partsOf(void* owner, Type t)
+	{
+		var list = new List<(string, IntPtr)>();
+		lock (parts_) foreach (var e in parts_) if (e.Key.Item1 == (IntPtr)owner && e.Key.Item2 == t) list.Add((e.Key.Item3, e.Value));
+		return list;
 	}
 
 	/// <summary>A zero-terminated copy of s (ANSI) in the arena.</summary>
