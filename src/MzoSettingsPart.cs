@@ -60,6 +60,15 @@ namespace USP_NS
 		
 
 		/// <summary>
+		/// The start-from list is filled, as on the sub-zone page.
+		/// </summary>
+		public override void	onInitialize()
+		{
+			base.onInitialize();
+			UiSubjectBaseDialogs_NS.UiHintsKit.initBuildFrom(cb_start_from_, hint_min_thickness_);
+		}
+
+		/// <summary>
 		/// Shows the settings the zones style of the process keeps.
 		/// </summary>
 		public override unsafe void	reset()

@@ -57,6 +57,15 @@ return !Module1.emn(sty);
 }
 
 //--------------------------------------------------------------------------------------------
+// onInitialize: the interpolation method list is filled, as the style's method is a global interpolation type
+public override void onInitialize ()
+{
+base.onInitialize();
+UiSubjectBaseDialogs_NS.UiHintsKit.initGlobalInterp(cb_interp_method_, hint_interp_method_);
+UiSubjectBaseDialogs_NS.UiHintsKit.initInterpExp(cb_interp_exp_, hint_interp_exp_);
+}
+
+//--------------------------------------------------------------------------------------------
 // reset: the controls show the process's well adjustment style, as on WellAdjustStylePage
 public override unsafe void reset ()
 {
