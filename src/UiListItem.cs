@@ -86,8 +86,21 @@ namespace USP_NS
     /// </summary>
     public int shrink()
     {
-      Width = TextRenderer.MeasureText(string_ ?? "", Font).Width + (bitmap_id_ != null ? 24 : 4);
+      using (Font font = new Font(Font, is_bold_ ? FontStyle.Bold : FontStyle.Regular))
+        Width = TextRenderer.MeasureText(string_ ?? "", font).Width + (bitmap_id_ != null ? 24 : 4);
       return Width;
+    }
+
+    /// <summary>
+    /// The entry's text, after room for its bitmap: bold when asked, highlighted when selected.
+    /// </summary>
+    protected override void OnPaint(PaintEventArgs e)
+    {
+      base.OnPaint(e);
+      if (is_selected_) e.Graphics.Clear(SystemColors.Highlight);
+      Color text = is_selected_ ? SystemColors.HighlightText : ForeColor;
+      using (Font font = new Font(Font, is_bold_ ? FontStyle.Bold : FontStyle.Regular))
+        TextRenderer.DrawText(e.Graphics, string_, font, new Rectangle(bitmap_id_ != null ? 22 : 2, 0, Width, Height), text, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
     }
 
     public bool hasFocus()

@@ -101,6 +101,8 @@ namespace USP_NS
 
     protected override void onSelectedRowsChanged()
     {
+      // The dialog enables its insert and delete buttons on this list's selection event.
+      base.onSelectedRowsChanged();
     }
 
     protected override bool onCellKeyDown(int row, int col, Keys k, bool b1, bool b2)
