@@ -845,7 +845,7 @@ namespace USP_NS
         }
 
 
-        protected unsafe void onChildChanged(object sender, EventArgs e)
+        protected internal unsafe void onChildChanged(object sender, EventArgs e)
         {
             using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
             {

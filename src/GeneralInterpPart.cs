@@ -102,6 +102,8 @@ namespace USP_NS
 		/// </summary>
 		protected static unsafe void selectSubject(UiBaseControls_NS.UiBitmapComboBox cb, void* subject)
 		{
+			// A property list first lists the project's properties of the kinds it takes.
+			(cb as UiSubjectModels_NS.UiPropertyComboBox)?.rebuild();
 			int index = cb.Items.Count - 1;
 			while (index >= 0 && !((cb.Items[index] as UiListEntry) != null && ((UiListEntry)cb.Items[index]).Subject == subject))
 				--index;
@@ -191,12 +193,17 @@ namespace USP_NS
 		}
 
 		/// <summary>
-		/// Lets the part this one sits in bring its own controls up to date.
+		/// Lets the part this one sits in bring its own controls up to date. A box the user ticks on
+		/// a body's tab (a channel's levee or crevasse, ...) the object bodies part first takes into
+		/// the body shown (onChildChanged), which brings up the tabs the body now uses; lists and
+		/// edits also change while a body is shown, so they only update.
 		/// </summary>
 		protected void onParentUpdateDependencies(object sender, EventArgs e)
 		{
 			UiPart parent = getTypedParent(typeof(UiPart)) as UiPart;
-			if (parent != null)
+			if (parent is FaciesObjectBodiesPart && sender is CheckBox)
+				((FaciesObjectBodiesPart)parent).onChildChanged(sender, e);
+			else if (parent != null)
 				parent.updateDependencies();
 		}
 

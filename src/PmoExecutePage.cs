@@ -119,6 +119,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
       *(int *)copy_of_style_ = handle;
     }
     zones_.setStyle(getStyle());
+    interp_seed_kit_.reset(Module1.getSeed(getStyle()), false);
     }
 
     protected void
@@ -562,13 +563,18 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     }
     }
 
-    public override bool
+    public override unsafe bool
       apply()
     {
     if(common_ != null && common_.isInitialized() && !common_.apply())
       return false;
     if(zones_.isInitialized() && !zones_.apply())
       return false;
+    // The page's seed is kept on the style it edits; an unticked box leaves it to be drawn at random.
+    DsSeed* seed = Module1.getSeed(getStyle());
+    seed->use_random_ = (byte)(chk_seed_use_.Checked ? 0 : 1);
+    if(chk_seed_use_.Checked && ed_seed_.canVerify())
+      seed->seed_ = ed_seed_.getInt();
     return base.apply();
     }
 

@@ -481,6 +481,8 @@ namespace UiBaseDialogs_NS
         void initPart(UiTabPage tab)
         {
             if (tab == null || tab.part_.isInitialized()) return;
+            // The part on the selected tab is shown when it initialises, as its tab shows it.
+            if (tab == SelectedTab) tab.Show();
             raisePartPostInit(tab.part_);
             if (!tab.part_.isInitialized()) { tab.part_.initializePart(); tab.part_.updateDependencies(); }
         }

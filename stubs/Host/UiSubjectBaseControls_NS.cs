@@ -18,8 +18,21 @@ namespace UiSubjectBaseControls_NS
                 foreach (System.IntPtr t in EngineSubjects.of(typeof(TemplateSubject))) getList().addSubject(EngineSubjects.name((void*)t), null, (void*)t, (void*)t);
         }
     }
-    public class UiDiscreteTemplateComboBox : UiBitmapComboBox
+    public unsafe class UiDiscreteTemplateComboBox : UiBitmapComboBox
     {
+        /// <summary>Lists the facies codes (with their names) of the discrete templates the engine holds.</summary>
+        public UiDiscreteTemplateComboBox()
+        {
+            foreach (System.IntPtr t in EngineSubjects.of(typeof(TemplateSubject)))
+            {
+                ColorTableStyle* codes = ((TemplateSubject*)t)->discrete_ != 0 ? Module1.getStyle((TemplateSubject*)t) : null;
+                for (int i = 0; i < Module1.getColorTableSize(codes); i++)
+                {
+                    int code = Module1.getColorTableCode(codes, i);
+                    getList().addEnum(new string(Module1.getColorTableName(codes, code)), null, (uint)code);
+                }
+            }
+        }
         public void removeAt(int index) { if (index >= 0 && index < Items.Count) Items.RemoveAt(index); }
     }
     public unsafe class UiLogTemplateComboBox : UiBitmapComboBox
