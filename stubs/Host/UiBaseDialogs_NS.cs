@@ -18,6 +18,8 @@ namespace UiBaseDialogs_NS
     public unsafe class UiPart : UiUserControl
     {
         bool created_, initialized_, can_be_active_ = true, is_active_valid_;
+        /// <summary>A part larger than the room it is given scrolls, so each control can be reached.</summary>
+        public UiPart() { AutoScroll = true; }
 
         public virtual void createControls() { created_ = true; }
         public virtual Type getDesignPageType() => GetType();
@@ -50,6 +52,7 @@ namespace UiBaseDialogs_NS
             created_ = initialized_ = true;
             onInitialize();
             hookEvents(true);
+            PerformLayout(); // the designer resumes layout without one; the scroll range takes in the controls
         }
 
         /// <summary>Called by handlers when the user changed something: enables Apply and tells the tabs.</summary>
@@ -153,7 +156,7 @@ namespace UiBaseDialogs_NS
     {
         internal readonly EventGate gate_;
         bool initialized_;
-        public UiSimpleDialog() { gate_ = new EventGate(handleInternalEvents); }
+        public UiSimpleDialog() { gate_ = new EventGate(handleInternalEvents); AutoScroll = true; }
 
         public bool IsInDesigner => LicenseManager.UsageMode == LicenseUsageMode.Designtime || (Site != null && Site.DesignMode);
         public virtual void onInitialize() { }
@@ -322,6 +325,8 @@ namespace UiBaseDialogs_NS
         /// <summary>Per page: createControls, onInitialize, handleInternalEvents(true), reset (loads the process's settings); on load then updateDependencies, updateDialog.</summary>
         public override void onInitialize()
         {
+            // Without pages the empty content panel gives way to the dialog's own controls.
+            m_contentPanel.Visible = pages_.Count > 0 || m_contentPanel.Controls.Count > 1;
             foreach (UiPage p in pages_) { p.initializePart(); p.reset(); p.updateTitle(); }
             activatePage();
             watchEdits(m_contentPanel);

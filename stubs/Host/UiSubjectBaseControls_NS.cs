@@ -38,6 +38,13 @@ namespace UiSubjectBaseControls_NS
     public unsafe class UiLogTemplateComboBox : UiBitmapComboBox
     {
         public LogTemplateSubject* getLogTemplate() => (LogTemplateSubject*)getList().getSubject();
+        /// <summary>Lists the log templates the engine holds.</summary>
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Items.Count == 0)
+                foreach (System.IntPtr t in EngineSubjects.of(typeof(LogTemplateSubject))) getList().addSubject(EngineSubjects.name((void*)t), null, (void*)t, (void*)t);
+        }
     }
     public class UiDiscreteTemplateList : UiBitmapList
     {
@@ -50,7 +57,7 @@ namespace UiSubjectBaseControls_NS
         public UiCmdTree() { }
         public UiCmdTree(Control owner) { }
         /// <summary>
-        /// Lists the host's workflow commands of the tree's kind (the engine's utility, pillar grid
+        /// Lists the host's workflow commands of the tree's kind (the utility, pillar grid
         /// process and other commands for the utility, process and operations trees, as the designer
         /// names them); each item holds its command.
         /// </summary>
@@ -58,7 +65,7 @@ namespace UiSubjectBaseControls_NS
         {
             clear();
             System.Type kind = Name.Contains("utility") ? typeof(UtilityCmd) : Name.Contains("process") ? typeof(PillarGridCmd) : typeof(BaseCmd);
-            foreach (System.IntPtr c in Engine.objectsOf(kind))
+            foreach (System.IntPtr c in Project.commands_.FindAll(c => Engine.typeOf((void*)c, out _) == kind))
                 insertClrTreeItem(null, c).Text = new string(Module1.getCmdName((BaseCmd*)c));
         }
     }
