@@ -91,6 +91,7 @@ namespace USP_NS
 		public override unsafe void onInitialize()
 		{
 			base.onInitialize();
+			cb_facies_code_.getList().reset();
 			ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)prop_subject_));
 			for (int i = 0; i < Module1.getColorTableSize(codes); i++)
 			{

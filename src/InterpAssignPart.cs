@@ -248,7 +248,7 @@ namespace USP_NS
                         Module1.setStyleChoice (i3s_style, "assign_source", i);
                 if (ed_constant_number_.canVerify ())
                     Module1.setStyleValue (i3s_style, "assign_constant", ed_constant_number_.getDouble ());
-                if (cb_facies_code_.getSelected () >= 0)
+                if (cb_facies_code_.getSelected () != int.MaxValue)
                     Module1.setStyleChoice (i3s_style, "assign_code", (int) cb_facies_code_.getList ().getEnum ());
                 Module1.setStyleSubject (i3s_style, "assign_property", cb_property_list_.getList ().getSubject ());
                 Module1.setStyleSubject (i3s_style, "assign_surface", drop_drop_surface_.getSubject ());

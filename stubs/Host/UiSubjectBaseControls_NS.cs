@@ -20,9 +20,11 @@ namespace UiSubjectBaseControls_NS
     }
     public unsafe class UiDiscreteTemplateComboBox : UiBitmapComboBox
     {
-        /// <summary>Lists the facies codes (with their names) of the discrete templates the engine holds.</summary>
-        public UiDiscreteTemplateComboBox()
+        /// <summary>Lists the facies codes (with their names) of the discrete templates the engine holds, unless the page listed its own.</summary>
+        protected override void OnHandleCreated(System.EventArgs e)
         {
+            base.OnHandleCreated(e);
+            if (Items.Count > 0) return;
             foreach (System.IntPtr t in EngineSubjects.of(typeof(TemplateSubject)))
             {
                 ColorTableStyle* codes = ((TemplateSubject*)t)->discrete_ != 0 ? Module1.getStyle((TemplateSubject*)t) : null;
