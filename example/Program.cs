@@ -123,6 +123,9 @@ static unsafe class Program
             return (void*)kept;
         void* s = Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(t).Invoke(null, new object[] { name }));
         Project.open(s);
+        // A pattern learnt from the project's facies property: its training image held that property's codes.
+        if (t == typeof(MPFaciesPatternSubject))
+            for (uint i = 0; i < Project.codes_->codes_.size(); i++) ((MPFaciesPatternSubject*)s)->getFaciesFrom()->push_back(*Project.codes_->codes_.at(i));
         Subjects[(t, name)] = (IntPtr)s;
         return s;
     }

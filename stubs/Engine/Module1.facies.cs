@@ -8,8 +8,13 @@ internal partial class Module1
 {
 	internal static unsafe PillarGrid2* getPillarGrid(BaseGridSubject* g, bool load) => getGrid(g, load);
 
-	/// <summary>The process that made the subject (its controller), made on first use.</summary>
-	internal static unsafe ProcessUnitHead* getController(NamedSubject* s) => s == null ? null : Engine.part<ProcessUnitHead>(s);
+	/// <summary>The process that made the subject (its controller), made on first use; a template's holds the template's colour table.</summary>
+	internal static unsafe ProcessUnitHead* getController(NamedSubject* s)
+	{
+		ProcessUnitHead* head = s == null ? null : Engine.part<ProcessUnitHead>(s);
+		if (head != null && Engine.typeOf(s, out _) == typeof(TemplateSubject)) Engine.setPart(head, getStyle((TemplateSubject*)s));
+		return head;
+	}
 	/// <summary>The colour table (facies codes and colours) of a controller or a template.</summary>
 	internal static unsafe ColorTableStyle* getStyle(ProcessUnitHead* head) => head == null ? null : Engine.part<ColorTableStyle>(head);
 	internal static unsafe ColorTableStyle* getStyle(TemplateSubject* t) => t == null ? null : Engine.part<ColorTableStyle>(t);
