@@ -18,6 +18,22 @@ namespace USP_NS
         {
         }
 
+        /// <summary>
+        /// Fills the interpolation combos through the host's hints kit, as the interpolation parts
+        /// do, with events held off so filling them triggers no dependency updates.
+        /// </summary>
+        public override void onInitialize ()
+        {
+          using (new UiBaseControls_NS.UiUserControl.DisableEventScope (this))
+            {
+              base.onInitialize ();
+              UiSubjectBaseDialogs_NS.UiHintsKit.initLocalRadius (cb_local_radius_, hint_local_radius_hint_);
+              UiSubjectBaseDialogs_NS.UiHintsKit.initLocalInterp (cb_local_interp_, hint_local_interp_hint_);
+              UiSubjectBaseDialogs_NS.UiHintsKit.initInterpExp (cb_interp_exp_, hint_interp_exp_hint_);
+              UiSubjectBaseDialogs_NS.UiHintsKit.initGlobalInterp (cb_global_interp_, hint_global_interp_hint_);
+            }
+        }
+
         #endregion Lifetime
         /// <summary>
         /// The minimum-curvature settings are edited in a dialog of the host; on this page the

@@ -201,6 +201,7 @@ public unsafe class GriddingRoundTripTests
             MhoSettingsPage page = Page<MhoSettingsPage>(d);
             Assert.False(page.chk_use_pre_smoothing_.Enabled);
             Click(page.radio_interp_min_curv_);
+            page.cb_global_interp_.setValue((int)geoEnums.GlobalInterpType.MIN_CURV);
             Assert.True(page.chk_use_pre_smoothing_.Enabled);
             Click(page.chk_use_pre_smoothing_);
             Assert.True(d.apply());

@@ -1,0 +1,32 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using UiBaseDialogs_NS;
+using USP_NS;
+using Xunit;
+
+/// <summary>What a person does on the label pages that the by-use sweep mended: a choice made, OK, seen again.</summary>
+public unsafe class ByUseLabelsTests
+{
+    static ByUseLabelsTests() { UiSubjectProcessesDomain.integrate(); }
+
+    static UiProcessSettingsDialog Open(string label, ProcessSubject* p) { var d = new UiProcessSettingsDialog(label, p); d.Show(); return d; }
+    static T Page<T>(UiSettingsDialog d) => Enumerable.Range(0, d.getNoPages()).Select(d.getPageAt).OfType<T>().Single();
+    static void Click(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+
+    [Fact]
+    public void HorizonGlobalInterpolationIsPickedFromItsListAndKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mho-global");
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            MhoSettingsPage page = Page<MhoSettingsPage>(d);
+            Click(page.radio_interp_min_curv_);
+            page.cb_global_interp_.setValue((int)geoEnums.GlobalInterpType.MIN_CURV);
+            Assert.True(d.apply());
+            using (var again = Open("MHO_OPERATIONS_LABEL", p))
+                Assert.Equal((int)geoEnums.GlobalInterpType.MIN_CURV, Page<MhoSettingsPage>(again).cb_global_interp_.getInt());
+        }
+    }
+}
