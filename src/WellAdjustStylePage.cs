@@ -37,6 +37,18 @@ namespace USP_NS {
         unsafe sbyte* process_id_;
 
         /// <summary>
+        /// Fills the interpolation combos through the host's hints kit, with events held off so
+        /// filling them triggers no dependency updates.
+        /// </summary>
+        public override void onInitialize() {
+            using (new UiUserControl.DisableEventScope(this)) {
+                base.onInitialize();
+                UiSubjectBaseDialogs_NS.UiHintsKit.initGlobalInterp(cb_interp_method_, hint_interp_method_);
+                UiSubjectBaseDialogs_NS.UiHintsKit.initInterpExp(cb_interp_exp_, hint_interp_exp_);
+            }
+        }
+
+        /// <summary>
         /// The well adjustment style of the process; with force_create a missing style is made.
         /// </summary>
         unsafe WellAdjustStyle* getWAStyle(bool force_create) {

@@ -29,4 +29,17 @@ public unsafe class ByUseLabelsTests
                 Assert.Equal((int)geoEnums.GlobalInterpType.MIN_CURV, Page<MhoSettingsPage>(again).cb_global_interp_.getInt());
         }
     }
+
+    [Fact]
+    public void WellAdjustmentInterpolationIsPickedFromItsListAndKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mho-adjust");
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            Page<WellAdjustStylePage>(d).cb_interp_method_.setValue((int)geoEnums.GlobalInterpType.CONVERGENT);
+            Assert.True(d.apply());
+            using (var again = Open("MHO_OPERATIONS_LABEL", p))
+                Assert.Equal((int)geoEnums.GlobalInterpType.CONVERGENT, Page<WellAdjustStylePage>(again).cb_interp_method_.getInt());
+        }
+    }
 }
