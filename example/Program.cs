@@ -57,7 +57,7 @@ static unsafe class Program
         }
         var list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         foreach (var j in jobs) list.Items.Add(j.Value == null ? j.Key + "  (not built)" : j.Key);
-        list.DoubleClick += (s, e) => { string key = ((string)list.SelectedItem)?.Split(' ')[0]; if (key != null && jobs[key] != null) Run(jobs[key], key); };
+        list.DoubleClick += (s, e) => { string key = ((string)list.SelectedItem)?.Split(' ')[0]; if (key != null && jobs[key] != null) Run(jobs[key], key, false); };
         // The project's subjects and the grid's properties; the one picked is the host's selection.
         var project = new ListBox { Dock = DockStyle.Right, Width = 260, IntegralHeight = false };
         var kids = new List<IntPtr>();
@@ -74,15 +74,19 @@ static unsafe class Program
         return 0;
     }
 
-    static void Run(Func<Form> job, string name)
+    /// <summary>
+    /// Opens the dialog: modal for a scripted run; from the list it stays beside the host's window,
+    /// as the host's dialogs do, so the selection can change while it is open.
+    /// </summary>
+    static void Run(Func<Form> job, string name, bool modal = true)
     {
         try
         {
             Form f = job();
             if (f == null) return;
             f.Text = f.Text.Length == 0 ? name : f.Text;
-            f.ShowDialog();
-            Console.WriteLine($"{name}: closed with {f.DialogResult}");
+            f.FormClosed += (s, e) => Console.WriteLine($"{name}: closed with {f.DialogResult}");
+            if (modal) f.ShowDialog(); else f.Show();
         }
         catch (Exception e) { Console.Error.WriteLine($"{name}: {e}"); }
     }
