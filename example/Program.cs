@@ -57,7 +57,7 @@ static unsafe class Program
         }
         var list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         foreach (var j in jobs) list.Items.Add(j.Value == null ? j.Key + "  (not built)" : j.Key);
-        list.DoubleClick += (s, e) => { string key = ((string)list.SelectedItem)?.Split(' ')[0]; if (key != null && jobs[key] != null) Run(jobs[key], key); };
+        list.DoubleClick += (s, e) => { string key = ((string)list.SelectedItem)?.Split(' ')[0]; if (key != null && jobs[key] != null) Run(jobs[key], key, false); };
         // The project's subjects and the grid's properties; the one picked is the host's selection.
         var project = new ListBox { Dock = DockStyle.Right, Width = 260, IntegralHeight = false };
         var kids = new List<IntPtr>();
@@ -74,15 +74,19 @@ static unsafe class Program
         return 0;
     }
 
-    static void Run(Func<Form> job, string name)
+    /// <summary>
+    /// Opens the dialog: modal for a scripted run; from the list it stays beside the host's window,
+    /// as the host's dialogs do, so the selection can change while it is open.
+    /// </summary>
+    static void Run(Func<Form> job, string name, bool modal = true)
     {
         try
         {
             Form f = job();
             if (f == null) return;
             f.Text = f.Text.Length == 0 ? name : f.Text;
-            f.ShowDialog();
-            Console.WriteLine($"{name}: closed with {f.DialogResult}");
+            f.FormClosed += (s, e) => Console.WriteLine($"{name}: closed with {f.DialogResult}");
+            if (modal) f.ShowDialog(); else f.Show();
         }
         catch (Exception e) { Console.Error.WriteLine($"{name}: {e}"); }
     }
@@ -123,6 +127,9 @@ static unsafe class Program
             return (void*)kept;
         void* s = Pointer.Unbox(typeof(Engine).GetMethod("subject").MakeGenericMethod(t).Invoke(null, new object[] { name }));
         Project.open(s);
+        // A pattern learnt from the project's facies property: its training image held that property's codes.
+        if (t == typeof(MPFaciesPatternSubject))
+            for (uint i = 0; i < Project.codes_->codes_.size(); i++) ((MPFaciesPatternSubject*)s)->getFaciesFrom()->push_back(*Project.codes_->codes_.at(i));
         Subjects[(t, name)] = (IntPtr)s;
         return s;
     }

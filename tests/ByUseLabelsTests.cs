@@ -1,33 +1,45 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using UiBaseDialogs_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>What a person does on the labels' screens that no round-trip test goes through.</summary>
+/// <summary>What a person does on the label pages that the by-use sweep mended: a choice made, OK, seen again.</summary>
 public unsafe class ByUseLabelsTests
 {
     static ByUseLabelsTests() { UiSubjectProcessesDomain.integrate(); }
 
-    static UiProcessSettingsDialog Open(string label, void* p) { var d = new UiProcessSettingsDialog(label, (ProcessSubject*)p); d.Show(); return d; }
+    static UiProcessSettingsDialog Open(string label, ProcessSubject* p) { var d = new UiProcessSettingsDialog(label, p); d.Show(); return d; }
     static T Page<T>(UiSettingsDialog d) => Enumerable.Range(0, d.getNoPages()).Select(d.getPageAt).OfType<T>().Single();
+    static void Click(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
 
     [Fact]
-    public void SubZoneDivisionTypedInTheTableIsKept()
+    public void HorizonGlobalInterpolationIsPickedFromItsListAndKept()
     {
-        ProcessSubject* p = Engine.subject<ProcessSubject>("msz-typed");
-        Module1.getZones(Module1.getPillarGrid(Module1.getModelProcess(p)))->count_ = 2;
-        using (var d = Open("MSZ_OPERATIONS_LABEL", p))
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mho-global");
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
         {
-            LayeringTable table = Page<MszZonesPage>(d).tbl_table_;
-            table.CurrentCell = table.Rows[1].Cells[(int)table.ITEM_DIVISION];
-            table.BeginEdit(false);
-            table.EditingControl.Text = "zd_FromTop";
-            table.EndEdit();
+            MhoSettingsPage page = Page<MhoSettingsPage>(d);
+            Click(page.radio_interp_min_curv_);
+            page.cb_global_interp_.setValue((int)geoEnums.GlobalInterpType.MIN_CURV);
             Assert.True(d.apply());
+            using (var again = Open("MHO_OPERATIONS_LABEL", p))
+                Assert.Equal((int)geoEnums.GlobalInterpType.MIN_CURV, Page<MhoSettingsPage>(again).cb_global_interp_.getInt());
         }
-        using (var d = Open("MSZ_OPERATIONS_LABEL", p))
-            Assert.Equal(geoEnums.ZoneDivision.zd_FromTop, Page<MszZonesPage>(d).tbl_table_.getZoneDivision(2));
+    }
+
+    [Fact]
+    public void WellAdjustmentInterpolationIsPickedFromItsListAndKept()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mho-adjust");
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            Page<WellAdjustStylePage>(d).cb_interp_method_.setValue((int)geoEnums.GlobalInterpType.CONVERGENT);
+            Assert.True(d.apply());
+            using (var again = Open("MHO_OPERATIONS_LABEL", p))
+                Assert.Equal((int)geoEnums.GlobalInterpType.CONVERGENT, Page<WellAdjustStylePage>(again).cb_interp_method_.getInt());
+        }
     }
 }
