@@ -504,6 +504,7 @@ namespace UiBaseDialogs_NS
         {
             if (!adding_) initPart(SelectedTab as UiTabPage);
             base.OnSelectedIndexChanged(e);
+            if (SelectedTab is UiTabPage page && page.part_ != null) page.part_.AutoScrollPosition = Point.Empty;
             selected_index_changed_?.Invoke(this, e);
         }
     }
@@ -515,6 +516,8 @@ namespace UiBaseDialogs_NS
         internal readonly IsActive is_active_;
         public readonly string bitmap_id_;
         public UiTabPage() { }
+        // A part comes into view at its top, wherever the focus scrolled it while it was set up.
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible && part_ != null) part_.AutoScrollPosition = Point.Empty; }
         public UiTabPage(UiPart part, string bitmap_id, IsActive is_active)
         {
             part_ = part; bitmap_id_ = bitmap_id; is_active_ = is_active;
