@@ -31,8 +31,11 @@ namespace USP_NS
 
     /// <summary>
     /// Shows the settings of the body style (the handle is its Shared part): each edit, box,
-    /// choice, list and drop site of the page keeps its setting on the body under its name.
+    /// choice, list and drop site of the page keeps its setting on the body under the page's and its own name (pages of one
+    /// body share control names, e.g. the section's and the levee's width edits).
     /// </summary>
+    string key(Control c) { return GetType().Name + "." + c.Name; }
+
     public override unsafe void resetStyle(int style)
     {
       base.resetStyle(style);
@@ -45,17 +48,17 @@ namespace USP_NS
         foreach (Control c in FaciesBodyPartControls.of(this))
         {
           if (c is CheckBox)
-            ((CheckBox)c).Checked = Module1.getBodyFlag(body, c.Name);
+            ((CheckBox)c).Checked = Module1.getBodyFlag(body, key(c));
           else if (c is RadioButton)
-            ((RadioButton)c).Checked = Module1.getBodyFlag(body, c.Name);
+            ((RadioButton)c).Checked = Module1.getBodyFlag(body, key(c));
           else if (c is UiPropertyComboBox)
-            selectSubject((UiPropertyComboBox)c, Module1.getBodySubject(body, c.Name));
+            selectSubject((UiPropertyComboBox)c, Module1.getBodySubject(body, key(c)));
           else if (c is UiComboBox)
-            ((UiComboBox)c).setSelected(Module1.getBodyChoice(body, c.Name));
+            ((UiComboBox)c).setSelected(Module1.getBodyChoice(body, key(c)));
           else if (c is UiDropSite)
-            ((UiDropSite)c).setSubject((NamedSubject*)Module1.getBodySubject(body, c.Name));
+            ((UiDropSite)c).setSubject((NamedSubject*)Module1.getBodySubject(body, key(c)));
           else
-            c.Text = Module1.getBodyText(body, c.Name);
+            c.Text = Module1.getBodyText(body, key(c));
         }
       }
     }
@@ -68,17 +71,17 @@ namespace USP_NS
         foreach (Control c in FaciesBodyPartControls.of(this))
         {
           if (c is CheckBox)
-            Module1.setBodyFlag(body, c.Name, ((CheckBox)c).Checked);
+            Module1.setBodyFlag(body, key(c), ((CheckBox)c).Checked);
           else if (c is RadioButton)
-            Module1.setBodyFlag(body, c.Name, ((RadioButton)c).Checked);
+            Module1.setBodyFlag(body, key(c), ((RadioButton)c).Checked);
           else if (c is UiPropertyComboBox)
-            Module1.setBodySubject(body, c.Name, ((UiPropertyComboBox)c).getList().getSubject());
+            Module1.setBodySubject(body, key(c), ((UiPropertyComboBox)c).getList().getSubject());
           else if (c is UiComboBox)
-            Module1.setBodyChoice(body, c.Name, ((UiComboBox)c).getSelected());
+            Module1.setBodyChoice(body, key(c), ((UiComboBox)c).getSelected());
           else if (c is UiDropSite)
-            Module1.setBodySubject(body, c.Name, ((UiDropSite)c).getSubject());
+            Module1.setBodySubject(body, key(c), ((UiDropSite)c).getSubject());
           else
-            Module1.setBodyText(body, c.Name, c.Text);
+            Module1.setBodyText(body, key(c), c.Text);
         }
       }
       return base.apply(style);

@@ -839,7 +839,7 @@ internal partial class Module1
 	internal static unsafe VolCalcReportStyle* getVolCalcReportStyle() => Engine.part<VolCalcReportStyle>(null);
 	internal static unsafe geoEnums.BodyShape getBodyShape(FaciesBodyStyle* s) => s == null ? default : (geoEnums.BodyShape)s->shape_;
 	/// <summary>Whether the body's channel (0), levee (1) or crevasse (2) is used, as its settings tab keeps the boxes.</summary>
-	internal static unsafe bool isBodyPartUsed(FaciesBodyStyle* s, int bodyPart) => getBodyFlag(s, new[] { "chk_use_channel_", "chk_use_levee_", "chk_use_crevasse_" }[bodyPart]);
+	internal static unsafe bool isBodyPartUsed(FaciesBodyStyle* s, int bodyPart) => getBodyFlag(s, (getBodyShape(s) == geoEnums.BodyShape.AdaptiveChannel ? "FaciesAdaptiveChannelSettingsPart." : "FaciesFluvialSettingsPart.") + new[] { "chk_use_channel_", "chk_use_levee_", "chk_use_crevasse_" }[bodyPart]);
 	internal static unsafe bool isImmutable(DanAttrProbability* p) => p != null && p->is_immutable_ != 0;
 	/// <summary>The style of one facies code of a zone style; made when create is set.</summary>
 	internal static unsafe DanZoneStyle* findStyle(DanZoneStyle* s, int code, bool create) => part<DanZoneStyle>(s, "facies" + code, create);
