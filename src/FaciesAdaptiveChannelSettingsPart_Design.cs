@@ -31,8 +31,8 @@ namespace USP_NS
 
     /// <summary>
     /// Shows the settings of the body style (the handle is its Shared part): each edit, box,
-    /// choice, list and drop site of the page keeps its setting on the body under the page's and its own name (pages of one
-    /// body share control names, e.g. the section's and the levee's width edits).
+    /// choice, list and drop site of the page keeps its setting on the body under the page's and its own name
+    /// (pages of one body share control names, e.g. the section's and the levee's width edits).
     /// </summary>
     string key(Control c) { return GetType().Name + "." + c.Name; }
 
