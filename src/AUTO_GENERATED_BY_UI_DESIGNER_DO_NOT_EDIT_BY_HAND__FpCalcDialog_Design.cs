@@ -771,6 +771,8 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         gridPermTab.reset(0);
         tabs_.part_post_init_ += new PartPostInitEventHandler(onPartPostInit);
         tabs_.endDelayedInitialization();
+        // The calculation the constructor selected (events off) is shown: its name, its tabs.
+        onCalcSelected(this, EventArgs.Empty);
     }
 
     /// <summary>

@@ -548,6 +548,8 @@ namespace USP_NS {
 			FaultsPropertyProcessStyle* style = getStyleEx(true);
 			if (style != null)
 				copyStyle(getLocalStyle(), style);
+			radio_radio_update_existing_.Checked = Module1.getUseExisting(style);
+			radio_radio_create_new_.Checked = !radio_radio_update_existing_.Checked;
 			activate();
 		}
 
@@ -559,6 +561,7 @@ namespace USP_NS {
 			FaultsPropertyProcessStyle* style = getStyleEx(true);
 			if (style != null)
 				copyStyle(style, getLocalStyle());
+			Module1.setUseExisting(style, radio_radio_update_existing_.Checked);
 			return base.apply();
 		}
 

@@ -224,10 +224,14 @@ namespace USP_NS
             this.nvoxels_.Text = Module1.CountSearchVoxels(this.ni_.getInt(), this.nj_.getInt(), this.nk_.getInt(), this.ellipsoid_.Checked).ToString();
         }
 
-        public override void reset()
+        public override unsafe void reset()
         {
             base.reset();
             this.resetFromStyle();
+            if (this.getStyle() != null)
+            {
+                this.drop_.setSubject(Module1.getInput(this.getStyle()));
+            }
             this.updateSubjectList();
         }
 
@@ -242,6 +246,7 @@ namespace USP_NS
                 style->ellipsoid_ = (byte) (this.ellipsoid_.Checked ? 1 : 0);
                 style->n_multigrids_ = this.n_multigrids_.getInt();
                 style->max_uninformed_ = this.max_uninformed_.getInt();
+                Module1.setInput(style, this.drop_.getSubject());
             }
             return base.apply();
         }

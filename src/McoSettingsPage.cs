@@ -531,6 +531,10 @@ namespace USP_NS
             {
                 base.reset();
                 resetStyle(getStyleEx());
+                // The new/existing choice and the new set's name applied last.
+                radio_use_existing_.Checked = Module1.getUseExisting(getStyleEx());
+                radio_use_new_.Checked = !radio_use_existing_.Checked;
+                ed_contact_set_name_.Text = Module1.getNewName(getStyleEx());
             }
         }
 
@@ -548,6 +552,8 @@ namespace USP_NS
             if (style == null || getStyleCopy() == null)
                 return false;
             applyStyle(style);
+            Module1.setUseExisting(style, useExisting());
+            Module1.setNewName(style, ed_contact_set_name_.Text);
             return base.apply();
         }
 

@@ -195,9 +195,9 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
       if(!cb_template_list_.getList().hasSelectedTagChanged())
         return;
 
-      // The property name is overwritten with the chosen template's text, replacing anything typed
-      // before.
-      ed_property_name_.setString(cb_template_list_.getList().getString());
+      // The property to make takes the chosen template, and its name is overwritten with the
+      // template's, replacing anything typed before.
+      setPropertyTemplate((NamedSubject *)cb_template_list_.getList().getSubject());
 
       resetStyle( new PageCreateSettings(Page_Create.queryKeepSetins(this)));
       updateDependencies();
@@ -551,7 +551,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     }
     }
 
-    public override void
+    public override unsafe void
       reset()
     {
     using(UiUserControl.DisableEventScope scope =
@@ -559,6 +559,16 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     {
       base.reset();
       resetPropertyList();
+      // The choices applied last: a new property's template and name, then an existing property.
+      ModelingStyle* own = getProcess() != null ? Module1.getModelingStyleEx(getProcess(), true) : null;
+      if(own != null && Module1.getNewTemplate(own) != null)
+      {
+        radio_use_existing_.Checked = false;
+        setPropertyTemplate(Module1.getNewTemplate(own), false);
+        ed_property_name_.setString(Module1.getNewName(own));
+        radio_use_existing_.Checked = radio_use_existing_.Enabled && Module1.getUseExisting(own);
+        USP_NS.SulExecutePage.selectSubject(cb_property_list_, Module1.getExistingProperty(own));
+      }
       resetStyle(new PageCreateSettings(false));
     }
     }
@@ -575,6 +585,15 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     seed->use_random_ = (byte)(chk_seed_use_.Checked ? 0 : 1);
     if(chk_seed_use_.Checked && ed_seed_.canVerify())
       seed->seed_ = ed_seed_.getInt();
+    // The page's own choices are kept on the process's own style.
+    ModelingStyle* own = getProcess() != null ? Module1.getModelingStyleEx(getProcess(), true) : null;
+    if(own != null)
+    {
+      Module1.setUseExisting(own, useExisting());
+      Module1.setExistingProperty(own, (PropertySubject *)cb_property_list_.getPropertySubject());
+      Module1.setNewTemplate(own, (NamedSubject *)cb_template_list_.getList().getSubject());
+      Module1.setNewName(own, ed_property_name_.getString());
+    }
     return base.apply();
     }
 
