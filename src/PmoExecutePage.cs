@@ -559,17 +559,22 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     {
       base.reset();
       resetPropertyList();
-      // The choices applied last: a new property's template and name, then an existing property.
+      // The choices applied last: a new property's template (given to the property to make, so
+      // "use existing" is off meanwhile) and name, the existing property, and the style the
+      // settings were applied to (the process's own where they were kept for an existing one).
       ModelingStyle* own = getProcess() != null ? Module1.getModelingStyleEx(getProcess(), true) : null;
-      if(own != null && Module1.getNewTemplate(own) != null)
+      if(own != null)
       {
         radio_use_existing_.Checked = false;
-        setPropertyTemplate(Module1.getNewTemplate(own), false);
+        if(Module1.getNewTemplate(own) != null)
+          setPropertyTemplate(Module1.getNewTemplate(own), false);
         ed_property_name_.setString(Module1.getNewName(own));
-        radio_use_existing_.Checked = radio_use_existing_.Enabled && Module1.getUseExisting(own);
         USP_NS.SulExecutePage.selectSubject(cb_property_list_, Module1.getExistingProperty(own));
       }
+      bool existing = own != null && radio_use_existing_.Enabled && Module1.getUseExisting(own);
+      radio_use_existing_.Checked = existing && !Module1.getKeepSettings(own);
       resetStyle(new PageCreateSettings(false));
+      radio_use_existing_.Checked = existing;
     }
     }
 
@@ -590,6 +595,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     if(own != null)
     {
       Module1.setUseExisting(own, useExisting());
+      Module1.setKeepSettings(own, useExisting() && getStyle() == own);
       Module1.setExistingProperty(own, (PropertySubject *)cb_property_list_.getPropertySubject());
       Module1.setNewTemplate(own, (NamedSubject *)cb_template_list_.getList().getSubject());
       Module1.setNewName(own, ed_property_name_.getString());

@@ -1,9 +1,12 @@
 // Stand-in for the engine natives that keep the choices of the pages mended in the by-use leftovers.
 internal partial class Module1
 {
-	// Property modelling: existing or new property, the existing one, the new one's template and name.
+	// Property modelling: existing or new property, the existing one, the new one's template and name,
+	// whether the existing one kept the settings made before it was chosen.
 	internal static unsafe bool getUseExisting(ModelingStyle* s) => stored(s, "use_existing", false);
 	internal static unsafe void setUseExisting(ModelingStyle* s, bool v) => store(s, "use_existing", v);
+	internal static unsafe bool getKeepSettings(ModelingStyle* s) => stored(s, "keep_settings", false);
+	internal static unsafe void setKeepSettings(ModelingStyle* s, bool v) => store(s, "keep_settings", v);
 	internal static unsafe PropertySubject* getExistingProperty(ModelingStyle* s) => (PropertySubject*)stored(s, "existing_property", 0L);
 	internal static unsafe void setExistingProperty(ModelingStyle* s, PropertySubject* p) => store(s, "existing_property", (long)p);
 	internal static unsafe NamedSubject* getNewTemplate(ModelingStyle* s) => (NamedSubject*)stored(s, "new_template", 0L);
