@@ -1,4 +1,5 @@
-// Stand-in for the engine natives that keep the choices of the pages mended in the by-use leftovers.
+// Stand-in for the engine natives that keep the choices of the property modelling, contact set,
+// fault property and pattern pages: new or existing, the existing property, template, name, dropped subject.
 internal partial class Module1
 {
 	// Property modelling: existing or new property, the existing one, the new one's template and name,

@@ -9,10 +9,10 @@ using USP_NS;
 using Xunit;
 using G = geoEnums.GlobalInterpType;
 
-/// <summary>What the facies and petrophysical labels still lost: the page's seed, the lists, the channel's levee and crevasse, the 2D trend.</summary>
-public unsafe class FaciesPetroLeftoverTests
+/// <summary>The facies and petrophysical pages: the page's seed, the lists, the channel's levee and crevasse, the 2D trend.</summary>
+public unsafe class FaciesPetroPageTests
 {
-    static FaciesPetroLeftoverTests() { Project.make(); UiSubjectProcessesDomain.integrate(); }
+    static FaciesPetroPageTests() { Project.make(); UiSubjectProcessesDomain.integrate(); }
 
     static UiProcessSettingsDialog Open(ProcessSubject* p) { var d = new UiProcessSettingsDialog("EMPTY_RESULTS_LABEL", p); d.Show(); return d; }
     static ProcessSubject* Process(string name) { ProcessSubject* p = Engine.subject<ProcessSubject>(name); Project.open(p); return p; }

@@ -8,10 +8,10 @@ using UiBaseDialogs_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>What the earlier round trips left: the gridding trees' ticks, the well-log scale-up's inputs and lists, the property scale-up's target and the zone scale-up's settings.</summary>
-public unsafe class LeftoverRoundTripTests
+/// <summary>Selections kept: the gridding trees' ticks, the well-log scale-up's inputs and lists, the property scale-up's target and the zone scale-up's settings.</summary>
+public unsafe class SelectionRoundTripTests
 {
-    static LeftoverRoundTripTests() { UiSubjectProcessesDomain.integrate(); Project.make(); }
+    static SelectionRoundTripTests() { UiSubjectProcessesDomain.integrate(); Project.make(); }
 
     static UiProcessSettingsDialog Open(string label, void* p) { var d = new UiProcessSettingsDialog(label, (ProcessSubject*)p); d.Show(); return d; }
     static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));

@@ -6,10 +6,10 @@ using System.Windows.Forms;
 using USP_NS;
 using Xunit;
 
-/// <summary>The standalone dialogs as a person drives them: what a click on a list row sets going.</summary>
-public unsafe class ByUseDialogsTests
+/// <summary>The uncertainty dialog's process list: a click on a row enables inserting it.</summary>
+public unsafe class UncertaintyProcessListTests
 {
-    static ByUseDialogsTests() { UiSubjectProcessesDomain.integrate(); }
+    static UncertaintyProcessListTests() { UiSubjectProcessesDomain.integrate(); }
 
     static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
 

@@ -6,10 +6,10 @@ using UiBaseDialogs_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>What a person does on the label pages that the by-use sweep mended: a choice made, OK, seen again.</summary>
-public unsafe class ByUseLabelsTests
+/// <summary>The interpolation lists of the horizon and well adjustment pages: a choice made, OK, seen again.</summary>
+public unsafe class InterpolationListTests
 {
-    static ByUseLabelsTests() { UiSubjectProcessesDomain.integrate(); }
+    static InterpolationListTests() { UiSubjectProcessesDomain.integrate(); }
 
     static UiProcessSettingsDialog Open(string label, ProcessSubject* p) { var d = new UiProcessSettingsDialog(label, p); d.Show(); return d; }
     static T Page<T>(UiSettingsDialog d) => Enumerable.Range(0, d.getNoPages()).Select(d.getPageAt).OfType<T>().Single();

@@ -5,10 +5,10 @@ using UiBaseDialogs_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>What a person does on the labels' screens that no round-trip test goes through.</summary>
-public unsafe class ByUseSubZoneTests
+/// <summary>The sub-zone table: a value typed into a cell is kept.</summary>
+public unsafe class SubZoneTableTests
 {
-    static ByUseSubZoneTests() { UiSubjectProcessesDomain.integrate(); }
+    static SubZoneTableTests() { UiSubjectProcessesDomain.integrate(); }
 
     static UiProcessSettingsDialog Open(string label, void* p) { var d = new UiProcessSettingsDialog(label, (ProcessSubject*)p); d.Show(); return d; }
     static T Page<T>(UiSettingsDialog d) => Enumerable.Range(0, d.getNoPages()).Select(d.getPageAt).OfType<T>().Single();

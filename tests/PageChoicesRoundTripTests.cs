@@ -8,10 +8,10 @@ using UiBaseDialogs_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>What the by-use sweep left: choices kept by the property modelling, contact set, fault property and pattern pages; a new property takes its template; the calculation dialog shows the selected calculation's name.</summary>
-public unsafe class ByUseLeftoverTests
+/// <summary>Choices kept by the property modelling, contact set, fault property and pattern pages; a new property takes its template; the calculation dialog shows the selected calculation's name.</summary>
+public unsafe class PageChoicesRoundTripTests
 {
-    static ByUseLeftoverTests() { UiSubjectProcessesDomain.integrate(); Project.make(); }
+    static PageChoicesRoundTripTests() { UiSubjectProcessesDomain.integrate(); Project.make(); }
 
     static UiProcessSettingsDialog Open(string label, void* p) { var d = new UiProcessSettingsDialog(label, (ProcessSubject*)p); d.Show(); return d; }
     static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
