@@ -10,9 +10,9 @@ using Xunit;
 using G = geoEnums.GlobalInterpType;
 
 /// <summary>The pages of one facies body keep their settings apart, though they share control names.</summary>
-public unsafe class ByUseFaciesBodiesTests
+public unsafe class FaciesBodyPagesTests
 {
-    static ByUseFaciesBodiesTests() { UiSubjectProcessesDomain.integrate(); }
+    static FaciesBodyPagesTests() { UiSubjectProcessesDomain.integrate(); }
 
     static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
     static void Click(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
