@@ -31,4 +31,24 @@ public unsafe class ViewTests
             dialog.Close();
         }
     }
+
+    [Fact]
+    public void FieldsAddedBeforeTheirLabelsShowTheirCaptionsBesideThem()
+    {
+        using (var dialog = JobTests.Open("EPO_RECT_OPERATIONS_LABEL"))
+        {
+            dialog.Show();
+            Control page = dialog.Controls.Find("ed_x_origin_", true).Single().Parent;
+            dialog.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
+            var captions = new[] { "X origin", "Y origin", "X width", "Y width", "Rotation angle", "Z value" };
+            var fields = new[] { "ed_x_origin_", "ed_y_origin_", "ed_x_width_", "ed_y_width_", "ed_rotation_angle_", "ed_z_value_" };
+            for (int i = 0; i < fields.Length; i++)
+            {
+                Control field = page.Controls[fields[i]];
+                var beside = page.Controls.OfType<Label>().Where(l => l.Visible && l.Text != "" && l.Right < field.Left && l.Top < field.Bottom && field.Top < l.Bottom);
+                Assert.Equal(captions[i], Assert.Single(beside).Text);
+            }
+            dialog.Close();
+        }
+    }
 }
