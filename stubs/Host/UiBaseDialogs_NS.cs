@@ -191,6 +191,9 @@ namespace UiBaseDialogs_NS
             }
             base.OnLoad(e);
         }
+        // A dialog and its pages open at their top, wherever the focus given on showing scrolled them.
+        protected override void SetVisibleCore(bool value) { base.SetVisibleCore(value); if (value) toTop(this); }
+        static void toTop(Control c) { if (c is ScrollableControl s && s.AutoScroll) s.AutoScrollPosition = Point.Empty; foreach (Control k in c.Controls) toTop(k); }
         public void setTitle(string title) => Text = title;
         protected void onOk(object sender, EventArgs e)
         {
