@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using UiBaseControls_NS;
 
@@ -524,7 +525,7 @@ namespace UiBaseDialogs_NS
         public UiTabPage(UiPart part, string bitmap_id, IsActive is_active)
         {
             part_ = part; bitmap_id_ = bitmap_id; is_active_ = is_active;
-            Text = string.IsNullOrEmpty(part.Text) ? part.GetType().Name : part.Text;
+            Text = string.IsNullOrEmpty(part.Text) ? Words.of(Regex.Replace(part.GetType().Name, "Part$", "")) : part.Text;
             part.Dock = DockStyle.Fill;
             Controls.Add(part);
         }
