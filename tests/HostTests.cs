@@ -37,6 +37,17 @@ public unsafe class HostTests
     }
 
     [Fact]
+    public void ACellMadeInATableColumnStaysInItSoTheErosionColumnHoldsTicks()
+    {
+        using (var d = Show("MSZ_OPERATIONS_LABEL"))
+        {
+            LayeringTable table = Page<MszZonesPage>(d).tbl_table_;
+            Assert.IsType<DataGridViewCheckBoxCell>(table.Rows[0].Cells[(int)table.ITEM_USE_EROSION]);
+            Assert.Equal("Use erosion", table.Columns[(int)table.ITEM_USE_EROSION].HeaderText);
+        }
+    }
+
+    [Fact]
     public void AnEmptyContactCellIsUnsetSoTheContactsPageRefusesIt()
     {
         using (var d = Show("MCO_OPERATIONS_LABEL"))
