@@ -201,6 +201,7 @@ namespace USP_NS
         }
         protected void resetZones()
         {
+            resetZoneList();
             resetUseZones();
             resetFacies();
         }
@@ -536,14 +537,18 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// The settings of the zone shown, or of the whole grid when zones are not used.
+        /// The settings of the zone shown, or of the whole grid when zones are not used: those
+        /// of prev_zone_ and prev_use_zones_, as the list and the toggle already show the next
+        /// choice when their handlers apply the one left.
         /// </summary>
         protected unsafe DanZoneStyle* getActiveZoneStyle()
         {
             DataAnalysisStyle* das = getDataAnalysisStyle();
             if (das == null) return null;
-            int zone = chk_use_zones_.Checked ? cb_zone_list_.getSelected() : int.MaxValue;
-            return Module1.getZoneStyle(das, zone < 0 ? int.MaxValue : zone);
+            int zone = int.MaxValue;
+            for (int i = 0; prev_use_zones_ && i < cb_zone_list_.getSize(); i++)
+                if (cb_zone_list_.getZoneAt(i) == prev_zone_) zone = i;
+            return Module1.getZoneStyle(das, zone);
         }
 
         public unsafe DanZoneStyle* getActiveStyle()
@@ -646,6 +651,20 @@ namespace USP_NS
             prev_facies_ = (NamedSubject*)cb_facies_list_.getList().getSubject();
             prev_use_facies_ = dzs != null && dzs->facies_proportion_.use_facies_ && canUseFacies();
             chk_use_codes_.setBool(prev_use_facies_);
+        }
+
+        /// <summary>
+        /// The zone list lists the zones of the grid the property belongs to; the zone the
+        /// analysis was left on is shown (the list's handler stays out, as in resetUseFacies).
+        /// </summary>
+        private unsafe void resetZoneList()
+        {
+            cb_zone_list_.SelectedIndexChanged -= onZoneList;
+            cb_zone_list_.rebuild(Module1.getParentGrid(getPropertySubject()));
+            cb_zone_list_.setSelected(getDataAnalysisStyle()->current_zone_);
+            if (lists_hooked_)
+                cb_zone_list_.SelectedIndexChanged += onZoneList;
+            prev_zone_ = (NamedSubject*)cb_zone_list_.getZoneAt(cb_zone_list_.getSelected());
         }
 
         private unsafe void resetFaciesList()

@@ -20,6 +20,14 @@ namespace UiSubjectModels_NS
     }
     public unsafe class UiZoneComboBox : UiBitmapComboBox
     {
+        /// <summary>Lists the zones of the grid, none without one.</summary>
+        public void rebuild(PillarGridSubject* grid)
+        {
+            getList().reset();
+            ZoneFolder* folder = grid == null ? null : grid->getZoneFolder();
+            for (int i = 0; folder != null && i < folder->count_; i++)
+                getList().addSubject(EngineSubjects.name(folder->getZone(i)), null, folder->getZone(i), &folder->getZone(i)->identifyable_.kid_);
+        }
         public void* getZoneAt(int index) => index >= 0 && index < Items.Count && Items[index] is UiListEntry e ? e.Subject : null;
     }
     public class UiFaultsPropertyComboBox : UiBitmapComboBox { }
