@@ -6,7 +6,7 @@ using UiBaseControls_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>What the host's lists and tables hold is kept: the data analysis per zone of the property's grid.</summary>
+/// <summary>What the host's lists and tables hold is kept: the data analysis per zone of the property's grid, a workflow command's variables.</summary>
 public unsafe class HostListsRoundTripTests
 {
     static HostListsRoundTripTests() { UiSubjectProcessesDomain.integrate(); Project.make(); }
@@ -48,5 +48,42 @@ public unsafe class HostListsRoundTripTests
         var middle = (again.cb_zone_list_.Text, Variogram(again).getMajorRange());
         Click(again.btn_zone_first_);
         Assert.Equal((("Middle", 200.0), "Upper", 100.0), (middle, again.cb_zone_list_.Text, Variogram(again).getMajorRange()));
+    }
+
+    static T Field<T>(object o, string name) => (T)typeof(InitVariablesListDialog_Design).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+    /// <summary>The variables list of the workflow's first row, as a double-click on the row opens it.</summary>
+    static InitVariablesListDialog Variables(WorkFlowDialog workflow)
+    {
+        workflow.work_flow_.openDialogAt(0);
+        return Application.OpenForms.OfType<InitVariablesListDialog>().Single(d => d.Visible);
+    }
+
+    [Fact]
+    public void WorkflowCopyKeepsItsPickedVariablesByName()
+    {
+        using (var workflow = new WorkFlowDialog())
+        {
+            workflow.Show();
+            workflow.work_flow_.InsertAction((BaseCmd*)Project.commands_[0]); // Copy
+            var dialog = Variables(workflow);
+            Field<Button>(dialog, "btn_col_append_").PerformClick();
+            Field<Button>(dialog, "btn_row_append_").PerformClick();
+            var table = Field<UiInitVariablesListTable>(dialog, "tbl_table_");
+            foreach (var (row, subject) in new[] { (0, (IntPtr)Project.facies_), (1, (IntPtr)Project.porosity_) })
+            {
+                UiDropSite.selection_ = (NamedSubject*)subject;
+                table.onClickedButtonRowCol(row, 1);
+            }
+            UiDropSite.selection_ = null;
+            Field<Button>(dialog, "btn_ok_").PerformClick();
+            workflow.btn_local_ok_.PerformClick();
+            workflow.work_flow_.closeAll();
+        }
+        using var again = new WorkFlowDialog();
+        again.Show();
+        var shown = Field<UiInitVariablesListTable>(Variables(again), "tbl_table_");
+        Assert.Equal(("Facies", "Porosity"), (shown.Columns[2].HeaderText, shown.getString(1, 2)));
+        again.work_flow_.closeAll();
+        Module1.CmdArray_clear(Module1.getWorkflow());
     }
 }
