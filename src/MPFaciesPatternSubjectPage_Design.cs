@@ -84,6 +84,27 @@ namespace USP_NS
 		{
 			return int.Parse(this.getString(row, this.ITEM_FACIES));
 		}
+		/// <summary>
+		/// Moves the code the current row maps to, with its colour and name, one row up or down:
+		/// the frequency and the original facies stay in their rows, so the facies are re-mapped
+		/// as the page's apply writes them, the codes in row order against the from-codes.
+		/// </summary>
+		public new void move(bool up)
+		{
+			int row = this.CurrentCell != null ? this.CurrentCell.RowIndex + 1 : 0, other = up ? row - 1 : row + 1;
+			if (row < 1 || other < 1 || other > this.getNoRows())
+				return;
+			foreach (int col in new[] { this.ITEM_FACIES, this.ITEM_NAME })
+			{
+				string text = this.getString(row, col);
+				this.setString(row, col, this.getString(other, col));
+				this.setString(other, col, text);
+			}
+			Color color = this.getColor(row, this.ITEM_COLOR);
+			this.setColor(row, this.ITEM_COLOR, this.getColor(other, this.ITEM_COLOR));
+			this.setColor(other, this.ITEM_COLOR, color);
+			this.CurrentCell = this.Rows[other - 1].Cells[this.CurrentCell.ColumnIndex];
+		}
 		[DebuggerStepThrough]
 		private void DisposeComponents()
 		{

@@ -6,7 +6,7 @@ using UiBaseControls_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>What the host's lists and tables hold is kept: the data analysis per zone of the property's grid, a workflow command's variables.</summary>
+/// <summary>What the host's lists and tables hold is kept: the data analysis per zone of the property's grid, a workflow command's variables, a pattern's remapped codes.</summary>
 public unsafe class HostListsRoundTripTests
 {
     static HostListsRoundTripTests() { UiSubjectProcessesDomain.integrate(); Project.make(); }
@@ -86,4 +86,29 @@ public unsafe class HostListsRoundTripTests
         again.work_flow_.closeAll();
         Module1.CmdArray_clear(Module1.getWorkflow());
     }
+
+    [Fact]
+    public void PatternKeepsTheCodesRemappedByAMoveAsShown()
+    {
+        MPFaciesPatternSubject* s = Engine.subject<MPFaciesPatternSubject>("MPFP_SUBJECT_LABEL");
+        Project.open(s);
+        for (uint i = 0; i < Project.codes_->codes_.size(); i++) s->getFaciesFrom()->push_back(*Project.codes_->codes_.at(i));
+        string[] moved;
+        using (var d = new UiBaseDialogs_NS.UiSettingsDialog("MPFP_SUBJECT_LABEL", (NamedSubject*)s, null))
+        {
+            d.Show();
+            var page = (MPFaciesPatternSubjectPage)d.getPageAt(0);
+            page.cb_list_.setSelected(page.cb_list_.Items.Cast<UiListEntry>().ToList().FindIndex(e => EngineSubjects.name(e.Subject) == "Facies"));
+            page.tbl_table_.CurrentCell = page.tbl_table_.Rows[1].Cells[0];
+            page.btn_move_up_.PerformClick();
+            moved = Rows(page.tbl_table_);
+            Assert.True(d.apply());
+        }
+        using var again = new UiBaseDialogs_NS.UiSettingsDialog("MPFP_SUBJECT_LABEL", (NamedSubject*)s, null);
+        again.Show();
+        Assert.Equal(new[] { "2 Shale 1", "1 Sand 2", "3 Silt 3" }, moved);
+        Assert.Equal(moved, Rows(((MPFaciesPatternSubjectPage)again.getPageAt(0)).tbl_table_));
+    }
+    /// <summary>Each row's code and name in the template, then its original code.</summary>
+    static string[] Rows(UiTable t) => Enumerable.Range(1, t.getNoRows()).Select(r => string.Join(" ", new[] { 0, 2, 4 }.Select(c => t.getString(r, c)))).ToArray();
 }
