@@ -109,8 +109,8 @@ public unsafe struct DsFacies
 	public IntProperty* current_property_;
 }
 
-/// <summary>The data-analysis settings of one zone; the attribute probability record sits at +240.</summary>
-[StructLayout(LayoutKind.Explicit, Size = 384)]
+/// <summary>The data-analysis settings of one zone; the attribute probability record sits at +240, the variogram (344 bytes) after the transformations.</summary>
+[StructLayout(LayoutKind.Explicit, Size = 712)]
 public unsafe struct DanZoneStyle
 {
 	[FieldOffset(0)] public int vtable_;
@@ -118,7 +118,7 @@ public unsafe struct DanZoneStyle
 	[FieldOffset(9)] public byte is_immutable_;
 	[FieldOffset(12)] public int zone_;
 	[FieldOffset(16)] public DsFacies facies_proportion_;
-	[FieldOffset(40)] public DanVariogram variogram_;
+	[FieldOffset(368)] public DanVariogram variogram_;
 	[FieldOffset(240)] public DanAttrProbability attr_probability_;
 	[FieldOffset(320)] public DanTransformations transformations_;
 }

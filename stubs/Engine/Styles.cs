@@ -280,6 +280,8 @@ public unsafe struct ZoneMappingStyle
 	}
 	public int vtable_;
 	public Identifyable identifyable_;
+	// Style's own field, which ZmaExecutePage and SupExecutePage2 set through Style*.
+	public bool mapping_defined_;
 	public ZoneMappingAlgorithm algorithm_;
 	public IntVector upzoned_, upscaled_;
 	public IntVector* getUpzoned() { fixed (IntVector* v = &upzoned_) return v; }
