@@ -101,13 +101,14 @@ namespace USP_NS
 		}
 
 		/// <summary>
-		/// The chosen code, its name and colour are kept for the getters.
+		/// The chosen code, its name and colour are kept for the getters; with none chosen (the combo
+		/// gives Int32.MaxValue) the code stays none.
 		/// </summary>
 		public override unsafe bool apply()
 		{
 			int index = cb_facies_code_.getSelected();
 			ColorTableStyle* codes = Module1.getStyle(Module1.getTemplate((NamedSubject*)prop_subject_));
-			if (index >= 0)
+			if (index != int.MaxValue)
 			{
 				setFaciesCode(cb_facies_code_.getList().getEnum());
 				setFaciesName(cb_facies_code_.getList().getString());

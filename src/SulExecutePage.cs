@@ -435,8 +435,8 @@ internal partial class SulExecutePage : SulExecutePage_Design
 
     /// <summary>
     /// Loads the scale-up style of the process, when it has one: the source (its method), new or
-    /// existing property, overwrite or add, the LGR filter and the dropped inputs; the parts load
-    /// theirs.
+    /// existing property and the existing one chosen, overwrite or add, the LGR filter and the
+    /// dropped inputs; the parts load theirs.
     /// </summary>
     public override unsafe void reset()
     {
@@ -448,6 +448,7 @@ internal partial class SulExecutePage : SulExecutePage_Design
             radio_use_points_.Checked = style->method_ == (int)ScaleUpLogStyle.Method.Points;
             radio_use_existing_.Checked = Module1.getUseExisting(style);
             radio_use_new_.Checked = !radio_use_existing_.Checked;
+            selectSubject(cb_property_list_, Module1.getExistingProperty(style));
             chk_overwrite_.Checked = Module1.getOverwrite(style);
             radio_replace_add_.Checked = !chk_overwrite_.Checked;
             chk_use_lgr_filter_.Checked = Module1.getUseLgrFilter(style);
@@ -467,6 +468,7 @@ internal partial class SulExecutePage : SulExecutePage_Design
         style->method_ = (int)(radio_use_points_.Checked ? ScaleUpLogStyle.Method.Points
             : radio_use_welltops_.Checked ? ScaleUpLogStyle.Method.WellTops : ScaleUpLogStyle.Method.WellLogs);
         Module1.setUseExisting(style, useExisting());
+        Module1.setExistingProperty(style, getSelectedProperty());
         Module1.setOverwrite(style, chk_overwrite_.Checked);
         Module1.setUseLgrFilter(style, chk_use_lgr_filter_.Checked);
         Module1.setPoints(style, drop_drop_points_.getSubject());

@@ -68,8 +68,9 @@ namespace USP_NS
 				list.getList().addEnum(type.ToString(), new String(Module1.ejs(type)), (uint)type);
 		}
 		/// <summary>
-		/// Shows the property template the process's style keeps for this method; a part without
-		/// a template list is left alone.
+		/// Shows the property template the process's style keeps for this method; a list of template
+		/// subjects (the host's template combo, whose enum is always 0) shows the subject kept. A
+		/// part without a template list is left alone.
 		/// </summary>
 		public override unsafe void reset()
 		{
@@ -77,9 +78,12 @@ namespace USP_NS
 			MakePropertyStyle* style = getStyleEx(false);
 			if (list != null && style != null)
 				list.getList().setEnum(Module1.getTemplate(style, method_id_));
+			if (list != null && style != null && Module1.getObject(style, method_id_, "template") != null)
+				SulExecutePage.selectSubject(list, Module1.getObject(style, method_id_, "template"));
 		}
 		/// <summary>
-		/// Keeps the chosen property template for this method in the process's style.
+		/// Keeps the chosen property template for this method in the process's style; a list of
+		/// template subjects keeps the subject.
 		/// </summary>
 		public override unsafe bool apply()
 		{
@@ -87,6 +91,8 @@ namespace USP_NS
 			MakePropertyStyle* style = getStyleEx(true);
 			if (list != null && style != null && list.getList().getEnum() != uint.MaxValue)
 				Module1.setTemplate(style, method_id_, list.getList().getEnum());
+			if (list != null && style != null)
+				Module1.setObject(style, method_id_, "template", (NamedSubject*)list.getList().getSubject());
 			return base.apply();
 		}
 		/// <summary>
