@@ -532,6 +532,10 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     {
       base.onInitialize();
 
+      // The existing properties listed are of the page's own kind.
+      cb_property_list_.getList().useContinuous(!is_discrete_);
+      cb_property_list_.getList().useDiscrete(is_discrete_);
+
       interp_seed_kit_.initialize(hint_seed_, chk_seed_use_, ed_seed_);
 
       common_ = new UiPart();
