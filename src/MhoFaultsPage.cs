@@ -17,6 +17,12 @@ namespace USP_NS
 		/// </summary>
 		private readonly List<IntPtr> shown_ = new List<IntPtr>();
 
+		/// <summary>
+		/// The default fault settings, kept beside the faults' own, and the settings Copy kept.
+		/// </summary>
+		private unsafe FaultStyle* default_;
+		private unsafe FaultStyle* copied_;
+
 		public MhoFaultsPage()
 		{
 		}
@@ -37,8 +43,9 @@ namespace USP_NS
 				NamedSubject* fault = (NamedSubject*)(uint)*faults->kids_.at(i);
 				tree_tree_.insertItem(null, new string(Module1.getName(fault)), Module1.getFaultStyle(style, fault, true));
 			}
-			shown_.Add((IntPtr)Module1.getFaultStyle(style, null, true));
-			resetFault((FaultStyle*)shown_[0]);
+			default_ = Module1.getFaultStyle(style, null, true);
+			shown_.Add((IntPtr)default_);
+			resetFault(default_);
 		}
 
 		/// <summary>
@@ -115,6 +122,39 @@ namespace USP_NS
 			}
 		}
 
+		/// <summary>
+		/// Copy keeps the settings the controls show for the selected fault.
+		/// </summary>
+		protected unsafe void onCopySelected(object sender, EventArgs e)
+		{
+			if (copied_ == null)
+				copied_ = (FaultStyle*)Module1.@new((uint)sizeof(FaultStyle));
+			applyFault(copied_);
+		}
+
+		/// <summary>
+		/// Paste shows the settings Copy kept, and Reset the default settings; they go to the
+		/// selected faults as the other edits do.
+		/// </summary>
+		protected unsafe void onPasteSelected(object sender, EventArgs e)
+		{
+			using (new DisableEventScope(this))
+			{
+				onEvent();
+				if (copied_ != null)
+					resetFault(copied_);
+			}
+		}
+
+		protected unsafe void onResetSelected(object sender, EventArgs e)
+		{
+			using (new DisableEventScope(this))
+			{
+				onEvent();
+				resetFault(default_);
+			}
+		}
+
 		public override bool handleInternalEvents(bool subscribe)
 		{
 			if (!base.handleInternalEvents(subscribe))
@@ -125,6 +165,21 @@ namespace USP_NS
 					tree_tree_.after_select_ += new EventHandler(onSelectFaults);
 				else
 					tree_tree_.after_select_ -= new EventHandler(onSelectFaults);
+			}
+			if (btn_copy_selected_ != null)
+			{
+				if (subscribe)
+				{
+					btn_copy_selected_.Click += new EventHandler(onCopySelected);
+					btn_paste_selected_.Click += new EventHandler(onPasteSelected);
+					btn_reset_selected_.Click += new EventHandler(onResetSelected);
+				}
+				else
+				{
+					btn_copy_selected_.Click -= new EventHandler(onCopySelected);
+					btn_paste_selected_.Click -= new EventHandler(onPasteSelected);
+					btn_reset_selected_.Click -= new EventHandler(onResetSelected);
+				}
 			}
 			return true;
 		}
