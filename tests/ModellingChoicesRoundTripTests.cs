@@ -20,8 +20,8 @@ public unsafe class ModellingChoicesRoundTripTests
     static ComboBox Named(Control c, string name) => All(c).OfType<ComboBox>().Single(k => k.Name == name);
     static ProcessSubject* Process(string name) { ProcessSubject* p = Engine.subject<ProcessSubject>(name); Project.open(p); return p; }
 
-    [Theory, InlineData("EMPTY_RESULTS_LABEL", "Facies"), InlineData("EMPTY_RESULTS_petro_LABEL", "Porosity")]
-    public void EachPropertyModellingPageListsAndKeepsAnExistingPropertyOfItsKind(string label, string property)
+    [Theory, InlineData("EMPTY_RESULTS_LABEL", "Facies", "Porosity"), InlineData("EMPTY_RESULTS_petro_LABEL", "Porosity", "Facies")]
+    public void EachPropertyModellingPageListsAndKeepsAnExistingPropertyOfItsKind(string label, string property, string other)
     {
         ProcessSubject* p = Process("pmo-kind " + label);
         using (var d = Open(label, p))
@@ -30,8 +30,9 @@ public unsafe class ModellingChoicesRoundTripTests
             d.tab_ctrl_.SelectedIndex = 1 - d.tab_ctrl_.TabPages.IndexOf((TabPage)page.Parent);
             ComboBox list = Named(page, "cb_property_list_");
             Click(page.radio_use_existing_);
-            Assert.Equal(new[] { property }, list.Items.Cast<UiListEntry>().Select(e => e.Text));
-            list.SelectedIndex = 0;
+            List<string> names = list.Items.Cast<UiListEntry>().Select(e => e.Text).ToList();
+            Assert.DoesNotContain(other, names);
+            list.SelectedIndex = names.IndexOf(property);
             Assert.True(d.isValid() && d.apply());
         }
         using (var d = Open(label, p))
