@@ -7,9 +7,11 @@ using USP_NS;
 using Xunit;
 
 /// <summary>What the host's lists and tables hold is kept: the data analysis per zone of the property's grid, a workflow command's variables, a pattern's remapped codes.</summary>
-public unsafe class HostListsRoundTripTests
+public unsafe class HostListsRoundTripTests : IDisposable
 {
     static HostListsRoundTripTests() { UiSubjectProcessesDomain.integrate(); Project.make(); }
+    // The project's workflow and porosity analysis are left as they were for the other tests.
+    public void Dispose() { Module1.CmdArray_clear(Module1.getWorkflow()); Module1.setDataAnalysisStyle(Project.porosity_, Engine.alloc<DataAnalysisStyle>()); }
 
     static void Click(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
 
@@ -84,7 +86,6 @@ public unsafe class HostListsRoundTripTests
         var shown = Field<UiInitVariablesListTable>(Variables(again), "tbl_table_");
         Assert.Equal(("Facies", "Porosity"), (shown.Columns[2].HeaderText, shown.getString(1, 2)));
         again.work_flow_.closeAll();
-        Module1.CmdArray_clear(Module1.getWorkflow());
     }
 
     [Fact]
