@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using UiBaseControls_NS;
 
@@ -191,6 +192,9 @@ namespace UiBaseDialogs_NS
             }
             base.OnLoad(e);
         }
+        // A dialog and its pages open at their top, wherever the focus given on showing scrolled them.
+        protected override void SetVisibleCore(bool value) { base.SetVisibleCore(value); if (value) toTop(this); }
+        static void toTop(Control c) { if (c is ScrollableControl s && s.AutoScroll) s.AutoScrollPosition = Point.Empty; foreach (Control k in c.Controls) toTop(k); }
         public void setTitle(string title) => Text = title;
         protected void onOk(object sender, EventArgs e)
         {
@@ -521,7 +525,7 @@ namespace UiBaseDialogs_NS
         public UiTabPage(UiPart part, string bitmap_id, IsActive is_active)
         {
             part_ = part; bitmap_id_ = bitmap_id; is_active_ = is_active;
-            Text = string.IsNullOrEmpty(part.Text) ? part.GetType().Name : part.Text;
+            Text = string.IsNullOrEmpty(part.Text) ? Words.of(Regex.Replace(part.GetType().Name, "Part$", "")) : part.Text;
             part.Dock = DockStyle.Fill;
             Controls.Add(part);
         }
