@@ -20,7 +20,7 @@ public unsafe class ViewTests
             Control check = dialog.Controls.Find("chk_use_fast_", true).Single(), page = check.Parent;
             dialog.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
             Assert.Equal("Use fast", check.Text);
-            // a label whose name says nothing takes the words of the field that follows it, on its row
+            // a label whose name says nothing takes the words of a field of its parent, on the field's row
             Control label = page.Controls["lbl_static_"], field = page.Controls["ed_fast_rad2_"];
             Assert.Equal("Fast rad 2", label.Text);
             Assert.True(label.Right < field.Left && label.Top < field.Bottom && field.Top < label.Bottom);
