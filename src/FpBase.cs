@@ -92,10 +92,13 @@ internal class FpBase : UiBaseDialogs_NS.UiPart
 	}
 	
 	/// <summary>
-	/// Selects the entry of list whose kid tag is tag; none is selected when no entry has it.
+	/// Selects the entry of list whose kid tag is tag; none is selected when no entry has it. A
+	/// property list not yet filled (its tab not shown yet) lists the properties first.
 	/// </summary>
 	internal static unsafe void selectTag( UiBaseControls_NS.UiBitmapComboBox list, KidTag* tag )
 	{
+		if( list.Items.Count == 0 )
+			( list as UiSubjectModels_NS.UiPropertyComboBox )?.rebuild();
 		int index = -1;
 		for( int i = 0; i < list.Items.Count; i++ )
 			if( Module1.ekf( (KidTag*)( list.Items[i] as UiBaseControls_NS.UiListEntry ).Tag, tag ) )
