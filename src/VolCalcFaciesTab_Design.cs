@@ -90,6 +90,8 @@ namespace USP_NS
                 return;
             chk_use_facies_.Checked = Module1.getUseFacies(style);
             void* property = Module1.getFaciesProperty(style);
+            // The list is filled before the kept property is found in it, as resetPropertyLists does.
+            facies_.rebuild();
             for (int i = 0; i < facies_.Items.Count; i++)
                 if ((facies_.Items[i] as UiBaseControls_NS.UiListEntry)?.Subject == property)
                     facies_.setSelected(i);

@@ -1,7 +1,10 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using USP_NS;
 using Xunit;
 
-/// <summary>Jobs of the by-use sweep (fault property calculation) kept on a second opening.</summary>
+/// <summary>Jobs of the by-use sweep (fault property calculation, volume calculation) kept on a second opening.</summary>
 public unsafe class Sweep4Tests
 {
     [Fact]
@@ -24,4 +27,28 @@ public unsafe class Sweep4Tests
             Assert.True(((FpGridPermTab)d.tabs_.getPartAt(3)).cb_nglist_.getSubject() == Project.porosity_);
         }
     }
+
+    [Fact]
+    public void VolumeCalculationShowsItsFaciesPropertyAgain()
+    {
+        Project.make();
+        ProcessSubject* p = Engine.subject<ProcessSubject>("vol");
+        using (var d = new VolCalcProcessDialog())
+        {
+            d.setSubject((NamedSubject*)p, p);
+            d.Show();
+            var facies = All(d).OfType<VolCalcFaciesTab>().Single().facies_;
+            facies.rebuild();
+            facies.setSelected(facies.Items.Cast<UiBaseControls_NS.UiListEntry>().ToList().FindIndex(e => e.Subject == Project.facies_));
+            Assert.True(d.apply());
+        }
+        using (var d = new VolCalcProcessDialog())
+        {
+            d.setSubject((NamedSubject*)p, p);
+            d.Show();
+            Assert.True(All(d).OfType<VolCalcFaciesTab>().Single().facies_.getSubject() == Project.facies_);
+        }
+    }
+
+    static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
 }
