@@ -30,12 +30,13 @@ namespace USP_NS
     }
 
     /// <summary>
-    /// The pillar grid the process made, which overwriting replaces; null before it has run.
+    /// The pillar grid of the model the process works on, as the host's process dialog gives it;
+    /// the grid the process made (its output) is what overwriting replaces.
     /// </summary>
     unsafe public PillarGridSubject* getPillarGridSubject()
     {
-      ProcessSubject* subject = (ProcessSubject*)getProcess();
-      return Module1.getOutput((ModelProcess*)Module1.asSimpleGriddingProcess(subject != null ? (Identifyable*)((byte*)subject + 4) : null));
+      ModelProcess* model = Module1.getModelProcess((ProcessSubject*)getProcess());
+      return model == null ? null : model->getPillarGridSubject();
     }
 
     /// <summary>

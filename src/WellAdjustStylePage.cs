@@ -85,7 +85,9 @@ namespace USP_NS {
             var zc_style = style->zone_log_ref();
             if (zc_style != null) {
                 chk_use_zone_logs_.Checked = zc_style->use_zone_logs_;
-                chk_use_zone_log_.Checked = false;
+                // Zone-log tops are cleared only while zone logs are used, as apply stores them.
+                if (zc_style->use_zone_logs_)
+                    chk_use_zone_log_.Checked = false;
                 ed_md_inc_.setValue(zc_style->MD_inc_);
                 ed_threshold_.setValue(zc_style->threshold_);
                 ed_tolerance_.setValue(zc_style->raw_zone_tolerance_);
