@@ -32,6 +32,17 @@ namespace USP_NS
         updateDependencies();
     }
 
+    /// <summary>
+    /// A get button (well tops at 11, std. dev. surface at 13, each input's at the column before
+    /// it) takes the host's selection into the container beside it, as its tooltip tells.
+    /// </summary>
+    public override void onClickedButtonRowCol(int nRow, int nCol)
+    {
+      base.onClickedButtonRowCol(nRow, nCol);
+      if (nRow > 0 && (nCol == 11 || nCol == 13 || (nCol >= 16 && nCol % 2 == 0)))
+        setDropIconFromSelected(nRow, nCol + 1);
+    }
+
     public override void onAfterRemoveRows(int nFromRow, int nToRow)
     {
        page_.updateHorizonList();

@@ -47,4 +47,22 @@ public unsafe class Sweep1Tests
         using (var d = Open("MHO_OPERATIONS_LABEL", p))
             Assert.True(Page<WellAdjustStylePage>(d).chk_use_zone_log_.Checked);
     }
+
+    [Fact]
+    public void HorizonsTakeTheSelectedSurfaceAsInputWithTheGetButton()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mho-input");
+        Project.open(p);
+        NamedSubject* surface = (NamedSubject*)Engine.subject<SurfaceSubject>("Input surface"), was = UiBaseControls_NS.UiDropSite.selection_;
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+        {
+            UiMhoHorizonTable table = Page<MhoHorizonsPage>(d).tbl_table_;
+            UiBaseControls_NS.UiDropSite.selection_ = surface;
+            table.onClickedButtonRowCol(1, table.getInputCol(0) - 1);
+            UiBaseControls_NS.UiDropSite.selection_ = was;
+            Assert.True(d.apply());
+        }
+        using (var d = Open("MHO_OPERATIONS_LABEL", p))
+            Assert.Equal("Input surface", Page<MhoHorizonsPage>(d).tbl_table_.getString(1, Page<MhoHorizonsPage>(d).tbl_table_.getInputCol(0)));
+    }
 }
