@@ -47,15 +47,15 @@ internal partial class Module1
 	/// <summary>Which of a method's options is chosen (the zone level, the direction of cell height, the side of a contact, ...): -1 until set.</summary>
 	internal static unsafe int getOption(MakePropertyStyle* s, string method, string option) => stored(s, method + "." + option, -1);
 	internal static unsafe void setOption(MakePropertyStyle* s, string method, string option, int v) => store(s, method + "." + option, v);
-	/// <summary>A value a method uses (a contact level, the value inside or outside, a radius, ...).</summary>
-	internal static unsafe double getValue(MakePropertyStyle* s, string method, string value) => stored(s, method + "." + value, 0.0);
-	internal static unsafe void setValue(MakePropertyStyle* s, string method, string value, double v) => store(s, method + "." + value, v);
+	/// <summary>A value a method uses (a contact level, the value inside or outside, a radius, ...), kept apart from a choice or option of the same name.</summary>
+	internal static unsafe double getValue(MakePropertyStyle* s, string method, string value) => stored(s, method + ".value." + value, 0.0);
+	internal static unsafe void setValue(MakePropertyStyle* s, string method, string value, double v) => store(s, method + ".value." + value, v);
 	/// <summary>Whether a method uses one of its choices (visible wells only, cross faults, ...).</summary>
 	internal static unsafe bool getUse(MakePropertyStyle* s, string method, string choice) => stored(s, method + "." + choice, false);
 	internal static unsafe void setUse(MakePropertyStyle* s, string method, string choice, bool v) => store(s, method + "." + choice, v);
-	/// <summary>A subject a method works with (a surface, a contact, wells, ...), null for none.</summary>
-	internal static unsafe NamedSubject* getObject(MakePropertyStyle* s, string method, string role) => (NamedSubject*)stored(s, method + "." + role, 0L);
-	internal static unsafe void setObject(MakePropertyStyle* s, string method, string role, NamedSubject* v) => store(s, method + "." + role, (long)v);
+	/// <summary>A subject a method works with (a surface, a contact, wells, ...), null for none; kept apart from an option of the same name.</summary>
+	internal static unsafe NamedSubject* getObject(MakePropertyStyle* s, string method, string role) => (NamedSubject*)stored(s, method + ".object." + role, 0L);
+	internal static unsafe void setObject(MakePropertyStyle* s, string method, string role, NamedSubject* v) => store(s, method + ".object." + role, (long)v);
 	/// <summary>A date a method uses (the completions date); today until set.</summary>
 	internal static unsafe System.DateTime getDate(MakePropertyStyle* s, string method, string date) => stored(s, method + "." + date, System.DateTime.Today);
 	internal static unsafe void setDate(MakePropertyStyle* s, string method, string date, System.DateTime v) => store(s, method + "." + date, v);

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using UiBaseDialogs_NS;
+using USP_NS;
+using Xunit;
+
+/// <summary>Found in use: a make-property method keeps a choice and a value of the same name, and its dialog opens again.</summary>
+public unsafe class Sweep3Tests
+{
+    static Sweep3Tests() { UiSubjectProcessesDomain.integrate(); }
+
+    static UiProcessSettingsDialog Open(ProcessSubject* p) { var d = new UiProcessSettingsDialog("MPI_OPERATIONS_LABEL", p); d.Show(); return d; }
+    static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+    static MprConVolume ConVolume(UiSettingsDialog d)
+    {
+        All(d).OfType<MprSettingsPage>().Single().cb_method_.getList().setEnum((uint)MakePropertyStyle.PropertyMethods.ConVolume);
+        return All(d).OfType<MprConVolume>().Single();
+    }
+
+    [Fact]
+    public void ConnectedVolumeKeepsItsSizeLimit()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mpi-con-volume");
+        using (var d = Open(p))
+        {
+            MprConVolume part = ConVolume(d);
+            part.chk_limit_by_size_.Checked = true;
+            part.ed_limit_by_size_.Text = "5";
+            Assert.True(d.isValid() && d.apply());
+        }
+        using (var d = Open(p))
+        {
+            MprConVolume part = ConVolume(d);
+            Assert.True(part.chk_limit_by_size_.Checked);
+            Assert.Equal(5, part.ed_limit_by_size_.getDouble());
+        }
+    }
+}
