@@ -36,4 +36,28 @@ public unsafe class Sweep3Tests
             Assert.Equal(5, part.ed_limit_by_size_.getDouble());
         }
     }
+
+    [Fact]
+    public void PetrophysicalModellingOffersEveryTemplateAgain()
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("petro-template");
+        Project.open(p);
+        using (var d = new UiProcessSettingsDialog("EMPTY_RESULTS_petro_LABEL", p))
+        {
+            d.Show();
+            PmoExecutePage page = All(d).OfType<PmoExecutePage>().Single();
+            d.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
+            page.setPropertyTemplate((NamedSubject*)((UiBaseControls_NS.UiListEntry)page.cb_template_list_.Items[1]).Subject);   // as picking it does, without the question
+            Assert.True(d.isValid() && d.apply());
+        }
+        using (var d = new UiProcessSettingsDialog("EMPTY_RESULTS_petro_LABEL", p))
+        {
+            d.Show();
+            PmoExecutePage page = All(d).OfType<PmoExecutePage>().Single();
+            d.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
+            var list = page.cb_template_list_;
+            Assert.Equal(new[] { "Facies", "Porosity" }, list.Items.Cast<object>().Select(i => i.ToString()));
+            Assert.Equal("Porosity", list.Text);
+        }
+    }
 }

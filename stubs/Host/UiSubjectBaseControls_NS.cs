@@ -10,12 +10,10 @@ namespace UiSubjectBaseControls_NS
     }
     public unsafe class UiTemplateComboBox : UiBitmapComboBox
     {
-        /// <summary>Lists the templates the engine holds, unless the page listed its own.</summary>
-        protected override void OnHandleCreated(System.EventArgs e)
+        /// <summary>Lists the templates the engine holds from the start, before a page shows the one it keeps; a page that lists its own resets the list first.</summary>
+        public UiTemplateComboBox()
         {
-            base.OnHandleCreated(e);
-            if (Items.Count == 0)
-                foreach (System.IntPtr t in EngineSubjects.of(typeof(TemplateSubject))) getList().addSubject(EngineSubjects.name((void*)t), null, (void*)t, (void*)t);
+            foreach (System.IntPtr t in EngineSubjects.of(typeof(TemplateSubject))) getList().addSubject(EngineSubjects.name((void*)t), null, (void*)t, (void*)t);
         }
     }
     public unsafe class UiDiscreteTemplateComboBox : UiBitmapComboBox
