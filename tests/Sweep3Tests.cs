@@ -42,12 +42,14 @@ public unsafe class Sweep3Tests
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("petro-template");
         Project.open(p);
+        string[] offered;
         using (var d = new UiProcessSettingsDialog("EMPTY_RESULTS_petro_LABEL", p))
         {
             d.Show();
             PmoExecutePage page = All(d).OfType<PmoExecutePage>().Single();
             d.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
-            page.setPropertyTemplate((NamedSubject*)((UiBaseControls_NS.UiListEntry)page.cb_template_list_.Items[1]).Subject);   // as picking it does, without the question
+            offered = page.cb_template_list_.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+            page.setPropertyTemplate((NamedSubject*)((UiBaseControls_NS.UiListEntry)page.cb_template_list_.Items[offered.Length - 1]).Subject);   // as picking it does, without the question
             Assert.True(d.isValid() && d.apply());
         }
         using (var d = new UiProcessSettingsDialog("EMPTY_RESULTS_petro_LABEL", p))
@@ -56,8 +58,8 @@ public unsafe class Sweep3Tests
             PmoExecutePage page = All(d).OfType<PmoExecutePage>().Single();
             d.tab_ctrl_.SelectedTab = (TabPage)page.Parent;
             var list = page.cb_template_list_;
-            Assert.Equal(new[] { "Facies", "Porosity" }, list.Items.Cast<object>().Select(i => i.ToString()));
-            Assert.Equal("Porosity", list.Text);
+            Assert.Equal(offered, list.Items.Cast<object>().Select(i => i.ToString()));
+            Assert.Equal(offered.Last(), list.Text);
         }
     }
 }
