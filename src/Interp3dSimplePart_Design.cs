@@ -467,7 +467,7 @@ namespace USP_NS
 			// 
 			resources.ApplyResources(this.track_azimuth_scroll_, "track_azimuth_scroll_");
 			this.track_azimuth_scroll_.Maximum = 90;
-			this.track_azimuth_scroll_.Minimum = 90;
+			this.track_azimuth_scroll_.Minimum = -90;
 			this.track_azimuth_scroll_.Name = "track_azimuth_scroll_";
 			this.track_azimuth_scroll_.TickFrequency = 10;
 			this.track_azimuth_scroll_.Value = 90;
