@@ -342,13 +342,18 @@ namespace USP_NS
 			if (index == Int32.MaxValue)
 				return false;
 			// delete object
-			part = getVariogramPartAt(index);
-			if ((part != null) && part.isInitialized())
+			part = getVariogramPartForFacies((Int32)code);
+			if (part != null)
 			{
-				part.killThreads();
-				part.Dispose();
+				UiTabPanelPage page = part.Parent as UiTabPanelPage;
+				if (part.isInitialized())
+				{
+					part.killThreads();
+					part.Dispose();
+				}
+				if (page != null)
+					variogram_parts_.Controls.Remove(page);
 			}
-			variogram_parts_.Controls.RemoveAt(index);
 			ctrl.removeAt(index);
 			if ((sel >= 0) && (sel < ctrl.getSize()))
 				ctrl.setSelected(sel);
