@@ -431,7 +431,7 @@ namespace USP_NS
             btn_code_last_.Click += new EventHandler(onCodeLast);
             btn_code_prev_.Click += new EventHandler(onCodePrev);
             btn_code_next_.Click += new EventHandler(onCodeNext);
-            btn_leave_unchanged_.Click += new EventHandler(onUpdateDependencies);
+            btn_leave_unchanged_.Click += new EventHandler(onLeaveUnchanged);
             chk_use_property_.Click += new EventHandler(onUseProperty);
             chk_use_upscaled_.Click += new EventHandler(onUseUpscaled);
             chk_use_logs_.Click += new EventHandler(onUseLogs);

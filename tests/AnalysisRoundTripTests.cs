@@ -230,14 +230,18 @@ public unsafe class AnalysisRoundTripTests : IDisposable
         Assert.Equal((33.0, 12.0, true, true, 2.5), (k1.cb_azimuth_.getDouble(), k1.ed_dip_.getDouble(), k1.radio_real_z_.Checked, k2.chk_scale_.Checked, k2.ed_scale_a_.getDouble()));
     }
 
-    [Fact]
-    public void FaciesChoiceOfAContinuousPropertyIsKept()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]  // edits made before the zone is set to be left unchanged are kept too
+    public void FaciesChoiceOfAContinuousPropertyIsKept(bool then_leave_unchanged)
     {
-        PropertySubject* property = Property("sonic"), facies = Facies(discrete: true);
+        PropertySubject* property = Property("sonic " + then_leave_unchanged), facies = Facies(discrete: true);
         using (var dialog = Analysis(property))
         {
             dialog.cb_facies_list_.setSelected(Enumerable.Range(0, dialog.cb_facies_list_.getSize()).Single(i => ((UiBaseControls_NS.UiListEntry)dialog.cb_facies_list_.Items[i]).Subject == facies));
             Click(dialog.chk_use_codes_);
+            if (then_leave_unchanged)
+                Click(dialog.btn_leave_unchanged_);
             dialog.btn_local_ok_.PerformClick();
         }
         using var again = Analysis(property);
