@@ -177,7 +177,7 @@ namespace USP_NS
             if (edLogFraction != null && radioUseWellLog != null)
             {
                 edLogFraction.setValue(log_fraction, 2);
-                if (log_fraction <= 0.0 && radioUseWellLog.Checked)
+                if (log_fraction <= 0.0 && radioUseWellLog.Checked && radioUseManual != null)
                     radioUseManual.Checked = true;
             }
             edNoSamples = getEdNoSamples();
@@ -192,7 +192,7 @@ namespace USP_NS
                     edPropFraction.setValue(prop_fraction, 2);
                     // In conditional mode the property fraction is always zero, so it must not
                     // force the manual source.
-                    if (method_ != geoEnums.GlobalInterpType.ITT_CONDITIONAL && prop_fraction <= 0.0 && radioUseProperty.Checked)
+                    if (method_ != geoEnums.GlobalInterpType.ITT_CONDITIONAL && prop_fraction <= 0.0 && radioUseProperty.Checked && radioUseManual != null)
                         radioUseManual.Checked = true;
                 }
             }        
