@@ -636,8 +636,8 @@ namespace USP_NS
                 lbl_corr_coeff_range_.Visible = corr_coeff_edit_active;
                 btn_get_corr_coeff_.Visible = corr_coeff_edit_active;
 
-                // Unlike the other checks, style is passed to fiz here without a null test.
-                bool slider_visible = corr_coeff_edit_active && Module1.fiz(style);
+                // As in the other checks, style is passed to fiz only after a null test.
+                bool slider_visible = corr_coeff_edit_active && style != null && Module1.fiz(style);
 
                 track_corr_scroll_.Visible = slider_visible;
                 lbl_corr_scroll_1_.Visible = slider_visible;
