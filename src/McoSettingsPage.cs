@@ -438,6 +438,7 @@ namespace USP_NS
             {
                 // The selection follows the moved contact before the list is refilled from the
                 // style copy.
+                style_copy->moveDown(i);
                 ++i;
                 list_contacts_list_.setSelected(i);
                 resetContactsList(style_copy);
@@ -457,6 +458,7 @@ namespace USP_NS
                 return;
             using (new DisableEventScope(this))
             {
+                style_copy->moveUp(i);
                 --i;
                 list_contacts_list_.setSelected(i);
                 resetContactsList(style_copy);

@@ -136,11 +136,15 @@ public unsafe class PageRuleTests
             McoSettingsPage page = Page<McoSettingsPage>(d);
             page.list_contacts_list_.setSelected(1);
             Assert.True(page.cb_contact_type_.getInt() == 2 && page.tbl_table_.getDouble(1, 3) == 5.5);
+            Click(page.btn_list_up_);   // the contact moves with the selection
+            Assert.Equal(0, page.list_contacts_list_.getSelected());
+            page.list_contacts_list_.setSelected(1);
             Click(page.btn_list_remove_);
             Assert.Equal(1, page.list_contacts_list_.getSize());
             Assert.True(d.apply());
         }
         Assert.Equal(1, style->count());
+        Assert.Equal(2, MakeContactsStyle.its(style, 0)->getSet());
     }
 
     [Fact]

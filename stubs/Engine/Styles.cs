@@ -77,6 +77,9 @@ public unsafe struct MakeContactsStyle
 		s == null || i < 0 || i >= s->count() ? null : (AllZonesSegmentsContactStyle*)(uint)*s->contacts_.at((uint)i);
 	public bool canMoveUp(int i) => i > 0 && i < count();
 	public bool canMoveDown(int i) => i >= 0 && i < count() - 1;
+	public void moveUp(int i) { if (canMoveUp(i)) swap(i, i - 1); }
+	public void moveDown(int i) { if (canMoveDown(i)) swap(i, i + 1); }
+	void swap(int i, int j) { int t = *contacts_.at((uint)i); *contacts_.at((uint)i) = *contacts_.at((uint)j); *contacts_.at((uint)j) = t; }
 	public void remove(int i)
 	{
 		if (i < 0 || i >= count()) return;
