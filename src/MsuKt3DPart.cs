@@ -182,6 +182,7 @@ internal partial class MsuKt3DPart : MsuKt3DPart_Design
         if (style_ == null)
             return;
         // Releases the style handle through efq before the 4-byte block that holds it is deleted.
+        ptr_style_ = null;
         Module1.efq(*(int*)style_);
         Module1.delete((void*)style_);
     }
