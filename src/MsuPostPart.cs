@@ -85,14 +85,19 @@ namespace USP_NS
 
 				// Any choice other than "Unchanged" (0) makes that limit active, e.g. "Eliminated"
 				// (2) enables ed_zmin_ and chk_zmin_percent_.
-				bool min_clip_active = cb_min_clip_.getInt() != 0;
-				bool max_clip_active = cb_max_clip_.getInt() != 0;
+				if (cb_min_clip_ != null)
+				{
+					bool min_clip_active = cb_min_clip_.getInt() != 0;
+					ed_zmin_.Enabled = min_clip_active;
+					chk_zmin_percent_.Enabled = min_clip_active;
+				}
 
-				ed_zmin_.Enabled = min_clip_active;
-				ed_zmax_.Enabled = max_clip_active;
-
-				chk_zmin_percent_.Enabled = min_clip_active;
-				chk_zmax_percent_.Enabled = max_clip_active;
+				if (cb_max_clip_ != null)
+				{
+					bool max_clip_active = cb_max_clip_.getInt() != 0;
+					ed_zmax_.Enabled = max_clip_active;
+					chk_zmax_percent_.Enabled = max_clip_active;
+				}
 			}
 		}
 
