@@ -253,6 +253,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
                 sda = p;
                 Module1.efq(*(int*) sda);
                 Module1.delete(sda);
+                this.tmp_subject_ = null;
             }
 
             shared.da* preg = this.copy_of_style_;
@@ -261,6 +262,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
                 sda2 = preg;
                 Module1.efq(*(int*) sda2);
                 Module1.delete(sda2);
+                this.copy_of_style_ = null;
             }
         }
 
