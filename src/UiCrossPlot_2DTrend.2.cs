@@ -87,6 +87,7 @@ namespace USP_NS
           intPtr = IntPtr.Zero;
         }
         UnsafeNativeMethods.detach(intPtr);
+        this.dt_2dtrend_ = null;
         UnsafeNativeMethods.delete(trend);
       }
     }
