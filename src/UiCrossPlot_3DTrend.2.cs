@@ -85,6 +85,7 @@ namespace USP_NS
           intPtr = IntPtr.Zero;
         }
         UnsafeNativeMethods.detach(intPtr);
+        this.dt_3dtrend_ = null;
         UnsafeNativeMethods.delete(trend);
       }
     }

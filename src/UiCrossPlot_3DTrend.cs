@@ -58,6 +58,7 @@ namespace USP_NS
         uint num = (uint)(*((int*)p_2 + 0));
         uint value = (num != 0) ? (num + 4) : 0;
         Module1.release(value);
+        dt_3dtrend_ = null;
         Module1.delete(p);
       }
 
