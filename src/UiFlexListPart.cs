@@ -502,7 +502,7 @@ namespace USP_NS
 					onIconClicked(getLineAt(control), false, false);
 
 					// Give focus to let OK and cancel work as well
-					getAt(getLineAt(control)).getUiListItem().Focus();
+					control.Focus();
 				}
 			}
 		}
@@ -1163,7 +1163,7 @@ namespace USP_NS
 			if(line >= getSize())
 			{
 				for (int i = getSize(); i <= line;i++)
-					addItemAt(i, new Item());
+					addItemAt(i, makeItem());
 			}
 
 			Type control_type = control.GetType();
