@@ -46,8 +46,9 @@ namespace USP_NS
             {
                 do
                 {
+                    UiTreeItem nextChildItem = this.getNextSiblingItem(childItem);
                     this.deleteItemRecursive(childItem);
-                    childItem = this.getNextSiblingItem(childItem);
+                    childItem = nextChildItem;
                 }
                 while (childItem != null);
             }
