@@ -134,6 +134,11 @@ namespace USP_NS
 
         public unsafe void deleteSelectedPoint()
         {
+            if (tgsim_part_ == null)
+            {
+                Invalidate();
+                return;
+            }
             DsTgsimFaciesVector* facies = tgsim_part_.getFacies();
             int index = 0;
             if (0 < Module1.cub((df*)facies))
