@@ -20,9 +20,8 @@ namespace USP_NS
             initPropertyLists(list_count);
 
             UiToolTip tool_tip = ClrDialogHelper.getToolTip();
-            // The control arrays and Click handlers are filled only inside this block, so a null
-            // tool tip leaves them unset.
-            if (tool_tip != null)
+            // The control arrays and Click handlers are filled whether or not a tool tip is
+            // available; only the tool tip texts depend on it.
             {
                 // The same index must link a property list, its constant edit box and its
                 // use-constant check box.
@@ -35,12 +34,15 @@ namespace USP_NS
                 use_const_prop_controls_[0] = chk_use_const_ng_;
                 use_const_prop_controls_[1] = chk_use_const_poro_;
 
-                tool_tip.addHead(cb_vol_list_net_gross_, new String(ClrPropHelper.getPropTypeString(propEnums.PropertyType.PROP_PROCESS_NET_GROSS)));
-                tool_tip.addHead(cb_vol_list_porosity_, new String(ClrPropHelper.getPropTypeString(propEnums.PropertyType.PROP_PROCESS_POROSITY)));
-                tool_tip.addHead(hint_ng_, "Net gross");
-                tool_tip.addItem(hint_ng_, "Typically values of 1 and 0 (sand and not sand).");
-                tool_tip.addHead(hint_poro_, "Porosity");
-                tool_tip.addItem(hint_poro_, "Specified as fraction of cell volume (0 - 1).");
+                if (tool_tip != null)
+                {
+                    tool_tip.addHead(cb_vol_list_net_gross_, new String(ClrPropHelper.getPropTypeString(propEnums.PropertyType.PROP_PROCESS_NET_GROSS)));
+                    tool_tip.addHead(cb_vol_list_porosity_, new String(ClrPropHelper.getPropTypeString(propEnums.PropertyType.PROP_PROCESS_POROSITY)));
+                    tool_tip.addHead(hint_ng_, "Net gross");
+                    tool_tip.addItem(hint_ng_, "Typically values of 1 and 0 (sand and not sand).");
+                    tool_tip.addHead(hint_poro_, "Porosity");
+                    tool_tip.addItem(hint_poro_, "Specified as fraction of cell volume (0 - 1).");
+                }
 
                 // Toggling a constant choice reruns the dependency update.
                 chk_use_const_ng_.Click += new System.EventHandler(onUpdateDependencies);
