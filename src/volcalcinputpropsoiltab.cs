@@ -30,8 +30,8 @@ internal class VolCalcInputPropsGasTab : VolCalcInputPropsOilGasTab
  override public void updateDependencies()
   {
    base.updateDependencies();
-   // Unlike the oil tab, gas saturation maps to 1 and oil to 2; water gives 0.
-   int idx = radio_sw_.Checked ? 0 : (radio_sg_.Checked ? 1 : (radio_so_.Checked ? 2 : 0));
+   // As on the oil tab, oil saturation maps to 1 and gas to 2; water gives 0.
+   int idx = radio_sw_.Checked ? 0 : (radio_so_.Checked ? 1 : (radio_sg_.Checked ? 2 : 0));
    updatePropertyPageDependencies(has_gas_phase_, idx);
   }
 }
