@@ -952,14 +952,13 @@ namespace USP_NS
 		#region Adders
 		protected unsafe void addControlAt(int line, Control control)
 		{		
-			// Missing lines up to line are created first, as bare Item panels without makeItem's
-			// size and colour.
+			// Missing lines up to line are created first.
 			if(line>=getSize())
 			{
 				int start=getSize();
 
 				for(int n=start; n<=line; n++)
-					addItemAt(n, new Item());
+					addItemAt(n, makeItem());
 			}
 
 			control.Click+=new EventHandler(onControlClick);
