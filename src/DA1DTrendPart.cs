@@ -396,6 +396,7 @@ namespace USP_NS
                 }
                 shared.rl.user_information_.par_result_mask_realloc(ems);
                 Module1.operator_delete((void*)t);
+                local_transform_ = null;
             }
         }
 

@@ -221,6 +221,7 @@ namespace USP_NS
 				uint size = ((uint) ((*(((int*) t)))));
 				Module1.efq(((size != 0u) ? (size+4u) : 0u));
 				Module1.delete((void*) t);
+				local_transform_ = null;
 			}
 
 		}

@@ -337,6 +337,7 @@ namespace USP_NS{
         if (null != x){
           Module1.destroyDistribution(x);
           Module1.free((void*)x);
+          facies_histograms_ = null;
         }
       }
       {
@@ -352,6 +353,7 @@ namespace USP_NS{
           words[2] = 0;
           words[3] = 0;
           Module1.free((void*)x);
+          used_codes_ = null;
         }
       }
       {
@@ -365,6 +367,7 @@ namespace USP_NS{
           words[2] = 0;
           words[3] = 0;
           Module1.free((void*)x);
+          code_indices_ = null;
         }
       }
       {
@@ -372,6 +375,7 @@ namespace USP_NS{
         if (null != x){
           Module1.destroyHistogramDesc(x);
           Module1.free((void*)x);
+          attr_histogram_desc_ = null;
         }
       }
       {
@@ -379,12 +383,14 @@ namespace USP_NS{
         if (null != x){
           Module1.destroyHistogramDesc(x);
           Module1.free((void*)x);
+          facies_histogram_desc_ = null;
         }
       }
       {
         StatDesc* x = attr_stats_;
         if (null != x)
           Module1.free((void*)x);
+        attr_stats_ = null;
       }
     }
 

@@ -208,8 +208,8 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// Frees the owned input histogram. The field is not reset to null, so this must run at
-        /// most once, as it does from Dispose.
+        /// Frees the owned input histogram and resets the field to null, so a second Dispose frees
+        /// nothing.
         /// </summary>
         unsafe void releaseInputHistogram()
         {
@@ -219,6 +219,7 @@ namespace USP_NS
 		        HistogramDesc* ihd=input_histogram_desc;
 		        Module1.glx(ihd);
 		        Module1.delete(ihd);
+		        input_histogram_desc_ = null;
 	        }
         }
 

@@ -919,6 +919,7 @@ namespace USP_NS
       {
         DanTransformations.destruct(transforms);
         Module1.delete((void*)transforms);
+        this.local_transforms_ = null;
       }
       ClassIdVector* selection_ids = this.transforms_selection_ids_;
       if (selection_ids != null)
@@ -936,6 +937,7 @@ namespace USP_NS
         *(int*)((byte*)selection_ids + 8) = 0;
         *(int*)((byte*)selection_ids + 12) = 0;
         Module1.delete((void*)selection_ids);
+        this.transforms_selection_ids_ = null;
       }
     }
 

@@ -373,6 +373,7 @@ namespace USP_NS {
                             }
                             Module1.FREE(size);
                             Module1.DELETE((int)style_);
+                            style_ = null;
                         }
                     }
                 } finally {

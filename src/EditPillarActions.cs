@@ -440,7 +440,9 @@ internal unsafe class EditPropertyActions : UiActions
    void finalizeInstance()
    {
       deleteObject(property_unique_tag_);
+      property_unique_tag_ = null;
       deleteObject(selected_cell_);
+      selected_cell_ = null;
    }
 
    #endregion

@@ -765,6 +765,7 @@ namespace USP_NS
             {
                 Module1.efq(*((int*)style));
                 Module1.delete((void*)style);
+                style_ = null;
             }
             FaciesListManager manager = list_manager_;
             if (manager != null)
@@ -789,6 +790,7 @@ namespace USP_NS
             {
                 Module1.efq(*((int*)copy));
                 Module1.delete((void*)copy);
+                copy_style_ = null;
             }
         }
 

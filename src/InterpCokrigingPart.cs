@@ -548,12 +548,14 @@ namespace USP_NS
 		{
 			deleteWorkingData();
 			Module1.delete((void*)zone_hierarchy_tag_);
+			zone_hierarchy_tag_ = null;
 
             var ptr_style = ptr_style_;
 			if (ptr_style != null)
 			{
 				Module1.efq(*ptr_style);
 				Module1.delete((void*)ptr_style);
+				ptr_style_ = null;
 			}
 		}
 

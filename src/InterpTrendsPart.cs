@@ -72,6 +72,7 @@ internal class InterpTrendsPart : InterpTrendsPart_Design
 		if (IntPtr.Zero != s) {
 			Module1.embRelease(s);
 			Module1.embDelete(s);
+			style_ = IntPtr.Zero;
 		}
 	}
 

@@ -1675,18 +1675,21 @@ namespace USP_NS
 			{
 				Module1.releaseReference(*(int*)zone_style);
 				Module1.delete(zone_style);
+				copy_zone_style_ = null;
 			}
 			shared.Handle*	code_style = copy_code_style_;
 			if(code_style != null)
 			{
 				Module1.releaseReference(*(int*)code_style);
 				Module1.delete(code_style);
+				copy_code_style_ = null;
 			}
 			shared.Handle*	mstyle = style_;
 			if(mstyle != null)
 			{
 				Module1.releaseReference(*(int*)mstyle);
 				Module1.delete(mstyle);
+				style_ = null;
 			}
 		}
 		// ================================================================================

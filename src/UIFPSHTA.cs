@@ -99,6 +99,7 @@ namespace USP_NS
 				fields[3] = 0;
 				
 				Module1.delete(item);
+				this.used_property_values_ = null;
 			}
 		}
 

@@ -139,6 +139,7 @@ namespace USP_NS
                     held_shared = 0;
                 Module1.efq(held_shared);
                 Module1.delete(ptr);
+                transform_ = null;
             }
         }
 

@@ -42,6 +42,7 @@ namespace USP_NS
                 Module1.efq(a != 0 ? a + 4 : 0);
 
                 Module1.delete(a_);
+                surface_ = null;
             }
         }
 

@@ -45,6 +45,7 @@ namespace USP_NS
                 Module1.efq(a != 0 ? a + 4 : 0);
 
                 Module1.delete(a_);
+                property_ = null;
             }
         }
 

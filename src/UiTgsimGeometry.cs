@@ -68,6 +68,7 @@ namespace USP_NS
             if (limit != null)
             {
                 Module1.delete((void*)limit);
+                limit_ = null;
             }
             Polygon3Ptr* limit_polygon = limit_polygon_;
             if (limit_polygon != null)
@@ -86,11 +87,13 @@ namespace USP_NS
                 }
                 Module1.efq(buffer_data);
                 Module1.delete((void*)limit_polygon);
+                limit_polygon_ = null;
             }
             Vertex2* last_drag_vertex = last_drag_vertex_;
             if (last_drag_vertex != null)
             {
                 Module1.delete((void*)last_drag_vertex);
+                last_drag_vertex_ = null;
             }
         }
 
