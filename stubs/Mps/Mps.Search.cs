@@ -1,4 +1,4 @@
-// Stands in for the outside MPS search library named in src/Module1.2.cs (not available): the run
+// Stands in for the outside MPS search library named in src/Module1.mps.cs (not available): the run
 // progress record and the voxel counts of the ellipsoidal and rectangular search neighbourhoods.
 namespace Slb.Petrel.Plugins.Mps.Algorithm
 {
