@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using USP_NS;
 using Xunit;
 
-/// <summary>Jobs of the by-use sweep (fault property calculation, volume calculation) kept on a second opening.</summary>
-public unsafe class Sweep4Tests
+/// <summary>Jobs (fault property calculation, volume calculation) kept on a second opening.</summary>
+public unsafe class CalculationDialogChoicesKeptTests
 {
     [Fact]
     public void FaultCalculationShowsItsNetGrossPropertyAgain()

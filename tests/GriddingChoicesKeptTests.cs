@@ -7,10 +7,10 @@ using UiBaseDialogs_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>Gridding screens tried from the example: a choice made, OK, seen again on the same process's second opening.</summary>
-public unsafe class Sweep1Tests
+/// <summary>Gridding screens: a choice made, OK, seen again on the same process's second opening.</summary>
+public unsafe class GriddingChoicesKeptTests
 {
-    static Sweep1Tests() { Project.make(); UiSubjectProcessesDomain.integrate(); }
+    static GriddingChoicesKeptTests() { Project.make(); UiSubjectProcessesDomain.integrate(); }
 
     static UiProcessSettingsDialog Open(string label, void* p) { var d = new UiProcessSettingsDialog(label, (ProcessSubject*)p); d.Show(); return d; }
     static T Page<T>(UiSettingsDialog d) => Enumerable.Range(0, d.getNoPages()).Select(d.getPageAt).OfType<T>().Single();

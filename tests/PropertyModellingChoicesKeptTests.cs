@@ -5,10 +5,10 @@ using UiBaseDialogs_NS;
 using USP_NS;
 using Xunit;
 
-/// <summary>Found in use: a make-property method keeps a choice and a value of the same name, and its dialog opens again.</summary>
-public unsafe class Sweep3Tests
+/// <summary>A make-property method keeps a choice and a value of the same name, and its dialog opens again.</summary>
+public unsafe class PropertyModellingChoicesKeptTests
 {
-    static Sweep3Tests() { UiSubjectProcessesDomain.integrate(); }
+    static PropertyModellingChoicesKeptTests() { UiSubjectProcessesDomain.integrate(); }
 
     static UiProcessSettingsDialog Open(ProcessSubject* p) { var d = new UiProcessSettingsDialog("MPI_OPERATIONS_LABEL", p); d.Show(); return d; }
     static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
