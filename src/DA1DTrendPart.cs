@@ -50,7 +50,7 @@ namespace USP_NS
         unsafe public DA1DTrendPart(string transformation, int index)
             : base(transformation, index)
         {
-            local_transform_ = (shared.rl*)Module1.@new(4u);
+            local_transform_ = (shared.DT1DTrendPtr*)Module1.@new(4u);
             *(int*)local_transform_ = 0;
         }
 
@@ -379,10 +379,10 @@ namespace USP_NS
 
         unsafe private void releaseLocalTransform()
         {
-            shared.rl* transform = local_transform_;
+            shared.DT1DTrendPtr* transform = local_transform_;
             if (new IntPtr(0) != new IntPtr(transform))
             {
-                shared.rl* t = transform;
+                shared.DT1DTrendPtr* t = transform;
                 uint ems = 0;
                 {
                     // The size passed on is user_information_cb_ plus 4 when it is non-zero and
@@ -394,7 +394,7 @@ namespace USP_NS
                         ems += 4;
                     }
                 }
-                shared.rl.user_information_.par_result_mask_realloc(ems);
+                shared.DT1DTrendPtr.user_information_.par_result_mask_realloc(ems);
                 Module1.operator_delete((void*)t);
                 local_transform_ = null;
             }
@@ -459,7 +459,7 @@ namespace USP_NS
         }
 
         bool is_disposed_;
-        unsafe shared.rl* local_transform_;
+        unsafe shared.DT1DTrendPtr* local_transform_;
 
         unsafe public override bool handleInternalEvents(bool subscribe)
         {

@@ -3,7 +3,7 @@ namespace USP_NS
 	using UiBaseDialogs_NS;
 	internal class DA2DTrendPart : DA2DTrendPart_Design, IClrDA2DTrendPart
 	{
-		private unsafe shared.rg* local_transform_;
+		private unsafe shared.DT2DTrendPtr* local_transform_;
 		private System.Windows.Forms.Timer timer_ = new System.Windows.Forms.Timer();
 		/// <summary>
 		/// The layout holds both plots; this part shows the 2D one.
@@ -15,9 +15,9 @@ namespace USP_NS
 		/// throughout this class; it starts at 0. Returns null if the allocation fails, and deletes
 		/// the block only if an exception escapes before a return.
 		/// </summary>
-		private unsafe shared.rg* createDT2DTrendPtr()
+		private unsafe shared.DT2DTrendPtr* createDT2DTrendPtr()
 		{
-			shared.rg* t = ((shared.rg*) (Module1.@new(4u)));
+			shared.DT2DTrendPtr* t = ((shared.DT2DTrendPtr*) (Module1.@new(4u)));
 			bool return_attempted_1 = false;
 			try
 			{
@@ -198,10 +198,10 @@ namespace USP_NS
 
 		private unsafe void releaseLocalTransform()
 		{
-			shared.rg* t_1 = local_transform_;
+			shared.DT2DTrendPtr* t_1 = local_transform_;
 			if ((t_1 != null))
 			{
-				shared.rg* t = t_1;
+				shared.DT2DTrendPtr* t = t_1;
 				// The first int is a count; the value passed on adds the 4-byte header, so a count
 				// of 12 gives 16, while a count of 0 gives 0.
 				uint size = ((uint) ((*(((int*) t)))));

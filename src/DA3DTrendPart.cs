@@ -3,19 +3,19 @@ namespace USP_NS
 	using UiBaseDialogs_NS;
 	internal class DA3DTrendPart : DA2DTrendPart_Design, IClrDA3DTrendPart
 	{
-		private unsafe shared.rh* local_transform_;
+		private unsafe shared.DT3DTrendPtr* local_transform_;
 		private System.Windows.Forms.Timer timer_ = new System.Windows.Forms.Timer();
 		/// <summary>
 		/// The layout holds both plots; this part shows the 3D one.
 		/// </summary>
 		private UiCrossPlot_3DTrend ui_cross_plot_ { get { return ui_cross_3Dplot_; } }
 
-		private unsafe shared.rh* createDT3DTrendPtr()
+		private unsafe shared.DT3DTrendPtr* createDT3DTrendPtr()
 		{
 			// Allocates the 4-byte native block whose leading int is the transform handle, set to
 			// 0. Returns null on allocation failure and deletes the block only if an exception
 			// escapes before a return.
-			shared.rh* t = ((shared.rh*) (Module1.@new(4u)));
+			shared.DT3DTrendPtr* t = ((shared.DT3DTrendPtr*) (Module1.@new(4u)));
 			bool return_attempted_2 = false;
 			try
 			{
@@ -212,10 +212,10 @@ namespace USP_NS
 
 		private unsafe void releaseLocalTransform()
 		{
-			shared.rh* t_1 = local_transform_;
+			shared.DT3DTrendPtr* t_1 = local_transform_;
 			if ((t_1 != null))
 			{
-				shared.rh* t = t_1;
+				shared.DT3DTrendPtr* t = t_1;
 				// The first int is a count; the value passed adds the 4-byte header, so 12 gives
 				// 16 and 0 stays 0.
 				uint size = ((uint) ((*(((int*) t)))));

@@ -33,7 +33,7 @@ namespace USP_NS
             return typeof(EfmInfoPage_Design);
         }
 
-        private void icc()
+        private void disposeComponents()
         {
             // Disposing the container also disposes the components it holds. Clearing the field
             // afterwards makes a second call a no-op.
@@ -419,7 +419,7 @@ namespace USP_NS
                 // components throws.
                 try
                 {
-                    this.icc();
+                    this.disposeComponents();
                 }
                 finally
                 {

@@ -98,7 +98,7 @@ namespace USP_NS
         /// Releases the component container that owns the tooltip provider; nulling it keeps a
         /// second Dispose harmless.
         /// </summary>
-        void icd()
+        void disposeComponents()
         {
             if(components != null) components.Dispose();
             components = null;
@@ -472,7 +472,7 @@ namespace USP_NS
             {
                 try
                 {
-                    icd();
+                    disposeComponents();
                 }
                 finally
                 {

@@ -62,7 +62,7 @@ namespace USP_NS {
 			return typeof(EkpSettingsPage_Design);
 		}
 
-		void ice() {
+		void disposeComponents() {
 			if(this.components != null) {
 				this.components.Dispose();
 			}
@@ -208,13 +208,13 @@ namespace USP_NS {
 		}
 
 		/// <summary>
-		/// The base Dispose always runs, even if ice throws. On the finalizer path, owned
+		/// The base Dispose always runs, even if disposeComponents throws. On the finalizer path, owned
 		/// components are not touched.
 		/// </summary>
 		protected override void Dispose(bool disposing) {
 			if(disposing) {
 				try {
-					this.ice();
+					this.disposeComponents();
 				}
 				finally {
 					base.Dispose(disposing);

@@ -43,7 +43,7 @@ namespace USP_NS
         /// The components container, and so tooltips_ that was created with it, is disposed here;
         /// it stays null until InitializeComponent has run.
         /// </summary>
-        private void ihd()
+        private void disposeComponents()
         {
             if (components != null) components.Dispose();
         }
@@ -214,7 +214,7 @@ namespace USP_NS
             if (disposing)
             {
                 // base.Dispose runs even if disposing the container throws.
-                try { ihd(); }
+                try { disposeComponents(); }
                 finally { base.Dispose(disposing); }
             }
             else base.Dispose(disposing);
@@ -240,7 +240,7 @@ namespace USP_NS
         protected internal UiBaseControls_NS.UiButton btn_reset_;
         #endregion
         /// <summary>
-        /// This is null until InitializeComponent has run, which is why ihd checks it.
+        /// This is null until InitializeComponent has run, which is why disposeComponents checks it.
         /// </summary>
         System.ComponentModel.IContainer components;
     }

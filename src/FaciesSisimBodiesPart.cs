@@ -16,8 +16,8 @@ namespace USP_NS
     /// </summary>
     internal partial class FaciesSisimBodiesPart : USP_NS.FaciesSisimBodiesPart_Design
     {
-        private unsafe shared.da* style_;
-        private unsafe shared.da* copy_style_;
+        private unsafe shared.SharedPtr* style_;
+        private unsafe shared.SharedPtr* copy_style_;
         private int prev_code_;
         private bool prev_use_median_ik_;
         
@@ -40,11 +40,11 @@ namespace USP_NS
         /// null allocation result is returned as null. If anything throws before completion, the
         /// finally block frees the memory so nothing leaks.
         /// </summary>
-        private static unsafe shared.da* tempFunc()
+        private static unsafe shared.SharedPtr* tempFunc()
         {
-            shared.da* memory = (shared.da*)Module1.@new(4u);
+            shared.SharedPtr* memory = (shared.SharedPtr*)Module1.@new(4u);
             bool completed = false;
-            shared.da* result;
+            shared.SharedPtr* result;
             try
             {
                 if (memory != null)
@@ -718,11 +718,11 @@ namespace USP_NS
             bool constructed = false;
             try
             {
-                shared.da* memory = (shared.da*)Module1.@new(4u);
+                shared.SharedPtr* memory = (shared.SharedPtr*)Module1.@new(4u);
                 bool allocated = false;
                 try
                 {
-                    shared.da* copy;
+                    shared.SharedPtr* copy;
                     if (memory != null)
                     {
                         *((int*)memory) = 0;
@@ -760,7 +760,7 @@ namespace USP_NS
         /// </summary>
         private unsafe void releaseResources()
         {
-            shared.da* style = style_;
+            shared.SharedPtr* style = style_;
             if (style != null)
             {
                 Module1.efq(*((int*)style));
@@ -785,7 +785,7 @@ namespace USP_NS
                     disposable_maker.Dispose();
                 }
             }
-            shared.da* copy = copy_style_;
+            shared.SharedPtr* copy = copy_style_;
             if (copy != null)
             {
                 Module1.efq(*((int*)copy));
@@ -1198,7 +1198,7 @@ namespace USP_NS
                         // so facies with no recorded statistics are reset to zero.
                         if (code < Module1.csy((cp*)first_values))
                         {
-                            first_value = *Module1.isi((std.dd*)first_values, (uint)code);
+                            first_value = *Module1.isi((std.VectorOfDouble*)first_values, (uint)code);
                         }
                         else
                         {
@@ -1220,7 +1220,7 @@ namespace USP_NS
                         double second_value;
                         if (code < Module1.csy((cp*)second_values))
                         {
-                            second_value = *Module1.isi((std.dd*)second_values, (uint)code);
+                            second_value = *Module1.isi((std.VectorOfDouble*)second_values, (uint)code);
                         }
                         else
                         {

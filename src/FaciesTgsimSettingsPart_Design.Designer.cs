@@ -55,7 +55,7 @@ using UiBaseDialogs_NS;
       {
         return typeof(USP_NS.FaciesTgsimSettingsPart_Design);
       }
-      private void ifd()
+      private void disposeComponents()
       {
         if (components != null)
         {
@@ -68,7 +68,7 @@ using UiBaseDialogs_NS;
         {
           try
           {
-            ifd();
+            disposeComponents();
           }
           finally
           {

@@ -30,7 +30,7 @@ namespace USP_NS {
 		/// Native holder for the working copy of the faults property style. The tree is rebuilt
 		/// against this copy, so edits on the page change the copy.
 		/// </summary>
-		private shared.ex* local_fp_style_;
+		private shared.ProcessStylePtr* local_fp_style_;
 
 		private FaultsPropertyProcessStyle* getLocalStyle()
 		{
@@ -509,7 +509,7 @@ namespace USP_NS {
 			in_reset_ = false;
 			fault_display_on_ = true;
 			last_selected_property_tag_ = KidTag.create();
-			local_fp_style_ = shared.ex.create();
+			local_fp_style_ = shared.ProcessStylePtr.create();
 			setApplyStage(ClrDialogHelper.ApplyStage.FINISH_PAGE_1);
 		}
 
@@ -523,7 +523,7 @@ namespace USP_NS {
 			last_selected_property_tag_ = null;
 
 			if (local_fp_style_ != null)
-				shared.ex.destroy(local_fp_style_);
+				shared.ProcessStylePtr.destroy(local_fp_style_);
 			local_fp_style_ = null;
 		}
 

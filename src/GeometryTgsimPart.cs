@@ -18,7 +18,7 @@ namespace USP_NS
 
 		private bool has_changed_;
 		private RegRotGrid3 grid_;
-		private shared.da style_;
+		private shared.SharedPtr style_;
 		private ColorTableStyle color_table_style_;
 		private Vertex2Vector* well_heads_;
 		private LogsInCells* well_logs_;
@@ -1167,9 +1167,9 @@ namespace USP_NS
 			return chk_edit_lines_.Checked && chk_select_point_.Checked ? true : false;
 		}
 
-		private static shared.da tempFunc()
+		private static shared.SharedPtr tempFunc()
 		{
-			return new shared.da();
+			return new shared.SharedPtr();
 		}
 
 /// <summary>

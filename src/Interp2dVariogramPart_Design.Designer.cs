@@ -247,7 +247,7 @@ namespace USP_NS {
             return typeof(Interp2dVariogramPart_Design);
         }
         
-        private void idt() {
+        private void disposeComponents() {
             System.IDisposable components = this.components;
             if ((components != null)) {
                 components.Dispose();
@@ -569,7 +569,7 @@ namespace USP_NS {
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 try {
-                    this.idt();
+                    this.disposeComponents();
                     return;
                 }
                 finally {

@@ -32,7 +32,7 @@ namespace USP_NS
 
         private bool           slider_enabled_;
 
-        private unsafe shared.da* ptr_style_;
+        private unsafe shared.SharedPtr* ptr_style_;
         VerticalFunctionKit    vertical_function_kit_;
 
         private geoEnums.GlobalInterpType	method_;
@@ -412,7 +412,7 @@ namespace USP_NS
 
 				// The style is a native 4-byte object whose int is set to zero; Dispose releases
 				// it through efq and delete.
-				shared.da* style = (shared.da*)Module1.@new(4u);
+				shared.SharedPtr* style = (shared.SharedPtr*)Module1.@new(4u);
 				if (style != null)
 					*(int*)style = 0;
 				ptr_style_ = style;

@@ -86,7 +86,7 @@ namespace USP_NS
             return typeof(InterpConvergentPartMain_Design);
         }
         //*******************************************************************
-        void idv()
+        void disposeComponents()
         { 
             // components is null until InitializeComponent has run, so a page disposed before its
             // controls were created must skip this.
@@ -471,7 +471,7 @@ namespace USP_NS
 				{
 					// The try/finally makes sure the base Dispose still runs if releasing the
 					// components container throws.
-					idv();
+					disposeComponents();
 				}
 				finally 
 				{

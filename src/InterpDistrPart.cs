@@ -17,7 +17,7 @@ namespace USP_NS
 		bool is_disposed_;
 		DsDistribution.DistrType distr_type_;
 		DsDistribution.DistrType bt_distr_type_;
-		unsafe shared.ex *style_;
+		unsafe shared.ProcessStylePtr *style_;
 		System.Windows.Forms.Timer timer_;
 
 		// objektvariabler til hjælpe klasser
@@ -184,11 +184,11 @@ namespace USP_NS
 		}
 
 
-		unsafe shared.ex *createStylePtr()
+		unsafe shared.ProcessStylePtr *createStylePtr()
 		{
 			// This allocates one Int32 on the native heap, and this control owns it until
 			// releaseResources frees it. It starts at 0, meaning no interpolate is held.
-			shared.ex *unsigned_ptr = (shared.ex *)Module1.@new( (uint)( sizeof( System.Int32 ) ) );
+			shared.ProcessStylePtr *unsigned_ptr = (shared.ProcessStylePtr *)Module1.@new( (uint)( sizeof( System.Int32 ) ) );
 			bool delete_on_exit = true;
 			try
 			{
@@ -240,7 +240,7 @@ namespace USP_NS
 				timer_.Dispose();
 			timer_ = null;
 
-			shared.ex *p_prev = ( style_ );
+			shared.ProcessStylePtr *p_prev = ( style_ );
 			if ( p_prev != null )
 			{
 				uint p;

@@ -73,7 +73,7 @@ namespace USP_NS
 				// throws.
 				try
 				{
-					this.icn();
+					this.disposeComponents();
 				}
 				finally
 				{
@@ -348,7 +348,7 @@ namespace USP_NS
 
 		private System.ComponentModel.IContainer components;
 
-		private void icn()
+		private void disposeComponents()
 		{
 			// The container stays null until InitializeComponent has run, for example when
 			// createControls was never called.

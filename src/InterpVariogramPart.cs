@@ -17,7 +17,7 @@ using Base_NS;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
-using GridStyleHolder = shared.da;
+using GridStyleHolder = shared.SharedPtr;
 using Infragistics.Win.UltraWinTree;
 
 namespace USP_NS

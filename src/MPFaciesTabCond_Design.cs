@@ -41,7 +41,7 @@ namespace USP_NS
     }
 
 
-    private void ifw()
+    private void disposeComponents()
     {
       System.ComponentModel.IContainer iContainer;
 
@@ -216,7 +216,7 @@ namespace USP_NS
         // base.Dispose runs in finally, so it still runs if disposing the components throws.
         try
         {
-          ifw();
+          disposeComponents();
         }
         finally
         {

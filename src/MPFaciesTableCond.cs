@@ -35,7 +35,7 @@ namespace USP_NS
     }
 
 
-    private void ifv()
+    private void onDispose()
     {
       return;
     }
@@ -84,7 +84,7 @@ namespace USP_NS
       {
         try
         {
-          ifv();
+          onDispose();
         }
         finally
         {

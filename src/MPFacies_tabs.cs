@@ -61,7 +61,7 @@ namespace USP_NS
     /// The container owns the tooltip provider, so disposing it also releases the reset button
     /// tooltip. The null check covers disposal when the container was never assigned.
     /// </summary>
-    private void ify()
+    private void disposeComponents()
     {
       System.ComponentModel.IContainer container = this.components;
       if (container != null)
@@ -174,7 +174,7 @@ namespace USP_NS
       {
         try
         {
-          this.ify();
+          this.disposeComponents();
         }
         finally
         {
@@ -311,7 +311,7 @@ namespace USP_NS
       }
     }
 
-    private void ifz()
+    private void disposeComponents()
     {
       if (this.components != null)
       {
@@ -461,7 +461,7 @@ namespace USP_NS
       {
         try
         {
-          this.ifz();
+          this.disposeComponents();
         }
         finally
         {

@@ -97,7 +97,7 @@ namespace USP_NS
         /// Releases the container that owns the tooltip provider. The field may be null when
         /// InitializeComponent never ran.
         /// </summary>
-        private void iau()
+        private void disposeComponents()
         {
             var components = this.components;
             if (components != null)
@@ -557,7 +557,7 @@ namespace USP_NS
                 {
                     // The page's own components are released first, and the finally block makes
                     // sure the base page is disposed even if that throws.
-                    this.iau();
+                    this.disposeComponents();
                 }
                 finally
                 {

@@ -105,7 +105,7 @@ namespace USP_NS {
 			return typeof(MhoSettingsPage_Design);
 		}
 		
-		private void ibd() {
+		private void disposeComponents() {
 			System.IDisposable IBDDisposeVar = this.components;
 			if ((IBDDisposeVar != null)) {
 				IBDDisposeVar.Dispose();
@@ -762,7 +762,7 @@ namespace USP_NS {
 		protected override void Dispose(bool disposing) {
 			if (disposing) {
 				try {
-					this.ibd();
+					this.disposeComponents();
 				}
 				finally {
 					base.Dispose(true);

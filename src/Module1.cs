@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal static unsafe void czp(pk* self)
+	internal static unsafe void czp(SubjectIterator* self)
 	{
 		// The iterator is advanced before reading, so the identity stored at offset 40 belongs to
 		// the subject it lands on.
@@ -23,7 +23,7 @@ internal partial class Module1
 		*(int*)((nint)self + 40) = gjm((Identifyable*)identifyable);
 	}
 
-	internal static unsafe shared.pp* czq(shared.pp* self, WellCorrWellSubject* @in)
+	internal static unsafe shared.WellCorrWellSubjectPtr* czq(shared.WellCorrWellSubjectPtr* self, WellCorrWellSubject* @in)
 	{
 		*(int*)self = (int)@in;
 		nint sharedBase;
@@ -41,14 +41,14 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void czr(shared.pp* self)
+	internal static unsafe void czr(shared.WellCorrWellSubjectPtr* self)
 	{
 		uint objectPointer = (uint)(*(int*)self);
 		// Releases through the shared base at +4, mirroring czq; an empty handle passes 0.
 		efq((objectPointer != 0) ? (objectPointer + 4) : 0);
 	}
 
-	internal static unsafe WellCorrWellSubject* czs(shared.pp* self)
+	internal static unsafe WellCorrWellSubject* czs(shared.WellCorrWellSubjectPtr* self)
 	{
 		return (WellCorrWellSubject*)(*(int*)self);
 	}
@@ -161,7 +161,7 @@ internal partial class Module1
 		return (uint*)((int)(_Pos * 4u) + *(int*)((nint)self + 4));
 	}
 
-	internal static unsafe std.cf* ccw(std.dd* self, std.cf* iterator)
+	internal static unsafe std.cf* ccw(std.VectorOfDouble* self, std.cf* iterator)
 	{
 		double* current = (double*)(*(int*)((nint)self + 4));
 		*(int*)iterator = 0;
@@ -184,7 +184,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe DoubleVector* daf(std.es* self, uint _Pos)
+	internal static unsafe DoubleVector* daf(std.VectorOfDoubleVector* self, uint _Pos)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		if (first == 0 || _Pos >= (uint)((*(int*)((nint)self + 8) - (int)first) >> 4))
@@ -194,7 +194,7 @@ internal partial class Module1
 		return (DoubleVector*)((int)(_Pos * 16u) + *(int*)((nint)self + 4));
 	}
 
-	internal static unsafe DoubleVector* iso(std.es* self, uint _Pos)
+	internal static unsafe DoubleVector* iso(std.VectorOfDoubleVector* self, uint _Pos)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		if (first == 0 || _Pos >= (uint)((*(int*)((nint)self + 8) - (int)first) >> 4))
@@ -222,7 +222,7 @@ internal partial class Module1
 		ddw((di*)(void*)self);
 	}
 
-	internal static unsafe uint dap(std.qf* self)
+	internal static unsafe uint dap(std.VectorOfSharedFunction2Ptr* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		int count;
@@ -256,16 +256,16 @@ internal partial class Module1
 
 	internal static unsafe void das(USP_NS.Function2Vector* self)
 	{
-		day((std.qf*)(void*)self);
+		day((std.VectorOfSharedFunction2Ptr*)(void*)self);
 	}
 
-	internal static unsafe void day(std.qf* self)
+	internal static unsafe void day(std.VectorOfSharedFunction2Ptr* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		if (first != 0)
 		{
-			shared.ep* last = (shared.ep*)(*(int*)((nint)self + 8));
-			shared.ep* cursor = (shared.ep*)first;
+			shared.SharedFunction2Ptr* last = (shared.SharedFunction2Ptr*)(*(int*)((nint)self + 8));
+			shared.SharedFunction2Ptr* cursor = (shared.SharedFunction2Ptr*)first;
 			if (cursor != last)
 			{
 				do
@@ -283,7 +283,7 @@ internal partial class Module1
 						sharedBase = 0U;
 					}
 					efq(sharedBase);
-					cursor = (shared.ep*)((nint)cursor + 4);
+					cursor = (shared.SharedFunction2Ptr*)((nint)cursor + 4);
 				}
 				while (cursor != last);
 			}
@@ -296,9 +296,9 @@ internal partial class Module1
 		*(int*)((nint)self + 12) = 0;
 	}
 
-	internal static unsafe void daz(std.qf* self, shared.ep* _First, shared.ep* _Last)
+	internal static unsafe void daz(std.VectorOfSharedFunction2Ptr* self, shared.SharedFunction2Ptr* _First, shared.SharedFunction2Ptr* _Last)
 	{
-		shared.ep* cursor = _First;
+		shared.SharedFunction2Ptr* cursor = _First;
 		if (_First != _Last)
 		{
 			do
@@ -314,13 +314,13 @@ internal partial class Module1
 					sharedBase = 0U;
 				}
 				efq(sharedBase);
-				cursor = (shared.ep*)((nint)cursor + 4);
+				cursor = (shared.SharedFunction2Ptr*)((nint)cursor + 4);
 			}
 			while (cursor != _Last);
 		}
 	}
 
-	internal static unsafe void dba(std.qh* self, shared.ep* _Ptr, uint __unnamed001)
+	internal static unsafe void dba(std.qh* self, shared.SharedFunction2Ptr* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
@@ -480,7 +480,7 @@ internal partial class Module1
 		return (double*)end;
 	}
 
-	internal static unsafe double* dbj(std.dd* self, double* _First, double* _Last, double* _Ptr)
+	internal static unsafe double* dbj(std.VectorOfDouble* self, double* _First, double* _Last, double* _Ptr)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First) >> 3);
 		int byteCount = (int)count * 8;
@@ -533,7 +533,7 @@ internal partial class Module1
 			do
 			{
 				cursor = (DoubleVector*)((nint)cursor - 16);
-				dbz((std.dd*)(offset + (nint)cursor), (std.dd*)cursor);
+				dbz((std.VectorOfDouble*)(offset + (nint)cursor), (std.VectorOfDouble*)cursor);
 			}
 			while (cursor != _First);
 		}
@@ -590,7 +590,7 @@ internal partial class Module1
 		*(int*)((nint)_Ptr + 12) = 0;
 	}
 
-	internal static unsafe double** dbt(std.qd* self, uint _Pos)
+	internal static unsafe double** dbt(std.VectorOfDoublePtr* self, uint _Pos)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		if (first == 0 || _Pos >= (uint)((*(int*)((nint)self + 8) - (int)first) >> 2))
@@ -600,7 +600,7 @@ internal partial class Module1
 		return (double**)((int)(_Pos * 4u) + *(int*)((nint)self + 4));
 	}
 
-	internal static unsafe std.dd* dbz(std.dd* self, std.dd* _Right)
+	internal static unsafe std.VectorOfDouble* dbz(std.VectorOfDouble* self, std.VectorOfDouble* _Right)
 	{
 		if (self != _Right)
 		{
@@ -717,7 +717,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ccv((std.dd*)(void*)_Ptr, (std.dd*)(void*)_Val);
+				ccv((std.VectorOfDouble*)(void*)_Ptr, (std.VectorOfDouble*)(void*)_Val);
 			}
 			constructed = true;
 		}
@@ -730,7 +730,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void dcc(std.qh* self, shared.ep* _Ptr)
+	internal static unsafe void dcc(std.qh* self, shared.SharedFunction2Ptr* _Ptr)
 	{
 		uint item = (uint)(*(int*)_Ptr);
 		uint sharedBase;
@@ -745,7 +745,7 @@ internal partial class Module1
 		efq(sharedBase);
 	}
 
-	internal static unsafe double* dce(std.dd* self, double* _First, double* _Last, double* _Ptr)
+	internal static unsafe double* dce(std.VectorOfDouble* self, double* _First, double* _Last, double* _Ptr)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First) >> 3);
 		int byteCount = (int)count * 8;
@@ -758,7 +758,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool dcf(std.es* self, uint _Capacity)
+	internal static unsafe bool dcf(std.VectorOfDoubleVector* self, uint _Capacity)
 	{
 		*(int*)((nint)self + 4) = 0;
 		*(int*)((nint)self + 8) = 0;
@@ -791,7 +791,7 @@ internal partial class Module1
 			{
 				// Assigns front to back, for a move toward lower addresses or into separate
 				// storage.
-				dbz((std.dd*)(offset + (nint)cursor), (std.dd*)cursor);
+				dbz((std.VectorOfDouble*)(offset + (nint)cursor), (std.VectorOfDouble*)cursor);
 				cursor = (DoubleVector*)((nint)cursor + 16);
 			}
 			while (cursor != _Last);
@@ -1033,7 +1033,7 @@ internal partial class Module1
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void dcv(std.es* self, DoubleVector* _First, DoubleVector* _Last)
+	internal static unsafe void dcv(std.VectorOfDoubleVector* self, DoubleVector* _First, DoubleVector* _Last)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default(std._Nonscalar_ptr_iterator_tag);
 		dbc(_First, _Last, (std.fq*)(void*)self, iteratorTag);
@@ -1050,7 +1050,7 @@ internal partial class Module1
 		dbb(_First, _Last, (std.fp*)(void*)self, iteratorTag);
 	}
 
-	internal static unsafe void ddc(shared.ep* self)
+	internal static unsafe void ddc(shared.SharedFunction2Ptr* self)
 	{
 		uint item = (uint)(*(int*)self);
 		uint sharedBase;
@@ -1082,7 +1082,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe double* ddg(std.dd* self, double* _Ptr, uint _Count, double* _Val)
+	internal static unsafe double* ddg(std.VectorOfDouble* self, double* _Ptr, uint _Count, double* _Val)
 	{
 		uint remaining = _Count;
 		double* cursor = _Ptr;
@@ -1114,7 +1114,7 @@ internal partial class Module1
 		return (uint)count;
 	}
 
-	internal static unsafe uint ddi(std.es* self)
+	internal static unsafe uint ddi(std.VectorOfDoubleVector* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		int count;

@@ -41,7 +41,7 @@ namespace USP_NS
             InitializeComponent();
         }
 
-        private void igv()
+        private void disposeComponents()
         {
             if( components != null )
             {
@@ -317,7 +317,7 @@ namespace USP_NS
             {
                 try
                 {
-                    igv();
+                    disposeComponents();
                 }
                 finally
                 {

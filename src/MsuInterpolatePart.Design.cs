@@ -63,7 +63,7 @@ namespace USP_NS
 
 
 		// Dispose of resources if needed.
-		private void idf()
+		private void disposeComponents()
         {
             if (this.components != null)
                 this.components.Dispose();
@@ -125,7 +125,7 @@ namespace USP_NS
             {
                 try
                 {
-					idf();
+					disposeComponents();
                 }
                 finally
                 {

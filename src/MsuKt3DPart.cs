@@ -41,7 +41,7 @@ internal partial class MsuKt3DPart : MsuKt3DPart_Design
     /// Pointer to a single unmanaged int that holds the style handle; stays null if the allocation
     /// returns null.
     /// </summary>
-    private unsafe da* ptr_style_;
+    private unsafe SharedPtr* ptr_style_;
     private InterpDoNormalScoreKit interp_do_normal_score_kit_;
     private InterpMinMaxKit interp_min_max_kit_;
 
@@ -51,7 +51,7 @@ internal partial class MsuKt3DPart : MsuKt3DPart_Design
         {
             // Allocates 4 bytes, exactly one int, and zeroes it so the handle starts as 0 until a
             // style is assigned.
-            var ptr = (da*)Module1.@new(4u);
+            var ptr = (SharedPtr*)Module1.@new(4u);
             try
             {
                 if (ptr != null)
@@ -178,7 +178,7 @@ internal partial class MsuKt3DPart : MsuKt3DPart_Design
 
     private unsafe void releaseStyle()
     {
-        da* style_ = ptr_style_;
+        SharedPtr* style_ = ptr_style_;
         if (style_ == null)
             return;
         // Releases the style handle through efq before the 4-byte block that holds it is deleted.

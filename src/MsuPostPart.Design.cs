@@ -84,7 +84,7 @@ namespace USP_NS
 
 
 		// Dispose of resources if needed.
-		private void ide()
+		private void disposeComponents()
         {
             if (this.components != null)
                 this.components.Dispose();
@@ -291,7 +291,7 @@ namespace USP_NS
                 {
 					// A failure while releasing components must not skip the base disposal in the
 					// finally block.
-					ide();
+					disposeComponents();
                 }
                 finally
                 {

@@ -88,7 +88,7 @@ namespace USP_NS
 			return typeof(MszZonesPage_Design); 
 		}
 
-		private void ibr()
+		private void disposeComponents()
 		{
 			// components stays null until InitializeComponent has run, for example when a runtime
 			// page is disposed before createControls.
@@ -417,7 +417,7 @@ namespace USP_NS
 			// base class is disposed in both cases.
 			if (disposing)
 			{
-				ibr();
+				disposeComponents();
 			}
 			base.Dispose(disposing);
 		}

@@ -55,8 +55,8 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     private UiPart              common_;
     private Interpolate3StylePart  zones_;
     private InterpSeedKit       interp_seed_kit_;
-    private unsafe shared.da *    tmp_subject_;
-    private unsafe shared.da * copy_of_style_;
+    private unsafe shared.SharedPtr *    tmp_subject_;
+    private unsafe shared.SharedPtr * copy_of_style_;
 
     /// <summary>
     /// The flag chooses the page for discrete (facies) or continuous (petrophysical) properties;
@@ -75,11 +75,11 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     /// Allocated new empty shared data
     /// </summary>
     /// <returns>shared data pointer</returns>
-    private unsafe shared.da* createSharedPtr()
+    private unsafe shared.SharedPtr* createSharedPtr()
     {
         // Allocates exactly 4 bytes, the single int this block holds, and zeroes it. If allocation
         // fails, null is returned and nothing is written.
-        shared.da* sda = (shared.da*)Module1.@new(4u);
+        shared.SharedPtr* sda = (shared.SharedPtr*)Module1.@new(4u);
         if (sda != null)
         {
             *(int*)sda = 0;
@@ -243,11 +243,11 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
         /// checked on its own. The int at the start of a block is passed to efq before the block is
         /// deleted, because it cannot be read after delete.
         /// </summary>
-        private unsafe void iew()
+        private unsafe void releaseNativeBlocks()
         {
-            shared.da* sda2;
-            shared.da* sda;
-            shared.da* p = this.tmp_subject_;
+            shared.SharedPtr* sda2;
+            shared.SharedPtr* sda;
+            shared.SharedPtr* p = this.tmp_subject_;
             if (p != null)
             {
                 sda = p;
@@ -256,7 +256,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
                 this.tmp_subject_ = null;
             }
 
-            shared.da* preg = this.copy_of_style_;
+            shared.SharedPtr* preg = this.copy_of_style_;
             if (preg != null)
             {
                 sda2 = preg;
@@ -644,7 +644,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
       if(disposing)
       {
         // Native blocks are released only on the disposing path, never from a finaliser call.
-        iew();
+        releaseNativeBlocks();
       }
     }
     finally

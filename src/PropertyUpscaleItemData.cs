@@ -78,7 +78,7 @@ namespace USP_NS
                 {
                     calculate_ = true;
 
-                    shared.tf* holder = style_.op_FunctionCall();
+                    shared.PropertyUpscalingStylePtr* holder = style_.op_FunctionCall();
                     // A null style is passed as null or zero rather than offset, so the style can
                     // be cleared and an empty one replaced.
                     Module1.eeg(value != null ? (Shared*)((byte*)value + 4) : null);
@@ -110,7 +110,7 @@ namespace USP_NS
         /// </summary>
         private unsafe void releaseStyle()
         {
-            shared.tf* holder = style_.op_FunctionCall();
+            shared.PropertyUpscalingStylePtr* holder = style_.op_FunctionCall();
             Module1.eeg(null);
             PropertyUpscalingStyle* old_style = holder->pptr;
             Module1.efq(old_style != null ? (uint)old_style + 4u : 0u);

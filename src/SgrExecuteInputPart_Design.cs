@@ -89,7 +89,7 @@ namespace USP_NS
         /// Releases the designer container, which owns the tooltip provider; null when
         /// InitializeComponent never ran.
         /// </summary>
-        private void ict()
+        private void disposeComponents()
         {
             if (components != null) components.Dispose();
         }
@@ -485,7 +485,7 @@ namespace USP_NS
             {
                 try
                 {
-                    ict();
+                    disposeComponents();
                 }
                 finally
                 {

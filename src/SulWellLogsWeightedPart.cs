@@ -25,7 +25,7 @@ namespace USP_NS
 		/// <summary>
 		/// A 4-byte native cell from tempFunc that holds a handle, or 0 when nothing is held.
 		/// </summary>
-		protected unsafe shared.ph* style_copy_;
+		protected unsafe shared.ScaleUpLogStylePtr* style_copy_;
 
 
 		/// <summary>
@@ -135,7 +135,7 @@ namespace USP_NS
 			{
 				rebuildTable(style);
 
-				shared.ph* copy = style_copy_;
+				shared.ScaleUpLogStylePtr* copy = style_copy_;
 				Module1.styleHolderReset(0);
 				UInt32 held = (UInt32)(*(Int32*)copy);
 				// A zero handle is passed as 0 without the offset. Zeroing the cell afterwards
@@ -247,11 +247,11 @@ namespace USP_NS
 		/// Allocates the cell and sets it to 0, or returns null if the allocation gives null. The
 		/// cell is freed if initialisation throws.
 		/// </summary>
-		private static unsafe shared.ph* tempFunc()
+		private static unsafe shared.ScaleUpLogStylePtr* tempFunc()
 		{
-			shared.ph* ptr = (shared.ph*)Module1.@new(4u);
+			shared.ScaleUpLogStylePtr* ptr = (shared.ScaleUpLogStylePtr*)Module1.@new(4u);
 			global::System.Boolean a = false;
-			shared.ph* result;
+			shared.ScaleUpLogStylePtr* result;
 			try
 			{
 				if (ptr != null)

@@ -16,7 +16,7 @@ namespace USP_NS
 internal partial class SupExecutePage: SupExecutePage_Design
 ////////////////////////////////////////////////////////////////////////
 {
-    private readonly td notifier_ = new td();
+    private readonly SupExecutePageNotifierHolder notifier_ = new SupExecutePageNotifierHolder();
     private SupHintsPart hints_part_;
     private SupGridPart grid_part_;
     private SupPropertyPart prop_part_;

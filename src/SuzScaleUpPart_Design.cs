@@ -148,7 +148,7 @@ namespace USP_NS {
         protected internal System.Windows.Forms.Panel panel_2_;
         
         /// <summary>
-        /// This provider is created with the components container, so it is disposed through ink().
+        /// This provider is created with the components container, so it is disposed through disposeComponents().
         /// </summary>
         protected internal UiBaseDialogs_NS.UiTooltipProvider tooltips_;
         
@@ -875,7 +875,7 @@ namespace USP_NS {
                 // The finally block makes sure base.Dispose(true) still runs if disposing the
                 // container throws.
                 try {
-                    this.ink();
+                    this.disposeComponents();
                 }
                 finally {
                     base.Dispose(true);
@@ -888,7 +888,7 @@ namespace USP_NS {
             }
         }
 
-        private void ink() {
+        private void disposeComponents() {
             // The field is read into a local and null-checked because it is null if construction
             // failed before the container was created.
             System.IDisposable components = this.components;

@@ -16,7 +16,7 @@ namespace USP_NS
 		{
 
 		}
-		void inj()
+		void onDispose()
 		{
 
 		}
@@ -98,10 +98,10 @@ namespace USP_NS
 		{
 			if (a)
 			{
-				// base.Dispose runs even if inj throws.
+				// base.Dispose runs even if onDispose throws.
 				try
 				{
-					this.inj();
+					this.onDispose();
 				}
 				finally
 				{

@@ -29,12 +29,12 @@ internal partial class UiBufferVariogram : UiBitmapBuffer
 	private readonly native.ColorHolder /* ( Color* )& */ histogram_color_ = new native.ColorHolder();
 	private readonly native.ColorHolder /* ( Color* )& */ histogram_fill_color_ = new native.ColorHolder();
 	private readonly native.ColorHolder /* ( Color* )& */ regression_color_ = new native.ColorHolder();
-	private readonly native.rv /* ( DAVariogramSearchBody* )& */ search_body_ = new native.rv();
+	private readonly native.DAVariogramSearchBodyHolder /* ( DAVariogramSearchBody* )& */ search_body_ = new native.DAVariogramSearchBodyHolder();
 	private readonly native.ColorHolder /* ( Color* )& */ progress_color_ = new native.ColorHolder();
-	private readonly native.rw /* DAVariogramAlg*& */ variogram_alg_ = new native.rw();
+	private readonly native.DAVariogramAlgHolder /* DAVariogramAlg*& */ variogram_alg_ = new native.DAVariogramAlgHolder();
 	private readonly native.ColorHolder /* ( Color* )& */ variogram_annotation_color_ = new native.ColorHolder();
 	private readonly native.ColorHolder /* ( Color* )& */ variogram_color_ = new native.ColorHolder();
-	private readonly native.rx /* VariogramFinder*& */ variogram_finder_ = new native.rx();
+	private readonly native.VariogramFinderHolder /* VariogramFinder*& */ variogram_finder_ = new native.VariogramFinderHolder();
 	private readonly native.ColorHolder /* ( Color* )& */ variogram_points_color_ = new native.ColorHolder();
 	private readonly native.UiAxisHolder /* UiGraphicPlot::XBOT */ x_axis_bottom_ = new native.UiAxisHolder();
 	private readonly native.UiAxisHolder /* UiGraphicPlot::XTOP */ x_axis_top_ = new native.UiAxisHolder();
@@ -90,7 +90,7 @@ internal partial class UiBufferVariogram : UiBitmapBuffer
 	/// is released during a paint.
 	/// </summary>
 	private
-	void imm()
+	void waitForPaintEnd()
 	{
 		if( isPainting() )
 		{
@@ -344,7 +344,7 @@ internal partial class UiBufferVariogram : UiBitmapBuffer
 		{
 			try
 			{
-				imm();
+				waitForPaintEnd();
 			}
 			finally
 			{

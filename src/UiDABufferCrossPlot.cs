@@ -20,7 +20,7 @@ namespace USP_NS
 
         private unsafe DataTransformations* transforms_;
         private IClrDATransformationKidPart transformation_kid_part_;
-        private unsafe shared.du* subject_;
+        private unsafe shared.NamedSubjectPtr* subject_;
         private unsafe PropertyFilter* prop_filter_;
         private unsafe PropertySubject* prop_subject_;
         private bool use_property_;
@@ -93,7 +93,7 @@ namespace USP_NS
             // rather than becoming 4.
             if (subject != null) subj = (NamedSubject*)((byte*)subject + 4);
             else                 subj = null;
-            shared.du* holder = subject_;
+            shared.NamedSubjectPtr* holder = subject_;
             // The new value goes to eeg before the old held value goes to efq. Keep this order,
             // because the same subject may be set again.
             Module1.eeg((Shared*)subj);

@@ -16,7 +16,7 @@ namespace USP_NS
     /// </summary>
     class UiDABufferCrossPlot_1DTrend : UiDABufferCrossPlot
     {
-        private unsafe shared.rk* transform_;
+        private unsafe shared.DTAlongVectorPtr* transform_;
 
         protected override unsafe string getXAxisLabel() 
         { 
@@ -48,9 +48,9 @@ namespace USP_NS
             bool constructed = false;
             try 
             {
-                shared.rk * transform_c = (shared.rk*)Module1.@new((uint)4);
+                shared.DTAlongVectorPtr * transform_c = (shared.DTAlongVectorPtr*)Module1.@new((uint)4);
                 bool initialized = false;
-                shared.rk* ini;
+                shared.DTAlongVectorPtr* ini;
                 try 
                 {
                     if (transform_c != null) 
@@ -82,7 +82,7 @@ namespace USP_NS
 
         public unsafe void setTransformation(DTAlongVector * transform) 
         { 
-            shared.rk* holder = transform_;
+            shared.DTAlongVectorPtr* holder = transform_;
             // Unlike setSubject, the holder stores the raw transform pointer. The 4-byte offset is
             // applied only when the value is passed to eeg/efq, and releaseTransform applies the
             // same offset.
@@ -123,9 +123,9 @@ namespace USP_NS
         /// </summary>
         private unsafe void releaseTransform()
         {
-            shared.rk* ptr;
+            shared.DTAlongVectorPtr* ptr;
             uint held;
-            shared.rk* holder = transform_;
+            shared.DTAlongVectorPtr* holder = transform_;
             // The holder is null when allocation returned null in the constructor.
             if (holder != null)
             {

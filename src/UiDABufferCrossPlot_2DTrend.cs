@@ -6,14 +6,14 @@ namespace USP_NS
     /// </summary>
     internal class UiDABufferCrossPlot_2DTrend : UiDABufferCrossPlot
     {
-        private unsafe shared.rm* surface_;
+        private unsafe shared.SurfacePtr* surface_;
 
         public unsafe UiDABufferCrossPlot_2DTrend()
         {
             bool a = false;
             try
             {
-                shared.rm* a_ = (shared.rm*)Module1.@new(4u);
+                shared.SurfacePtr* a_ = (shared.SurfacePtr*)Module1.@new(4u);
 
                 if (a_ != null)
                     *(uint*)a_ = 0;
@@ -29,9 +29,9 @@ namespace USP_NS
             }
         }
 
-        private unsafe void ila()
+        private unsafe void releaseSurface()
         {
-            shared.rm* a_ = surface_;
+            shared.SurfacePtr* a_ = surface_;
 
             if (a_ != null)
             {
@@ -51,7 +51,7 @@ namespace USP_NS
         {
             touchLimit();
 
-            shared.rm* a_ = surface_;
+            shared.SurfacePtr* a_ = surface_;
 
             uint a = *(uint*)a_;
 
@@ -89,7 +89,7 @@ namespace USP_NS
                 {
                     // The slot is released before the base disposes, and the finally block still
                     // disposes the base if the release throws.
-                    ila();
+                    releaseSurface();
                 }
                 finally
                 {

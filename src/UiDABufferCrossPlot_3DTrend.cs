@@ -6,14 +6,14 @@ namespace USP_NS
     /// </summary>
     internal class UiDABufferCrossPlot_3DTrend : UiDABufferCrossPlot
     {
-        private unsafe shared.rn* property_;
+        private unsafe shared.PropertyPtr* property_;
 
         public unsafe UiDABufferCrossPlot_3DTrend()
         {
             bool a = false;
             try
             {
-                shared.rn* a_ = (shared.rn*)Module1.@new(4u);
+                shared.PropertyPtr* a_ = (shared.PropertyPtr*)Module1.@new(4u);
 
                 if (a_ != null)
                     *(uint*)a_ = 0;
@@ -32,9 +32,9 @@ namespace USP_NS
             }
         }
 
-        private unsafe void ilc()
+        private unsafe void releaseProperty()
         {
-            shared.rn* a_ = property_;
+            shared.PropertyPtr* a_ = property_;
 
             if (a_ != null)
             {
@@ -54,7 +54,7 @@ namespace USP_NS
         {
             touchLimit();
 
-            shared.rn* a_ = property_;
+            shared.PropertyPtr* a_ = property_;
 
             uint a = *(uint*)a_;
 
@@ -90,7 +90,7 @@ namespace USP_NS
             {
                 try
                 {
-                    ilc();
+                    releaseProperty();
                 }
                 finally
                 {

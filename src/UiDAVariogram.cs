@@ -28,7 +28,7 @@ namespace USP_NS
 			CS_SEMIVAR = UiCanvas_Redundant.CoordSystem.SEMIVARIOGRAM;
 		}
 		
-		private void ime(){
+		private void disposeVariogramBuffer(){
 			if(null != buffer_variogram_)
 				buffer_variogram_.Dispose();
 		}
@@ -58,7 +58,7 @@ namespace USP_NS
 			// On finalization only the base is released; the buffer is left alone because it may
 			// already be finalized.
 			if(disposing) try{
-				ime();	//	Release managed resources
+				disposeVariogramBuffer();	//	Release managed resources
 			}finally{
 				base.Dispose(true);
 			}else {

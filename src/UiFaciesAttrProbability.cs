@@ -645,7 +645,7 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
     private bool percent_histogram_;
     private bool show_attr_histogram_;
     private bool limit_touched_ = true;
-    private readonly native.qm functions_ = new native.qm();
+    private readonly native.ManagedFunction2Vector functions_ = new native.ManagedFunction2Vector();
     private readonly native.DoubleVectorVectorHolder facies_histograms_ = new native.DoubleVectorVectorHolder();
     private readonly native.DoubleVectorHolder available_prob_ = new native.DoubleVectorHolder();
     private readonly native.HistogramDescHolder attr_histogram_desc_ = new native.HistogramDescHolder();
@@ -653,7 +653,7 @@ unsafe partial class UiFaciesAttrProbability:UiCanvas {
     private readonly native.BoolVectorHolder locked_ = new native.BoolVectorHolder();
     private readonly native.Window2Holder limit_ = new native.Window2Holder();
     private readonly native.ManagedColorVector facies_colors_ = new native.ManagedColorVector();
-    private readonly native.ql edit_function_ = new native.ql();
+    private readonly native.Function2Ref edit_function_ = new native.Function2Ref();
     private readonly native.ColorHolder probability_color_ = new native.ColorHolder();
     private readonly native.ColorHolder attr_legend_color_ = new native.ColorHolder();
     private readonly native.ColorHolder attr_histogram_color_ = new native.ColorHolder();

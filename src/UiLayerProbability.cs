@@ -263,12 +263,12 @@ unsafe partial class UiLayerProbability:UiCanvas {
     private static readonly int POINT_SIZE;
     private int active_function_ = -1;
     private int no_grid_x_;
-    private readonly native.qm functions_ = new native.qm();
+    private readonly native.ManagedFunction2Vector functions_ = new native.ManagedFunction2Vector();
     private readonly native.ColorRefVectorHolder colors_ = new native.ColorRefVectorHolder();
     private readonly native.BoolVectorHolder locked_ = new native.BoolVectorHolder();
     private readonly native.DoubleVectorVectorHolder histograms_ = new native.DoubleVectorVectorHolder();
     private readonly native.BoolVectorHolder histogram_valid_ = new native.BoolVectorHolder();
-    private readonly native.ql edit_function_ = new native.ql();
+    private readonly native.Function2Ref edit_function_ = new native.Function2Ref();
     private readonly native.DoubleVectorHolder available_prob_ = new native.DoubleVectorHolder();
     private readonly native.UiAxisHolder x_axis_ = new native.UiAxisHolder();
     private readonly native.UiAxisHolder y_axis_ = new native.UiAxisHolder();

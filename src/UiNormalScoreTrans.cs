@@ -412,8 +412,8 @@ namespace USP_NS
     private bool is_original_histogram_ok_;
     private bool histogram_limit_touched_ = true;
     private bool prob_limit_touched_ = true;
-    private readonly native.ql distribution_ = new native.ql();
-    private readonly native.ql edit_distribution_ = new native.ql();
+    private readonly native.Function2Ref distribution_ = new native.Function2Ref();
+    private readonly native.Function2Ref edit_distribution_ = new native.Function2Ref();
     private readonly native.HistogramDescHolder original_histogram_desc_ = new native.HistogramDescHolder();
     private readonly native.Window2Holder histogram_limit_ = new native.Window2Holder();
     private readonly native.Window2Holder prob_limit_ = new native.Window2Holder();

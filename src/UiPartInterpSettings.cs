@@ -5,7 +5,7 @@ namespace USP_NS
 {
 	internal class UiPartInterpSettings : GeneralInterpPart
 	{
-		private unsafe global::shared.da* style_;
+		private unsafe global::shared.SharedPtr* style_;
 		private InterpLogarithmKit interp_logarithm_kit_;
 		private InterpMinMaxKit interp_min_max_kit_;
 		protected int base_zone_index_;
@@ -19,9 +19,9 @@ namespace USP_NS
 		/// Allocates four bytes, room for a single int, and zeroes it; null is returned when the
 		/// allocation yields null.
 		/// </summary>
-		private static unsafe global::shared.da* tempFunc()
+		private static unsafe global::shared.SharedPtr* tempFunc()
 		{
-			global::shared.da* style = (global::shared.da*)Module1.@new(4u);
+			global::shared.SharedPtr* style = (global::shared.SharedPtr*)Module1.@new(4u);
 			if (style != null)
 			{
 				*(int*)style = 0;

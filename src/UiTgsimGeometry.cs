@@ -62,7 +62,7 @@ namespace USP_NS
             Module1.ggm(graphic, *(int*)limit_polygon_);
         }
 
-        private unsafe void ifa()
+        private unsafe void releaseNativeData()
         {
             Window2* limit = limit_;
             if (limit != null)
@@ -188,7 +188,7 @@ namespace USP_NS
                 // buffers throws; the return keeps base.Dispose from running a second time.
                 try
                 {
-                    ifa();
+                    releaseNativeData();
                     return;
                 }
                 finally

@@ -50,7 +50,7 @@ namespace USP_NS
     public unsafe void setDefaultGrid(PillarGridSubject* @in)
     {
       uint old_grid;
-      shared.vw* holder = default_grid_.op_FunctionCall();
+      shared.PillarGridSubjectPtr* holder = default_grid_.op_FunctionCall();
       Shared* in_shared;
       if (@in != null)
         in_shared = (Shared *)((nint)@in + 4);

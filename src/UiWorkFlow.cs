@@ -1009,7 +1009,7 @@ namespace USP_NS
 				dialog.Close();
 			}
 			list_dialogs_.Clear();
-			foreach(native.uu holder in subject_dialogs_.Values)
+			foreach(native.OpenedSubjectHolder holder in subject_dialogs_.Values)
 				holder.Dispose();
 			subject_dialogs_.Clear();
 		}
@@ -1025,7 +1025,7 @@ namespace USP_NS
 		private readonly native.ViewHolder view_ = new native.ViewHolder();
 
 		private readonly Dictionary<CmdData,InitVariablesListDialog> list_dialogs_ = new Dictionary<CmdData,InitVariablesListDialog>();
-		private readonly Dictionary<CmdData,native.uu> subject_dialogs_ = new Dictionary<CmdData,native.uu>();
+		private readonly Dictionary<CmdData,native.OpenedSubjectHolder> subject_dialogs_ = new Dictionary<CmdData,native.OpenedSubjectHolder>();
 		private InsertMode insert_mode_;
 
 		private unsafe delegate void UpdateDelegate(Identifyable *p0);

@@ -74,7 +74,7 @@ internal class UncertaintyDialog_Design : UiBaseDialogs_NS.UiSubjectDialog
 			}
  		}
 	}
-	private void irp()
+	private void disposeComponents()
 	{
 		// Null if construction failed before the container was assigned.
 		if (components != null)
@@ -550,7 +550,7 @@ internal class UncertaintyDialog_Design : UiBaseDialogs_NS.UiSubjectDialog
 		{
 			try
 			{
-				irp();
+				disposeComponents();
 			}
 			finally
 			{

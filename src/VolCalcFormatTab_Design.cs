@@ -60,14 +60,14 @@ internal class VolCalcFormatTab_Design : UiPart
 	/// Disposes the container created in InitializeComponent. It is null if InitializeComponent
 	/// never ran.
 	/// </summary>
-	private void ied()
+	private void disposeComponents()
 	{
 		IDisposable id = components;
         if (id != null)
         {
             id.Dispose();
         }
-	}       //ied
+	}       //disposeComponents
 
 
 
@@ -448,7 +448,7 @@ internal class VolCalcFormatTab_Design : UiPart
             // The try block makes base.Dispose(true) run even when disposing the container throws.
             try
             {
-                ied();
+                disposeComponents();
             }
             finally
             {

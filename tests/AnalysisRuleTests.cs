@@ -60,9 +60,9 @@ public unsafe class AnalysisRuleTests : IDisposable
         a->shared_.count_ = 5;
         functions->push_back(a); functions->push_back(b); functions->push_back(a);
         int storage = functions->_First;
-        Module1.daz((std.qf*)functions, (shared.ep*)(uint)storage, (shared.ep*)(uint)storage + 1);
+        Module1.daz((std.VectorOfSharedFunction2Ptr*)functions, (shared.SharedFunction2Ptr*)(uint)storage, (shared.SharedFunction2Ptr*)(uint)storage + 1);
         Assert.Equal(6, a->shared_.count_);
-        Module1.day((std.qf*)functions);
+        Module1.day((std.VectorOfSharedFunction2Ptr*)functions);
         Assert.Equal(new[] { 4, 0, 0 }, new[] { a->shared_.count_, b->shared_.count_, (int)functions->size() });
         Assert.False(Live(storage));
     }
@@ -106,20 +106,20 @@ public unsafe class AnalysisRuleTests : IDisposable
         Assert.Equal((false, 0.25), (progress.IsCanceled, Module1.progress_));
     }
 
-    [Theory, InlineData("ql"), InlineData("ViewHolder"), InlineData("IdSetHash"), InlineData("NativeHolder"), InlineData("PillarGridHolder"), InlineData("ScopedStylePtr")]
+    [Theory, InlineData("Function2Ref"), InlineData("ViewHolder"), InlineData("IdSetHash"), InlineData("NativeHolder"), InlineData("PillarGridHolder"), InlineData("ScopedStylePtr")]
     public void HolderTakesTheNewReferenceBeforeReleasingTheOldAndReleasesOnce(string kind)
     {
-        int at = kind == "ql" ? 12 : 4; // where the object's reference count sits
+        int at = kind == "Function2Ref" ? 12 : 4; // where the object's reference count sits
         byte* a = (byte*)Engine.alloc(64), b = (byte*)Engine.alloc(64);
         int* Count(void* o) => (int*)((byte*)o + at);
         *Count(a) = *Count(b) = 2; // held elsewhere too
         IDisposable holder;
-        if (kind == "ql") { var h = new native.ql(); var q = new native.ql(); h.op_Assign((Function2*)a); h.op_Assign((Function2*)b); h.op_Assign((Function2*)b); q.op_Assign(h); q.op_Assign(0); holder = h; }
+        if (kind == "Function2Ref") { var h = new native.Function2Ref(); var q = new native.Function2Ref(); h.op_Assign((Function2*)a); h.op_Assign((Function2*)b); h.op_Assign((Function2*)b); q.op_Assign(h); q.op_Assign(0); holder = h; }
         else if (kind == "ViewHolder") { var h = new native.ViewHolder(); h.op_Assign((View*)a); h.op_Assign((View*)b); h.op_Assign((View*)b); holder = h; }
         else if (kind == "IdSetHash") { var h = new native.IdSetHash(); var s = new shared.ir { ptr_ = (int)a }; h.op_Assign(&s); h.op_Assign((Shared*)(b + 4)); h.op_Assign((Shared*)(b + 4)); holder = h; }
         else
         {
-            holder = (IDisposable)Activator.CreateInstance(typeof(native.ql).Assembly.GetType("native." + kind), true);
+            holder = (IDisposable)Activator.CreateInstance(typeof(native.Function2Ref).Assembly.GetType("native." + kind), true);
             Module1.eeg((Shared*)(b + 4));
             *(int*)Pointer.Unbox(holder.GetType().GetMethod("op_FunctionCall").Invoke(holder, null)) = (int)b;
         }

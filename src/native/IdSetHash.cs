@@ -10,7 +10,7 @@ namespace native
 		/// Points at a native slot holding one 32-bit object address; the slot is read and written
 		/// as an int, so this layout assumes 32-bit pointers.
 		/// </summary>
-		private unsafe shared.da* native_ = (shared.da*)Module1.@new(4u);
+		private unsafe shared.SharedPtr* native_ = (shared.SharedPtr*)Module1.@new(4u);
 
 		public unsafe IdSetHash() { *(int*)native_ = 0; }
 

@@ -34,36 +34,36 @@ namespace native
 
     private unsafe void Dtor()
     {
-      shared.vw* th = this.native_;
+      shared.PillarGridSubjectPtr* th = this.native_;
       if (th != null)
       {
-        shared.vw* h1 = th;
+        shared.PillarGridSubjectPtr* h1 = th;
         uint num = *(uint*) h1;
         Module1.efq(num == 0 ? 0U : num + 4U);
         Module1.delete((void*) h1);
-        this.native_ = (shared.vw*) null;
+        this.native_ = (shared.PillarGridSubjectPtr*) null;
       }
     }
 
     private unsafe void FDtor()
     {
-      shared.vw* th = this.native_;
+      shared.PillarGridSubjectPtr* th = this.native_;
       if (th != null)
       {
-        shared.vw* h1 = th;
+        shared.PillarGridSubjectPtr* h1 = th;
         uint num = *(uint*) h1;
         Module1.efq(num == 0 ? 0U : num + 4U);
         Module1.delete((void*) h1);
-        this.native_ = (shared.vw*) null;
+        this.native_ = (shared.PillarGridSubjectPtr*) null;
       }
     }
 
-    public unsafe shared.vw* op_FunctionCall()
+    public unsafe shared.PillarGridSubjectPtr* op_FunctionCall()
     {
       return this.native_;
     }
 
-    private unsafe shared.vw* native_ = (shared.vw*)Module1.@new(4u);
+    private unsafe shared.PillarGridSubjectPtr* native_ = (shared.PillarGridSubjectPtr*)Module1.@new(4u);
 
     public unsafe PillarGridHolder()
     {

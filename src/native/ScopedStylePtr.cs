@@ -30,7 +30,7 @@ namespace native
         {
             if (native_ != null)
             {
-                shared.tf* ptr = native_;
+                shared.PropertyUpscalingStylePtr* ptr = native_;
                 uint num = (uint)(*(int*)ptr);
                 // A zero stored value is passed on as 0 rather than offset by 4.
                 Module1.efq(num != 0u ? num + 4u : 0u);
@@ -42,20 +42,20 @@ namespace native
         {
             if (native_ != null)
             {
-                shared.tf* ptr = native_;
+                shared.PropertyUpscalingStylePtr* ptr = native_;
                 uint num = (uint)(*(int*)ptr);
                 Module1.efq(num != 0u ? num + 4u : 0u);
                 Module1.@delete((void*)ptr);
                 native_ = null;
             }
         }
-        unsafe shared.tf* native_ = (shared.tf*)Module1.@new(4u);
+        unsafe shared.PropertyUpscalingStylePtr* native_ = (shared.PropertyUpscalingStylePtr*)Module1.@new(4u);
         public unsafe ScopedStylePtr() { *(int*)native_ = 0; }
         /// <summary>
         /// Returns the holder, not the style. Callers dereference it to reach the
         /// PropertyUpscalingStyle pointer.
         /// </summary>
-        unsafe public shared.tf* op_FunctionCall()
+        unsafe public shared.PropertyUpscalingStylePtr* op_FunctionCall()
         {
             return this.native_;
         }

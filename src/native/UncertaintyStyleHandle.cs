@@ -8,13 +8,13 @@ namespace native
 	/// </summary>
 	class UncertaintyStyleHandle : IDisposable
 	{
-		unsafe private shared.ip* native_;
+		unsafe private shared.UncertaintyStylePtr* native_;
 		unsafe private void releaseOnFinalize()
 		{
-			shared.ip* native__ = native_;
+			shared.UncertaintyStylePtr* native__ = native_;
 			if (native__!= null)
 			{
-				shared.ip* _in = native__;
+				shared.UncertaintyStylePtr* _in = native__;
 				uint __counter;
 				unsafe
 				{
@@ -39,10 +39,10 @@ namespace native
 		}
 		unsafe private void releaseOnDispose()
 		{
-			shared.ip* native__ = native_;
+			shared.UncertaintyStylePtr* native__ = native_;
 			if (native__!= null)
 			{
-				shared.ip* _in = native__;
+				shared.UncertaintyStylePtr* _in = native__;
 				uint __counter;
 				unsafe
 				{
@@ -61,13 +61,13 @@ namespace native
 				native_ = null;
 			}
 		}
-		unsafe public void op_Assign(shared.ip* @in)
+		unsafe public void op_Assign(shared.UncertaintyStylePtr* @in)
 		{
 			UncertaintyStyle* o = *(UncertaintyStyle**)@in;
 			// Takes the new style's shared count before the old one is released, so assigning a
 			// handle its own style keeps it alive.
 			Module1.eeg(o != null ? (Shared*)((byte*)o + 4) : null);
-			shared.ip* native__ = native_;
+			shared.UncertaintyStylePtr* native__ = native_;
 			uint __counter;
 			unsafe
 			{

@@ -4,11 +4,11 @@ namespace native
 {
   class ViewHolder : IDisposable
   {
-    unsafe shared.uv* native_ = (shared.uv*)Module1.@new(4u);
+    unsafe shared.ViewPtr* native_ = (shared.ViewPtr*)Module1.@new(4u);
     public unsafe ViewHolder() { *(int*)native_ = 0; }
     unsafe void releaseOnFinalize()
     {
-      shared.uv* tmp = native_;
+      shared.ViewPtr* tmp = native_;
       if (tmp != null)
       {
         uint c = *(uint*)tmp;
@@ -20,7 +20,7 @@ namespace native
     }
     unsafe void releaseOnDispose()
     {
-      shared.uv* tmp = native_;
+      shared.ViewPtr* tmp = native_;
       if (tmp != null)
       {
         uint c = *(uint*)tmp;
@@ -36,7 +36,7 @@ namespace native
     /// </summary>
     public unsafe void op_Assign(View* in_)
     {
-      shared.uv* tmp = native_;
+      shared.ViewPtr* tmp = native_;
       // A null in_ gives null; otherwise the address 4 bytes past in_.
       Shared* z = (null == in_) ? null : (Shared*)((byte*)in_ + 4);
       Module1.eeg(z);

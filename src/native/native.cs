@@ -178,7 +178,7 @@ namespace native {
         public unsafe void op_Assign(USP_NS.DoubleVectorVector* value) {
             // This copies the contents of value into the owned object through Module1.def; the
             // holder keeps its own pointer and does not take ownership of value.
-            Module1.def(((std.es*)native_), ((std.es*)value));
+            Module1.def(((std.VectorOfDoubleVector*)native_), ((std.VectorOfDoubleVector*)value));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -209,7 +209,7 @@ namespace native {
                 target = current;
                 // The vector's contents are released through day before the object itself is
                 // deleted.
-                Module1.day(((std.qf*)target));
+                Module1.day(((std.VectorOfSharedFunction2Ptr*)target));
                 Module1.delete((void*)target);
                 native_ = null;
             }

@@ -47,7 +47,7 @@ namespace native
     }
 
     // The release halves of the partial holders: each frees its native object once and nulls it.
-    internal partial class rv
+    internal partial class DAVariogramSearchBodyHolder
     {
         protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -55,7 +55,7 @@ namespace native
         }
     }
 
-    internal partial class rw
+    internal partial class DAVariogramAlgHolder
     {
         protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -63,7 +63,7 @@ namespace native
         }
     }
 
-    internal partial class rx
+    internal partial class VariogramFinderHolder
     {
         protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
@@ -71,7 +71,7 @@ namespace native
         }
     }
 
-    unsafe partial class td
+    unsafe partial class SupExecutePageNotifierHolder
     {
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {

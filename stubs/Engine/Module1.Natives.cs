@@ -34,7 +34,7 @@ internal partial class Module1
 	internal static unsafe void eeg(int s) => Engine.addRef((void*)(uint)s);
 	internal static unsafe void efq(uint s) => Engine.release((void*)s);
 	internal static unsafe void efq(int s) => efq((uint)s);
-	internal static void efq(shared.da h) => efq(h.ptr_);
+	internal static void efq(shared.SharedPtr h) => efq(h.ptr_);
 	internal static unsafe void addRef(Shared* s) => eeg(s);
 	internal static unsafe void addReference(Shared* s) => eeg(s);
 	internal static unsafe void addRefShared(Shared* s) => eeg(s);
@@ -213,12 +213,12 @@ internal partial class Module1
 
 	internal static unsafe uint ccr(std.dr* v) => (uint)vcount(v, 4);
 	internal static unsafe bool ccs(std.dr* v, uint n) => vbuy(v, n, 4);
-	internal static unsafe uint ccx(std.dd* v) => (uint)vcount(v, 8);
-	internal static unsafe bool ceo(std.dd* v, uint n) => vbuy(v, n, 8);
-	internal static unsafe void ccv(std.dd* d, std.dd* s) => vconstruct(d, s, 8);
+	internal static unsafe uint ccx(std.VectorOfDouble* v) => (uint)vcount(v, 8);
+	internal static unsafe bool ceo(std.VectorOfDouble* v, uint n) => vbuy(v, n, 8);
+	internal static unsafe void ccv(std.VectorOfDouble* d, std.VectorOfDouble* s) => vconstruct(d, s, 8);
 	internal static unsafe void cgm(std.eg* d, std.eg* s) => vconstruct(d, s, 16);
 	internal static unsafe void cwm(std.eg* d, std.eg* s) => vassign(d, s, 16);
-	internal static unsafe void dcd(std.dd* v) => vclear(v);
+	internal static unsafe void dcd(std.VectorOfDouble* v) => vclear(v);
 	internal static unsafe void dco(std.eu* v) => vclear(v);
 	internal static unsafe void dcq(std.dr* v) => vclear(v);
 	internal static unsafe uint* dcs(std.fs* al, uint n) => (uint*)@new(n * 4);
@@ -228,7 +228,7 @@ internal partial class Module1
 	internal static void dcx() => _invalid_parameter_noinfo();
 	internal static unsafe void ddt(dh* v) => vfree2(v);
 	internal static unsafe void ddw(di* v) => vfree2(v);
-	internal static unsafe void def(std.es* d, std.es* s) => vassign2(d, s, 8);
+	internal static unsafe void def(std.VectorOfDoubleVector* d, std.VectorOfDoubleVector* s) => vassign2(d, s, 8);
 	internal static unsafe void cle(std.dp* d, std.dp* s) => vassign(d, s, 1);
 	internal static unsafe int boolVectorSize(BoolVector* v) => vcount(v, 1);
 	internal static unsafe byte* boolVectorAt(BoolVector* v, uint i) => vat(v, i, 1);
@@ -240,7 +240,7 @@ internal partial class Module1
 	internal static unsafe int cqt(cm* v) => vcount(v, 4);
 	internal static unsafe int csy(cp* v) => vcount(v, 8);
 	internal static unsafe int* isg(std.dq* v, uint i) => (int*)vat(v, i, 4);
-	internal static unsafe double* isi(std.dd* v, uint i) => (double*)vat(v, i, 8);
+	internal static unsafe double* isi(std.VectorOfDouble* v, uint i) => (double*)vat(v, i, 8);
 	internal static unsafe int cub(df* v) => vcount(v, 80);
 	internal static unsafe void crr(std.qs* v) => vfreeShared(v);
 	internal static unsafe void crw(std.qt* v) => vfreeShared(v);
@@ -567,7 +567,7 @@ internal partial class Module1
 	#region interpolation styles, facies
 	// Handles that hold a style by its Shared part (style + 4).
 	internal static unsafe Interpolate3Style* fhj(int h) => owner<Interpolate3Style>(h);
-	internal static unsafe Interpolate3Style* fhj(shared.da h) => owner<Interpolate3Style>(h.ptr_);
+	internal static unsafe Interpolate3Style* fhj(shared.SharedPtr h) => owner<Interpolate3Style>(h.ptr_);
 	internal static unsafe Interpolate3Style* toInterpolate3Style(int h) => owner<Interpolate3Style>(h);
 	internal static unsafe Interpolate3Style* getInterpolate3Style(int h) => owner<Interpolate3Style>(h);
 	internal static unsafe InterpolateStyle* getInterpolateStyle(int h) => owner<InterpolateStyle>(h);
@@ -908,7 +908,7 @@ internal partial class Module1
 	internal static unsafe ParentSubject* toParentSubject(Identifyable* i) => cast<ParentSubject>(i);
 	internal static unsafe PillarGridSubject* toPillarGridSubject(Identifyable* i) => cast<PillarGridSubject>(i);
 	/// <summary>The object a holder refers to.</summary>
-	internal static unsafe void* toRefd(shared.la* h) => h == null ? null : (void*)(uint)*(int*)h;
+	internal static unsafe void* toRefd(shared.OpenedSubjectPtr* h) => h == null ? null : (void*)(uint)*(int*)h;
 	/// <summary>The object as its uniquely referenced (counted) base.</summary>
 	internal static unsafe void* toUnique(void* p) => p;
 	internal static unsafe void Unique_addRef(void* u) => Engine.addRef(u);

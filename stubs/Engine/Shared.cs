@@ -21,19 +21,19 @@ public struct gcroot { public int handle_; }
 namespace shared
 {
 	/// <summary>Holder of a style (interpolation, grid) by its Shared base.</summary>
-	public unsafe struct da { public int ptr_; public Interpolate3Style* get() => (Interpolate3Style*)(uint)ptr_; }
+	public unsafe struct SharedPtr { public int ptr_; public Interpolate3Style* get() => (Interpolate3Style*)(uint)ptr_; }
 	/// <summary>Holder of a Function2, whose Shared base is 12 bytes in.</summary>
-	public unsafe struct ep { public int ptr_; public Function2* get() => (Function2*)(uint)ptr_; }
+	public unsafe struct SharedFunction2Ptr { public int ptr_; public Function2* get() => (Function2*)(uint)ptr_; }
 	/// <summary>Holder of the fault property process style edited by the fault property page.</summary>
-	public unsafe struct ex
+	public unsafe struct ProcessStylePtr
 	{
 		public int ptr_;
 		public FaultsPropertyProcessStyle* get() { if (ptr_ == 0) ptr_ = (int)Engine.alloc<FaultsPropertyProcessStyle>(); return (FaultsPropertyProcessStyle*)(uint)ptr_; }
-		public static ex* create() => Engine.alloc<ex>();
-		public static void destroy(ex* h) { if (h != null) { Engine.free((void*)(uint)h->ptr_); Engine.free(h); } }
+		public static ProcessStylePtr* create() => Engine.alloc<ProcessStylePtr>();
+		public static void destroy(ProcessStylePtr* h) { if (h != null) { Engine.free((void*)(uint)h->ptr_); Engine.free(h); } }
 	}
 	/// <summary>Holder of a property upscaling style.</summary>
-	public unsafe struct tf
+	public unsafe struct PropertyUpscalingStylePtr
 	{
 		public int ptr_;
 		public PropertyUpscalingStyle* pptr { get => (PropertyUpscalingStyle*)(uint)ptr_; set => ptr_ = (int)value; }
@@ -41,7 +41,7 @@ namespace shared
 	/// <summary>Zone style list of the domain: element count in the first word.</summary>
 	public struct ma { public int count; }
 	/// <summary>Holder of the 1D trend transform; user_information_ keeps the size of the result mask.</summary>
-	public unsafe struct rl
+	public unsafe struct DT1DTrendPtr
 	{
 		public int ptr_;
 		public int user_information_cb_;
@@ -49,24 +49,24 @@ namespace shared
 		public static UserInformation user_information_;
 		public DTAlongVector* get() => (DTAlongVector*)(uint)ptr_;
 	}
-	public unsafe struct rg { public int ptr_; public DT2D3DTrend* get() => (DT2D3DTrend*)(uint)ptr_; }
-	public unsafe struct rh { public int ptr_; public DT2D3DTrend* get() => (DT2D3DTrend*)(uint)ptr_; }
-	public unsafe struct rk { public int ptr_; public DTAlongVector* get() => (DTAlongVector*)(uint)ptr_; }
-	public unsafe struct rm { public int ptr_; public Surface* get() => (Surface*)(uint)ptr_; }
-	public unsafe struct rn { public int ptr_; public Property* get() => (Property*)(uint)ptr_; }
-	public struct pp { public int ptr_; }
+	public unsafe struct DT2DTrendPtr { public int ptr_; public DT2D3DTrend* get() => (DT2D3DTrend*)(uint)ptr_; }
+	public unsafe struct DT3DTrendPtr { public int ptr_; public DT2D3DTrend* get() => (DT2D3DTrend*)(uint)ptr_; }
+	public unsafe struct DTAlongVectorPtr { public int ptr_; public DTAlongVector* get() => (DTAlongVector*)(uint)ptr_; }
+	public unsafe struct SurfacePtr { public int ptr_; public Surface* get() => (Surface*)(uint)ptr_; }
+	public unsafe struct PropertyPtr { public int ptr_; public Property* get() => (Property*)(uint)ptr_; }
+	public struct WellCorrWellSubjectPtr { public int ptr_; }
 	public struct pq { public int ptr_; }
 	public struct pr { public int ptr_; }
 	public struct ee { public int ptr_; }
-	public struct la { public int ptr_; }
-	public struct ip { public int ptr_; }
-	public struct vw { public int ptr_; }
-	public struct uv { public int ptr_; }
-	public struct du { public int ptr_; }
+	public struct OpenedSubjectPtr { public int ptr_; }
+	public struct UncertaintyStylePtr { public int ptr_; }
+	public struct PillarGridSubjectPtr { public int ptr_; }
+	public struct ViewPtr { public int ptr_; }
+	public struct NamedSubjectPtr { public int ptr_; }
 	public struct fa { public int ptr_; }
 	public struct fb { public int ptr_; }
 	public struct lw { public int ptr_; }
-	public struct ph { public int ptr_; }
+	public struct ScaleUpLogStylePtr { public int ptr_; }
 	public struct io { public int ptr_; }
 	public struct ir { public int ptr_; }
 	public struct jv { public int ptr_; }
@@ -84,6 +84,6 @@ namespace shared
 }
 
 /// <summary>The same holders written without the shared:: qualifier.</summary>
-public struct da { public int ptr_; }
+public struct SharedPtr { public int ptr_; }
 public struct pq { public int ptr_; }
 public struct pr { public int ptr_; }

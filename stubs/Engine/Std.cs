@@ -228,7 +228,7 @@ public unsafe struct DsTgsimFaciesVector
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct df { public int _Proxy, _First, _Last, _End; }
 [StructLayout(LayoutKind.Sequential, Size = 16)] public struct ed { public int _Proxy, _First, _Last, _End; }
 /// <summary>Subject iterator: the identity of the current subject is kept at +40.</summary>
-[StructLayout(LayoutKind.Sequential, Size = 48)] public struct pk { }
+[StructLayout(LayoutKind.Sequential, Size = 48)] public struct SubjectIterator { }
 
 namespace USP_NS
 {
@@ -261,7 +261,7 @@ namespace USP_NS
 		}
 	}
 
-	/// <summary>Elements are shared.ep handles (a Function2 pointer each).</summary>
+	/// <summary>Elements are shared.SharedFunction2Ptr handles (a Function2 pointer each).</summary>
 	[StructLayout(LayoutKind.Sequential)]
 	public unsafe struct Function2Vector
 	{
@@ -308,16 +308,16 @@ namespace USP_NS
 
 namespace std
 {
-	// vector<double> (dd), vector<unsigned> (dr, eu), vector<DoubleVector> (es), vector<dg> (er),
-	// vector<shared.ep> (qf), vector<double*> (qd) and the others passed through by pointer.
-	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct dd { public int _Proxy, _First, _Last, _End; }
+	// vector<double> (VectorOfDouble), vector<unsigned> (dr, eu), vector<DoubleVector> (es), vector<dg> (er),
+	// vector<shared.SharedFunction2Ptr> (VectorOfSharedFunction2Ptr), vector<double*> (VectorOfDoublePtr) and the others passed through by pointer.
+	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct VectorOfDouble { public int _Proxy, _First, _Last, _End; }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct dr { public int _Proxy, _First, _Last, _End; }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct eu { public int _Proxy, _First, _Last, _End; }
-	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct es { public int _Proxy, _First, _Last, _End; }
+	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct VectorOfDoubleVector { public int _Proxy, _First, _Last, _End; }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct er { public int _Proxy, _First, _Last, _End; }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct eg { public int _Proxy, _First, _Last, _End; }
-	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct qf { public int _Proxy, _First, _Last, _End; }
-	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct qd { public int _Proxy, _First, _Last, _End; }
+	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct VectorOfSharedFunction2Ptr { public int _Proxy, _First, _Last, _End; }
+	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct VectorOfDoublePtr { public int _Proxy, _First, _Last, _End; }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct dj { public int _Proxy, _First, _Last, _End; }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct dp { public int _Proxy, _First, _Last, _End; }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] public struct dq { public int _Proxy, _First, _Last, _End; }

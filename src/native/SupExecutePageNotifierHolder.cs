@@ -2,7 +2,7 @@ using System;
 
 namespace native
 {
-    unsafe partial class td : IDisposable
+    unsafe partial class SupExecutePageNotifierHolder : IDisposable
     {
         /// <summary>
         /// Finalization is suppressed because Dispose(true) has already done the cleanup.
@@ -19,7 +19,7 @@ namespace native
         {
             return this.native_;
         }
-        public static USP_NS.SupExecutePageNotifier* op_MemberSelection(native.td @in)
+        public static USP_NS.SupExecutePageNotifier* op_MemberSelection(native.SupExecutePageNotifierHolder @in)
         {
             return @in.native_;
         }

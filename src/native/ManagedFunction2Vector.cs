@@ -6,7 +6,7 @@ namespace native
     /// <summary>
     /// This is a wrapper for the native class USP_NS::Function2Vector, for use in .net
     /// </summary>
-    internal class qm : IDisposable
+    internal class ManagedFunction2Vector : IDisposable
     {
         /// <summary>
         /// (pointer to the) Function2Vector managed by this class
@@ -25,7 +25,7 @@ namespace native
                 managedObject = thisPointer;
                 // day is given the vector while its memory is still allocated. Freeing first would
                 // leave day with a dangling pointer.
-                Module1.day((std.qf*)managedObject);
+                Module1.day((std.VectorOfSharedFunction2Ptr*)managedObject);
                 Module1.delete((void*)managedObject);
                 // Clearing this means a second Dispose skips both calls.
                 native_ = (USP_NS.Function2Vector*)0;

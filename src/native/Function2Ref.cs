@@ -10,12 +10,12 @@ namespace native
     /// This class acts as a smart pointer to the C++ function objects, and
     /// leaves the reference counting to the native reference count.
     /// </summary>
-    internal class ql : IDisposable
+    internal class Function2Ref : IDisposable
     {
         /// <summary>
         ///  Pointer to the managed C++ object that this class wraps
         /// </summary>
-        private unsafe shared.ep* native_;
+        private unsafe shared.SharedFunction2Ptr* native_;
 
         /// <summary>
         /// destructor
@@ -23,12 +23,12 @@ namespace native
         private unsafe void delete()
         {
             uint a;
-            shared.ep* code;
-            shared.ep* p = native_;
+            shared.SharedFunction2Ptr* code;
+            shared.SharedFunction2Ptr* p = native_;
             if (p != null)
             {
                 code = p;
-                // The first field of the ep block holds the Function2 pointer. It is read here as
+                // The first field of the SharedFunction2Ptr block holds the Function2 pointer. It is read here as
                 // a 32-bit value, so this layout assumes 32-bit pointers.
                 a = (uint)(*(int*)code);
                 uint e;
@@ -36,11 +36,11 @@ namespace native
                 // passed as 0x100C. A null object stays 0 instead of becoming 12.
                 if (a != 0u) { e = a + 12u; } else { e = 0u; }
                 Module1.efq(e);
-                // efq must see the object before the ep block is freed, because the object's
+                // efq must see the object before the SharedFunction2Ptr block is freed, because the object's
                 // address is read out of that block.
                 Module1.delete((void*)code);
                 // Clearing native_ makes a second Dispose do nothing.
-                native_ = (shared.ep*)0;
+                native_ = (shared.SharedFunction2Ptr*)0;
             }
         }
 
@@ -50,8 +50,8 @@ namespace native
         private unsafe void release()
         {
             uint a;
-            shared.ep* code;
-            shared.ep* p = native_;
+            shared.SharedFunction2Ptr* code;
+            shared.SharedFunction2Ptr* p = native_;
             if (p != null)
             {
                 code = p;
@@ -61,7 +61,7 @@ namespace native
                 else { e = 0u; }
                 Module1.efq(e);
                 Module1.delete((void*)code);
-                native_ = (shared.ep*)0;
+                native_ = (shared.SharedFunction2Ptr*)0;
             }
         }
 
@@ -110,13 +110,13 @@ namespace native
             op_Assign((Function2*)a);
         }
 
-        public unsafe ql()
+        public unsafe Function2Ref()
         {
-            native_ = (shared.ep*)Module1.@new(4u);
+            native_ = (shared.SharedFunction2Ptr*)Module1.@new(4u);
             *(int*)native_ = 0;
         }
 
-        public static unsafe implicit operator Function2*(ql a)
+        public static unsafe implicit operator Function2*(Function2Ref a)
         {
             // native_ is dereferenced without a check, so this is only valid before Dispose, which
             // sets it to null.
@@ -129,11 +129,11 @@ namespace native
         /// reference counting system).
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public unsafe void op_Assign(shared.ep* a)
+        public unsafe void op_Assign(shared.SharedFunction2Ptr* a)
         {
             Function2* newObject;
             uint tempCount;
-            shared.ep* thisPointer = native_;
+            shared.SharedFunction2Ptr* thisPointer = native_;
             newObject = *(Function2**)a;
             nint h;
             // This uses the same 12-byte offset as delete, and a null incoming pointer is passed
@@ -145,21 +145,21 @@ namespace native
             tempCount = (uint)(*(int*)thisPointer);
             uint o;
             if (tempCount != 0u) { o = tempCount + 12u; } else { o = 0u; }
-            // The ep block itself is kept and reused. Only the pointer inside it is replaced, and
+            // The SharedFunction2Ptr block itself is kept and reused. Only the pointer inside it is replaced, and
             // only after both calls.
             Module1.efq(o);
             *(Function2**)thisPointer = newObject;
         }
 
         /// <summary>
-        /// This works like the ep overload but takes the Function2 pointer directly. A null
+        /// This works like the SharedFunction2Ptr overload but takes the Function2 pointer directly. A null
         /// argument leaves this wrapper holding null.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe void op_Assign(Function2* a)
         {
             uint tempCount;
-            shared.ep* thisPointer = native_;
+            shared.SharedFunction2Ptr* thisPointer = native_;
             nint h;
             if (a != null) { h = (nint)a + 12; } else { h = 0; }
             Module1.eeg((Shared*)h);
@@ -175,7 +175,7 @@ namespace native
         /// one given?
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool operator !=(ql left, Function2* right)
+        public static unsafe bool operator !=(Function2Ref left, Function2* right)
         {
             // This compares only the held pointer, not the objects' contents.
             return (*(Function2**)left.native_ != right ? (byte)1 : (byte)0) != 0;
@@ -186,19 +186,19 @@ namespace native
         /// </summary>
         /// <returns>pointer to the C++ Function2 managed by this class</returns>
         [System.Runtime.CompilerServices.SpecialName]
-        public static unsafe Function2* op_MemberSelection(ql a)
+        public static unsafe Function2* op_MemberSelection(Function2Ref a)
         {
             return *(Function2**)a.native_;
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public unsafe void op_Assign(ql a)
+        public unsafe void op_Assign(Function2Ref a)
         {
             Function2* code;
             uint count;
-            shared.ep* p = native_;
+            shared.SharedFunction2Ptr* p = native_;
             // This reads the other wrapper's object, so a must not be disposed yet. Afterwards
-            // both wrappers point at the same object through separate ep blocks.
+            // both wrappers point at the same object through separate SharedFunction2Ptr blocks.
             code = *(Function2**)a.native_;
             nint h;
             if (code != null) { h = (nint)code + 12; } else { h = 0; }
@@ -214,7 +214,7 @@ namespace native
         /// Equality tester
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool operator ==(ql left, Function2* right)
+        public static unsafe bool operator ==(Function2Ref left, Function2* right)
         {
             return (*(Function2**)left.native_ == right ? (byte)1 : (byte)0) != 0;
         }

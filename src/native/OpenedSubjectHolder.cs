@@ -2,7 +2,7 @@ namespace native
 {
 	using System;
 
-	class uu : IDisposable
+	class OpenedSubjectHolder : IDisposable
 	{
 		/// <summary>
 		/// The native object loses its reference and is deleted, and native_ is cleared, so a
@@ -10,7 +10,7 @@ namespace native
 		/// </summary>
 		unsafe private void release()
 		{
-			shared.la *p0 = native_;
+			shared.OpenedSubjectPtr *p0 = native_;
 			if(p0 != null)
 			{
 				Module1.Unique_delRef(Module1.toUnique(Module1.toRefd(p0)));
@@ -22,7 +22,7 @@ namespace native
 
 		unsafe private void release_()
 		{
-			shared.la *p0 = native_;
+			shared.OpenedSubjectPtr *p0 = native_;
 			if(p0 != null)
 			{
 				Module1.Unique_delRef(Module1.toUnique(Module1.toRefd(p0)));
@@ -33,7 +33,7 @@ namespace native
 
 
 		[global::System.Runtime.CompilerServices.SpecialName]
-		unsafe public shared.la *op_FunctionCall()
+		unsafe public shared.OpenedSubjectPtr *op_FunctionCall()
 		{
 			return native_;
 		}
@@ -52,6 +52,6 @@ namespace native
 			GC.SuppressFinalize(this);
 		}
 
-		unsafe private shared.la *native_;
+		unsafe private shared.OpenedSubjectPtr *native_;
 	}
 }

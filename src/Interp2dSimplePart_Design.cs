@@ -108,7 +108,7 @@ namespace USP_NS {
             }
             finally {
                 // Reached only when InitializeComponent threw in the designer. It calls
-                // base.Dispose directly, so idx does not run on the half-built container.
+                // base.Dispose directly, so disposeComponents does not run on the half-built container.
                 if (!sucessfullInit) {
                     // This prevent to have an object that is wrong initialized
                     base.Dispose(true);
@@ -134,7 +134,7 @@ namespace USP_NS {
         
         //Clean up any resources being used.
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1811:AvoidUncalledPrivateCode", Justification="Method required by framework")]
-        private void idx() {
+        private void disposeComponents() {
             // components is null when InitializeComponent never ran, for example when the part was
             // disposed before createControls.
             if ((components != null)) {
@@ -411,7 +411,7 @@ namespace USP_NS {
             if (disposing) {
                 // The try/finally makes base.Dispose run even when disposing the container throws.
                 try {
-                    idx();
+                    disposeComponents();
                 }
                 finally {
                     base.Dispose(disposing);

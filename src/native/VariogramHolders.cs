@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace native
 {
 
-internal partial class rv : IDisposable
+internal partial class DAVariogramSearchBodyHolder : IDisposable
 {
 	unsafe DAVariogramSearchBody* native_;
 
@@ -17,19 +17,19 @@ internal partial class rv : IDisposable
 	}
 
 	public unsafe
-	static DAVariogramSearchBody* op_MemberSelection( rv @in )
+	static DAVariogramSearchBody* op_MemberSelection( DAVariogramSearchBodyHolder @in )
 	{
 		return @in.native_;
 	}
 	
 	public unsafe
-	static implicit operator DAVariogramSearchBody*( rv @in )
+	static implicit operator DAVariogramSearchBody*( DAVariogramSearchBodyHolder @in )
 	{
 		return @in.native_;
 	}
 }
 
-internal partial class rw : IDisposable
+internal partial class DAVariogramAlgHolder : IDisposable
 {
 	unsafe DAVariogramAlg* native_;
 
@@ -42,7 +42,7 @@ internal partial class rw : IDisposable
 
   	public
 	unsafe
-	rw()
+	DAVariogramAlgHolder()
 	{
 		// Starts null until a native object is assigned.
 		native_ = null;
@@ -51,7 +51,7 @@ internal partial class rw : IDisposable
 	[ return: MarshalAs( UnmanagedType.U1 ) ]
   	public unsafe
 	static
-	bool operator==( rw a, DAVariogramAlg* b )
+	bool operator==( DAVariogramAlgHolder a, DAVariogramAlg* b )
 	{
 		// Compares the wrapped pointer, not the wrapper, so comparing with null tests whether a
 		// native object is attached.
@@ -62,20 +62,20 @@ internal partial class rw : IDisposable
 	[ return: MarshalAs( UnmanagedType.U1 ) ]
     public unsafe
 	static
-	bool operator!=( rw a, DAVariogramAlg* b )
+	bool operator!=( DAVariogramAlgHolder a, DAVariogramAlg* b )
 	{
 		return a.native_ != b ? true : false;
 	}
 
 	public unsafe
 	static
-	DAVariogramAlg* op_MemberSelection( rw @in )
+	DAVariogramAlg* op_MemberSelection( DAVariogramAlgHolder @in )
 	{
 		return @in.native_;
 	}
 }
 
-internal partial class rx : IDisposable
+internal partial class VariogramFinderHolder : IDisposable
 {
 	unsafe VariogramFinder* native_;
 
@@ -88,19 +88,19 @@ internal partial class rx : IDisposable
 
   	public
 	unsafe
-	rx()
+	VariogramFinderHolder()
 	{
 		native_ = null;
 	}
 
   	public unsafe
-	static VariogramFinder* op_MemberSelection( rx @in )
+	static VariogramFinder* op_MemberSelection( VariogramFinderHolder @in )
 	{
 		return @in.native_;
 	}
 	
   	public unsafe
-	static implicit operator VariogramFinder*( rx @in )
+	static implicit operator VariogramFinder*( VariogramFinderHolder @in )
 	{
 		return @in.native_;
 	}
