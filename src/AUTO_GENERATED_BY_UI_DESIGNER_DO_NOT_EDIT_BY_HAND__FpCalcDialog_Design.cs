@@ -533,7 +533,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
                 // The name is the row's string, which onNameChanged keeps in step.
                 list.addSubject("", "IDB_DIALOG_DOT_GREEN", calc, tag);
                 list.setStringAt(i, new string(Module1.getName(calc)));
-                if (Module1.ekf(tag, calc_tag_))
+                if (Module1.kidTagsEqual(tag, calc_tag_))
                     selected = i;
             }
             list_list_.setSelected(selected);
@@ -599,7 +599,7 @@ internal partial class FpCalcDialog : FpCalcDialog_Design
         // for the moment, before the tabs show the newly selected one.
         int selected = list_list_.SelectedIndex;
         for (int i = 0; i < list_list_.Items.Count; i++)
-            if (i != selected && Module1.ekf((KidTag*)((UiListEntry)list_list_.Items[i]).Tag, calc_tag_))
+            if (i != selected && Module1.kidTagsEqual((KidTag*)((UiListEntry)list_list_.Items[i]).Tag, calc_tag_))
                 using (UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope disableEventScope = new UiBaseDialogs_NS.UiSimpleDialog.DisableEventScope(this))
                 {
                     list_list_.setSelected(i);

@@ -144,14 +144,14 @@ namespace USP_NS
 				// The Identifyable part sits 4 bytes into a NamedSubject; a null selection stays
 				// null.
 				Identifyable* identifyable = ((namedSubject != null) ? ((Identifyable*) (((byte*) namedSubject) + 4)) : null);
-				SurfaceSubject* surfaceSubject = Module1.iuf(identifyable);
+				SurfaceSubject* surfaceSubject = Module1.toSurfaceSubject(identifyable);
 				// Selections that do not resolve to a surface leave the plot unchanged.
 				if ((surfaceSubject != null))
 				{
 					UiDABufferCrossPlot_2DTrend crossPlot = ui_cross_plot_.getCrossPlot();
 					crossPlot.setSubject((NamedSubject*) surfaceSubject);
-					crossPlot.setSurface(Module1.fdg(surfaceSubject, true));
-					Module1.gxg(((int) ((*(((int*) local_transform_))))));
+					crossPlot.setSurface(Module1.getSubjectSurface(surfaceSubject, true));
+					Module1.resetTrendCoefficients(((int) ((*(((int*) local_transform_))))));
 					resetVisibleFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 				}
 
@@ -205,7 +205,7 @@ namespace USP_NS
 				// The first int is a count; the value passed on adds the 4-byte header, so a count
 				// of 12 gives 16, while a count of 0 gives 0.
 				uint size = ((uint) ((*(((int*) t)))));
-				Module1.efq(((size != 0u) ? (size+4u) : 0u));
+				Module1.releaseRef(((size != 0u) ? (size+4u) : 0u));
 				Module1.delete((void*) t);
 				local_transform_ = null;
 			}

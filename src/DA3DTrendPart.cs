@@ -45,19 +45,19 @@ namespace USP_NS
 		/// </summary>
 		protected unsafe void localApply()
 		{
-			Module1.gtf(((int) ((*(((int*) local_transform_))))), isTransformActive());
+			Module1.setTrendActive(((int) ((*(((int*) local_transform_))))), isTransformActive());
 			NamedSubject* namedSubject = (NamedSubject*) ((UiBaseControls_NS.UiBitmapComboBox) property_list_).getList().getSubject();
 			// The Identifyable part sits 4 bytes into a NamedSubject; a null selection stays null.
 			Identifyable* identifyable = ((namedSubject != null) ? ((Identifyable*) (((byte*) namedSubject) + 4)) : null);
-			PropertySubject* propertySubject = Module1.iut(identifyable);
+			PropertySubject* propertySubject = Module1.castToPropertySubject(identifyable);
 			if ((propertySubject != null))
 			{
-				Module1.gwz(((int) ((*(((int*) local_transform_))))), Module1.efs((NamedSubject*) (propertySubject)));
-				Module1.gwy(((int) ((*(((int*) local_transform_))))), radio_filter_n_.getBool());
-				Module1.gwx(((int) ((*(((int*) local_transform_))))), radio_filter_random_.getBool());
+				Module1.setTrendProperty(((int) ((*(((int*) local_transform_))))), Module1.getSubjectUniqueTag((NamedSubject*) (propertySubject)));
+				Module1.setTrendFilterNth(((int) ((*(((int*) local_transform_))))), radio_filter_n_.getBool());
+				Module1.setTrendFilterRandom(((int) ((*(((int*) local_transform_))))), radio_filter_random_.getBool());
 				// The point count goes through unchecked here, unlike the handlers, which skip
 				// counts of zero or below.
-				Module1.gww(((int) ((*(((int*) local_transform_))))), ed_max_number_points_.getInt());
+				Module1.setTrendMaxPoints(((int) ((*(((int*) local_transform_))))), ed_max_number_points_.getInt());
 				localApply(((DT2D3DTrend*) ((*(((int*) local_transform_))))));
 			}
 
@@ -138,15 +138,15 @@ namespace USP_NS
 		{
 			NamedSubject* namedSubject = (NamedSubject*) ((UiBaseControls_NS.UiBitmapComboBox) property_list_).getList().getSubject();
 			Identifyable* identifyable = ((namedSubject != null) ? ((Identifyable*) (((byte*) namedSubject) + 4)) : null);
-			PropertySubject* propertySubject = Module1.iut(identifyable);
+			PropertySubject* propertySubject = Module1.castToPropertySubject(identifyable);
 			// Selections that are not property subjects leave the plot unchanged.
 			if ((propertySubject != null))
 			{
 				((System.Windows.Forms.ComboBox) property_list_).SelectedIndexChanged -= new System.EventHandler(onChangedProperty);
 				UiDABufferCrossPlot_3DTrend crossPlot = ui_cross_plot_.getCrossPlot();
 				crossPlot.setSubject((NamedSubject*) (propertySubject));
-				crossPlot.setProperty(Module1.fik((BasePropertySubject*) (propertySubject), true));
-				Module1.gxg(((int) ((*(((int*) local_transform_))))));
+				crossPlot.setProperty(Module1.getPropertyOfSubject((BasePropertySubject*) (propertySubject), true));
+				Module1.resetTrendCoefficients(((int) ((*(((int*) local_transform_))))));
 				resetVisibleFunction(((DT2D3DTrend*) ((*(((int*) local_transform_))))), ui_cross_plot_);
 				((System.Windows.Forms.ComboBox) property_list_).SelectedIndexChanged += new System.EventHandler(onChangedProperty);
 			}
@@ -219,7 +219,7 @@ namespace USP_NS
 				// The first int is a count; the value passed adds the 4-byte header, so 12 gives
 				// 16 and 0 stays 0.
 				uint size = ((uint) ((*(((int*) t)))));
-				Module1.efq(((size != 0u) ? (size+4u) : 0u));
+				Module1.releaseRef(((size != 0u) ? (size+4u) : 0u));
 				Module1.delete((void*) t);
 				local_transform_ = null;
 			}

@@ -91,7 +91,7 @@ namespace USP_NS
         {
             StatDesc* stat = getStatDesc();
             if (stat == null) return false;
-            if (Module1.s2i(UiAlgo1.getNumberOfElements(stat)) > 0) return true;
+            if (Module1.clampToInt(UiAlgo1.getNumberOfElements(stat)) > 0) return true;
             return false;
         }
 
@@ -217,7 +217,7 @@ namespace USP_NS
             if (null != input_histogram_desc) 
             {
 		        HistogramDesc* ihd=input_histogram_desc;
-		        Module1.glx(ihd);
+		        Module1.releaseHistogramDesc(ihd);
 		        Module1.delete(ihd);
 		        input_histogram_desc_ = null;
 	        }

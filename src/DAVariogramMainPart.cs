@@ -98,7 +98,7 @@ namespace USP_NS
 				return null;
 			if (facies_code != Int32.MaxValue)
 			{
-				DanZoneStyle* facies_style = Module1.iwg(style, (Int32)facies_code, force_create);
+				DanZoneStyle* facies_style = Module1.getFaciesZoneStyle(style, (Int32)facies_code, force_create);
 				if (facies_style == null)
 					return null;
 				return &facies_style->variogram_;
@@ -122,7 +122,7 @@ namespace USP_NS
 				return null;
 			if ((UInt32)facies_code != Int32.MaxValue)
 			{
-				DanZoneStyle* facies_style = Module1.gmb(style, (Int32)facies_code, force_create);
+				DanZoneStyle* facies_style = Module1.getDanFaciesStyle(style, (Int32)facies_code, force_create);
 				if (facies_style == null)
 					return null;
 				return &facies_style->variogram_;
@@ -415,9 +415,9 @@ namespace USP_NS
 			StatDesc* stats = getTransformedStatDesc();
 			if (stats == null)
 				return (double)float.MaxValue;
-			if (Module1.gqr(stats) == 0)
+			if (Module1.getNoStatValues(stats) == 0)
 				return (double)float.MaxValue;
-			return Module1.eym(stats, true);
+			return Module1.getStatStdDev(stats, true);
 		}
 
 		protected bool isDiscrete()

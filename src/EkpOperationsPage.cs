@@ -46,7 +46,7 @@ namespace USP_NS
         private unsafe EditKeyPillarsProcess* getEditProcess()
         {
             ProcessSubject* pSubject = (ProcessSubject*)this.getProcess();
-            return Module1.ewj(pSubject != null ? (Identifyable*)((byte*)pSubject + 4) : null);
+            return Module1.getEditKeyPillarsProcess(pSubject != null ? (Identifyable*)((byte*)pSubject + 4) : null);
         }
 
         /// <summary>

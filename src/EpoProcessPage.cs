@@ -51,17 +51,17 @@ public unsafe override bool apply()
 	NamedSubject* subject = (NamedSubject*)getSubject();
 	// A null subject passes null instead of an offset pointer. A null process or style then makes
 	// apply return false without reaching base.apply.
-	EditPolygonsProcess* process = Module1.exq(subject == null ? null : (Identifyable*)((byte*)subject + 4));
+	EditPolygonsProcess* process = Module1.getEditPolygonsProcess(subject == null ? null : (Identifyable*)((byte*)subject + 4));
 	if (process == null) return false;
 
-	EditPolygonsStyle* data = Module1.eyc(process);
+	EditPolygonsStyle* data = Module1.getEditPolygonsStyle(process);
 	if (data == null) return false;
-	Module1.exr(data, chk_delete_cut_.Checked);
-	Module1.ext(data, ed_epp_cut_angle_.getDouble());
-	Module1.exv(data, ed_epp_equal_space_interval_.getDouble());
-	Module1.exx(data, ed_epp_smooth_tolerance_.getDouble());
-	Module1.exz(data, ed_epp_interpolate_tolerance_.getDouble());
-	Module1.eyb(data, ed_epp_reduce_tolerance_.getDouble());
+	Module1.useDeleteCut(data, chk_delete_cut_.Checked);
+	Module1.setCutAngle(data, ed_epp_cut_angle_.getDouble());
+	Module1.setEqualSpaceInterval(data, ed_epp_equal_space_interval_.getDouble());
+	Module1.setSmoothTolerance(data, ed_epp_smooth_tolerance_.getDouble());
+	Module1.setInterpolateTolerance(data, ed_epp_interpolate_tolerance_.getDouble());
+	Module1.setReduceTolerance(data, ed_epp_reduce_tolerance_.getDouble());
 
 	// The base apply runs only after all six values have been written to the style.
 	return base.apply();
@@ -78,18 +78,18 @@ public unsafe override void reset()
 	// or style, the controls keep whatever the base reset left.
 	base.reset();
 	NamedSubject* subject = (NamedSubject*)getSubject();
-	EditPolygonsProcess* process = Module1.exq(subject == null ? null : (Identifyable*)((byte*)subject + 4));
+	EditPolygonsProcess* process = Module1.getEditPolygonsProcess(subject == null ? null : (Identifyable*)((byte*)subject + 4));
 	if (process != null)
 	{
-		EditPolygonsStyle* data = Module1.eyc(process);
+		EditPolygonsStyle* data = Module1.getEditPolygonsStyle(process);
 		if (data != null)
 		{
-			chk_delete_cut_.Checked = Module1.exr(data);
-			ed_epp_cut_angle_.setValue(Module1.exs(data));
-			ed_epp_equal_space_interval_.setValue(Module1.exu(data));
-			ed_epp_smooth_tolerance_.setValue(Module1.exw(data));
-			ed_epp_interpolate_tolerance_.setValue(Module1.exy(data));
-			ed_epp_reduce_tolerance_.setValue(Module1.eya(data));
+			chk_delete_cut_.Checked = Module1.useDeleteCut(data);
+			ed_epp_cut_angle_.setValue(Module1.getCutAngle(data));
+			ed_epp_equal_space_interval_.setValue(Module1.getEqualSpaceInterval(data));
+			ed_epp_smooth_tolerance_.setValue(Module1.getSmoothTolerance(data));
+			ed_epp_interpolate_tolerance_.setValue(Module1.getInterpolateTolerance(data));
+			ed_epp_reduce_tolerance_.setValue(Module1.getReduceTolerance(data));
 		}
 	}	
 }

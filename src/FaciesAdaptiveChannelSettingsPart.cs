@@ -52,7 +52,7 @@ namespace USP_NS
       {
         onEvent();
         Interpolate3Style* zone_style = getActiveZoneStyle();
-        org_fractions_ = zone_style != null ? Module1.fzd(&zone_style->statistics_) : null;
+        org_fractions_ = zone_style != null ? Module1.getFirstValues(&zone_style->statistics_) : null;
 
         double channel = getOrgFraction(cb_code_channel_);
         double levee = getOrgFraction(cb_code_levee_);

@@ -64,7 +64,7 @@ namespace USP_NS
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style == null)
                 return;
 
@@ -78,7 +78,7 @@ namespace USP_NS
 
         public override unsafe bool apply(int style)
         {
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style != null)
             {
                 Module1.setStyleChoice(i3s_style, "background", radio_use_constant_.Checked ? 1 : chk_use_property_.Checked ? 2 : 0);

@@ -542,7 +542,7 @@ namespace USP_NS
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            Module1.eeg(style);
+            Module1.acquireReference(style);
             Module1.releaseStyle(*(int*)style_);
             *(int*)style_ = style;
             using (new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
@@ -698,7 +698,7 @@ namespace USP_NS
                 if (*(int*)copy_style_ == 0)
                 {
                     FaciesBodyStyle* copy = Module1.createBodyStyle();
-                    Module1.eeg((int)copy + 4);
+                    Module1.acquireReference((int)copy + 4);
                     *(int*)copy_style_ = (int)copy + 4;
                 }
                 Module1.copyBody((FaciesBodyStyle*)(*(int*)copy_style_ - 4), body);

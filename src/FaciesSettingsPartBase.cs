@@ -232,7 +232,7 @@ public override void updateDependencies()
 public override void resetStyle(int style)
 {
    base.resetStyle(style);
-   style_ = Module1.fhj(style);
+   style_ = Module1.getInterpolate3StyleFromHandle(style);
    if (style_ == null)
       return;
 
@@ -269,7 +269,7 @@ public override void resetStyle(int style)
 /// </summary>
 public override bool apply(int style)
 {
-   Interpolate3Style* i3s_style = Module1.fhj(style);
+   Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
    if (i3s_style != null)
    {
       RadioButton[] radios = { getRadioNormalRun(), getRadioInsideWells(), getRadioOutsideWells(), getRadioTestOnly() };

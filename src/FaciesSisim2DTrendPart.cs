@@ -77,7 +77,7 @@ namespace USP_NS
 		public override unsafe void resetStyle(int style)
 		{
 			base.resetStyle(style);
-			Interpolate3Style* i3s_style = Module1.fhj(style);
+			Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
 			if (i3s_style == null)
 				return;
 			using (DisableEventScope scope = new DisableEventScope(this))
@@ -91,7 +91,7 @@ namespace USP_NS
 
 		public override unsafe bool apply(int style)
 		{
-			Interpolate3Style* i3s_style = Module1.fhj(style);
+			Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
 			if (i3s_style != null)
 			{
 				Module1.setStyleFlag(i3s_style, "trend2d_use_surface", chk_use_surface_.Checked);

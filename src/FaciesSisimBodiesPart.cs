@@ -144,7 +144,7 @@ namespace USP_NS
         {
             // The native holder stores a single int handle, and this resolves it to the style on
             // every call. Callers must check for null, because the handle can resolve to nothing.
-            Interpolate3Style* style = Module1.fhj(*((int*)style_));
+            Interpolate3Style* style = Module1.getInterpolate3StyleFromHandle(*((int*)style_));
             return style;
         }
 
@@ -373,10 +373,10 @@ namespace USP_NS
                 if (*((int*)copy_style_) == 0)
                 {
                     Interpolate3Style* copy = Module1.createInterpolate3Style();
-                    Module1.eeg((int)copy + 4);
+                    Module1.acquireReference((int)copy + 4);
                     *((int*)copy_style_) = (int)copy + 4;
                 }
-                Module1.fnv(Module1.fhj(*((int*)copy_style_)), source);
+                Module1.copyInterpolate3Style(Module1.getInterpolate3StyleFromHandle(*((int*)copy_style_)), source);
                 updateDependencies();
             }
         }
@@ -405,8 +405,8 @@ namespace USP_NS
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            Module1.eeg(style);
-            Module1.efq(*((int*)style_));
+            Module1.acquireReference(style);
+            Module1.releaseRef(*((int*)style_));
             *((int*)style_) = style;
             using (UiUserControl.DisableEventScope scope = new UiUserControl.DisableEventScope(this))
             {
@@ -649,13 +649,13 @@ namespace USP_NS
                 {
                     // The source resolves from the copy buffer's handle at paste time, so it can
                     // be null even after a copy; the null check covers that.
-                    Interpolate3Style* source = Module1.fhj(*((int*)copy_style_));
+                    Interpolate3Style* source = Module1.getInterpolate3StyleFromHandle(*((int*)copy_style_));
                     if (source != null)
                     {
                         // The source is copied into the selected facies style. The selected-facies
                         // state is then reset from the style before the list is redrawn, so the
                         // tabs show the pasted values.
-                        Module1.fnv(target, source);
+                        Module1.copyInterpolate3Style(target, source);
                         resetSelectedFacies();
                         updateSelectedFaciesList();
                         updateDependencies();
@@ -754,7 +754,7 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// Releases each holder through efq on its handle before freeing the holder's memory, so
+        /// Releases each holder through releaseRef on its handle before freeing the holder's memory, so
         /// that order must stay. The list manager and maker are disposed only when they implement
         /// IDisposable.
         /// </summary>
@@ -763,7 +763,7 @@ namespace USP_NS
             shared.SharedPtr* style = style_;
             if (style != null)
             {
-                Module1.efq(*((int*)style));
+                Module1.releaseRef(*((int*)style));
                 Module1.delete((void*)style);
                 style_ = null;
             }
@@ -788,7 +788,7 @@ namespace USP_NS
             shared.SharedPtr* copy = copy_style_;
             if (copy != null)
             {
-                Module1.efq(*((int*)copy));
+                Module1.releaseRef(*((int*)copy));
                 Module1.delete((void*)copy);
                 copy_style_ = null;
             }
@@ -1156,10 +1156,10 @@ namespace USP_NS
                 // All four vectors are read from the statistics of the parent style once, before
                 // the loop. Every facies entry below takes its values from these same vectors.
                 DsStatistics* statistics = (DsStatistics*)((byte*)style + 2224);
-                DoubleVector* first_values = Module1.fzd(statistics);
-                IntVector* first_counts = Module1.fov(statistics);
-                DoubleVector* second_values = Module1.gcp(statistics);
-                IntVector* second_counts = Module1.fow(statistics);
+                DoubleVector* first_values = Module1.getFirstValues(statistics);
+                IntVector* first_counts = Module1.getFirstCounts(statistics);
+                DoubleVector* second_values = Module1.getSecondValues(statistics);
+                IntVector* second_counts = Module1.getSecondCounts(statistics);
                 int index = 0;
                 while (true)
                 {
@@ -1184,60 +1184,60 @@ namespace USP_NS
                     {
                         break;
                     }
-                    Interpolate3Style* facies_style = Module1.foi((Interpolate3Styles*)((byte*)style + 924), index);
+                    Interpolate3Style* facies_style = Module1.getInterpolate3StyleAt((Interpolate3Styles*)((byte*)style + 924), index);
                     // Null entries are skipped but still advance the index, so later facies keep
                     // their positions.
                     if (facies_style != null)
                     {
-                        int code = Module1.fjn(facies_style);
+                        int code = Module1.getStyleFaciesCode(facies_style);
                         DsFraction* fraction = (DsFraction*)((byte*)facies_style + 1616);
 
                         double first_value;
                         // Each statistic is looked up by facies code, not by loop index. A code at
                         // or past the end of a vector gets zero instead of an out-of-range read,
                         // so facies with no recorded statistics are reset to zero.
-                        if (code < Module1.csy((cp*)first_values))
+                        if (code < Module1.doubleVectorCount((cp*)first_values))
                         {
-                            first_value = *Module1.isi((std.VectorOfDouble*)first_values, (uint)code);
+                            first_value = *Module1.doubleVectorAt((std.VectorOfDouble*)first_values, (uint)code);
                         }
                         else
                         {
                             first_value = 0d;
                         }
-                        Module1.gco(fraction, first_value);
+                        Module1.setFirstValue(fraction, first_value);
 
                         int first_count;
-                        if (code < Module1.cqt((cm*)first_counts))
+                        if (code < Module1.intVectorCount((cm*)first_counts))
                         {
-                            first_count = *Module1.isg((std.dq*)first_counts, (uint)code);
+                            first_count = *Module1.intVectorAt((std.dq*)first_counts, (uint)code);
                         }
                         else
                         {
                             first_count = 0;
                         }
-                        Module1.gcn(fraction, first_count);
+                        Module1.setFirstCount(fraction, first_count);
 
                         double second_value;
-                        if (code < Module1.csy((cp*)second_values))
+                        if (code < Module1.doubleVectorCount((cp*)second_values))
                         {
-                            second_value = *Module1.isi((std.VectorOfDouble*)second_values, (uint)code);
+                            second_value = *Module1.doubleVectorAt((std.VectorOfDouble*)second_values, (uint)code);
                         }
                         else
                         {
                             second_value = 0d;
                         }
-                        Module1.gcm(fraction, second_value);
+                        Module1.setSecondValue(fraction, second_value);
 
                         int second_count;
-                        if (code < Module1.cqt((cm*)second_counts))
+                        if (code < Module1.intVectorCount((cm*)second_counts))
                         {
-                            second_count = *Module1.isg((std.dq*)second_counts, (uint)code);
+                            second_count = *Module1.intVectorAt((std.dq*)second_counts, (uint)code);
                         }
                         else
                         {
                             second_count = 0;
                         }
-                        Module1.gcl(fraction, second_count);
+                        Module1.setSecondCount(fraction, second_count);
                     }
                     index = index + 1;
                 }

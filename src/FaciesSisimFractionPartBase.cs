@@ -245,10 +245,10 @@ namespace USP_NS
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            Module1.eeg(style);
+            Module1.acquireReference(style);
             releaseStyle();
             style_.seed = style != 0 ? style - 4 : 0;
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style == null)
                 return;
 
@@ -287,7 +287,7 @@ namespace USP_NS
 
         public override unsafe bool apply(int style)
         {
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style != null)
             {
                 string[] names;

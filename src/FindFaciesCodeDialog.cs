@@ -59,7 +59,7 @@ namespace USP_NS
 				Color* pInitClr;
 				try
 				{
-					pInitClr = (pClr == null) ? null : Module1.ehy(pClr);
+					pInitClr = (pClr == null) ? null : Module1.initColor(pClr);
 				}
 				catch
 				{
@@ -143,9 +143,9 @@ namespace USP_NS
 
 		public unsafe bool setFaciesColor(Color* value)
 		{
-			if (Module1.grt(value, facies_color_))
+			if (Module1.areColorsEqual(value, facies_color_))
 				return false;
-			Module1.eid(facies_color_, value);
+			Module1.copyColor(facies_color_, value);
 			return true;
 		}
 

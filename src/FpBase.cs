@@ -46,7 +46,7 @@ internal class FpBase : UiBaseDialogs_NS.UiPart
 
 	static unsafe PillarGridSubject* getOwnerOfMember( ModelProcess* model_process )
 	{
-		return Module1.efy( model_process );
+		return Module1.getModelPillarGrid( model_process );
 	}
 
 	protected
@@ -101,7 +101,7 @@ internal class FpBase : UiBaseDialogs_NS.UiPart
 			( list as UiSubjectModels_NS.UiPropertyComboBox )?.rebuild();
 		int index = -1;
 		for( int i = 0; i < list.Items.Count; i++ )
-			if( Module1.ekf( (KidTag*)( list.Items[i] as UiBaseControls_NS.UiListEntry ).Tag, tag ) )
+			if( Module1.kidTagsEqual( (KidTag*)( list.Items[i] as UiBaseControls_NS.UiListEntry ).Tag, tag ) )
 				index = i;
 		list.setSelected( index );
 	}

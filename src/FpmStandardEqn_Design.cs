@@ -311,11 +311,11 @@ namespace USP_NS
 				float a1 = ed_edit_a1_.getFloat(); float a2 = ed_edit_a2_.getFloat(); float a3 = ed_edit_a3_.getFloat(); float shaleThresh = ed_edit_shale_thresh_.getFloat(); float dispThresh = ed_edit_disp_thresh_.getFloat();
 				// The first value that fails returns false at once, so base.isValid is not
 				// reached.
-				if (!Module1.clc(a1)) return false;
-				if (!Module1.clc(a2)) return false;
-				if (!Module1.clc(a3)) return false;
-				if (!Module1.clc(shaleThresh)) return false;
-				if (!Module1.clc(dispThresh)) return false;
+				if (!Module1.isDefinedValue(a1)) return false;
+				if (!Module1.isDefinedValue(a2)) return false;
+				if (!Module1.isDefinedValue(a3)) return false;
+				if (!Module1.isDefinedValue(shaleThresh)) return false;
+				if (!Module1.isDefinedValue(dispThresh)) return false;
 			}
 			
 			return base.isValid();
@@ -391,7 +391,7 @@ namespace USP_NS
 			showSelectionAlways(true);
 			allowMultiSelection(true);
 			showColumnHeaders(true);
-			setDisabledForeColor(Module1.ema());
+			setDisabledForeColor(Module1.getDisabledTextColor());
 			setColumnHeading(0, "Fault name");
 			setColumnFormat(0, HorizontalAlignment.Left);
 			setColumnWidth(0, 200);
@@ -407,8 +407,8 @@ namespace USP_NS
 			// Rows with no style attached keep their current text colour.
 			if (subject != null)
 			{
-				if (Module1.hfn(subject)) setItemForeColor(item, Module1.elz());
-				else setItemForeColor(item, Module1.ely());
+				if (Module1.hasOwnSettings(subject)) setItemForeColor(item, Module1.getWindowTextColor());
+				else setItemForeColor(item, Module1.getGrayTextColor());
 			}
 		}
 

@@ -83,8 +83,8 @@ namespace USP_NS
 		/// </summary>
 		public virtual void resetStyle(int style)
 		{
-			Module1.eeg(style);
-			Module1.efq(style_handle_);
+			Module1.acquireReference(style);
+			Module1.releaseRef(style_handle_);
 			style_handle_ = style;
 		}
 
@@ -120,7 +120,7 @@ namespace USP_NS
 		{
 			if (disposing)
 			{
-				Module1.efq(style_handle_);
+				Module1.releaseRef(style_handle_);
 				style_handle_ = 0;
 			}
 			base.Dispose(disposing);
@@ -146,8 +146,8 @@ namespace USP_NS
 		protected unsafe PillarGridSubject* getPillarGridSubject()
 		{
 			ProcessSubject* proc = getProcess();
-			ModelProcess* model = Module1.efa(proc != null ? (Identifyable*)((byte*)proc + 4) : null);
-			return model != null ? Module1.efy(model) : null;
+			ModelProcess* model = Module1.toModelProcess(proc != null ? (Identifyable*)((byte*)proc + 4) : null);
+			return model != null ? Module1.getModelPillarGrid(model) : null;
 		}
 
 		/// <summary>

@@ -32,7 +32,7 @@ namespace USP_NS
       // process's value. With no active process the box keeps its old value.
       ProcessSubject*         pro = (ProcessSubject *)getActiveProcess();
       if (pro != null)
-        setZvalue(Module1.hsx(pro));
+        setZvalue(Module1.getProcessZvalue(pro));
     }
 
     /// <summary>
@@ -173,9 +173,9 @@ namespace USP_NS
       {
         value = getZvalue();
         // A box value equal to Single.MaxValue, or NaN, or infinite, is taken as no usable entry,
-        // and the process is not shifted. The value goes through Module1.hsy before the shift.
+        // and the process is not shifted. The value goes through Module1.getZvalueShift before the shift.
         if (value != Single.MaxValue && !Double.IsNaN(value) && !Double.IsInfinity(value))
-          Module1.ejt()->shiftWithFaultMovement((Subject *)pro, Module1.hsy(pro, value), false);
+          Module1.getZShifter()->shiftWithFaultMovement((Subject *)pro, Module1.getZvalueShift(pro, value), false);
       }
     }
 
@@ -191,10 +191,10 @@ namespace USP_NS
         {
           // Only the current value is checked; the increment is used as read. The box is updated
           // before the shift, so it shows the value that was applied. Example: Z 1200, increment
-          // 25 gives 1175 in the box and a shift with hsy(pro, 1175).
+          // 25 gives 1175 in the box and a shift with getZvalueShift(pro, 1175).
           value -= getZvalueInc();
           setZvalue(value);
-          Module1.ejt()->shiftWithFaultMovement((Subject *)pro, Module1.hsy(pro, value), false);
+          Module1.getZShifter()->shiftWithFaultMovement((Subject *)pro, Module1.getZvalueShift(pro, value), false);
         }
       }
     }
@@ -213,7 +213,7 @@ namespace USP_NS
           // before the shift.
           value = getZvalueInc() + value;
           setZvalue(value);
-          Module1.ejt()->shiftWithFaultMovement((Subject *)pro, Module1.hsy(pro, value), false);
+          Module1.getZShifter()->shiftWithFaultMovement((Subject *)pro, Module1.getZvalueShift(pro, value), false);
         }
       }
     }

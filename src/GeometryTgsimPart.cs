@@ -80,11 +80,11 @@ namespace USP_NS
 		protected PillarGridSubject* getTarget()
 		{
 			ProcessSubject* process = getProcess();
-			ModelProcess* modelProcess = Module1.efa(process != null ? (Identifyable*)((byte*)process + 4) : null);
+			ModelProcess* modelProcess = Module1.toModelProcess(process != null ? (Identifyable*)((byte*)process + 4) : null);
 			if (modelProcess == null)
 				return null;
 
-			return Module1.efy(modelProcess);
+			return Module1.getModelPillarGrid(modelProcess);
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace USP_NS
 		/// </summary>
 		private static int getNoFacies(Interpolate3Style* style)
 		{
-			return Module1.cub((df*)&style->facies);
+			return Module1.tgsimFaciesCount((df*)&style->facies);
 		}
 
 		private static DsTgsimFacies* getFaciesAt(Interpolate3Style* style, int index)
@@ -901,7 +901,7 @@ namespace USP_NS
 
 		public override bool apply(int style)
 		{
-			Interpolate3Style* i3s_style = Module1.fhj(style);
+			Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
 			if (i3s_style != null)
 			{
 				Module1.setStyleFlag(i3s_style, "tgsim_line_source", radio_line_source_.Checked);

@@ -45,7 +45,7 @@ namespace USP_NS
         public unsafe GridItemData(PillarGridSubject* grid, PropertyUpscalingStyle* style)
         {
             this.src_grid_subject_ = grid;
-            Module1.eeg(style != null ? (Shared*)((byte*)style + 4) : null);
+            Module1.acquireReference(style != null ? (Shared*)((byte*)style + 4) : null);
             this.style_.op_FunctionCall()->pptr = style;
         }
         /// <summary>
@@ -56,10 +56,10 @@ namespace USP_NS
         {
             this.src_grid_subject_ = null;
             int* ptr = (int*)this.style_.op_FunctionCall();
-            Module1.eeg(0);
+            Module1.acquireReference(0);
             uint num = (uint)(*ptr);
             // A zero pointer is passed as 0, not as 4.
-            Module1.efq((num != 0u) ? (num + 4u) : 0u);
+            Module1.releaseRef((num != 0u) ? (num + 4u) : 0u);
             *ptr = 0;
         }
         public override unsafe string getTreeDisplayName()
@@ -68,7 +68,7 @@ namespace USP_NS
         }
         public override unsafe string getTreeDisplayIcon()
         {
-            return new string(Module1.ejs((NamedSubject*)this.src_grid_subject_));
+            return new string(Module1.getTypeName((NamedSubject*)this.src_grid_subject_));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool isEnabledInTree()

@@ -139,9 +139,9 @@ namespace USP_NS
 
     private unsafe void makeProcessOperation(int command_id)
     {
-      // The process comes from Module1.hph(0), not from getActiveProcess as in
+      // The process comes from Module1.getActiveViewerProcess(0), not from getActiveProcess as in
       // GeneralProcessActions.
-      ProcessSubject*             process_subject = (ProcessSubject *)Module1.hph(0);
+      ProcessSubject*             process_subject = (ProcessSubject *)Module1.getActiveViewerProcess(0);
       GriddingProcess*            grid_pro;
       nint target;
       // di_cast gets the address 4 bytes past the subject, or 0 when there is none. A null result

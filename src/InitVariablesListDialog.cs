@@ -214,15 +214,15 @@ namespace USP_NS
         /// </summary>
         public override unsafe void reset()
         {
-            UniqueTagVector* subjects = Module1.hls(this.utility_cmd_);
-            UniqueTagVector* headers = Module1.hlt(this.utility_cmd_);
+            UniqueTagVector* subjects = Module1.getUtilitySubjects(this.utility_cmd_);
+            UniqueTagVector* headers = Module1.getUtilityHeaders(this.utility_cmd_);
             int num = Math.Max((int)headers->size(), subjects->size() > 0 ? 1 : 0);
             int rows = num == 0 ? 0 : (int)subjects->size() / num;
             for (int i = 1; i <= num; i++)
             {
                 this.tbl_table_.insertCol(2 * i - 1);
                 this.addColumn(2 * i);
-                this.tbl_table_.setUniqueTag(0, 2 * i, i <= headers->size() ? copyTag(headers->at((uint)(i - 1))) : Module1.fcn((BaseCmd*)this.utility_cmd_, (BaseCmd**)0));
+                this.tbl_table_.setUniqueTag(0, 2 * i, i <= headers->size() ? copyTag(headers->at((uint)(i - 1))) : Module1.getCmdTag((BaseCmd*)this.utility_cmd_, (BaseCmd**)0));
             }
             for (int nRow = 1; nRow <= rows; nRow++)
             {
@@ -269,20 +269,20 @@ namespace USP_NS
 
         private unsafe void updateSubjectList()
         {
-            UniqueTagVector* subjects = Module1.hls(this.utility_cmd_);
-            Module1.ckt((ed*)subjects);
-            UniqueTagVector* headers = Module1.hlt(this.utility_cmd_);
-            Module1.ckt((ed*)headers);
+            UniqueTagVector* subjects = Module1.getUtilitySubjects(this.utility_cmd_);
+            Module1.clearUniqueTags((ed*)subjects);
+            UniqueTagVector* headers = Module1.getUtilityHeaders(this.utility_cmd_);
+            Module1.clearUniqueTags((ed*)headers);
             // Headers come from row 0 and subjects go column by column: 2 subject columns and 3
             // rows give 2 headers and 6 subjects, column 2's rows first.
             int num = this.tbl_table_.getNoCols() / 2;
             for (int i = 1; i <= num; i++)
             {
                 int nCol = i * 2;
-                Module1.cjq((ed*)headers, (UniqueTag*)this.tbl_table_.getUniqueTag(0, nCol));
+                Module1.pushUniqueTag((ed*)headers, (UniqueTag*)this.tbl_table_.getUniqueTag(0, nCol));
                 for (int nRow = 1; nRow <= this.tbl_table_.getNoRows(); nRow++)
                 {
-                    Module1.cjq((ed*)subjects, (UniqueTag*)this.tbl_table_.getUniqueTag(nRow, nCol));
+                    Module1.pushUniqueTag((ed*)subjects, (UniqueTag*)this.tbl_table_.getUniqueTag(nRow, nCol));
                 }
             }
             if (num == 1)
@@ -295,9 +295,9 @@ namespace USP_NS
                 {
                     Module1._invalid_parameter_noinfo();
                 }
-                if (Module1.ewz(first, Module1.fcn((BaseCmd*)this.utility_cmd_, (BaseCmd**)0)))
+                if (Module1.uniqueTagEquals(first, Module1.getCmdTag((BaseCmd*)this.utility_cmd_, (BaseCmd**)0)))
                 {
-                    Module1.ckt((ed*)headers);
+                    Module1.clearUniqueTags((ed*)headers);
                 }
             }
         }

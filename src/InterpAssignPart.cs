@@ -55,9 +55,9 @@ namespace USP_NS
                     // A null proc gives a null ident, and each later step passes null on, so
                     // seismic ends up null rather than faulting when no process is available.
                     Identifyable    * ident = proc != null ? (Identifyable *) ((byte *) proc + 4) : null;
-                    ModelProcess    * mproc = Module1.efa (ident);
+                    ModelProcess    * mproc = Module1.toModelProcess (ident);
 
-                    PillarGridSubject * seismic = mproc != null ? (PillarGridSubject *) Module1.efy (mproc) : null;
+                    PillarGridSubject * seismic = mproc != null ? (PillarGridSubject *) Module1.getModelPillarGrid (mproc) : null;
 
                     // When no delegate has been registered the button does nothing; when one is,
                     // it may receive a null seismic.
@@ -212,7 +212,7 @@ namespace USP_NS
         public override unsafe void resetStyle (int style)
         {
             base.resetStyle (style);
-            Interpolate3Style * i3s_style = Module1.fhj (style);
+            Interpolate3Style * i3s_style = Module1.getInterpolate3StyleFromHandle (style);
             if (i3s_style == null)
                 return;
 
@@ -239,7 +239,7 @@ namespace USP_NS
 
         public override unsafe bool apply (int style)
         {
-            Interpolate3Style * i3s_style = Module1.fhj (style);
+            Interpolate3Style * i3s_style = Module1.getInterpolate3StyleFromHandle (style);
             if (i3s_style != null)
             {
                 RadioButton[] radios = getSourceRadios ();

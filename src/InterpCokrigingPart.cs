@@ -195,16 +195,16 @@ namespace USP_NS
 
         private unsafe bool getHorizonIndices(IntVector* horizon_indices)
         {
-            // The output vector is passed to Module1.cpf before the grid lookup, so it has been
+            // The output vector is passed to Module1.clearIntVector before the grid lookup, so it has been
             // through that call even when false is returned for a missing pillar grid.
-            Module1.cpf((std.dq*)horizon_indices);
+            Module1.clearIntVector((std.dq*)horizon_indices);
 
             PillarGridSubject* pillar_grid_subject = getPillarGridSubject();
 
             if (pillar_grid_subject == null)
                 return false;
 
-            return Module1.fif(Module1.efv(pillar_grid_subject), horizon_indices);
+            return Module1.getGridHorizonIndices(Module1.getPillarGrid2(pillar_grid_subject), horizon_indices);
         }
 
 
@@ -364,7 +364,7 @@ namespace USP_NS
             {
 				onEvent();
 
-                Interpolate3Style* interp_style = Module1.fhj(*ptr_style_);
+                Interpolate3Style* interp_style = Module1.getInterpolate3StyleFromHandle(*ptr_style_);
 
                 if (interp_style == null)
                     return;
@@ -378,7 +378,7 @@ namespace USP_NS
 
 				// The kriging settings are reached at a fixed byte offset inside the native style;
 				// this depends on that structure's layout.
-				Module1.fja((DsKriging*)((byte*)interp_style + 1328), (int)updated_upscaled_attribute != 0);
+				Module1.setUseUpscaledAttribute((DsKriging*)((byte*)interp_style + 1328), (int)updated_upscaled_attribute != 0);
                 
                 updateDependencies();
             }
@@ -401,7 +401,7 @@ namespace USP_NS
 				KidTag* tag = (KidTag*)Module1.@new(4u);
 				try
 				{
-					zone_hierarchy_tag_ = (tag != null) ? Module1.eeh(tag) : null;
+					zone_hierarchy_tag_ = (tag != null) ? Module1.copyKidTag(tag) : null;
 				}
 				catch
 				{
@@ -411,7 +411,7 @@ namespace USP_NS
 				slider_enabled_ = true;
 
 				// The style is a native 4-byte object whose int is set to zero; Dispose releases
-				// it through efq and delete.
+				// it through releaseRef and delete.
 				shared.SharedPtr* style = (shared.SharedPtr*)Module1.@new(4u);
 				if (style != null)
 					*(int*)style = 0;
@@ -440,7 +440,7 @@ namespace USP_NS
         {
             if (working_data_ == null)
                 return;
-            Module1.fcz(working_data_);
+            Module1.destroyCorrelationDesc(working_data_);
             Module1.delete((void*)working_data_);
             working_data_ = null;
         }
@@ -458,7 +458,7 @@ namespace USP_NS
                 if (working_data_ == null)
                 {
                     working_data_ = (CorrelationDesc*)Module1.@new((uint)sizeof(CorrelationDesc));
-                    Module1.hay(working_data_);
+                    Module1.clearCorrelation(working_data_);
                 }
                 if (working_data_->count_ == 0)
                     return;
@@ -502,11 +502,11 @@ namespace USP_NS
 
         public override unsafe void resetStyle(int style)
         {
-            Module1.eeg(style);
-            Module1.efq(*(int*)ptr_style_);
+            Module1.acquireReference(style);
+            Module1.releaseRef(*(int*)ptr_style_);
             *(int*)ptr_style_ = style;
 
-            Interpolate3Style* interp_style = Module1.fhj(style);
+            Interpolate3Style* interp_style = Module1.getInterpolate3StyleFromHandle(style);
             if (interp_style == null)
                 return;
 
@@ -524,7 +524,7 @@ namespace USP_NS
 
         public override unsafe bool apply(int style)
         {
-            Interpolate3Style* interp_style = Module1.fhj(style);
+            Interpolate3Style* interp_style = Module1.getInterpolate3StyleFromHandle(style);
             if (interp_style != null)
             {
                 Module1.setSecondarySource(interp_style, chk_use_property_.Checked ? 1 : chk_use_surface_.Checked ? 2 : chk_use_function_.Checked ? 3 : 0);
@@ -541,7 +541,7 @@ namespace USP_NS
 		#region private member functions
 
         /// <summary>
-        /// Called only from Dispose(true); the style is released with efq before its memory is
+        /// Called only from Dispose(true); the style is released with releaseRef before its memory is
         /// deleted.
         /// </summary>
         private unsafe void deleteNativeMembers()
@@ -553,7 +553,7 @@ namespace USP_NS
             var ptr_style = ptr_style_;
 			if (ptr_style != null)
 			{
-				Module1.efq(*ptr_style);
+				Module1.releaseRef(*ptr_style);
 				Module1.delete((void*)ptr_style);
 				ptr_style_ = null;
 			}
@@ -592,12 +592,12 @@ namespace USP_NS
                 if (vertical != null) vertical.updateDependencies(is_function_active);
 
                 // prepare
-                Interpolate3Style* style = Module1.fhj(*ptr_style_);
+                Interpolate3Style* style = Module1.getInterpolate3StyleFromHandle(*ptr_style_);
 
                 bool z = is_property_active || is_surface_active || is_function_active;
                 bool is_client_active;
                 if (style != null)
-                    is_client_active = Module1.fju(style);
+                    is_client_active = Module1.isClientActive(style);
                 else
                     is_client_active = false;
 
@@ -619,10 +619,10 @@ namespace USP_NS
                 lbl_line_2_.Visible = !is_client_active;
                 chk_trans_acc_to_wells_.Visible = !is_client_active;
                 hint_transform_.Visible = !is_client_active;
-                lbl_var_red_label_.Visible = !is_client_active && !(style != null && Module1.fiz(style));
-                ed_var_red_.Visible = !is_client_active && !(style != null && Module1.fiz(style));
-                lbl_var_red_range_.Visible = !is_client_active && !(style != null && Module1.fiz(style));
-                hint_var_red_.Visible = !is_client_active && !(style != null && Module1.fiz(style));
+                lbl_var_red_label_.Visible = !is_client_active && !(style != null && Module1.hasCorrCoeffSlider(style));
+                ed_var_red_.Visible = !is_client_active && !(style != null && Module1.hasCorrCoeffSlider(style));
+                lbl_var_red_range_.Visible = !is_client_active && !(style != null && Module1.hasCorrCoeffSlider(style));
+                hint_var_red_.Visible = !is_client_active && !(style != null && Module1.hasCorrCoeffSlider(style));
 
                 // The correlation coefficient applies only with some secondary variable selected,
                 // and either under client mode or with the collocated method chosen.
@@ -638,8 +638,8 @@ namespace USP_NS
                 lbl_corr_coeff_range_.Visible = corr_coeff_edit_active;
                 btn_get_corr_coeff_.Visible = corr_coeff_edit_active;
 
-                // As in the other checks, style is passed to fiz only after a null test.
-                bool slider_visible = corr_coeff_edit_active && style != null && Module1.fiz(style);
+                // As in the other checks, style is passed to hasCorrCoeffSlider only after a null test.
+                bool slider_visible = corr_coeff_edit_active && style != null && Module1.hasCorrCoeffSlider(style);
 
                 track_corr_scroll_.Visible = slider_visible;
                 lbl_corr_scroll_1_.Visible = slider_visible;
@@ -649,7 +649,7 @@ namespace USP_NS
                 Interpolate3Style* zone_style = getActiveZoneStyle();
 
                 // The slider is shown by the global style but enabled by the active zone's style.
-                bool vis = zone_style != null && Module1.fiy(zone_style);
+                bool vis = zone_style != null && Module1.isCorrCoeffSliderEnabled(zone_style);
                 track_corr_scroll_.Enabled = vis;
                 lbl_corr_scroll_1_.Enabled = vis;
                 lbl_corr_scroll_2_.Enabled = vis;
@@ -667,10 +667,10 @@ namespace USP_NS
                 btn_get_lvcc_surface_.Visible = corr_surface_active;
                 drop_lvcc_surface_site_.Visible = corr_surface_active;
 
-				bool is_y = style != null && Module1.fix(style);
+				bool is_y = style != null && Module1.isSecondaryY(style);
 
                 lbl_sec_var_header_2_.Enabled = z;
-                // The transform option is enabled only when fix holds for the style and the data
+                // The transform option is enabled only when isSecondaryY holds for the style and the data
                 // is upscaled.
                 chk_trans_acc_to_wells_.Enabled = (byte)(is_y && is_upscaled_ ? 1 : 0) != 0;
 
@@ -876,12 +876,12 @@ namespace USP_NS
 
         public override unsafe bool canBeActive() 
         {
-			Interpolate3Style* interp_style = Module1.fhj(*ptr_style_);
+			Interpolate3Style* interp_style = Module1.getInterpolate3StyleFromHandle(*ptr_style_);
 			if (interp_style==null)
 				return false;
 
             // Without a native style the panel can never be active.
-            return base.canBeActive() && Module1.fiu(interp_style);
+            return base.canBeActive() && Module1.isCokrigingAllowed(interp_style);
 		}
 		#endregion virtual function overrides
 

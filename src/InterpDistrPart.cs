@@ -480,11 +480,11 @@ namespace USP_NS
 				// Mean and std are estimated from the modelled property's upscaled values; without
 				// values the edits keep what they show.
 				StatDesc *stat = Module1.getPropertyValues( property_subject_ );
-				if ( Module1.gnj( stat ) == 0 )
+				if ( Module1.getStatCount( stat ) == 0 )
 					return;
 
-				ed_mean_.setValue( Module1.eyn( stat ) );
-				ed_std_.setValue( Module1.eym( stat, true ) );
+				ed_mean_.setValue( Module1.getStatMean( stat ) );
+				ed_std_.setValue( Module1.getStatStdDev( stat, true ) );
 				updateDependencies();
 			}
 		}
@@ -525,7 +525,7 @@ namespace USP_NS
 		/// </summary>
 		public override unsafe void resetStyle(int style)
 		{
-			Module1.eeg( style );
+			Module1.acquireReference( style );
 			int interpolate_u = *(int*)style_;
 			Module1.InterpolateU_delete( interpolate_u != 0 ? (uint)interpolate_u + 4u : 0u );
 			*(int*)style_ = style != 0 ? style - 4 : 0;

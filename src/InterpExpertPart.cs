@@ -320,7 +320,7 @@ namespace USP_NS
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style == null)
                 return;
 
@@ -346,7 +346,7 @@ namespace USP_NS
 
         public override unsafe bool apply(int style)
         {
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style != null)
             {
                 if (cb_kriging_type_.getSelectedItem() != null)

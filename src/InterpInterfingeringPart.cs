@@ -173,7 +173,7 @@ namespace USP_NS
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style == null)
                 return;
 
@@ -189,7 +189,7 @@ namespace USP_NS
 
         public override unsafe bool apply(int style)
         {
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style != null)
             {
                 if (cb_variogram_type_.getSelected() != int.MaxValue)

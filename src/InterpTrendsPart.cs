@@ -168,7 +168,7 @@ internal class InterpTrendsPart : InterpTrendsPart_Design
 	/// uses.
 	/// </summary>
 	public override unsafe void resetStyle(int style) {
-		Module1.eeg(style);
+		Module1.acquireReference(style);
 		Module1.embRelease(style_);
 		*(int*)style_ = style != 0 ? style - 4 : 0;
 

@@ -30,7 +30,7 @@ namespace USP_NS
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style == null)
                 return;
             using (new DisableEventScope(this))
@@ -46,7 +46,7 @@ namespace USP_NS
 
         public override unsafe bool apply(int style)
         {
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style != null)
             {
                 Module1.setStyleFlag(i3s_style, "user_use_exe", chk_use_exe_.Checked);

@@ -55,7 +55,7 @@ internal class InterpUserGeometryPart : InterpUserGeometryPart_Design
 				ed_edit_.setString(string.Empty);
 				return;
 			}
-			RegRotGrid3 g = Module1.efv(pg)->grid;
+			RegRotGrid3 g = Module1.getPillarGrid2(pg)->grid;
 			ed_edit_.setString(string.Join(Environment.NewLine, new string[] {
 				"x0 " + g.x0, "y0 " + g.y0, "z0 " + g.z0, "di " + g.di, "dj " + g.dj, "dk " + g.diff,
 				"rotation " + g.rotation, "ni " + g.ni, "nj " + g.nj, "nk " + g.nk }));

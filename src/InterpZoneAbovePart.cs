@@ -29,7 +29,7 @@ namespace USP_NS
         public override unsafe void resetStyle(int style)
         {
             base.resetStyle(style);
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style == null)
                 return;
             radio_separately_.Checked = Module1.getStyleFlag(i3s_style, "zone_above_separately");
@@ -38,7 +38,7 @@ namespace USP_NS
 
         public override unsafe bool apply(int style)
         {
-            Interpolate3Style* i3s_style = Module1.fhj(style);
+            Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
             if (i3s_style != null)
                 Module1.setStyleFlag(i3s_style, "zone_above_separately", radio_separately_.Checked);
             return base.apply(style);

@@ -67,7 +67,7 @@ namespace USP_NS
                 this.storeValues();
             string text = getString(nRow, (int)ITEM_DIVISION);
             foreach (ZoneDivision division in Enum.GetValues(typeof(ZoneDivision)))
-                if (new string(Module1.eme(division)) == text)
+                if (new string(Module1.getGeoEnumName(division)) == text)
                     return division;
             return default(ZoneDivision);
         }
@@ -87,7 +87,7 @@ namespace USP_NS
         public unsafe void resetDivision(int nRow, int thickness, bool store_values)
         {
             setPointer(nRow, (int)ITEM_THICKNESS, thickness);
-            setString(nRow, (int)ITEM_LABEL, new string(Module1.eme(getZoneDivision(nRow, store_values))));
+            setString(nRow, (int)ITEM_LABEL, new string(Module1.getGeoEnumName(getZoneDivision(nRow, store_values))));
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace USP_NS
 
         public unsafe void setZoneDivision(int nRow, ZoneDivision value)
         {
-            setString(nRow, (int)this.ITEM_DIVISION, new string(Module1.eme(value)));
+            setString(nRow, (int)this.ITEM_DIVISION, new string(Module1.getGeoEnumName(value)));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -234,10 +234,10 @@ namespace USP_NS
         public unsafe void resetStatusField(int nRow, ZoneSubject* subject)
         {
             // Nothing is set when the status column is absent. Otherwise the row is marked done
-            // when erp is true and new when it is false.
+            // when isZoneBuilt is true and new when it is false.
             if (ITEM_STATUS != (uint)int.MaxValue)
             {
-                if (Module1.erp(subject))
+                if (Module1.isZoneBuilt(subject))
                 {
                     setStatusDone(nRow, (int)ITEM_STATUS);
                 }
@@ -258,12 +258,12 @@ namespace USP_NS
                 if (toolTip != null)
                 {
                     toolTip.addHead(control, "Zone division:");
-                    toolTip.addText(control, new string(Module1.eme(ZoneDivision.zd_Properties)), "IDB_PROCESS_MSZ_DIV_PROP");
-                    toolTip.addText(control, new string(Module1.eme(ZoneDivision.zd_FromBase)), "IDB_PROCESS_MSZ_DIV_FROM_BASE");
-                    toolTip.addText(control, new string(Module1.eme(ZoneDivision.zd_FromTop)), "IDB_PROCESS_MSZ_DIV_FROM_TOP");
-                    toolTip.addText(control, new string(Module1.eme(ZoneDivision.zd_Fraction)) + ". The example show the zone division by '2,2,1'", "IDB_PROCESS_MSZ_DIV_FRAC");
+                    toolTip.addText(control, new string(Module1.getGeoEnumName(ZoneDivision.zd_Properties)), "IDB_PROCESS_MSZ_DIV_PROP");
+                    toolTip.addText(control, new string(Module1.getGeoEnumName(ZoneDivision.zd_FromBase)), "IDB_PROCESS_MSZ_DIV_FROM_BASE");
+                    toolTip.addText(control, new string(Module1.getGeoEnumName(ZoneDivision.zd_FromTop)), "IDB_PROCESS_MSZ_DIV_FROM_TOP");
+                    toolTip.addText(control, new string(Module1.getGeoEnumName(ZoneDivision.zd_Fraction)) + ". The example show the zone division by '2,2,1'", "IDB_PROCESS_MSZ_DIV_FRAC");
                     toolTip.addSpec(control, "------------------------------------------------------------");
-                    toolTip.addText(control, new string(Module1.eme(ZoneDivision.zd_FromBase)) + "with reference surface", "IDB_PROCESS_MSZ_DIV_REF_SURFACE");
+                    toolTip.addText(control, new string(Module1.getGeoEnumName(ZoneDivision.zd_FromBase)) + "with reference surface", "IDB_PROCESS_MSZ_DIV_REF_SURFACE");
                 }
             }
         }

@@ -49,7 +49,7 @@ namespace USP_NS {
 				// seed kit gets no update and keeps its current state.
 				Interpolate3Style* style = style_;
 				if (style != null) {
-					interp_seed_kit_.updateDependencies(Module1.flr(&style->seed_param1));
+					interp_seed_kit_.updateDependencies(Module1.isSeedEnabled(&style->seed_param1));
 				}				
 			}			
 		}
@@ -91,7 +91,7 @@ namespace USP_NS {
 		/// </summary>
 		public override unsafe void resetStyle(int style) {
 			base.resetStyle(style);
-			style_ = Module1.fhj(style);
+			style_ = Module1.getInterpolate3StyleFromHandle(style);
 			if (style_ == null) {
 				return;
 			}
@@ -101,7 +101,7 @@ namespace USP_NS {
 		}
 
 		public override unsafe bool apply(int style) {
-			Interpolate3Style* i3s_style = Module1.fhj(style);
+			Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
 			if (i3s_style != null) {
 				// An unticked seed box leaves the seed to be drawn at random.
 				i3s_style->seed_param1.use_random_ = (byte)(chk_seed_use_.Checked ? 0 : 1);

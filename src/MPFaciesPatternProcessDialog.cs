@@ -274,20 +274,20 @@ namespace USP_NS
             if (subject != null)
             {
                 // A null subject maps to 0 rather than to null plus 4, so a missing process
-                // reaches hvr as a null pointer instead of the address 4.
+                // reaches toMPFaciesPatternProcess as a null pointer instead of the address 4.
                 num1 = (long) subject + 4;
             }
             else
             {
                 num1 = 0;
             }
-            MPFaciesPatternProcess* patternProcessPtr = Module1.hvr((Identifyable*) num1);
-            // If no pattern process is found, this returns null without calling hvt.
+            MPFaciesPatternProcess* patternProcessPtr = Module1.toMPFaciesPatternProcess((Identifyable*) num1);
+            // If no pattern process is found, this returns null without calling getPatternProcessStyle.
             if (patternProcessPtr == null)
             {
                 return null;
             }
-            return Module1.hvt(patternProcessPtr);
+            return Module1.getPatternProcessStyle(patternProcessPtr);
         }
     }
 }

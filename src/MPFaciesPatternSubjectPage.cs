@@ -47,7 +47,7 @@ namespace USP_NS
       for (int i = 0; i < (int)parent->kids_.size(); i++)
       {
         NamedSubject* kid = (NamedSubject*)(uint)parent->kids_[i];
-        if (Module1.ffz(&kid->identifyable_) == null)
+        if (Module1.toTemplateSubject(&kid->identifyable_) == null)
           continue;
         list.addSubject(new string(Module1.getName(kid)), null, kid, &kid->identifyable_.kid_);
         if (kid->identifyable_.id_ == mop->getTemplateId())

@@ -331,7 +331,7 @@ namespace USP_NS
     public override unsafe void resetStyle(int style)
     {
       base.resetStyle(style);
-      Interpolate3Style* i3s_style = Module1.fhj(style);
+      Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
       if (i3s_style == null)
         return;
 
@@ -348,7 +348,7 @@ namespace USP_NS
 
     public override unsafe bool apply(int style)
     {
-      Interpolate3Style* i3s_style = Module1.fhj(style);
+      Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
       if (i3s_style != null)
       {
         Module1.setStyleFlag(i3s_style, "mps_use_soft_property", chk_use_property_.Checked);

@@ -92,7 +92,7 @@ namespace USP_NS {
             } /* next item */
             
             // The rows of a zone style show what it keeps for them.
-            Interpolate3Style* zone_style = Module1.fhj(style);
+            Interpolate3Style* zone_style = Module1.getInterpolate3StyleFromHandle(style);
             if (zone_style != null) {
                base.setBool(row, ITEM_ACTIVE, Module1.getStyleFlag(zone_style, "mps_row" + row + "_active"));
                base.setSubject(row, ITEM_SUBJECT, Module1.getStyleSubject(zone_style, "mps_row" + row + "_pattern"));
@@ -113,7 +113,7 @@ namespace USP_NS {
       public unsafe void
       applyStyle(int style)
       {
-         Interpolate3Style* zone_style = Module1.fhj(style);
+         Interpolate3Style* zone_style = Module1.getInterpolate3StyleFromHandle(style);
          if (zone_style == null) {
             return;
          } /* fi */
@@ -187,7 +187,7 @@ namespace USP_NS {
          NamedSubject* subj = (NamedSubject*)base.getSubject(row, (int)ITEM_SUBJECT);
          for (int item = 0; item < getNoFacies(); ++item) {
             double val;
-            val = Module1.dwf(subj, item);
+            val = Module1.getSubjectFaciesValue(subj, item);
             
             base.setDouble(row, getCol(item), val);
             if (also_user) {

@@ -253,7 +253,7 @@ namespace USP_NS
     public override unsafe void resetStyle(int style)
     {
       base.resetStyle(style);
-      Interpolate3Style* i3s_style = Module1.fhj(style);
+      Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
       if (i3s_style == null)
         return;
       edt_scaling_.setValue(Module1.getStyleValue(i3s_style, "mps_scaling"));
@@ -262,7 +262,7 @@ namespace USP_NS
 
     public override unsafe bool apply(int style)
     {
-      Interpolate3Style* i3s_style = Module1.fhj(style);
+      Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
       if (i3s_style != null)
       {
         if (edt_scaling_.canVerify())

@@ -151,7 +151,7 @@ namespace USP_NS
         /// <summary>The zones of the process's grid; a grid without zones counts as one.</summary>
         private unsafe int getNoZones()
         {
-            ZoneFolder* zones = Module1.itm(Module1.efy(Module1.getModelProcess((ProcessSubject*)getProcess())));
+            ZoneFolder* zones = Module1.getPillarGridZoneFolder(Module1.getModelPillarGrid(Module1.getModelProcess((ProcessSubject*)getProcess())));
             return zones == null || zones->count_ < 1 ? 1 : zones->count_;
         }
 

@@ -37,7 +37,7 @@ namespace USP_NS
 			shown_.Clear();
 			if (style == null)
 				return;
-			FaultFolder* faults = Module1.getFaultFolder(Module1.efy(Module1.getModelProcess((ProcessSubject*)getProcess())));
+			FaultFolder* faults = Module1.getFaultFolder(Module1.getModelPillarGrid(Module1.getModelProcess((ProcessSubject*)getProcess())));
 			for (uint i = 0; faults != null && i < faults->kids_.size(); i++)
 			{
 				NamedSubject* fault = (NamedSubject*)(uint)*faults->kids_.at(i);

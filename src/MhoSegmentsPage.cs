@@ -168,14 +168,14 @@ namespace USP_NS
 			// Pending cell edits must be stored before the segments are read back.
 			tbl_table_.storeValues();
 			ProcessSubject* pp = (ProcessSubject*)getProcess();
-			ModelProcess* model_process = Module1.efa(pp != null ? &pp->subject_ : null);
+			ModelProcess* model_process = Module1.toModelProcess(pp != null ? &pp->subject_ : null);
 			// Without a process or grid nothing is applied and the changed flag stays set.
 			if (model_process == null)
 				return false;
-			PillarGridSubject* model_grid = Module1.efy(model_process);
+			PillarGridSubject* model_grid = Module1.getModelPillarGrid(model_process);
 			if (model_grid == null)
 				return false;
-			applySegments(Module1.iti(model_grid), getStyleEx(true));
+			applySegments(Module1.getGridSegmentFolder(model_grid), getStyleEx(true));
 			tbl_table_.setNoChanged();
 			return base.apply();
 		}
@@ -196,10 +196,10 @@ namespace USP_NS
 				base.reset();
 				tbl_table_.clear();
 				ProcessSubject* pp = (ProcessSubject*)getProcess();
-				ModelProcess* model_process = Module1.efa(pp != null ? &pp->subject_ : null);
+				ModelProcess* model_process = Module1.toModelProcess(pp != null ? &pp->subject_ : null);
 				if (model_process == null)
 					return;
-				PillarGridSubject* model_grid = Module1.efy(model_process);
+				PillarGridSubject* model_grid = Module1.getModelPillarGrid(model_process);
 				if (model_grid == null)
 					return;
 
@@ -210,7 +210,7 @@ namespace USP_NS
 				// Set header.
 				makeHeader();
 				// Add one row for each segment.
-				resetSegments(Module1.ekl(model_grid), getStyleEx(false));
+				resetSegments(Module1.getSegmentsFolder(model_grid), getStyleEx(false));
 				// Freeze the first column of the table.
 				tbl_table_.setFrozenCols(1);
 				// Enable the undo function again.

@@ -3,12 +3,12 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal static unsafe void czp(SubjectIterator* self)
+	internal static unsafe void advanceSubjectsIteratorAndKeepId(SubjectIterator* self)
 	{
 		// The iterator is advanced before reading, so the identity stored at offset 40 belongs to
 		// the subject it lands on.
-		ehk((BaseSubjectsItr*)self);
-		NamedSubject* subject = ehe((BaseSubjectsItr*)self);
+		advanceSubjectsIterator((BaseSubjectsItr*)self);
+		NamedSubject* subject = getIteratorSubject((BaseSubjectsItr*)self);
 		NamedSubject* identifyable;
 		if (subject != null)
 		{
@@ -20,16 +20,16 @@ internal partial class Module1
 		{
 			identifyable = null;
 		}
-		*(int*)((nint)self + 40) = gjm((Identifyable*)identifyable);
+		*(int*)((nint)self + 40) = getIdentifyableId((Identifyable*)identifyable);
 	}
 
-	internal static unsafe shared.WellCorrWellSubjectPtr* czq(shared.WellCorrWellSubjectPtr* self, WellCorrWellSubject* @in)
+	internal static unsafe shared.WellCorrWellSubjectPtr* initWellCorrWellHolder(shared.WellCorrWellSubjectPtr* self, WellCorrWellSubject* @in)
 	{
 		*(int*)self = (int)@in;
 		nint sharedBase;
 		if (@in != null)
 		{
-			// The shared base sits 4 bytes into the subject; a null subject maps to 0 so eeg never
+			// The shared base sits 4 bytes into the subject; a null subject maps to 0 so acquireReference never
 			// receives address 4.
 			sharedBase = (nint)@in + 4;
 		}
@@ -37,36 +37,36 @@ internal partial class Module1
 		{
 			sharedBase = 0;
 		}
-		eeg((Shared*)sharedBase);
+		acquireReference((Shared*)sharedBase);
 		return self;
 	}
 
-	internal static unsafe void czr(shared.WellCorrWellSubjectPtr* self)
+	internal static unsafe void releaseWellCorrWellHolder(shared.WellCorrWellSubjectPtr* self)
 	{
 		uint objectPointer = (uint)(*(int*)self);
-		// Releases through the shared base at +4, mirroring czq; an empty handle passes 0.
-		efq((objectPointer != 0) ? (objectPointer + 4) : 0);
+		// Releases through the shared base at +4, mirroring initWellCorrWellHolder; an empty handle passes 0.
+		releaseRef((objectPointer != 0) ? (objectPointer + 4) : 0);
 	}
 
-	internal static unsafe WellCorrWellSubject* czs(shared.WellCorrWellSubjectPtr* self)
+	internal static unsafe WellCorrWellSubject* getHeldWellCorrWell(shared.WellCorrWellSubjectPtr* self)
 	{
 		return (WellCorrWellSubject*)(*(int*)self);
 	}
 
-	internal static unsafe void czt(shared.pq* self)
+	internal static unsafe void releaseSharedHolder(shared.pq* self)
 	{
 		uint objectPointer = (uint)(*(int*)self);
-		efq((objectPointer != 0) ? (objectPointer + 4) : 0);
+		releaseRef((objectPointer != 0) ? (objectPointer + 4) : 0);
 	}
 
-	internal static unsafe void czu(shared.pr* self)
+	internal static unsafe void releaseSharedHolder(shared.pr* self)
 	{
 		uint objectPointer = (uint)(*(int*)self);
-		efq((objectPointer != 0) ? (objectPointer + 4) : 0);
+		releaseRef((objectPointer != 0) ? (objectPointer + 4) : 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool czv(HistogramDesc* facies_histograms, HistogramDesc* attr_histogram, UIntVector* code_indices, float* attr_value, int* code)
+	internal static unsafe bool addFaciesSample(HistogramDesc* facies_histograms, HistogramDesc* attr_histogram, UIntVector* code_indices, float* attr_value, int* code)
 	{
 		float value = *attr_value;
 		int valueIsValid;
@@ -100,21 +100,21 @@ internal partial class Module1
 			return false;
 		}
 		// The code is an index into code_indices; negative or past-the-end codes are dropped
-		// rather than passed to daa, which would raise an invalid-parameter report.
-		if (codeValue >= 0 && codeValue < czy((cn*)(void*)code_indices))
+		// rather than passed to uintVectorAt, which would raise an invalid-parameter report.
+		if (codeValue >= 0 && codeValue < uintVectorCount((cn*)(void*)code_indices))
 		{
 			// The stored entry maps the code to a facies slot; it is range-checked again because
 			// the mapping may hold values beyond the facies count.
-			int faciesIndex = *(int*)daa((std.dr*)(void*)code_indices, (uint)codeValue);
-			if (faciesIndex >= 0 && faciesIndex < gls(facies_histograms))
+			int faciesIndex = *(int*)uintVectorAt((std.dr*)(void*)code_indices, (uint)codeValue);
+			if (faciesIndex >= 0 && faciesIndex < getNoHistograms(facies_histograms))
 			{
-				// The facies histogram is positioned on faciesIndex before dbd adds the value, so
-				// this call must stay ahead of the first dbd.
-				gmz(facies_histograms, faciesIndex);
-				dbd(facies_histograms, *attr_value, false);
+				// The facies histogram is positioned on faciesIndex before addHistogramValue adds the value, so
+				// this call must stay ahead of the first addHistogramValue.
+				setCurrentHistogram(facies_histograms, faciesIndex);
+				addHistogramValue(facies_histograms, *attr_value, false);
 				// The same value also goes into the overall attribute histogram, so the two stay
 				// in step for every accepted sample.
-				dbd(attr_histogram, *attr_value, false);
+				addHistogramValue(attr_histogram, *attr_value, false);
 				return true;
 			}
 			return false;
@@ -122,7 +122,7 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe void czw(UIntVector* self)
+	internal static unsafe void freeUIntVector(UIntVector* self)
 	{
 		int* firstSlot = (int*)((nint)self + 4);
 		uint storage = (uint)(*firstSlot);
@@ -135,12 +135,12 @@ internal partial class Module1
 		*(int*)((nint)self + 12) = 0;
 	}
 
-	internal static unsafe void czx(USP_NS.Vertex2VectorVector* self)
+	internal static unsafe void freeVertex2VectorVector(USP_NS.Vertex2VectorVector* self)
 	{
-		ddt((dh*)(void*)self);
+		freeVectorOfVectors((dh*)(void*)self);
 	}
 
-	internal static unsafe int czy(cn* self)
+	internal static unsafe int uintVectorCount(cn* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		// The vector layout is first at +4, last at +8, end of capacity at +12. Count is (last -
@@ -149,7 +149,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint* daa(std.dr* self, uint _Pos)
+	internal static unsafe uint* uintVectorAt(std.dr* self, uint _Pos)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		// Out-of-range or empty access reports an invalid parameter; the address is still computed
@@ -161,7 +161,7 @@ internal partial class Module1
 		return (uint*)((int)(_Pos * 4u) + *(int*)((nint)self + 4));
 	}
 
-	internal static unsafe std.cf* ccw(std.VectorOfDouble* self, std.cf* iterator)
+	internal static unsafe std.cf* doubleVectorBegin(std.VectorOfDouble* self, std.cf* iterator)
 	{
 		double* current = (double*)(*(int*)((nint)self + 4));
 		*(int*)iterator = 0;
@@ -176,7 +176,7 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe int dad(di* self)
+	internal static unsafe int doubleVectorVectorCount(di* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		// Elements here are 16-byte vector headers, hence the shift by 4.
@@ -184,7 +184,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe DoubleVector* daf(std.VectorOfDoubleVector* self, uint _Pos)
+	internal static unsafe DoubleVector* doubleVectorVectorElement(std.VectorOfDoubleVector* self, uint _Pos)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		if (first == 0 || _Pos >= (uint)((*(int*)((nint)self + 8) - (int)first) >> 4))
@@ -194,7 +194,7 @@ internal partial class Module1
 		return (DoubleVector*)((int)(_Pos * 16u) + *(int*)((nint)self + 4));
 	}
 
-	internal static unsafe DoubleVector* iso(std.VectorOfDoubleVector* self, uint _Pos)
+	internal static unsafe DoubleVector* doubleVectorVectorAt(std.VectorOfDoubleVector* self, uint _Pos)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		if (first == 0 || _Pos >= (uint)((*(int*)((nint)self + 8) - (int)first) >> 4))
@@ -204,7 +204,7 @@ internal partial class Module1
 		return (DoubleVector*)((int)(_Pos * 16u) + *(int*)((nint)self + 4));
 	}
 
-	internal static unsafe void dah(USP_NS.COLORREFVector* self)
+	internal static unsafe void freeColorRefVector(USP_NS.COLORREFVector* self)
 	{
 		int* firstSlot = (int*)((nint)self + 4);
 		uint storage = (uint)(*firstSlot);
@@ -217,12 +217,12 @@ internal partial class Module1
 		*(int*)((nint)self + 12) = 0;
 	}
 
-	internal static unsafe void dai(USP_NS.DoubleVectorVector* self)
+	internal static unsafe void freeDoubleVectorVector(USP_NS.DoubleVectorVector* self)
 	{
-		ddw((di*)(void*)self);
+		freeDoubleVectorVector((di*)(void*)self);
 	}
 
-	internal static unsafe uint dap(std.VectorOfSharedFunction2Ptr* self)
+	internal static unsafe uint function2VectorSize(std.VectorOfSharedFunction2Ptr* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		int count;
@@ -237,7 +237,7 @@ internal partial class Module1
 		return (uint)count;
 	}
 
-	internal static unsafe uint* dar(std.eu* self, uint* _Ptr, uint _Count, uint* _Val)
+	internal static unsafe uint* fillUInts(std.eu* self, uint* _Ptr, uint _Count, uint* _Val)
 	{
 		uint remaining = _Count;
 		uint* cursor = _Ptr;
@@ -254,12 +254,12 @@ internal partial class Module1
 		return (uint*)((int)(_Count * 4) + (nint)_Ptr);
 	}
 
-	internal static unsafe void das(USP_NS.Function2Vector* self)
+	internal static unsafe void freeFunction2Vector(USP_NS.Function2Vector* self)
 	{
-		day((std.VectorOfSharedFunction2Ptr*)(void*)self);
+		releaseFunction2Vector((std.VectorOfSharedFunction2Ptr*)(void*)self);
 	}
 
-	internal static unsafe void day(std.VectorOfSharedFunction2Ptr* self)
+	internal static unsafe void releaseFunction2Vector(std.VectorOfSharedFunction2Ptr* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		if (first != 0)
@@ -282,7 +282,7 @@ internal partial class Module1
 					{
 						sharedBase = 0U;
 					}
-					efq(sharedBase);
+					releaseRef(sharedBase);
 					cursor = (shared.SharedFunction2Ptr*)((nint)cursor + 4);
 				}
 				while (cursor != last);
@@ -296,7 +296,7 @@ internal partial class Module1
 		*(int*)((nint)self + 12) = 0;
 	}
 
-	internal static unsafe void daz(std.VectorOfSharedFunction2Ptr* self, shared.SharedFunction2Ptr* _First, shared.SharedFunction2Ptr* _Last)
+	internal static unsafe void releaseFunction2Range(std.VectorOfSharedFunction2Ptr* self, shared.SharedFunction2Ptr* _First, shared.SharedFunction2Ptr* _Last)
 	{
 		shared.SharedFunction2Ptr* cursor = _First;
 		if (_First != _Last)
@@ -313,19 +313,19 @@ internal partial class Module1
 				{
 					sharedBase = 0U;
 				}
-				efq(sharedBase);
+				releaseRef(sharedBase);
 				cursor = (shared.SharedFunction2Ptr*)((nint)cursor + 4);
 			}
 			while (cursor != _Last);
 		}
 	}
 
-	internal static unsafe void dba(std.qh* self, shared.SharedFunction2Ptr* _Ptr, uint __unnamed001)
+	internal static unsafe void deallocateFunction2Holders(std.qh* self, shared.SharedFunction2Ptr* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void dbb(dg* _First, dg* _Last, std.fp* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+	internal static unsafe void destroyVertex2VectorRange(dg* _First, dg* _Last, std.fp* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		if (_First != _Last)
 		{
@@ -348,7 +348,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void dbc(DoubleVector* _First, DoubleVector* _Last, std.fq* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+	internal static unsafe void destroyDoubleVectorRange(DoubleVector* _First, DoubleVector* _Last, std.fq* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		if (_First != _Last)
 		{
@@ -374,12 +374,12 @@ internal partial class Module1
 	/// 32 sum of squares, 40 valid count, 48 valid total, 64 sum of prior counts, 72 calls
 	/// including invalid, 81 log-scale flag.
 	/// </summary>
-	internal static unsafe void dbe(StatDesc* self, float @in)
+	internal static unsafe void addStatSample(StatDesc* self, float @in)
 	{
 		(*(double*)((nint)self + 72))++;
 		*(double*)((nint)self + 64) += (double)(*(int*)((nint)self + 40));
 		int valueIsValid;
-		// Same validity rule as czv: FLT_MAX and non-finite inputs are skipped for everything
+		// Same validity rule as addFaciesSample: FLT_MAX and non-finite inputs are skipped for everything
 		// below.
 		if (3.4028234663852886E+38 != @in && 0L != _finite(@in))
 		{
@@ -440,7 +440,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe uint* dbg(std.dr* self, uint* _First, uint* _Last, uint* _Ptr)
+	internal static unsafe uint* uintVectorCopyRange(std.dr* self, uint* _First, uint* _Last, uint* _Ptr)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First) >> 2);
 		int byteCount = (int)count * 4;
@@ -454,7 +454,7 @@ internal partial class Module1
 		return (uint*)end;
 	}
 
-	internal static unsafe uint* dbh(uint* _First, uint* _Last, uint* _Dest)
+	internal static unsafe uint* copyUIntsBackward(uint* _First, uint* _Last, uint* _Dest)
 	{
 		int count = (int)(((nint)_Last - (nint)_First) >> 2);
 		int byteCount = count * 4;
@@ -468,7 +468,7 @@ internal partial class Module1
 		return destination;
 	}
 
-	internal static unsafe double* dbi(double* _First, double* _Last, double* _Dest)
+	internal static unsafe double* copyDoubles(double* _First, double* _Last, double* _Dest)
 	{
 		int count = (int)(((nint)_Last - (nint)_First) >> 3);
 		int byteCount = count * 8;
@@ -480,7 +480,7 @@ internal partial class Module1
 		return (double*)end;
 	}
 
-	internal static unsafe double* dbj(std.VectorOfDouble* self, double* _First, double* _Last, double* _Ptr)
+	internal static unsafe double* copyDoublesIntoVector(std.VectorOfDouble* self, double* _First, double* _Last, double* _Ptr)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First) >> 3);
 		int byteCount = (int)count * 8;
@@ -492,7 +492,7 @@ internal partial class Module1
 		return (double*)end;
 	}
 
-	internal static unsafe double* dbk(double* _First, double* _Last, double* _Dest)
+	internal static unsafe double* copyDoublesBackward(double* _First, double* _Last, double* _Dest)
 	{
 		int count = (int)(((nint)_Last - (nint)_First) >> 3);
 		int byteCount = count * 8;
@@ -504,7 +504,7 @@ internal partial class Module1
 		return destination;
 	}
 
-	internal static unsafe dg* dbm(dg* _First, dg* _Last, dg* _Dest)
+	internal static unsafe dg* assignVertex2VectorsBackward(dg* _First, dg* _Last, dg* _Dest)
 	{
 		dg* result = (dg*)((nint)_Dest - (((nint)_Last - (nint)_First) >> 4) * 16);
 		dg* cursor = _Last;
@@ -516,14 +516,14 @@ internal partial class Module1
 				cursor = (dg*)((nint)cursor - 16);
 				// Assigns from the back so an overlapping move to a higher address does not
 				// overwrite elements not yet copied.
-				cwm((std.eg*)(offset + (nint)cursor), (std.eg*)cursor);
+				assignVertex2Vector((std.eg*)(offset + (nint)cursor), (std.eg*)cursor);
 			}
 			while (cursor != _First);
 		}
 		return result;
 	}
 
-	internal static unsafe DoubleVector* dbo(DoubleVector* _First, DoubleVector* _Last, DoubleVector* _Dest)
+	internal static unsafe DoubleVector* assignDoubleVectorsBackward(DoubleVector* _First, DoubleVector* _Last, DoubleVector* _Dest)
 	{
 		DoubleVector* result = (DoubleVector*)((nint)_Dest - (((nint)_Last - (nint)_First) >> 4) * 16);
 		DoubleVector* cursor = _Last;
@@ -533,14 +533,14 @@ internal partial class Module1
 			do
 			{
 				cursor = (DoubleVector*)((nint)cursor - 16);
-				dbz((std.VectorOfDouble*)(offset + (nint)cursor), (std.VectorOfDouble*)cursor);
+				assignDoubleVector((std.VectorOfDouble*)(offset + (nint)cursor), (std.VectorOfDouble*)cursor);
 			}
 			while (cursor != _First);
 		}
 		return result;
 	}
 
-	internal static unsafe uint* dbp(std.eu* self, uint* _First, uint* _Last, uint* _Ptr)
+	internal static unsafe uint* uintArrayCopyRange(std.eu* self, uint* _First, uint* _Last, uint* _Ptr)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First) >> 2);
 		int byteCount = (int)count * 4;
@@ -552,7 +552,7 @@ internal partial class Module1
 		return (uint*)end;
 	}
 
-	internal static unsafe uint* dbq(uint* _First, uint* _Last, uint* _Dest)
+	internal static unsafe uint* shiftUIntsBackward(uint* _First, uint* _Last, uint* _Dest)
 	{
 		int count = (int)(((nint)_Last - (nint)_First) >> 2);
 		int byteCount = count * 4;
@@ -564,7 +564,7 @@ internal partial class Module1
 		return destination;
 	}
 
-	internal static unsafe void dbr(std.fp* self, dg* _Ptr)
+	internal static unsafe void destroyVertex2Vector(std.fp* self, dg* _Ptr)
 	{
 		int* firstSlot = (int*)((nint)_Ptr + 4);
 		uint storage = (uint)(*firstSlot);
@@ -577,7 +577,7 @@ internal partial class Module1
 		*(int*)((nint)_Ptr + 12) = 0;
 	}
 
-	internal static unsafe void dbs(std.fq* self, DoubleVector* _Ptr)
+	internal static unsafe void destroyDoubleVector(std.fq* self, DoubleVector* _Ptr)
 	{
 		int* firstSlot = (int*)((nint)_Ptr + 4);
 		uint storage = (uint)(*firstSlot);
@@ -590,7 +590,7 @@ internal partial class Module1
 		*(int*)((nint)_Ptr + 12) = 0;
 	}
 
-	internal static unsafe double** dbt(std.VectorOfDoublePtr* self, uint _Pos)
+	internal static unsafe double** doublePointerVectorAt(std.VectorOfDoublePtr* self, uint _Pos)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		if (first == 0 || _Pos >= (uint)((*(int*)((nint)self + 8) - (int)first) >> 2))
@@ -600,7 +600,7 @@ internal partial class Module1
 		return (double**)((int)(_Pos * 4u) + *(int*)((nint)self + 4));
 	}
 
-	internal static unsafe std.VectorOfDouble* dbz(std.VectorOfDouble* self, std.VectorOfDouble* _Right)
+	internal static unsafe std.VectorOfDouble* assignDoubleVector(std.VectorOfDouble* self, std.VectorOfDouble* _Right)
 	{
 		if (self != _Right)
 		{
@@ -615,7 +615,7 @@ internal partial class Module1
 			// An empty source clears the target but keeps its buffer.
 			if (rightCount == 0)
 			{
-				dcd(self);
+				clearDoubleVector(self);
 			}
 			else
 			{
@@ -633,7 +633,7 @@ internal partial class Module1
 				// end; capacity is unchanged.
 				if ((uint)rightCount <= (uint)size)
 				{
-					dbi((double*)rightFirst, (double*)rightLast, (double*)first);
+					copyDoubles((double*)rightFirst, (double*)rightLast, (double*)first);
 					uint rightStart = (uint)(*(int*)((nint)_Right + 4));
 					int newSize;
 					if (rightStart != 0)
@@ -661,21 +661,21 @@ internal partial class Module1
 					{
 						// Fits in capacity but not size: the first size elements overwrite in
 						// place, the rest are appended after the current end.
-						double* middle = (double*)(ccx(self) * 8u + rightFirst);
-						dbi((double*)rightFirst, middle, (double*)first);
-						*(int*)((nint)self + 8) = (int)dce(self, middle, (double*)(*(int*)((nint)_Right + 8)), (double*)(*(int*)((nint)self + 8)));
+						double* middle = (double*)(doubleVectorSize(self) * 8u + rightFirst);
+						copyDoubles((double*)rightFirst, middle, (double*)first);
+						*(int*)((nint)self + 8) = (int)doubleVectorCopyRange(self, middle, (double*)(*(int*)((nint)_Right + 8)), (double*)(*(int*)((nint)self + 8)));
 					}
 					else
 					{
 						if (first != 0)
 						{
-							// Too small: the old buffer is freed before reallocation, and if ceo
+							// Too small: the old buffer is freed before reallocation, and if allocDoubleVectorStorage
 							// fails the target stays empty.
 							delete(first);
 						}
-						if (ceo(self, ccx(_Right)))
+						if (allocDoubleVectorStorage(self, doubleVectorSize(_Right)))
 						{
-							*(int*)((nint)self + 8) = (int)dce(self, (double*)(*(int*)((nint)_Right + 4)), (double*)(*(int*)((nint)_Right + 8)), (double*)(*(int*)((nint)self + 4)));
+							*(int*)((nint)self + 8) = (int)doubleVectorCopyRange(self, (double*)(*(int*)((nint)_Right + 4)), (double*)(*(int*)((nint)_Right + 8)), (double*)(*(int*)((nint)self + 4)));
 						}
 					}
 				}
@@ -684,7 +684,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void dca(std.fp* self, dg* _Ptr, dg* _Val)
+	internal static unsafe void constructVertex2VectorAt(std.fp* self, dg* _Ptr, dg* _Val)
 	{
 		void* rawPointer = (void*)_Ptr;
 		dg* element = _Ptr;
@@ -695,7 +695,7 @@ internal partial class Module1
 			// the copy frees the slot.
 			if (_Ptr != null)
 			{
-				cgm((std.eg*)(void*)_Ptr, (std.eg*)(void*)_Val);
+				copyConstructVertex2Vector((std.eg*)(void*)_Ptr, (std.eg*)(void*)_Val);
 			}
 			constructed = true;
 		}
@@ -708,7 +708,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void dcb(std.fq* self, DoubleVector* _Ptr, DoubleVector* _Val)
+	internal static unsafe void constructDoubleVectorAt(std.fq* self, DoubleVector* _Ptr, DoubleVector* _Val)
 	{
 		void* rawPointer = (void*)_Ptr;
 		DoubleVector* element = _Ptr;
@@ -717,7 +717,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ccv((std.VectorOfDouble*)(void*)_Ptr, (std.VectorOfDouble*)(void*)_Val);
+				copyConstructDoubleVector((std.VectorOfDouble*)(void*)_Ptr, (std.VectorOfDouble*)(void*)_Val);
 			}
 			constructed = true;
 		}
@@ -730,7 +730,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void dcc(std.qh* self, shared.SharedFunction2Ptr* _Ptr)
+	internal static unsafe void destroyFunction2Holder(std.qh* self, shared.SharedFunction2Ptr* _Ptr)
 	{
 		uint item = (uint)(*(int*)_Ptr);
 		uint sharedBase;
@@ -742,10 +742,10 @@ internal partial class Module1
 		{
 			sharedBase = 0U;
 		}
-		efq(sharedBase);
+		releaseRef(sharedBase);
 	}
 
-	internal static unsafe double* dce(std.VectorOfDouble* self, double* _First, double* _Last, double* _Ptr)
+	internal static unsafe double* doubleVectorCopyRange(std.VectorOfDouble* self, double* _First, double* _Last, double* _Ptr)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First) >> 3);
 		int byteCount = (int)count * 8;
@@ -758,7 +758,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool dcf(std.VectorOfDoubleVector* self, uint _Capacity)
+	internal static unsafe bool allocDoubleVectorVectorStorage(std.VectorOfDoubleVector* self, uint _Capacity)
 	{
 		*(int*)((nint)self + 4) = 0;
 		*(int*)((nint)self + 8) = 0;
@@ -766,12 +766,12 @@ internal partial class Module1
 		if (_Capacity != 0)
 		{
 			// 268435455 is the largest count whose 16-byte total fits in 32 bits; larger requests
-			// go to dcx instead of allocating.
+			// go to reportDoubleVectorVectorTooLong instead of allocating.
 			if (_Capacity > 268435455)
 			{
-				dcx();
+				reportDoubleVectorVectorTooLong();
 			}
-			DoubleVector* storage = dcw((std.fq*)(void*)self, _Capacity);
+			DoubleVector* storage = allocateDoubleVectorStorage((std.fq*)(void*)self, _Capacity);
 			*(int*)((nint)self + 4) = (int)storage;
 			*(int*)((nint)self + 8) = (int)storage;
 			*(int*)((nint)self + 12) = (int)((int)_Capacity * 16 + (nint)storage);
@@ -780,7 +780,7 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe DoubleVector* dcg(DoubleVector* _First, DoubleVector* _Last, DoubleVector* _Dest)
+	internal static unsafe DoubleVector* assignDoubleVectorsForward(DoubleVector* _First, DoubleVector* _Last, DoubleVector* _Dest)
 	{
 		DoubleVector* result = (DoubleVector*)((((nint)_Last - (nint)_First) >> 4) * 16 + (nint)_Dest);
 		DoubleVector* cursor = _First;
@@ -791,7 +791,7 @@ internal partial class Module1
 			{
 				// Assigns front to back, for a move toward lower addresses or into separate
 				// storage.
-				dbz((std.VectorOfDouble*)(offset + (nint)cursor), (std.VectorOfDouble*)cursor);
+				assignDoubleVector((std.VectorOfDouble*)(offset + (nint)cursor), (std.VectorOfDouble*)cursor);
 				cursor = (DoubleVector*)((nint)cursor + 16);
 			}
 			while (cursor != _Last);
@@ -800,7 +800,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool dch(std.eu* self, uint _Capacity)
+	internal static unsafe bool allocUIntArrayStorage(std.eu* self, uint _Capacity)
 	{
 		*(int*)((nint)self + 4) = 0;
 		*(int*)((nint)self + 8) = 0;
@@ -810,9 +810,9 @@ internal partial class Module1
 			// 1073741823 is the largest count of 4-byte elements whose byte size fits in 32 bits.
 			if (_Capacity > 1073741823)
 			{
-				dct();
+				reportUnsignedVectorTooLong();
 			}
-			uint* storage = dcs((std.fs*)(void*)self, _Capacity);
+			uint* storage = allocateUIntStorage((std.fs*)(void*)self, _Capacity);
 			*(int*)((nint)self + 4) = (int)storage;
 			*(int*)((nint)self + 8) = (int)storage;
 			*(int*)((nint)self + 12) = (int)((int)_Capacity * 4 + (nint)storage);
@@ -821,7 +821,7 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe std.eu* dci(std.eu* self, std.eu* _Right)
+	internal static unsafe std.eu* assignUIntArray(std.eu* self, std.eu* _Right)
 	{
 		if (self != _Right)
 		{
@@ -835,7 +835,7 @@ internal partial class Module1
 			}
 			if (rightCount == 0)
 			{
-				dco(self);
+				clearUnsignedVector(self);
 			}
 			else
 			{
@@ -851,7 +851,7 @@ internal partial class Module1
 				}
 				if ((uint)rightCount <= (uint)size)
 				{
-					dcj((uint*)rightFirst, (uint*)rightLast, (uint*)first);
+					copyUInts((uint*)rightFirst, (uint*)rightLast, (uint*)first);
 					uint rightStart = (uint)(*(int*)((nint)_Right + 4));
 					int newSize;
 					if (rightStart != 0)
@@ -877,9 +877,9 @@ internal partial class Module1
 					}
 					if ((uint)rightCount <= (uint)capacity)
 					{
-						uint* middle = (uint*)(ddh(self) * 4u + rightFirst);
-						dcj((uint*)rightFirst, middle, (uint*)first);
-						*(int*)((nint)self + 8) = (int)dck(self, middle, (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)self + 8)));
+						uint* middle = (uint*)(unsignedVectorSize(self) * 4u + rightFirst);
+						copyUInts((uint*)rightFirst, middle, (uint*)first);
+						*(int*)((nint)self + 8) = (int)copyIntoUnsignedVectorStorage(self, middle, (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)self + 8)));
 					}
 					else
 					{
@@ -887,9 +887,9 @@ internal partial class Module1
 						{
 							delete(first);
 						}
-						if (dch(self, ddh(_Right)))
+						if (allocUIntArrayStorage(self, unsignedVectorSize(_Right)))
 						{
-							*(int*)((nint)self + 8) = (int)dck(self, (uint*)(*(int*)((nint)_Right + 4)), (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)self + 4)));
+							*(int*)((nint)self + 8) = (int)copyIntoUnsignedVectorStorage(self, (uint*)(*(int*)((nint)_Right + 4)), (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)self + 4)));
 						}
 					}
 				}
@@ -898,7 +898,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe uint* dcj(uint* _First, uint* _Last, uint* _Dest)
+	internal static unsafe uint* copyUInts(uint* _First, uint* _Last, uint* _Dest)
 	{
 		int count = (int)(((nint)_Last - (nint)_First) >> 2);
 		int byteCount = count * 4;
@@ -910,7 +910,7 @@ internal partial class Module1
 		return (uint*)end;
 	}
 
-	internal static unsafe uint* dck(std.eu* self, uint* _First, uint* _Last, uint* _Ptr)
+	internal static unsafe uint* copyIntoUnsignedVectorStorage(std.eu* self, uint* _First, uint* _Last, uint* _Ptr)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First) >> 2);
 		int byteCount = (int)count * 4;
@@ -922,7 +922,7 @@ internal partial class Module1
 		return (uint*)end;
 	}
 
-	internal static unsafe std.dr* dcl(std.dr* self, std.dr* _Right)
+	internal static unsafe std.dr* assignUIntVector(std.dr* self, std.dr* _Right)
 	{
 		if (self != _Right)
 		{
@@ -936,7 +936,7 @@ internal partial class Module1
 			}
 			if (rightCount == 0)
 			{
-				dcq(self);
+				clearUIntVector(self);
 			}
 			else
 			{
@@ -952,7 +952,7 @@ internal partial class Module1
 				}
 				if ((uint)rightCount <= (uint)size)
 				{
-					dcm((uint*)rightFirst, (uint*)rightLast, (uint*)first);
+					copyUIntRange((uint*)rightFirst, (uint*)rightLast, (uint*)first);
 					uint rightStart = (uint)(*(int*)((nint)_Right + 4));
 					int newSize;
 					if (rightStart != 0)
@@ -978,9 +978,9 @@ internal partial class Module1
 					}
 					if ((uint)rightCount <= (uint)capacity)
 					{
-						uint* middle = (uint*)(ccr(self) * 4u + rightFirst);
-						dcm((uint*)rightFirst, middle, (uint*)first);
-						*(int*)((nint)self + 8) = (int)dcn(self, middle, (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)self + 8)));
+						uint* middle = (uint*)(uintVectorSize(self) * 4u + rightFirst);
+						copyUIntRange((uint*)rightFirst, middle, (uint*)first);
+						*(int*)((nint)self + 8) = (int)copyIntoUIntVectorStorage(self, middle, (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)self + 8)));
 					}
 					else
 					{
@@ -988,9 +988,9 @@ internal partial class Module1
 						{
 							delete(first);
 						}
-						if (ccs(self, ccr(_Right)))
+						if (allocUIntVectorStorage(self, uintVectorSize(_Right)))
 						{
-							*(int*)((nint)self + 8) = (int)dcn(self, (uint*)(*(int*)((nint)_Right + 4)), (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)self + 4)));
+							*(int*)((nint)self + 8) = (int)copyIntoUIntVectorStorage(self, (uint*)(*(int*)((nint)_Right + 4)), (uint*)(*(int*)((nint)_Right + 8)), (uint*)(*(int*)((nint)self + 4)));
 						}
 					}
 				}
@@ -999,7 +999,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe uint* dcm(uint* _First, uint* _Last, uint* _Dest)
+	internal static unsafe uint* copyUIntRange(uint* _First, uint* _Last, uint* _Dest)
 	{
 		int count = (int)(((nint)_Last - (nint)_First) >> 2);
 		int byteCount = count * 4;
@@ -1011,7 +1011,7 @@ internal partial class Module1
 		return (uint*)end;
 	}
 
-	internal static unsafe uint* dcn(std.dr* self, uint* _First, uint* _Last, uint* _Ptr)
+	internal static unsafe uint* copyIntoUIntVectorStorage(std.dr* self, uint* _First, uint* _Last, uint* _Ptr)
 	{
 		uint count = (uint)(int)(((nint)_Last - (nint)_First) >> 2);
 		int byteCount = (int)count * 4;
@@ -1023,34 +1023,34 @@ internal partial class Module1
 		return (uint*)end;
 	}
 
-	internal static unsafe void dcr(std.fs* self, uint* _Ptr, uint __unnamed001)
+	internal static unsafe void freeUIntStorage(std.fs* self, uint* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void dcu(std.fq* self, DoubleVector* _Ptr, uint __unnamed001)
+	internal static unsafe void freeDoubleVectorStorage(std.fq* self, DoubleVector* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void dcv(std.VectorOfDoubleVector* self, DoubleVector* _First, DoubleVector* _Last)
+	internal static unsafe void destroyDoubleVectorRange(std.VectorOfDoubleVector* self, DoubleVector* _First, DoubleVector* _Last)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default(std._Nonscalar_ptr_iterator_tag);
-		dbc(_First, _Last, (std.fq*)(void*)self, iteratorTag);
+		destroyDoubleVectorRange(_First, _Last, (std.fq*)(void*)self, iteratorTag);
 	}
 
-	internal static unsafe void dcy(std.fp* self, dg* _Ptr, uint __unnamed001)
+	internal static unsafe void freeInnerVectorStorage(std.fp* self, dg* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void dcz(std.er* self, dg* _First, dg* _Last)
+	internal static unsafe void destroyInnerVectorRange(std.er* self, dg* _First, dg* _Last)
 	{
 		std._Nonscalar_ptr_iterator_tag iteratorTag = default(std._Nonscalar_ptr_iterator_tag);
-		dbb(_First, _Last, (std.fp*)(void*)self, iteratorTag);
+		destroyVertex2VectorRange(_First, _Last, (std.fp*)(void*)self, iteratorTag);
 	}
 
-	internal static unsafe void ddc(shared.SharedFunction2Ptr* self)
+	internal static unsafe void releaseFunction2Holder(shared.SharedFunction2Ptr* self)
 	{
 		uint item = (uint)(*(int*)self);
 		uint sharedBase;
@@ -1062,10 +1062,10 @@ internal partial class Module1
 		{
 			sharedBase = 0U;
 		}
-		efq(sharedBase);
+		releaseRef(sharedBase);
 	}
 
-	internal static unsafe dg* ddf(dg* _First, dg* _Last, dg* _Dest)
+	internal static unsafe dg* copyInnerVectorRange(dg* _First, dg* _Last, dg* _Dest)
 	{
 		dg* result = (dg*)((((nint)_Last - (nint)_First) >> 4) * 16 + (nint)_Dest);
 		dg* cursor = _First;
@@ -1074,7 +1074,7 @@ internal partial class Module1
 			int offset = (int)((nint)_Dest - (nint)_First);
 			do
 			{
-				cwm((std.eg*)(offset + (nint)cursor), (std.eg*)cursor);
+				assignVertex2Vector((std.eg*)(offset + (nint)cursor), (std.eg*)cursor);
 				cursor = (dg*)((nint)cursor + 16);
 			}
 			while (cursor != _Last);
@@ -1082,7 +1082,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe double* ddg(std.VectorOfDouble* self, double* _Ptr, uint _Count, double* _Val)
+	internal static unsafe double* fillDoubleRange(std.VectorOfDouble* self, double* _Ptr, uint _Count, double* _Val)
 	{
 		uint remaining = _Count;
 		double* cursor = _Ptr;
@@ -1099,7 +1099,7 @@ internal partial class Module1
 		return (double*)((int)(_Count * 8) + (nint)_Ptr);
 	}
 
-	internal static unsafe uint ddh(std.eu* self)
+	internal static unsafe uint unsignedVectorSize(std.eu* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		int count;
@@ -1114,7 +1114,7 @@ internal partial class Module1
 		return (uint)count;
 	}
 
-	internal static unsafe uint ddi(std.VectorOfDoubleVector* self)
+	internal static unsafe uint doubleVectorVectorSize(std.VectorOfDoubleVector* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		int count;
@@ -1129,7 +1129,7 @@ internal partial class Module1
 		return (uint)count;
 	}
 
-	internal static unsafe uint ddj(std.er* self)
+	internal static unsafe uint innerVectorListSize(std.er* self)
 	{
 		uint first = (uint)(*(int*)((nint)self + 4));
 		int count;
@@ -1144,7 +1144,7 @@ internal partial class Module1
 		return (uint)count;
 	}
 
-	internal static unsafe uint* ddk(std.dr* self, uint* _Ptr, uint _Count, uint* _Val)
+	internal static unsafe uint* fillUIntRange(std.dr* self, uint* _Ptr, uint _Count, uint* _Val)
 	{
 		uint remaining = _Count;
 		uint* cursor = _Ptr;
@@ -1161,7 +1161,7 @@ internal partial class Module1
 		return (uint*)((int)(_Count * 4) + (nint)_Ptr);
 	}
 
-	internal static unsafe void ddm(dl* self)
+	internal static unsafe void freeVectorStorage(dl* self)
 	{
 		int* firstSlot = (int*)((nint)self + 4);
 		uint storage = (uint)(*firstSlot);

@@ -2,9 +2,9 @@ internal partial class Module1
 {
 	internal static void UpdateCancelState(global::Slb.Petrel.Plugins.Mps.Algorithm.ProgressInfo progress)
 	{
-		// Cancellation is decided only by hvp on the current percentage with 10000; a false result
+		// Cancellation is decided only by reportProgress on the current percentage with 10000; a false result
 		// marks the run cancelled, a true one clears the flag.
-		byte canceled = (byte)(!hvp(progress.ProgressPercentage, 10000) ? 1 : 0);
+		byte canceled = (byte)(!reportProgress(progress.ProgressPercentage, 10000) ? 1 : 0);
 		// The flag is overwritten on every call, so an earlier cancellation is not kept.
 		progress.IsCanceled = canceled != 0;
 	}

@@ -95,7 +95,7 @@ namespace USP_NS
             KidTagVector segment_tags = default(KidTagVector);
             int no_groups = equal_segments || !findSegmentTags(&segment_tags) ? 1 : Math.Max(1, (int)segment_tags.size());
             Vec.destroy(&segment_tags._Proxy);
-            ZoneFolder* zones = Module1.itm(Module1.efy(this.getProcess()->findAsmProcess()));
+            ZoneFolder* zones = Module1.getPillarGridZoneFolder(Module1.getModelPillarGrid(this.getProcess()->findAsmProcess()));
             int no_rows = equal_zones || zones == null ? 1 : Math.Max(1, zones->count_);
             tbl_table_.clear();
             tbl_table_.setColCount(2 * no_groups);

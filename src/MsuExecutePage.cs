@@ -204,17 +204,17 @@ namespace USP_NS {
 
 		ProcessSubject* aa = (ProcessSubject*)getProcess();
 		MakeSurfaceProcess* mskl = 
-		    Module1.fbs((aa != null) ? &aa->identifyable_ : null);
-		// With no process, fbs gets null; if it returns null, the folder controls and the input
+		    Module1.asMakeSurfaceProcess((aa != null) ? &aa->identifyable_ : null);
+		// With no process, asMakeSurfaceProcess gets null; if it returns null, the folder controls and the input
 		// section keep their previous state.
 		if (mskl != null) 
 		{
 		    // These three folder controls share one condition and must stay in step.
-		    chk_apply_folder_.Visible = !Module1.eih((ProcessSubject*)mskl);
+		    chk_apply_folder_.Visible = !Module1.isInExistingFolder((ProcessSubject*)mskl);
 		    pic_bg_bitmap3_.Visible =
-			!Module1.eih((ProcessSubject*)mskl);
+			!Module1.isInExistingFolder((ProcessSubject*)mskl);
 		    hint_folder_hint_.Visible =
-			!Module1.eih((ProcessSubject*)mskl);
+			!Module1.isInExistingFolder((ProcessSubject*)mskl);
 		    MsuInterpolatePart interp_part = interpolate_part_;
 		    if (	interp_part != null 
 			&& input_part_ != null) 
@@ -231,7 +231,7 @@ namespace USP_NS {
 			else {
 			    MakeSurfaceStyle* ab = getStyleEx(true);
 			    if (ab != null)
-				is_type = (GlobalInterpType)Module1.fcm((InterpolateStyle*)ab);
+				is_type = (GlobalInterpType)Module1.getInterpolationMethod((InterpolateStyle*)ab);
 			}
 			// Only the four methods listed first enable the input section; every other value,
 			// including any method not listed, falls to default and disables it.
@@ -326,7 +326,7 @@ namespace USP_NS {
 	    if (interp != null)
 		interp.resetStyle(style != null ? (int)style + 4 : 0);
 	    else if (part == interpolate_part_ && style != null)
-		interpolate_part_.setMethod((GlobalInterpType)Module1.fcm((InterpolateStyle*)style));
+		interpolate_part_.setMethod((GlobalInterpType)Module1.getInterpolationMethod((InterpolateStyle*)style));
 	    else
 		part.reset();
 	}
@@ -431,10 +431,10 @@ namespace USP_NS {
 	}
 	
 	public UniqueTag* getAttrUniqueTag() {
-	    // When the attribute drop is inactive, the tag comes from Module1.ejf instead.
+	    // When the attribute drop is inactive, the tag comes from Module1.getNullUniqueTag instead.
 	    return (drop_attr_.isActive()) ? 
 		(UniqueTag*)drop_attr_.getUniqueTag() :
-		Module1.ejf();
+		Module1.getNullUniqueTag();
 	}
 	
 	public CheckBox getChkUseName() {

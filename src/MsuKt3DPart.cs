@@ -121,7 +121,7 @@ internal partial class MsuKt3DPart : MsuKt3DPart_Design
             PointsSubject* points = Module1.toPointsSubject(input != null ? (Identifyable*)((byte*)input + 4) : null);
             PointsAttrSubject* attr = points == null ? null : Module1.getAttributes(points);
             NamedSubject* secondary = drop_surface_site_.getSubject();
-            Surface* surface = Module1.fdg(Module1.iuf(secondary != null ? (Identifyable*)((byte*)secondary + 4) : null), true);
+            Surface* surface = Module1.getSubjectSurface(Module1.toSurfaceSubject(secondary != null ? (Identifyable*)((byte*)secondary + 4) : null), true);
             if (attr == null || surface == null)
                 return;
 
@@ -181,9 +181,9 @@ internal partial class MsuKt3DPart : MsuKt3DPart_Design
         SharedPtr* style_ = ptr_style_;
         if (style_ == null)
             return;
-        // Releases the style handle through efq before the 4-byte block that holds it is deleted.
+        // Releases the style handle through releaseRef before the 4-byte block that holds it is deleted.
         ptr_style_ = null;
-        Module1.efq(*(int*)style_);
+        Module1.releaseRef(*(int*)style_);
         Module1.delete((void*)style_);
     }
 

@@ -241,7 +241,7 @@ namespace USP_NS
         /// </summary>
         public static unsafe void rebuildAttributes(UiDropComboBox drop_attr, UniqueTag* input_tag)
         {
-            NamedSubject* input = input_tag != null ? Module1.ftu(input_tag, (NamedSubject**)null) : null;
+            NamedSubject* input = input_tag != null ? Module1.findSubjectByTag(input_tag, (NamedSubject**)null) : null;
             PointsSubject* points = Module1.toPointsSubject(input != null ? (Identifyable*)((byte*)input + 4) : null);
             if (points == null)
                 drop_attr.getList().clear();

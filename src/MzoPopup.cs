@@ -126,7 +126,7 @@ namespace USP_NS
         {
             base.onInitialize();
             foreach (geoEnums.Thickness type in System.Enum.GetValues(typeof(geoEnums.Thickness)))
-                cb_type_.addItem(new string(Module1.eme(type)), (int)type);
+                cb_type_.addItem(new string(Module1.getGeoEnumName(type)), (int)type);
             reset();
         }
 

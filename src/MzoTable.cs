@@ -127,13 +127,13 @@ internal partial class MzoTable:UiTable
 			this.storeValues();
 		string text = this.getString(row,3);
 		foreach(Thickness type in System.Enum.GetValues(typeof(Thickness)))
-			if(new string(Module1.eme(type)) == text)
+			if(new string(Module1.getGeoEnumName(type)) == text)
 				return type;
 		return default(Thickness);
 	}
 	public unsafe void setThickness(int row,Thickness value)
 	{	
-		this.setString(row,3,new string(Module1.eme(value)));
+		this.setString(row,3,new string(Module1.getGeoEnumName(value)));
 	}
 
 	/// <summary>
@@ -268,7 +268,7 @@ internal partial class MzoTable:UiTable
 	{
 		if(type == FactorType.SURFACE)
 		{
-			resetUncertaintySurface(row, Module1.ejf());
+			resetUncertaintySurface(row, Module1.getNullUniqueTag());
 		}
 		else if(type == FactorType.CONSTANT)
 		{

@@ -111,7 +111,7 @@ namespace USP_NS
                 tbl_table_.setColor(row, 2, Module1.getColor((NamedSubject*) subject));
             tbl_table_.resetThickness(row, null);
             tbl_table_.resetUncertaintyFactor(row, subject == null ? geoEnums.FactorType.FT_CONSTANT : Module1.getUncertaintyFactorType(subject->identifyable_.id_));
-            if(subject != null && Module1.erp(subject))
+            if(subject != null && Module1.isZoneBuilt(subject))
                 tbl_table_.setStatusDone(row, 10);
             else
                 tbl_table_.setStatusNew(row, 10);

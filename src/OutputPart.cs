@@ -507,7 +507,7 @@ FaciesObjectOutputPart_Design {
     /// </summary>
     public override unsafe void resetStyle(int style) {
         base.resetStyle(style);
-        Interpolate3Style* i3s_style = Module1.fhj(style);
+        Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
         if (i3s_style == null)
             return;
         chk_use_body_.Checked = Module1.getStyleFlag(i3s_style, "output_body");
@@ -523,7 +523,7 @@ FaciesObjectOutputPart_Design {
         chk_from_top_.Checked = Module1.getStyleFlag(i3s_style, "output_intra_from_top");
     }
     public override unsafe bool apply(int style) {
-        Interpolate3Style* i3s_style = Module1.fhj(style);
+        Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
         if (i3s_style != null) {
             Module1.setStyleFlag(i3s_style, "output_body", chk_use_body_.Checked);
             Module1.setStyleSubject(i3s_style, "output_body_property", cb_body_.getList().getSubject());

@@ -91,7 +91,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     protected unsafe ModelingStyle * getStyle()
     {
         // Requires copy_of_style_ to be non-null. Only the int stored at its start is passed on.
-        return Module1.fki( *(int *)copy_of_style_);
+        return Module1.getModelingStyleFromHandle( *(int *)copy_of_style_);
     }
 
     protected bool
@@ -114,8 +114,8 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
         : (getProcess() != null ? Module1.getModelingStyleEx(getProcess(), true) : null);
       int handle = style != null ? (int)style + 4 : 0;
 
-      Module1.eeg(handle);
-      Module1.efq(*(int *)copy_of_style_);
+      Module1.acquireReference(handle);
+      Module1.releaseRef(*(int *)copy_of_style_);
       *(int *)copy_of_style_ = handle;
     }
     zones_.setStyle(getStyle());
@@ -240,7 +240,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
     }
         /// <summary>
         /// Releases the two native blocks this page owns. Each pointer may be null, so each is
-        /// checked on its own. The int at the start of a block is passed to efq before the block is
+        /// checked on its own. The int at the start of a block is passed to releaseRef before the block is
         /// deleted, because it cannot be read after delete.
         /// </summary>
         private unsafe void releaseNativeBlocks()
@@ -251,7 +251,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
             if (p != null)
             {
                 sda = p;
-                Module1.efq(*(int*) sda);
+                Module1.releaseRef(*(int*) sda);
                 Module1.delete(sda);
                 this.tmp_subject_ = null;
             }
@@ -260,7 +260,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
             if (preg != null)
             {
                 sda2 = preg;
-                Module1.efq(*(int*) sda2);
+                Module1.releaseRef(*(int*) sda2);
                 Module1.delete(sda2);
                 this.copy_of_style_ = null;
             }
@@ -459,7 +459,7 @@ internal partial class PmoExecutePage: PmoExecutePage_Design
       if(*(int *)tmp_subject_ == 0 && create)
       {
         PropertySubject * property = Module1.createTemporaryProperty(is_discrete_);
-        Module1.eeg((int)property + 4);
+        Module1.acquireReference((int)property + 4);
         *(int *)tmp_subject_ = (int)property + 4;
         Module1.setTemplate((NamedSubject *)property, (NamedSubject *)cb_template_list_.getList().getSubject());
       }

@@ -81,9 +81,9 @@ namespace USP_NS
                     shared.PropertyUpscalingStylePtr* holder = style_.op_FunctionCall();
                     // A null style is passed as null or zero rather than offset, so the style can
                     // be cleared and an empty one replaced.
-                    Module1.eeg(value != null ? (Shared*)((byte*)value + 4) : null);
+                    Module1.acquireReference(value != null ? (Shared*)((byte*)value + 4) : null);
                     PropertyUpscalingStyle* old_style = holder->pptr;
-                    Module1.efq(old_style != null ? (uint)old_style + 4u : 0u);
+                    Module1.releaseRef(old_style != null ? (uint)old_style + 4u : 0u);
                     holder->pptr = value;
 
                     if (change_listener_ != null) change_listener_.itemChanged();
@@ -111,9 +111,9 @@ namespace USP_NS
         private unsafe void releaseStyle()
         {
             shared.PropertyUpscalingStylePtr* holder = style_.op_FunctionCall();
-            Module1.eeg(null);
+            Module1.acquireReference(null);
             PropertyUpscalingStyle* old_style = holder->pptr;
-            Module1.efq(old_style != null ? (uint)old_style + 4u : 0u);
+            Module1.releaseRef(old_style != null ? (uint)old_style + 4u : 0u);
             holder->pptr = null;
         }
         
@@ -147,9 +147,9 @@ namespace USP_NS
             // comes from the single source property.
             if (style_.op_FunctionCall()->pptr->source.property_ids.size() > 1)
             {
-                return new string(Module1.ejs(propEnums.PropertyType.UPSCALING));
+                return new string(Module1.getTypeName(propEnums.PropertyType.UPSCALING));
             }
-            return new string(Module1.ejs((NamedSubject*)getSourceProperty()));
+            return new string(Module1.getTypeName((NamedSubject*)getSourceProperty()));
         }
         
         public override string getCalculateColumnText()
@@ -183,7 +183,7 @@ namespace USP_NS
         public unsafe bool isPropertyUpscaleItemValid()
         {
             if (style_.op_FunctionCall()->pptr == null) return false;
-            if (!Module1.hln(style_.op_FunctionCall()->pptr)) return false;
+            if (!Module1.hasSourceProperties(style_.op_FunctionCall()->pptr)) return false;
             // Only a single source is resolved here. If looking it up throws, the item is invalid.
             if (style_.op_FunctionCall()->pptr->source.property_ids.size() == 1)
             {

@@ -33,18 +33,18 @@ namespace USP_NS
             {
                 return null;
             }
-            return Module1.iur((BaseGridSubject*)_grid);
+            return Module1.getGridPropertyFolder((BaseGridSubject*)_grid);
         }
         protected PropertyFolder* getSourcePropertyFolder(UniqueTag* source_grid)
         {
-            NamedSubject* _subject = Module1.ftu(source_grid, (NamedSubject**)null);
+            NamedSubject* _subject = Module1.findSubjectByTag(source_grid, (NamedSubject**)null);
             // A null subject is passed on as null, so an unresolved tag gives a null folder.
-            PillarGridSubject* _grid = Module1.fax(_subject != null ? &_subject->base_.base_.base_ : null);
+            PillarGridSubject* _grid = Module1.asPillarGridSubject(_subject != null ? &_subject->base_.base_.base_ : null);
             if (_grid == null)
             {
                 return null;
             }
-            return Module1.iur((BaseGridSubject*)_grid);
+            return Module1.getGridPropertyFolder((BaseGridSubject*)_grid);
         }
         /// <summary>
         /// Does nothing until setTreeAndItem has attached a tree.

@@ -34,7 +34,7 @@ namespace USP_NS
 		private unsafe ZoneFolder* getZones()
 		{
 			ModelProcess* model = Module1.getModelProcess(getProcess());
-			return model == null ? null : Module1.itm(model->getPillarGridSubject());
+			return model == null ? null : Module1.getPillarGridZoneFolder(model->getPillarGridSubject());
 		}
 
 		/// <summary>

@@ -33,7 +33,7 @@ namespace USP_NS
                 {
                     int averaging = property_upscale_data_.UpscaleStyle->average_tree.search_distance;
                     // If no averaging style is found, the controls keep their current values.
-                    DirectionalAveragingStyle* avg_method = Module1.hjh(averaging != 0 ? averaging + 4 : 0);
+                    DirectionalAveragingStyle* avg_method = Module1.getDirectionalAveragingStyle(averaging != 0 ? averaging + 4 : 0);
                     if (avg_method != null)
                     {
                         cb_analytic_method_.setSelectedItem(avg_method->type);
@@ -123,7 +123,7 @@ namespace USP_NS
             if (property_upscale_data_ == null || property_upscale_data_.UpscaleStyle == null)
                 return null;
             int averaging = property_upscale_data_.UpscaleStyle->average_tree.search_distance;
-            return Module1.hjh(averaging != 0 ? averaging + 4 : 0);
+            return Module1.getDirectionalAveragingStyle(averaging != 0 ? averaging + 4 : 0);
         }
 
         public void setItem(PropertyUpscaleItemData property_upscale_data)

@@ -55,7 +55,7 @@ namespace USP_NS
                 {
                     PropertyUpscalingStyle* upscale_style = this.property_upscale_data_.UpscaleStyle;
                     if (upscale_style == null) return;
-                    AveragingStyle* param = (AveragingStyle*)Module1.hjl((int)upscale_style->mRepresentation);
+                    AveragingStyle* param = (AveragingStyle*)Module1.getUpscaleAveragingStyle((int)upscale_style->mRepresentation);
                     if (param == null) return;
                     // pokazuj tylko jesli to jest average z parametrami
                     this.edit_exponent_.Visible = param->positive_exponent_allowed_ != 0;
@@ -70,7 +70,7 @@ namespace USP_NS
         private unsafe AveragingStyle* getAveragingStyle()
         {
             if (this.property_upscale_data_ == null || this.property_upscale_data_.UpscaleStyle == null) return null;
-            return (AveragingStyle*)Module1.hjl((int)this.property_upscale_data_.UpscaleStyle->mRepresentation);
+            return (AveragingStyle*)Module1.getUpscaleAveragingStyle((int)this.property_upscale_data_.UpscaleStyle->mRepresentation);
         }
         /// <summary>
         /// Each change marks the item for calculation; method and exponent are written into its

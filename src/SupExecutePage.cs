@@ -61,8 +61,8 @@ internal partial class SupExecutePage: SupExecutePage_Design
             for (int i = 0; grids != null && i < (int)grids->size(); i++)
             {
                 PropertyUpscalingStyle* grid_style = (PropertyUpscalingStyle*)(uint)*grids->at((uint)i);
-                NamedSubject* grid = Module1.ftu((UniqueTag*)grid_style->source_grid_, 0);
-                GridItemData grid_data = new GridItemData(Module1.fax(grid != null ? &grid->identifyable_ : null), grid_style);
+                NamedSubject* grid = Module1.findSubjectByTag((UniqueTag*)grid_style->source_grid_, 0);
+                GridItemData grid_data = new GridItemData(Module1.asPillarGridSubject(grid != null ? &grid->identifyable_ : null), grid_style);
                 UiTreeItem grid_item = property_tree_.insertClrTreeItem(null, grid_data);
                 grid_data.setTreeAndItem(property_tree_, grid_item);
                 property_tree_.updateItem(grid_item);
@@ -124,9 +124,9 @@ internal partial class SupExecutePage: SupExecutePage_Design
         {
             onEvent();
             NamedSubject* selected = UiDropSite.selection_;
-            PropertySubject* property = Module1.hjm(selected != null ? &selected->identifyable_ : null);
+            PropertySubject* property = Module1.toPropertySubject(selected != null ? &selected->identifyable_ : null);
             PillarGridSubject* grid = Module1.getParentGrid(property);
-            if (grid == null || Module1.getPropertyById(Module1.iur((BaseGridSubject*)grid), property->identifyable_.id_) != property)
+            if (grid == null || Module1.getPropertyById(Module1.getGridPropertyFolder((BaseGridSubject*)grid), property->identifyable_.id_) != property)
                 return;
             UiTreeItem grid_item = property_tree_.findGridInTree(grid);
             if (grid_item == null)
@@ -285,7 +285,7 @@ internal partial class SupExecutePage: SupExecutePage_Design
     private unsafe GlobalGridSubject* getTargetGrid()
     {
         ProcessSubject* prcs = (ProcessSubject*)getProcess();
-        ScaleUpPropProcess* uscle = Module1.gfu(prcs != null ? &prcs->identifyableSubject_ : null);
+        ScaleUpPropProcess* uscle = Module1.toScaleUpPropProcess(prcs != null ? &prcs->identifyableSubject_ : null);
         if (uscle == null)
             return null;
         return ModelProcess.getGlobalGridSubject((ModelProcess*)uscle);

@@ -126,7 +126,7 @@ namespace USP_NS
 			{
 				base.onEvent();
 				NamedSubject * selected = UiBaseControls_NS.UiDropSite.selection_;
-				if (Module1.hjm(selected != null ? (Identifyable *) ((byte *) selected + 4) : null) == null)
+				if (Module1.toPropertySubject(selected != null ? (Identifyable *) ((byte *) selected + 4) : null) == null)
 				{
 					return;
 				}
@@ -230,13 +230,13 @@ namespace USP_NS
 			NamedSubject * prop = (NamedSubject *) list_properties_.getList().getSubject();
 			// The subject is read through an Identifyable view four bytes past the NamedSubject
 			// address; a null selection is passed on as null.
-			return Module1.hjm(prop != null ? (Identifyable *) ((byte *) prop + 4) : null);
+			return Module1.toPropertySubject(prop != null ? (Identifyable *) ((byte *) prop + 4) : null);
 		}
 
 		protected unsafe PillarGridSubject * getInputGrid()
 		{
 			NamedSubject * grid = (NamedSubject *) drop_input_grid_.getSubject();
-			return Module1.hje(grid != null ? (Identifyable *) ((byte *) grid + 4) : null);
+			return Module1.castToPillarGridSubject(grid != null ? (Identifyable *) ((byte *) grid + 4) : null);
 		}
 
 		protected unsafe PillarGridSubject * getOutputGrid()
@@ -244,12 +244,12 @@ namespace USP_NS
 			ProcessSubject * process = (ProcessSubject *) getProcess();
 			// The process is read through its Identifyable view four bytes in; with no process or
 			// no ScaleUpPropProcess behind it, there is no output grid and null is returned.
-			ScaleUpPropProcess * proc = Module1.gfu(process != null ? (Identifyable *) ((byte *) process + 4) : null);
+			ScaleUpPropProcess * proc = Module1.toScaleUpPropProcess(process != null ? (Identifyable *) ((byte *) process + 4) : null);
 			if (proc == null)
 			{
 				return null;
 			}
-			return Module1.dex((ModelProcess *) proc);
+			return Module1.getOutputPillarGrid((ModelProcess *) proc);
 		}
 
 		protected unsafe void applyZoneMappingStyle(PillarGridSubject * target, ZoneMappingStyle * style)
@@ -259,40 +259,40 @@ namespace USP_NS
 				PillarGridSubject * source = getInputGrid();
 				if (source != null)
 				{
-					PillarGrid2 * grid = Module1.emk((BaseGridSubject *) source, true);
+					PillarGrid2 * grid = Module1.loadPillarGrid2((BaseGridSubject *) source, true);
 					// Mapping is only written when the input grid reports a count whose value
 					// minus one is at least 1; with a count of 0 or 1 the style is left untouched.
-					if (grid != null && Module1.git(grid) - 1 >= 1)
+					if (grid != null && Module1.getGridNoKLevels(grid) - 1 >= 1)
 					{
 						if (radio_by_horizon_names_.Checked)
 						{
-							Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHorizonNames);
+							Module1.setZoneMappingAlgorithm(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHorizonNames);
 						}
 						else if (radio_by_geometry_.Checked)
 						{
-							Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByGeometry);
+							Module1.setZoneMappingAlgorithm(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByGeometry);
 						}
 						else if (radio_by_history_.Checked)
 						{
-							Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHistory);
+							Module1.setZoneMappingAlgorithm(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHistory);
 						}
-						Module1.ghg(style, chk_customize_.getBool());
-						IntVector * indices = Module1.ghf(style);
-						IntVector * depths = Module1.hlq(style);
+						Module1.setCustomedMapping(style, chk_customize_.getBool());
+						IntVector * indices = Module1.getTopIndices(style);
+						IntVector * depths = Module1.getBaseZoneMapping(style);
 
 						// Both vectors are resized to the coarse row count and zero-filled before
 						// the loop writes into them, so every index written below is in range.
-						Module1.cis((std.dj *) indices, (uint) tbl_table_coarse_.getNoRows(), 0);
-						Module1.cis((std.dj *) depths, (uint) tbl_table_coarse_.getNoRows(), 0);
+						Module1.resizeIntVector((std.dj *) indices, (uint) tbl_table_coarse_.getNoRows(), 0);
+						Module1.resizeIntVector((std.dj *) depths, (uint) tbl_table_coarse_.getNoRows(), 0);
 						for (int row = 1; row <= tbl_table_coarse_.getNoRows(); ++row)
 						{
-							*Module1.bui((std.dj *) depths, (uint) (row - 1)) = tbl_table_coarse_.getInt(row, 4);
+							*Module1.intVectorAt((std.dj *) depths, (uint) (row - 1)) = tbl_table_coarse_.getInt(row, 4);
 							int idx = tbl_table_coarse_.getInt(row, 3) - 1;
-							*Module1.bui((std.dj *) indices, (uint) (row - 1)) = idx;
+							*Module1.intVectorAt((std.dj *) indices, (uint) (row - 1)) = idx;
 						}
 						// Called only after the algorithm, the customize flag and both vectors are
 						// set, so it runs on a complete mapping.
-						Module1.gia((Style *) style, true);
+						Module1.setStyleMappingDefined((Style *) style, true);
 					}
 				}
 			}
@@ -302,12 +302,12 @@ namespace USP_NS
 		{
 			if (style != null)
 			{
-				Module1.ggg(style, check_filter_.getBool());
-				Module1.ggj(style, check_ensure_.getBool());
+				Module1.setUsePropertyFilter(style, check_filter_.getBool());
+				Module1.setEnsureValueInAllCells(style, check_ensure_.getBool());
 				Module1.ggm(style, radio_downscale_.Checked);
-				Module1.ggk(style, radio_layered_sampling_.Checked);
-				Module1.gfw(style, radio_simplified_.Checked);
-				Module1.gfx(style, radio_exact_.Checked);
+				Module1.setLayeredSampling(style, radio_layered_sampling_.Checked);
+				Module1.setSimplifiedAccuracy(style, radio_simplified_.Checked);
+				Module1.setExactAccuracy(style, radio_exact_.Checked);
 				// Exact accuracy always forces the pair to false/true. Simplified accuracy flips
 				// it to true/false only when the second flag was already set; otherwise both stay
 				// as they were.
@@ -372,19 +372,19 @@ namespace USP_NS
 		{
 			if (styles_ != null)
 			{
-				Module1.crr((std.qs *) styles_);
+				Module1.releaseStylesVector((std.qs *) styles_);
 				Module1.delete((void *) styles_);
 			}
 			if (output_prop_ != null)
 			{
-				Module1.crw((std.qt *) output_prop_);
+				Module1.releaseOutputPropsVector((std.qt *) output_prop_);
 				Module1.delete((void *) output_prop_);
 			}
 			if (current_input_prop_ != null)
 			{
 				// A zero handle is passed on as 0; any other handle is passed on with 4 added.
 				uint handle = (uint) (*(int *) current_input_prop_);
-				Module1.der(handle != 0u ? handle + 4u : 0u);
+				Module1.releaseInputProperty(handle != 0u ? handle + 4u : 0u);
 				Module1.delete((void *) current_input_prop_);
 			}
 			styles_ = null;

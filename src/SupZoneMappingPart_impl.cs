@@ -16,12 +16,12 @@ namespace USP_NS
     private unsafe bool calcActualZoneMapping( IntVector* top_indices, IntVector* base_indices) {
       // Every missing input (process, target grid, upscale style, source grid or zone mapping
       // style) makes this return false and leaves the index vectors untouched.
-      ScaleUpPropProcess* scale_up = Module1.gfu( base.getProcess() != null ? &base.getProcess()->identifyable_ : null);
+      ScaleUpPropProcess* scale_up = Module1.toScaleUpPropProcess( base.getProcess() != null ? &base.getProcess()->identifyable_ : null);
       if( scale_up == null) {
         return false;
       }
 
-      PillarGridSubject* target_grid = Module1.dex( (ModelProcess*)scale_up);
+      PillarGridSubject* target_grid = Module1.getOutputPillarGrid( (ModelProcess*)scale_up);
       if( target_grid == null) {
         return false;
       }
@@ -31,10 +31,10 @@ namespace USP_NS
         return false;
       }
 
-      NamedSubject* data_source = Module1.ftu( (UniqueTag*)upscale_style->source_grid_, null);
+      NamedSubject* data_source = Module1.findSubjectByTag( (UniqueTag*)upscale_style->source_grid_, null);
       PillarGridSubject* source_grid = null;
       if( data_source != null) {
-        source_grid = Module1.fax( &data_source->identifyable_);
+        source_grid = Module1.asPillarGridSubject( &data_source->identifyable_);
       }
       if( source_grid == null) {
         return false;
@@ -48,9 +48,9 @@ namespace USP_NS
       // A custom mapping is checked before the algorithm, so the stored top and base mappings are
       // copied as they are, whatever algorithm is set.
       if( Module1.isCustomedMapping( style)) {
-        IntVector* tops = Module1.ghf( style);
+        IntVector* tops = Module1.getTopIndices( style);
         Module1.assign( top_indices, tops);
-        IntVector* bases = Module1.hlq( style);
+        IntVector* bases = Module1.getBaseZoneMapping( style);
         Module1.assign( base_indices, bases);
         return true;
       }
@@ -228,8 +228,8 @@ namespace USP_NS
     /// Stores the table as the custom mapping (zero-based, int.MaxValue where no zone maps).
     /// </summary>
     private unsafe void applyMappingTable( ZoneMappingStyle* style) {
-      IntVector* tops = Module1.ghf( style);
-      IntVector* bases = Module1.hlq( style);
+      IntVector* tops = Module1.getTopIndices( style);
+      IntVector* bases = Module1.getBaseZoneMapping( style);
       tops->resize( (uint)tbl_mapping_.getNoRows());
       bases->resize( (uint)tbl_mapping_.getNoRows());
       for( int row = 1; row <= tbl_mapping_.getNoRows(); ++row) {
@@ -255,14 +255,14 @@ namespace USP_NS
         onEvent();
         ZoneMappingStyle* style = getZoneMappingStyle();
         if( style != null) {
-          if( radio_by_horizon_names_.Checked) Module1.ghi( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_NAMES);
-          else if( radio_by_overlap_.Checked) Module1.ghi( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_OVERLAP);
-          else if( radio_by_history_.Checked) Module1.ghi( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_HISTORY);
-          else if( radio_map_all_to_all_.Checked) Module1.ghi( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAP_ALL_TO_ALL);
+          if( radio_by_horizon_names_.Checked) Module1.setZoneMappingAlgorithm( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_NAMES);
+          else if( radio_by_overlap_.Checked) Module1.setZoneMappingAlgorithm( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_OVERLAP);
+          else if( radio_by_history_.Checked) Module1.setZoneMappingAlgorithm( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAPPING_BY_HISTORY);
+          else if( radio_map_all_to_all_.Checked) Module1.setZoneMappingAlgorithm( style, ZoneMappingStyle.ZoneMappingAlgorithm.MAP_ALL_TO_ALL);
           if( radio_customized_.Checked) {
             applyMappingTable( style);
           }
-          Module1.ghg( style, radio_customized_.Checked);
+          Module1.setCustomedMapping( style, radio_customized_.Checked);
         }
         resetMappingTable();
         updateDependencies();

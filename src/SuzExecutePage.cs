@@ -40,7 +40,7 @@ namespace USP_NS {
 			drop_drop_grid_fine_.setSubject((NamedSubject*)Module1.getScaleUpFineGrid(getProcess()));
 			drop_drop_grid_coarse_.setSubject((NamedSubject*)Module1.getScaleUpCoarseGrid(getProcess()));
 			if (getCoarseGrid() != null)
-				scale_up_zones_.resetZones(Module1.itm(getCoarseGrid()), false);
+				scale_up_zones_.resetZones(Module1.getPillarGridZoneFolder(getCoarseGrid()), false);
 			else
 				scale_up_zones_.resetZones();
 		}

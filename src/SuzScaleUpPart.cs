@@ -77,7 +77,7 @@ internal class SuzScaleUpPart : SuzScaleUpPart_Design {
    public unsafe void resetZones() {
       PillarGridSubject* fine_grid=getFineGrid();
       // Passes null when no fine grid is available.
-      resetZones(fine_grid==null?null : ( Module1.emv(fine_grid)) ,true);
+      resetZones(fine_grid==null?null : ( Module1.getGridZoneFolder(fine_grid)) ,true);
    }
 
    public SuzScaleUpPart() : base() {
@@ -455,7 +455,7 @@ internal class SuzScaleUpPart : SuzScaleUpPart_Design {
       // table counts as unchanged.
       tbl_table_.storeValues();
       tbl_table_.setNoChanged();
-      if(!applyHorizons(Module1.isw(target))) {
+      if(!applyHorizons(Module1.getGridHorizonFolder(target))) {
          return false;
       }
       // Without a hosting SuzExecutePage only horizons are applied, the result is true, and
@@ -463,6 +463,6 @@ internal class SuzScaleUpPart : SuzScaleUpPart_Design {
       if(getProcessPage()==null) {
          return true;
       }
-      return applyZones(Module1.itm(target),has_changed_zones);
+      return applyZones(Module1.getPillarGridZoneFolder(target),has_changed_zones);
    }
 }}

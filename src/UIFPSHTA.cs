@@ -24,11 +24,11 @@ namespace USP_NS
 			switch(tab)
 			{
 			case FpCalcDialogTabType.FPM_SHALE_TAB:
-				return Module1.hhp(calc, zone_tag, lith_code);
+				return Module1.getShaleWeight(calc, zone_tag, lith_code);
 			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
-				return Module1.hhn(calc, zone_tag, lith_code);
+				return Module1.getThicknessWeight(calc, zone_tag, lith_code);
 			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
-				return Module1.hho(calc, zone_tag, lith_code);
+				return Module1.getPermWeight(calc, zone_tag, lith_code);
 			}
 			// Tabs other than the three above get float.MaxValue, the same value isValid refuses
 			// as a constant.
@@ -40,13 +40,13 @@ namespace USP_NS
 			switch(tab)
 			{
 			case FpCalcDialogTabType.FPM_SHALE_TAB:
-				Module1.hhm(calc, zone_tag, lith_code, weight);
+				Module1.setShaleWeight(calc, zone_tag, lith_code, weight);
 				break;
 			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
-				Module1.hhk(calc, zone_tag, lith_code, weight);
+				Module1.setThicknessWeight(calc, zone_tag, lith_code, weight);
 				break;
 			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
-				Module1.hhl(calc, zone_tag, lith_code, weight);
+				Module1.setPermWeight(calc, zone_tag, lith_code, weight);
 				break;
 			}
 		}
@@ -135,7 +135,7 @@ namespace USP_NS
 			foreach (int code in used)
 				codes->push_back(code);
 
-			PillarGridSubject* grid = Module1.efy(process_);
+			PillarGridSubject* grid = Module1.getModelPillarGrid(process_);
 			ZoneFolder* zones = grid == null ? null : grid->getZoneFolder();
 			zone_tags_.Clear();
 			if (useEqualZones(calc, tab) || zones == null || zones->count_ == 0)
@@ -216,11 +216,11 @@ namespace USP_NS
 			switch(tab)
 			{
 			case FpCalcDialogTabType.FPM_SHALE_TAB:
-				return Module1.hgm(calc);
+				return Module1.useShaleEqualZones(calc);
 			case FpCalcDialogTabType.FPM_THICKNESS_TAB:
-				return Module1.hgx(calc);
+				return Module1.useThicknessEqualZones(calc);
 			case FpCalcDialogTabType.FPM_PERM_LITHPROP_TAB:
-				return Module1.hew(calc);
+				return Module1.usePermEqualZones(calc);
 			}
 			// Tabs other than the three above report equal zones as true.
 			return true;
@@ -494,13 +494,13 @@ namespace USP_NS
 			ProcessSubject *process = (ProcessSubject*)getProcess();
 			// Each step returns null when the previous one yields nothing, so any missing link
 			// gives a null folder.
-			ModelProcess *model_process = Module1.efa((Identifyable*)(process == null ? null : ((byte*)process + 4)));
+			ModelProcess *model_process = Module1.toModelProcess((Identifyable*)(process == null ? null : ((byte*)process + 4)));
 			if(model_process == null) return null;
 
-			PillarGridSubject* grid = Module1.efy(model_process);
+			PillarGridSubject* grid = Module1.getModelPillarGrid(model_process);
 			if(grid == null) return null;
 
-			return Module1.iur((BaseGridSubject*)grid);
+			return Module1.getGridPropertyFolder((BaseGridSubject*)grid);
 		}
 
 		// Callbacks
@@ -512,11 +512,11 @@ namespace USP_NS
 				if(ClrDialogHelper.isActive(this.property_list_))
 				{
 					KidTag* prop_list = (KidTag*)this.property_list_.getList().getKidTag();
-					// hev and the table rebuild run only when ejz is true, but dependencies are
+					// setShaleLithologyProperty and the table rebuild run only when kidTagsDiffer is true, but dependencies are
 					// refreshed either way.
-					if(Module1.ejz(prop_list, Module1.hgl(calc)))
+					if(Module1.kidTagsDiffer(prop_list, Module1.getShaleLithologyProperty(calc)))
 					{
-						Module1.hev(calc, prop_list);
+						Module1.setShaleLithologyProperty(calc, prop_list);
 						this.table_.rebuildTable(calc, this.property_list_, FpCalcDialogTabType.FPM_SHALE_TAB);
 					}
 				}
@@ -534,9 +534,9 @@ namespace USP_NS
 					bool equal_zones = chk_equal_zones_.Checked;
 					// The table is rebuilt only when the checkbox differs from the stored setting,
 					// so a click that changes nothing costs no rebuild.
-					if(equal_zones != Module1.hgm(calc))
+					if(equal_zones != Module1.useShaleEqualZones(calc))
 					{
-						Module1.hgm(calc, equal_zones);
+						Module1.useShaleEqualZones(calc, equal_zones);
 						this.table_.rebuildTable(calc, this.property_list_, FpCalcDialogTabType.FPM_SHALE_TAB);
 					}
 				}
@@ -588,7 +588,7 @@ namespace USP_NS
 					if(ClrDialogHelper.isActive(this.prop_list_))
 					{
 						KidTag* prop_list = (KidTag*)this.prop_list_.getList().getKidTag();
-						if(Module1.ekf(prop_list, Module1.ees())) return false;
+						if(Module1.kidTagsEqual(prop_list, Module1.getNullKidTag())) return false;
 					}
 				}
 			}
@@ -617,8 +617,8 @@ namespace USP_NS
 			this.radio_use_lithology_.Checked = method == 2;
 			this.ed_constant_.setValue(Module1.getShaleConstant(calc));
 			FpBase.selectTag(this.prop_list_, Module1.getShaleGridProperty(calc));
-			FpBase.selectTag(this.property_list_, Module1.hgl(calc));
-			this.chk_equal_zones_.Checked = Module1.hgm(calc);
+			FpBase.selectTag(this.property_list_, Module1.getShaleLithologyProperty(calc));
+			this.chk_equal_zones_.Checked = Module1.useShaleEqualZones(calc);
 			this.table_.rebuildTable(calc, this.property_list_, FpCalcDialogTabType.FPM_SHALE_TAB);
 		}
 
@@ -662,9 +662,9 @@ namespace USP_NS
 				FaultPropCalcSubject *calc = owner.getSelectedCalc();
 				if(calc != null)
 				{
-					// When hfh is false, every choice on the tab is disabled and the lithology
+					// When usesLithology is false, every choice on the tab is disabled and the lithology
 					// controls are hidden.
-					if(Module1.hfh(calc))
+					if(Module1.usesLithology(calc))
 					{
 						this.radio_use_constant_.Enabled = true;
 

@@ -45,10 +45,10 @@ namespace USP_NS
                     scaling = DT2D3DTrend.Scaling.NONE;
                 }
 
-                Module1.gtv(local_transform, scaling);
+                Module1.setTrendScaling(local_transform, scaling);
                 // The coefficients are stored whatever the mode, even when scaling is NONE.
-                Module1.gtu(local_transform, getEdScaleA().getDouble());
-                Module1.gtt(local_transform, getEdScaleB().getDouble());
+                Module1.setTrendScaleA(local_transform, getEdScaleA().getDouble());
+                Module1.setTrendScaleB(local_transform, getEdScaleB().getDouble());
             }
         }
 
@@ -78,26 +78,26 @@ namespace USP_NS
             if (getChkScale() != null && getRadioScaleGeneral() != null && getRadioScaleLinear() != null && getEdScaleA() != null && getEdScaleB() != null && getChkSpline() != null)
             {
                 // Any stored mode other than NONE checks the scaling box.
-                getChkScale().Checked = Module1.gts(local_transform) != 0 /* NONE */ ;
-                getRadioScaleLinear().Checked = Module1.gts(local_transform) == DT2D3DTrend.Scaling.LINEAR;
-                getRadioScaleGeneral().Checked = (Module1.gts(local_transform) == DT2D3DTrend.Scaling.GENERAL);
+                getChkScale().Checked = Module1.getTrendScaling(local_transform) != 0 /* NONE */ ;
+                getRadioScaleLinear().Checked = Module1.getTrendScaling(local_transform) == DT2D3DTrend.Scaling.LINEAR;
+                getRadioScaleGeneral().Checked = (Module1.getTrendScaling(local_transform) == DT2D3DTrend.Scaling.GENERAL);
 
-                double b = Module1.gtr(local_transform);
-                double a = Module1.gtq(local_transform);
+                double b = Module1.getTrendScaleA(local_transform);
+                double a = Module1.getTrendScaleB(local_transform);
 
-                // The edits are written only when Module1.clc accepts both values. Otherwise both
+                // The edits are written only when Module1.isDefinedValue accepts both values. Otherwise both
                 // keep their current text.
-                if (Module1.clc(b) && Module1.clc(a))
+                if (Module1.isDefinedValue(b) && Module1.isDefinedValue(a))
                 {
-                    // Edit A receives the value read by gtr and edit B the value read by gtq, the
+                    // Edit A receives the value read by getTrendScaleA and edit B the value read by getTrendScaleB, the
                     // same pairing that resetAB uses.
                     getEdScaleA().setValue(b);
                     getEdScaleB().setValue(a);
                 }
 
-                // The spline box is unchecked when iwl returns null. Otherwise it is the negation
-                // of gsv on that result.
-                getChkSpline().Checked = (Module1.iwl(local_transform) != null ? !Module1.gsv(Module1.iwl(local_transform)) : false);
+                // The spline box is unchecked when getTrendFunction returns null. Otherwise it is the negation
+                // of isLinearFunction on that result.
+                getChkSpline().Checked = (Module1.getTrendFunction(local_transform) != null ? !Module1.isLinearFunction(Module1.getTrendFunction(local_transform)) : false);
             }
         }
 
@@ -105,8 +105,8 @@ namespace USP_NS
         {
             if (getEdScaleA() != null && getEdScaleB() != null)
             {
-                double arg1 = Module1.gtr(local_transform);
-                double arg = Module1.gtq(local_transform);
+                double arg1 = Module1.getTrendScaleA(local_transform);
+                double arg = Module1.getTrendScaleB(local_transform);
 
                 // Both coefficients must differ from float.MaxValue and be finite, or neither edit
                 // is touched. This keeps the pair consistent.
@@ -131,8 +131,8 @@ namespace USP_NS
                     double arg = getEdScaleB().getDouble();
                     if (arg != float.MaxValue && Module1._finite(arg) != 0 /* TRUE */)
                     {
-                        Module1.gtu(local_transform, arg1);
-                        Module1.gtt(local_transform, arg);
+                        Module1.setTrendScaleA(local_transform, arg1);
+                        Module1.setTrendScaleB(local_transform, arg);
                         resetVisibleFunction(local_transform, ui_function);
                     }
                 }
@@ -160,7 +160,7 @@ namespace USP_NS
                 else
                     sc = DT2D3DTrend.Scaling.NONE;
 
-                Module1.gtv(local_transform, sc);
+                Module1.setTrendScaling(local_transform, sc);
 
                 // The plotted function is refreshed after the new mode is stored, and control
                 // enabling runs last so it reflects the radio that may have just been forced.
@@ -175,9 +175,9 @@ namespace USP_NS
         protected unsafe void resetVisibleFunction(DT2D3DTrend* local_transform, UiDAFunction ui_function)
         {
             resetAB(local_transform);
-            Function2* function = Module1.iwl(local_transform);
+            Function2* function = Module1.getTrendFunction(local_transform);
             ui_function.setFunction(function);
-            ui_function.setLinear(function == null || Module1.gsv(function));
+            ui_function.setLinear(function == null || Module1.isLinearFunction(function));
             ui_function.Invalidate();
         }
 
@@ -207,8 +207,8 @@ namespace USP_NS
             double d = n * sxx - sx * sx;
             if (n < 2 || d == 0) return;
             double a = (n * sxy - sx * sy) / d;
-            Module1.gtu(local_transform, a);
-            Module1.gtt(local_transform, (sy - a * sx) / n);
+            Module1.setTrendScaleA(local_transform, a);
+            Module1.setTrendScaleB(local_transform, (sy - a * sx) / n);
             resetAB(local_transform);
         }
 

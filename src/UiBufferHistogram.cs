@@ -75,7 +75,7 @@ namespace USP_NS
         { StatDesc *stats = makeStatDesc() ? stats_ : null; if (stats == null) return float.MaxValue; 
           // A stats buffer that cannot be produced yields float.MaxValue rather than an exception,
           // so callers must treat that value as "no statistics" and not as a real minimum.
-          return Module1.eyj(stats); 
+          return Module1.getStatMin(stats); 
         }
 
         //-----------------------------------------------------------------------
@@ -86,7 +86,7 @@ namespace USP_NS
         { StatDesc *stats = makeStatDesc() ? stats_ : null; if (stats == null) return float.MaxValue; 
           // The failure value here is float.MaxValue as well, the same as getMin, so a caller
           // cannot tell a failed maximum from a failed minimum by value alone.
-          return Module1.eyk(stats); 
+          return Module1.getStatMax(stats); 
         }
 
         //-----------------------------------------------------------------------
@@ -97,7 +97,7 @@ namespace USP_NS
         { StatDesc *stats = makeStatDesc() ? stats_ : null; if (stats == null) return float.MaxValue;
             // Like the other getters, this calls makeStatDesc first, so reading the mean may
             // trigger a recompute when stats_dirty_ is set.
-            return Module1.eyn(stats);
+            return Module1.getStatMean(stats);
         }
 
         //-----------------------------------------------------------------------
@@ -106,9 +106,9 @@ namespace USP_NS
         //-----------------------------------------------------------------------
         public unsafe double getStd()
         { StatDesc *stats = makeStatDesc() ? stats_ : null; if (stats == null) return float.MaxValue;
-            // The true flag selects a variant of the standard deviation computed by Module1.eym;
+            // The true flag selects a variant of the standard deviation computed by Module1.getStatStdDev;
             // the getters do not all use the same variant, so check before reusing it elsewhere.
-            return Module1.eym(stats, true);
+            return Module1.getStatStdDev(stats, true);
         }
 
         //-----------------------------------------------------------------------
@@ -119,7 +119,7 @@ namespace USP_NS
         { StatDesc *stats = makeStatDesc() ? stats_ : null; if (stats == null) return int.MaxValue; 
           // On failure the count is int.MaxValue, not zero, so loops over getSize must check for
           // it before using it as a bound.
-          return Module1.gnj(stats); 
+          return Module1.getStatCount(stats); 
         }
 
         //-----------------------------------------------------------------------

@@ -56,7 +56,7 @@ namespace USP_NS
 
         protected unsafe NamedSubject * getSubject() 
         { 
-            return Module1.gvs(*(int*)subject_);
+            return Module1.getNamedSubject(*(int*)subject_);
         }
 
         /// <summary>
@@ -94,10 +94,10 @@ namespace USP_NS
             if (subject != null) subj = (NamedSubject*)((byte*)subject + 4);
             else                 subj = null;
             shared.NamedSubjectPtr* holder = subject_;
-            // The new value goes to eeg before the old held value goes to efq. Keep this order,
+            // The new value goes to acquireReference before the old held value goes to releaseRef. Keep this order,
             // because the same subject may be set again.
-            Module1.eeg((Shared*)subj);
-            Module1.efq((uint )(*(int *)holder));
+            Module1.acquireReference((Shared*)subj);
+            Module1.releaseRef((uint )(*(int *)holder));
             *(int *)holder = (int)subj;
             touchLimit();
             update();
@@ -156,7 +156,7 @@ namespace USP_NS
         }
 
         /// <summary>
-        /// ikv runs only on explicit disposal, and the base is disposed even if it throws.
+        /// releaseCrossPlotResources runs only on explicit disposal, and the base is disposed even if it throws.
         /// </summary>
         protected override void Dispose(bool disposing) 
         { 
@@ -164,7 +164,7 @@ namespace USP_NS
             {
                 try 
                 { 
-                    Module1.ikv();
+                    Module1.releaseCrossPlotResources();
                 }
                 finally 
                 { 

@@ -29,11 +29,11 @@ namespace USP_NS
             // the first match wins. Otherwise the label falls back to "Along direction".
             if (*(int*)transform_ != 0)
             {
-                if (Module1.gwa(*(int*)transform_)) 
+                if (Module1.isAlongXAxis(*(int*)transform_)) 
                     return line_x;
-                if (Module1.gvz(*(int*)transform_)) 
+                if (Module1.isAlongYAxis(*(int*)transform_)) 
                     return line_y;
-                if (Module1.gvy(*(int*)transform_)) 
+                if (Module1.isAlongZAxis(*(int*)transform_)) 
                     return line_z;
             }
             return line_horz; 
@@ -84,10 +84,10 @@ namespace USP_NS
         { 
             shared.DTAlongVectorPtr* holder = transform_;
             // Unlike setSubject, the holder stores the raw transform pointer. The 4-byte offset is
-            // applied only when the value is passed to eeg/efq, and releaseTransform applies the
+            // applied only when the value is passed to acquireReference/releaseRef, and releaseTransform applies the
             // same offset.
             byte* shared_transform = transform != null ? (byte*)transform + 4 : null;
-            Module1.eeg((Shared *)shared_transform);
+            Module1.acquireReference((Shared *)shared_transform);
             uint held = (uint)(*(int *)holder);
             uint held_shared;
             // Zero stays zero, so an empty holder is never offset to 4.
@@ -95,7 +95,7 @@ namespace USP_NS
                 held_shared = held + 4;
             else
                 held_shared = 0;
-            Module1.efq(held_shared);
+            Module1.releaseRef(held_shared);
             *(int *)holder = (int)transform;
             // Called again when the transform changes in place; see touchTransform.
             touchLimit();
@@ -119,7 +119,7 @@ namespace USP_NS
         }
         
         /// <summary>
-        /// Passes the held transform to efq with the same offset, then frees the holder itself.
+        /// Passes the held transform to releaseRef with the same offset, then frees the holder itself.
         /// </summary>
         private unsafe void releaseTransform()
         {
@@ -137,7 +137,7 @@ namespace USP_NS
                     held_shared = held + 4;
                 else
                     held_shared = 0;
-                Module1.efq(held_shared);
+                Module1.releaseRef(held_shared);
                 Module1.delete(ptr);
                 transform_ = null;
             }

@@ -39,7 +39,7 @@ namespace USP_NS
 
                 // The reference count sits four bytes into the surface, so release goes through
                 // that offset; an empty slot passes null.
-                Module1.efq(a != 0 ? a + 4 : 0);
+                Module1.releaseRef(a != 0 ? a + 4 : 0);
 
                 Module1.delete(a_);
                 surface_ = null;
@@ -57,9 +57,9 @@ namespace USP_NS
 
             // Referencing first and releasing afterwards keeps a surface alive when it replaces
             // itself.
-            Module1.eeg(surface != null ? (Shared*)((byte*)surface + 4) : null);
+            Module1.acquireReference(surface != null ? (Shared*)((byte*)surface + 4) : null);
 
-            Module1.efq(a != 0 ? a + 4 : 0);
+            Module1.releaseRef(a != 0 ? a + 4 : 0);
 
             *(uint*)a_ = (uint)surface;
         }

@@ -42,7 +42,7 @@ namespace USP_NS
 
                 // A held pointer is released at offset 4, where its shared count lives; a zero
                 // slot releases null.
-                Module1.efq(a != 0 ? a + 4 : 0);
+                Module1.releaseRef(a != 0 ? a + 4 : 0);
 
                 Module1.delete(a_);
                 property_ = null;
@@ -60,9 +60,9 @@ namespace USP_NS
 
             // Takes the new reference before releasing the old, so setting the same property twice
             // never drops its count to zero in between.
-            Module1.eeg(property != null ? (Shared*)((byte*)property + 4) : null);
+            Module1.acquireReference(property != null ? (Shared*)((byte*)property + 4) : null);
 
-            Module1.efq(a != 0 ? a + 4 : 0);
+            Module1.releaseRef(a != 0 ? a + 4 : 0);
 
             *(uint*)a_ = (uint)property;
         }

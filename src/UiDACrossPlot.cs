@@ -38,7 +38,7 @@ protected abstract string getYAxisLabel(
 
 protected unsafe TemplateSubject* getTemplateSubject(
     ) {
-  return Module1.ffz((Identifyable*)(Shared*)template_subject_);}
+  return Module1.toTemplateSubject((Identifyable*)(Shared*)template_subject_);}
 
 private void cleanUp(
     ) {}
@@ -57,10 +57,10 @@ protected void setXaxisRelativeConditional(
   // A step of 1 keeps every point without touching the counter or drawing a random value.
   if(flt== 1)return true;
   if(filter_randomly_){
-    int range= Module1.gnj(Module1.gwb(native.CorrelationDescHolder.op_MemberSelection(corr_descr_)));
+    int range= Module1.getStatCount(Module1.getCorrelationStat(native.CorrelationDescHolder.op_MemberSelection(corr_descr_)));
     // Random thinning keeps a point whenever the drawn value is a multiple of filter_every_, so
     // the kept points follow no fixed stride.
-    return(Module1.hat(0, range)% filter_every_== 0);
+    return(Module1.randomInt(0, range)% filter_every_== 0);
   }
   // Even thinning increments the counter before the test, so with flt of 3 the 3rd, 6th and 9th
   // points are kept.
@@ -77,11 +77,11 @@ protected void setXaxisRelativeConditional(
 
 protected unsafe void resetLimit(
     ) {
-  limit_.op_Assign(Module1.gdx());
+  limit_.op_Assign(Module1.getEmptyWindow());
   // Restarting the counter makes even thinning begin again from the first point after a limit
   // reset.
   filter_no_= 0;
-  Module1.hay(native.CorrelationDescHolder.op_MemberSelection(corr_descr_));
+  Module1.clearCorrelation(native.CorrelationDescHolder.op_MemberSelection(corr_descr_));
 }
 
 public unsafe CorrelationDesc* getCorrDesc(
@@ -110,14 +110,14 @@ public void setDrawRegressionLine(
 
 public unsafe void setLogX(
     [MarshalAs(UnmanagedType.U1)] bool log_x) {
-  Module1.ham(native.CorrelationDescHolder.op_MemberSelection(corr_descr_), log_x);
+  Module1.setCorrelationLogX(native.CorrelationDescHolder.op_MemberSelection(corr_descr_), log_x);
   // Redraw so the new axis scale shows at once.
   update();
 }
 
 public unsafe void setLogY(
     [MarshalAs(UnmanagedType.U1)] bool log_y) {
-  Module1.han(native.CorrelationDescHolder.op_MemberSelection(corr_descr_), log_y);
+  Module1.setCorrelationLogY(native.CorrelationDescHolder.op_MemberSelection(corr_descr_), log_y);
   update();
 }
 

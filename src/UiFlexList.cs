@@ -1031,7 +1031,7 @@ namespace USP_NS
 
 			// Set after addControlAt, because Item.addControl resets the background to
 			// SystemColors.Control.
-			Color bg=ClrUiTools.fromRGB(Module1.ehu());
+			Color bg=ClrUiTools.fromRGB(Module1.getControlColor());
 			edit.BackColor=bg;
 
 			// The next control starts 3 px after this one ends.
@@ -1277,7 +1277,7 @@ namespace USP_NS
 		
 			addControlAt(line, combo);
 
-			Color bg=ClrUiTools.fromRGB(Module1.ehu());
+			Color bg=ClrUiTools.fromRGB(Module1.getControlColor());
 			combo.BackColor=bg;
 
 			if(new_x!=null)
@@ -1631,7 +1631,7 @@ namespace USP_NS
 			this.Size=new Size(100, 20);
 			AutoScroll=true;
 
-			Color bg=ClrUiTools.fromRGB(Module1.ehu());
+			Color bg=ClrUiTools.fromRGB(Module1.getControlColor());
 			BackColor=bg;
 		}
 

@@ -611,7 +611,7 @@ namespace USP_NS
 					AutoScroll = true;
 				}
 
-				Color rgb_hollow_structure_window = UiBase_NS.ClrUiTools.fromRGB(Module1.dgo());
+				Color rgb_hollow_structure_window = UiBase_NS.ClrUiTools.fromRGB(Module1.getWindowColor());
 				BackColor = rgb_hollow_structure_window;
 
 				bFullConstruction = true;
@@ -1202,7 +1202,7 @@ namespace USP_NS
 
 			addControlAt(line, text_box);
 
-			Color rgb_wnd_color = UiBase_NS.ClrUiTools.fromRGB(Module1.dgo());
+			Color rgb_wnd_color = UiBase_NS.ClrUiTools.fromRGB(Module1.getWindowColor());
 			text_box.BackColor = rgb_wnd_color;
 
 			// 

@@ -34,9 +34,9 @@ namespace USP_NS
 
     public unsafe bool setColor(Color* in_)
     {
-      // When grt is true for the held colour and in_, nothing is copied and false is returned.
-      if (Module1.grt(color_.op_FunctionCall(), in_)) return false;
-      Module1.eid(color_.op_FunctionCall(), in_);
+      // When areColorsEqual is true for the held colour and in_, nothing is copied and false is returned.
+      if (Module1.areColorsEqual(color_.op_FunctionCall(), in_)) return false;
+      Module1.copyColor(color_.op_FunctionCall(), in_);
       return true;
     }
 

@@ -68,7 +68,7 @@ namespace USP_NS
         storeValues();
       string text = getString(nRow, 6);
       foreach (HorizonStyle.ConformType type in System.Enum.GetValues(typeof(HorizonStyle.ConformType)))
-        if (new string(Module1.emf(type)) == text)
+        if (new string(Module1.getConformTypeName(type)) == text)
           return (uint)type;
       return 0;
     }
@@ -82,7 +82,7 @@ namespace USP_NS
         storeValues();
       string text = getString(nRow, 5);
       foreach (geoEnums.HorizonType type in System.Enum.GetValues(typeof(geoEnums.HorizonType)))
-        if (new string(Module1.eme(type)) == text)
+        if (new string(Module1.getGeoEnumName(type)) == text)
           return type;
       return default(geoEnums.HorizonType);
     }
@@ -130,12 +130,12 @@ namespace USP_NS
 
     unsafe public void setConformType(int nRow, uint value)
     {
-      setString(nRow, 6, new string(Module1.emf((HorizonStyle.ConformType)value)));
+      setString(nRow, 6, new string(Module1.getConformTypeName((HorizonStyle.ConformType)value)));
     }
 
     unsafe public void setHorizonType(int nRow, geoEnums.HorizonType value)
     {
-        setString(nRow, 5, new string(Module1.eme(value)));
+        setString(nRow, 5, new string(Module1.getGeoEnumName(value)));
     }
 
     public void setUncertaintyConstant(int nRow, double value)

@@ -65,7 +65,7 @@ namespace USP_NS
 				return;
 			list.getList().reset();
 			foreach (propEnums.PropertyType type in types)
-				list.getList().addEnum(type.ToString(), new String(Module1.ejs(type)), (uint)type);
+				list.getList().addEnum(type.ToString(), new String(Module1.getTypeName(type)), (uint)type);
 		}
 		/// <summary>
 		/// Shows the property template the process's style keeps for this method; a list of template

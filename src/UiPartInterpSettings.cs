@@ -45,7 +45,7 @@ namespace USP_NS
 					double ratio_2 = ed_ratio_2.getDouble();
 					// Converts the ratio to the slider's tenths scale, e.g. 2.5 becomes 25,
 					// matching the division by 10 in onVScroll.
-					Module1.cso(track_ratio_2, global::System.Convert.ToInt32((ratio_2 * 10)));
+					Module1.setTrackBarValue(track_ratio_2, global::System.Convert.ToInt32((ratio_2 * 10)));
 				}
 			}
 		}
@@ -67,15 +67,15 @@ namespace USP_NS
 				if (global::UiBaseDialogs_NS.ClrDialogHelper.isActive(chk_logarithmic_2) == false)
 					return;
 				
-				// The int held in style_ is the key handed to eyy; in this class it is only ever
+				// The int held in style_ is the key handed to getInterpolateStyleFromHandle; in this class it is only ever
 				// written by tempFunc, as 0.
 				InterpolateStyle* interp_style =
-					Module1.eyy(*(int*)style_);
+					Module1.getInterpolateStyleFromHandle(*(int*)style_);
 				
 				if (interp_style == null)
 					return;
 				
-				Module1.flh(interp_style, chk_logarithmic_2.Checked);
+				Module1.setIsLogarithmic(interp_style, chk_logarithmic_2.Checked);
 			}
 		}
 		
@@ -660,12 +660,12 @@ namespace USP_NS
 		/// </summary>
 		public override unsafe void resetStyle(int style)
 		{
-			Module1.eeg(style);
-			Module1.efq(*(int*)style_);
+			Module1.acquireReference(style);
+			Module1.releaseRef(*(int*)style_);
 			*(int*)style_ = style;
 			interp_logarithm_kit_.reset((Identifyable*)style);
 
-			Interpolate3Style* i3s_style = Module1.fhj(style);
+			Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
 			if (i3s_style == null)
 				return;
 
@@ -717,7 +717,7 @@ namespace USP_NS
 		{
 			if (style_ == null)
 				return;
-			Module1.efq(*(int*)style_);
+			Module1.releaseRef(*(int*)style_);
 			Module1.delete(style_);
 			style_ = null;
 		}
@@ -726,7 +726,7 @@ namespace USP_NS
 		{
 			interp_logarithm_kit_.apply((Identifyable*)style);
 
-			Interpolate3Style* i3s_style = Module1.fhj(style);
+			Interpolate3Style* i3s_style = Module1.getInterpolate3StyleFromHandle(style);
 			if (i3s_style != null)
 			{
 				string[] names;

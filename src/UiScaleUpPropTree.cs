@@ -241,7 +241,7 @@ namespace USP_NS
             get
             {
                 GlobalGridSubject* grid = this.target_grid_subject_;
-                return grid != null ? Module1.iur((BaseGridSubject*)grid) : null;
+                return grid != null ? Module1.getGridPropertyFolder((BaseGridSubject*)grid) : null;
             }
         }
 
@@ -281,14 +281,14 @@ namespace USP_NS
         /// </summary>
         public unsafe PropertyFolder* getSourcePropertyFolder(UniqueTag* source_grid_tag)
         {
-            NamedSubject* subject = Module1.ftu(source_grid_tag, 0);
+            NamedSubject* subject = Module1.findSubjectByTag(source_grid_tag, 0);
             Identifyable* identifyable = (subject != null) ? (Identifyable*)((byte*)subject + 4) : null;
-            PillarGridSubject* grid = Module1.fax(identifyable);
+            PillarGridSubject* grid = Module1.asPillarGridSubject(identifyable);
             if (grid == null)
             {
                 return null;
             }
-            return Module1.iur((BaseGridSubject*)grid);
+            return Module1.getGridPropertyFolder((BaseGridSubject*)grid);
         }
         /// <summary>
         /// Searches top-level items only, and matches on both the source grid and an equal
@@ -354,12 +354,12 @@ namespace USP_NS
         {
             for (int i = 0; i < vectorSize((cv*)((byte*)upscale_item_data.UpscaleStyle + 60)); i++)
             {
-                if (Module1.eho(vectorElement((cv*)((byte*)upscale_item_data.UpscaleStyle + 60), i)))
+                if (Module1.isKidTagSet(vectorElement((cv*)((byte*)upscale_item_data.UpscaleStyle + 60), i)))
                 {
                     KidTag* target_tag = vectorElement((cv*)((byte*)upscale_item_data.UpscaleStyle + 60), i);
-                    if (Module1.ckk((cv*)added_target_tags, target_tag) == -1)
+                    if (Module1.findKidTag((cv*)added_target_tags, target_tag) == -1)
                     {
-                        Module1.cnp((std.ef*)added_target_tags, target_tag);
+                        Module1.pushKidTag((std.ef*)added_target_tags, target_tag);
                     }
                 }
             }

@@ -46,19 +46,19 @@ namespace USP_NS
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         protected unsafe bool hitAzimuthCenter(UiHitter* hitter, CPoint* point)
         {
-            Module1.ggv(hitter, 7d);
+            Module1.setHitterTolerance(hitter, 7d);
             IClrGeometryTgsimPart tgsim_part = tgsim_part_;
             // Without a parent, or when it is not reset, the azimuth centre is never hit.
             if (tgsim_part != null && tgsim_part.isReset())
             {
-                return Module1.ggu(hitter, tgsim_part_.getAzimuthCenter());
+                return Module1.isPointHit(hitter, tgsim_part_.getAzimuthCenter());
             }
             return false;
         }
 
         protected unsafe void paintLimit(UiGraphic* graphic)
         {
-            Module1.gfo(graphic);
+            Module1.setLimitPenStyle(graphic);
             Module1.ggm(graphic, *(int*)limit_polygon_);
         }
 
@@ -85,7 +85,7 @@ namespace USP_NS
                 {
                     buffer_data = 0u;
                 }
-                Module1.efq(buffer_data);
+                Module1.releaseRef(buffer_data);
                 Module1.delete((void*)limit_polygon);
                 limit_polygon_ = null;
             }
@@ -144,7 +144,7 @@ namespace USP_NS
             }
             DsTgsimFaciesVector* facies = tgsim_part_.getFacies();
             int index = 0;
-            if (0 < Module1.cub((df*)facies))
+            if (0 < Module1.tgsimFaciesCount((df*)facies))
             {
                 int offset = 0;
                 bool modified = false;
@@ -165,7 +165,7 @@ namespace USP_NS
                     }
                     index = index + 1;
                     offset = offset + 80;
-                } while (index < Module1.cub((df*)facies));
+                } while (index < Module1.tgsimFaciesCount((df*)facies));
                 // The parent is told once per key press, and only if at least one facies changed.
                 if (modified)
                 {

@@ -56,17 +56,17 @@ namespace USP_NS
         in_shared = (Shared *)((nint)@in + 4);
       else
         in_shared = null;
-      // The new grid goes to Module1.eeg before the old one goes to Module1.efq. Both calls use the
+      // The new grid goes to Module1.acquireReference before the old one goes to Module1.releaseRef. Both calls use the
       // address 4 bytes past the grid, or 0 for null. Keep this order so that assigning the grid
-      // already held sees eeg before efq.
-      Module1.eeg(in_shared);
+      // already held sees acquireReference before releaseRef.
+      Module1.acquireReference(in_shared);
       old_grid = *(uint *)holder;
       uint gc;
       if (old_grid != 0)
         gc = old_grid + 4;
       else
         gc = 0;
-      Module1.efq(gc);
+      Module1.releaseRef(gc);
       *(PillarGridSubject **)holder = @in;
     }
 
@@ -122,11 +122,11 @@ namespace USP_NS
 
     protected override unsafe bool isHiddenArgAt(int i, BaseCmd *cmd)
     {
-      if (cmd != null && !Module1.hnw(cmd, i))
+      if (cmd != null && !Module1.isArgHidden(cmd, i))
       {
-        // Only argument kinds 4, 6, 7 and 10 are shown. A null cmd, or hnw returning true, hides
+        // Only argument kinds 4, 6, 7 and 10 are shown. A null cmd, or isArgHidden returning true, hides
         // the argument.
-        switch (Module1.hod(cmd, i))
+        switch (Module1.getArgType(cmd, i))
         {
           case 4:
           case 6:

@@ -53,7 +53,7 @@ if ( sty == null )
 	}
 
 // This is reached only when no settings part in the tabs is initialized.
-return !Module1.emn(sty);
+return !Module1.isZonesStyleInvalid(sty);
 }
 
 //--------------------------------------------------------------------------------------------
@@ -112,7 +112,7 @@ if ( wa_style == null )
 	{
 	return base.apply();
 	}
-wa_style->well_radius_.Assign(Module1.lit(ed_well_radius_.getDouble()), Module1.epu());
+wa_style->well_radius_.Assign(Module1.toStoredLength(ed_well_radius_.getDouble()), Module1.getLengthUnit());
 wa_style->well_use_radius_ = chk_well_use_radius_.Checked;
 wa_style->adjust_local = chk_adjust_local_.Checked;
 wa_style->iconize_residual_points_ = chk_iconize_residual_points_.Checked;

@@ -251,7 +251,7 @@ namespace USP_NS
 				this.radio_by_history_.Checked = Module1.getAlgorithm(style) == ZoneMappingStyle.ZoneMappingAlgorithm.ByHistory;
 				this.radio_by_geometry_.Checked = Module1.getAlgorithm(style) == ZoneMappingStyle.ZoneMappingAlgorithm.ByGeometry;
 				this.radio_by_horizon_names_.Checked = Module1.getAlgorithm(style) == ZoneMappingStyle.ZoneMappingAlgorithm.ByHorizonNames;
-				this.resetMapZones(coarse, Module1.ghf(style), Module1.hlq(style));
+				this.resetMapZones(coarse, Module1.getTopIndices(style), Module1.getBaseZoneMapping(style));
 				this.tbl_table_fine_.setNoRows(0);
 				ZoneFolder* folder = fine == null ? null : fine->getZoneFolder();
 				for (int i = 1; folder != null && i <= folder->count_; i++)
@@ -271,11 +271,11 @@ namespace USP_NS
 				Module1.setFineGrid(style, fine);
 				Module1.setCoarseGrid(style, Module1.getPillarGridSubject(this.drop_drop_grid_coarse_.getSubject()));
 				if (this.radio_by_history_.Checked)
-					Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHistory);
+					Module1.setZoneMappingAlgorithm(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHistory);
 				else if (this.radio_by_geometry_.Checked)
-					Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByGeometry);
+					Module1.setZoneMappingAlgorithm(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByGeometry);
 				else if (this.radio_by_horizon_names_.Checked)
-					Module1.ghi(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHorizonNames);
+					Module1.setZoneMappingAlgorithm(style, ZoneMappingStyle.ZoneMappingAlgorithm.ByHorizonNames);
 				this.applyStyle(fine, style);
 			}
 			return base.apply();

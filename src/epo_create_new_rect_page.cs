@@ -352,8 +352,8 @@ namespace USP_NS
         unsafe protected EditPolygonsStyle* getStyle()
         {
             NamedSubject* subject = (NamedSubject*)getSubject();
-            EditPolygonsProcess* process = Module1.exq(subject == null ? null : (Identifyable*)((byte*)subject + 4));
-            return process == null ? null : Module1.eyc(process);
+            EditPolygonsProcess* process = Module1.getEditPolygonsProcess(subject == null ? null : (Identifyable*)((byte*)subject + 4));
+            return process == null ? null : Module1.getEditPolygonsStyle(process);
         }
 
         unsafe public override bool apply()
@@ -410,7 +410,7 @@ namespace USP_NS
             if ( dialog != null && dialog.run() )
             {
                 NamedSubject* subject = (NamedSubject*)getSubject();
-                Module1.createRectPolygon( Module1.exq( subject == null ? null : (Identifyable*)((byte*)subject + 4) ) );
+                Module1.createRectPolygon( Module1.getEditPolygonsProcess( subject == null ? null : (Identifyable*)((byte*)subject + 4) ) );
             }
         }
 

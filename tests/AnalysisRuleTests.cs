@@ -19,24 +19,24 @@ public unsafe class AnalysisRuleTests : IDisposable
     static void Click(Control c) => Raise(c, "OnClick", EventArgs.Empty);
     static void Edit(UiBaseControls_NS.UiEdit c, double v) { c.setValue(v); Raise(c, "OnLeave", EventArgs.Empty); }
     static UIntVector* U(params uint[] xs) { var v = Engine.alloc<UIntVector>(); foreach (uint x in xs) v->push_back(x); return v; }
-    static uint[] Items(UIntVector* v) => Enumerable.Range(0, Module1.czy((cn*)v)).Select(i => *Module1.daa((std.dr*)v, (uint)i)).ToArray();
+    static uint[] Items(UIntVector* v) => Enumerable.Range(0, Module1.uintVectorCount((cn*)v)).Select(i => *Module1.uintVectorAt((std.dr*)v, (uint)i)).ToArray();
 
     [Fact]
     public void VectorAssignmentReusesStorageThatFitsAndReallocatesOtherwise()
     {
         UIntVector* big = U(9, 9, 9, 9), small = U(9), fresh = U(9), none = Engine.alloc<UIntVector>();
         int bigStorage = big->_First, smallStorage = small->_First, freshStorage = fresh->_First;
-        Module1.dcl((std.dr*)big, (std.dr*)U(1, 2));
-        Module1.dcl((std.dr*)small, (std.dr*)U(1, 2, 3));
+        Module1.assignUIntVector((std.dr*)big, (std.dr*)U(1, 2));
+        Module1.assignUIntVector((std.dr*)small, (std.dr*)U(1, 2, 3));
         uint[] nine = { 1, 2, 3, 4, 5, 6, 7, 8, 9 };
-        Module1.dcl((std.dr*)fresh, (std.dr*)U(nine));
-        Module1.dcl((std.dr*)big, (std.dr*)big);
+        Module1.assignUIntVector((std.dr*)fresh, (std.dr*)U(nine));
+        Module1.assignUIntVector((std.dr*)big, (std.dr*)big);
         Assert.Equal(new uint[] { 1, 2 }, Items(big));
         Assert.Equal(new uint[] { 1, 2, 3 }, Items(small));
         Assert.Equal(nine, Items(fresh));
         Assert.Equal(new[] { true, true, false }, new[] { big->_First == bigStorage, small->_First == smallStorage, Live(freshStorage) });
-        Module1.dcl((std.dr*)big, (std.dr*)none);
-        Assert.Equal(new[] { 0, 0, bigStorage }, new[] { Module1.czy((cn*)big), Module1.czy((cn*)none), big->_First });
+        Module1.assignUIntVector((std.dr*)big, (std.dr*)none);
+        Assert.Equal(new[] { 0, 0, bigStorage }, new[] { Module1.uintVectorCount((cn*)big), Module1.uintVectorCount((cn*)none), big->_First });
     }
 
     [Fact]
@@ -44,11 +44,11 @@ public unsafe class AnalysisRuleTests : IDisposable
     {
         UIntVector* v = U(1, 2, 3, 4, 5, 0);
         uint* f = (uint*)(uint)v->_First, seven = stackalloc uint[] { 7 };
-        Assert.True(Module1.dbh(f + 1, f + 5, f + 6) == f + 2); // opening a gap at 1
+        Assert.True(Module1.copyUIntsBackward(f + 1, f + 5, f + 6) == f + 2); // opening a gap at 1
         Assert.Equal(new uint[] { 1, 2, 2, 3, 4, 5 }, Items(v));
-        Assert.True(Module1.dbg((std.dr*)v, f + 2, f + 6, f + 1) == f + 5); // closing it
+        Assert.True(Module1.uintVectorCopyRange((std.dr*)v, f + 2, f + 6, f + 1) == f + 5); // closing it
         Assert.Equal(new uint[] { 1, 2, 3, 4, 5, 5 }, Items(v));
-        Assert.True(Module1.ddk((std.dr*)v, f, 3, seven) == f + 3);
+        Assert.True(Module1.fillUIntRange((std.dr*)v, f, 3, seven) == f + 3);
         Assert.Equal(new uint[] { 7, 7, 7, 4, 5, 5 }, Items(v));
     }
 
@@ -60,9 +60,9 @@ public unsafe class AnalysisRuleTests : IDisposable
         a->shared_.count_ = 5;
         functions->push_back(a); functions->push_back(b); functions->push_back(a);
         int storage = functions->_First;
-        Module1.daz((std.VectorOfSharedFunction2Ptr*)functions, (shared.SharedFunction2Ptr*)(uint)storage, (shared.SharedFunction2Ptr*)(uint)storage + 1);
+        Module1.releaseFunction2Range((std.VectorOfSharedFunction2Ptr*)functions, (shared.SharedFunction2Ptr*)(uint)storage, (shared.SharedFunction2Ptr*)(uint)storage + 1);
         Assert.Equal(6, a->shared_.count_);
-        Module1.day((std.VectorOfSharedFunction2Ptr*)functions);
+        Module1.releaseFunction2Vector((std.VectorOfSharedFunction2Ptr*)functions);
         Assert.Equal(new[] { 4, 0, 0 }, new[] { a->shared_.count_, b->shared_.count_, (int)functions->size() });
         Assert.False(Live(storage));
     }
@@ -72,10 +72,10 @@ public unsafe class AnalysisRuleTests : IDisposable
     {
         StatDesc* s = Engine.alloc<StatDesc>(), log = Engine.alloc<StatDesc>();
         s->min_ = -100; s->max_ = 100; s->min_positive_ = double.MaxValue; log->log_ = 1;
-        foreach (float x in new[] { float.MaxValue, 3f, float.NaN, -2f, 5f, float.PositiveInfinity }) Module1.dbe(s, x);
+        foreach (float x in new[] { float.MaxValue, 3f, float.NaN, -2f, 5f, float.PositiveInfinity }) Module1.addStatSample(s, x);
         Assert.Equal(new double[] { -2, 5, 3, 6, 38, 3, 6 }, new[] { s->min_, s->max_, s->min_positive_, s->sum_, s->sum2_, s->count_, s->calls_ });
-        Module1.dbe(log, 0f);
-        Module1.dbe(log, (float)Math.E);
+        Module1.addStatSample(log, 0f);
+        Module1.addStatSample(log, (float)Math.E);
         Assert.Equal(Math.Log(0.0001), log->min_, 6);
         Assert.Equal(1, log->max_, 6);
     }
@@ -86,7 +86,7 @@ public unsafe class AnalysisRuleTests : IDisposable
         HistogramDesc* facies = Engine.alloc<HistogramDesc>(), attr = Engine.alloc<HistogramDesc>();
         facies->no_histograms_ = 2;
         UIntVector* map = U(1, 5);
-        bool Add(float value, int code) => Module1.czv(facies, attr, map, &value, &code);
+        bool Add(float value, int code) => Module1.addFaciesSample(facies, attr, map, &value, &code);
         Assert.Equal(new[] { false, false, false, false, false, false, true },
             new[] { Add(float.MaxValue, 0), Add(float.NaN, 0), Add(1, int.MaxValue), Add(1, 2), Add(1, -1), Add(1, 1), Add(4, 0) });
         Assert.Equal(new[] { 1u, 1u, 1u }, new[] { (uint)facies->current_, facies->values_.size(), attr->values_.size() });
@@ -120,7 +120,7 @@ public unsafe class AnalysisRuleTests : IDisposable
         else
         {
             holder = (IDisposable)Activator.CreateInstance(typeof(native.Function2Ref).Assembly.GetType("native." + kind), true);
-            Module1.eeg((Shared*)(b + 4));
+            Module1.acquireReference((Shared*)(b + 4));
             *(int*)Pointer.Unbox(holder.GetType().GetMethod("op_FunctionCall").Invoke(holder, null)) = (int)b;
         }
         Assert.Equal(new[] { 2, 3 }, new[] { *Count(a), *Count(b) });
@@ -454,17 +454,17 @@ public unsafe class AnalysisRuleTests : IDisposable
         Assert.Equal((geoEnums.BoundaryType.BOUNDARY_SEGMENT, compass.Direction.Direction_J, true), (grid->boundary_, grid->direction_, grid->htu()));
         gridding.onCommand(CommandIds.GR_SET_FAULTS_TRANSLATE);
         Assert.False(grid->htu());
-        Module1.ejt()->shiftWithFaultMovement((Subject*)surface, 1200, false);
+        Module1.getZShifter()->shiftWithFaultMovement((Subject*)surface, 1200, false);
         Host(null, surface);
         general.onSubjectActivate((NamedSubject*)surface); // the Z box shows the process's value
         Toolbar.Set(CommandIds.V_VALUE_ZVALUE_INC, 25);
         general.onCommand(CommandIds.V_VALUE_INC_PLUS);
-        Assert.Equal(new[] { 1225.0, 1225.0 }, new[] { Toolbar.Get(CommandIds.V_VALUE_ZVALUE), Module1.hsx(surface) });
+        Assert.Equal(new[] { 1225.0, 1225.0 }, new[] { Toolbar.Get(CommandIds.V_VALUE_ZVALUE), Module1.getProcessZvalue(surface) });
         general.onCommand(CommandIds.V_VALUE_INC_MINUS);
         general.onCommand(CommandIds.V_VALUE_INC_MINUS);
         Toolbar.Set(CommandIds.V_VALUE_ZVALUE, float.MaxValue); // no usable value: no shift
         general.onCommand(CommandIds.V_VALUE_ZVALUE);
-        Assert.Equal(1175.0, Module1.hsx(surface));
+        Assert.Equal(1175.0, Module1.getProcessZvalue(surface));
     }
 
     [Fact]

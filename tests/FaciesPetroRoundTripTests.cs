@@ -82,7 +82,7 @@ public unsafe class FaciesPetroRoundTripTests
     public void EachZoneShowsItsOwnVariogram()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("petro-zones");
-        Module1.efy(Module1.getModelProcess(p))->getZoneFolder()->count_ = 2;
+        Module1.getModelPillarGrid(Module1.getModelProcess(p))->getZoneFolder()->count_ = 2;
         using (var d = Open("EMPTY_RESULTS_petro_LABEL", p))
         {
             Interpolate3StylePart zones = Method(d, G.GIT_SGSIM);

@@ -169,7 +169,7 @@ public unsafe class GriddingRoundTripTests
     public void HorizonFaultsListTheGridsFaultsAndKeepTheSelectedFaultsSettings()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("mho-faults");
-        FaultFolder* folder = Module1.getFaultFolder(Module1.efy(Module1.getModelProcess(p)));
+        FaultFolder* folder = Module1.getFaultFolder(Module1.getModelPillarGrid(Module1.getModelProcess(p)));
         folder->kids_.push_back((int)Engine.subject<NamedSubject>("F1"));
         folder->kids_.push_back((int)Engine.subject<NamedSubject>("F2"));
         using (var d = Open("MHO_OPERATIONS_LABEL", p))

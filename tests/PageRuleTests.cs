@@ -317,7 +317,7 @@ public unsafe class PageRuleTests
     public void EachZoneKeepsItsMethodAndOnlyLowerZonesCopyTheZoneAbove()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("zones");
-        Module1.efy(Module1.getModelProcess(p))->getZoneFolder()->count_ = 3;
+        Module1.getModelPillarGrid(Module1.getModelProcess(p))->getZoneFolder()->count_ = 3;
         uint above = (uint)G.GIT_ZONEABOVE;
         using (var d = Open("EMPTY_RESULTS_petro_LABEL", p))
         {
@@ -388,7 +388,7 @@ public unsafe class PageRuleTests
     public void FaultPropertyEditsGoToTheSelectedFaultAndAreKept()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("fp");
-        FaultFolder* faults = Module1.getFaultFolder(Module1.efy(Module1.getModelProcess(p)));
+        FaultFolder* faults = Module1.getFaultFolder(Module1.getModelPillarGrid(Module1.getModelProcess(p)));
         NamedSubject* f1 = Engine.subject<NamedSubject>("F1"), f2 = Engine.subject<NamedSubject>("F2");
         faults->kids_.push_back((int)f1);
         faults->kids_.push_back((int)f2);
@@ -496,7 +496,7 @@ public unsafe class PageRuleTests
             part.tbl_mapping_.setInt(2, 3, 1);
             ZoneMappingStyle* style = Module1.getZoneMapping(data.UpscaleStyle);
             Assert.True(Module1.isCustomedMapping(style));
-            Assert.Equal(new[] { 1, 0 }, new[] { *Module1.ghf(style)->at(0), *Module1.ghf(style)->at(1) });
+            Assert.Equal(new[] { 1, 0 }, new[] { *Module1.getTopIndices(style)->at(0), *Module1.getTopIndices(style)->at(1) });
         }
     }
 
@@ -504,7 +504,7 @@ public unsafe class PageRuleTests
     public void HorizonTableShowsTheGridsHorizonsAndWritesItsRowsBack()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("mho-t");
-        HorizonFolder* folder = Module1.getHorizons(Module1.efy(Module1.getModelProcess(p)));
+        HorizonFolder* folder = Module1.getHorizons(Module1.getModelPillarGrid(Module1.getModelProcess(p)));
         folder->count_ = 2;
         Module1.rename(&Module1.horizonFolderSubscriptM(folder, 0)->identifyable_, "Top");
         Module1.rename(&Module1.horizonFolderSubscriptM(folder, 1)->identifyable_, "Base");

@@ -38,7 +38,7 @@ public unsafe class ScaleUpRoundTripTests
     public void WellLogScaleUpKeepsTheZoneWeightsOfItsLogsPart()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("sul-logs");
-        Module1.efy(Module1.getModelProcess(p))->getZoneFolder()->count_ = 2;
+        Module1.getModelPillarGrid(Module1.getModelProcess(p))->getZoneFolder()->count_ = 2;
         using (var d = Open("SUL_OPERATIONS_LABEL", p))
         {
             Click(Find<SulExecutePage>(d).chk_use_logs_);

@@ -157,7 +157,7 @@ public unsafe class ZonesRoundTripTests
     public void GridDivisionSurfaceCellsAreKept()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("mpr-div-rt");
-        UniqueTag* surface = Module1.efs((NamedSubject*)Engine.subject<SurfaceSubject>("divider")); // the tag the engine makes for it, as a get button keeps it
+        UniqueTag* surface = Module1.getSubjectUniqueTag((NamedSubject*)Engine.subject<SurfaceSubject>("divider")); // the tag the engine makes for it, as a get button keeps it
         using (var d = Open("MPI_OPERATIONS_LABEL", p))
         {
             MprGridDiv part = MethodPart<MprGridDiv>(d, MakePropertyStyle.PropertyMethods.GridDiv);

@@ -6,7 +6,7 @@ using System.Drawing;
 namespace native
 {
     /// <summary>
-    /// Owns one native CorrelationDesc. Release calls fcz, then delete, then nulls the pointer, so
+    /// Owns one native CorrelationDesc. Release calls destroyCorrelationDesc, then delete, then nulls the pointer, so
     /// a second release does nothing.
     /// </summary>
     class CorrelationDescHolder : IDisposable
@@ -19,7 +19,7 @@ namespace native
             if (current != null)
             {
                 ptr = current;
-                Module1.fcz(ptr);
+                Module1.destroyCorrelationDesc(ptr);
                 Module1.delete(ptr);
                 native_ = null;
             }
@@ -32,7 +32,7 @@ namespace native
             if (current != null)
             {
                 ptr = current;
-                Module1.fcz(ptr);
+                Module1.destroyCorrelationDesc(ptr);
                 Module1.delete(ptr);
                 native_ = null;
             }
@@ -58,7 +58,7 @@ namespace native
                 if (current != null)
                 {
                     ptr = current;
-                    Module1.fcz(ptr);
+                    Module1.destroyCorrelationDesc(ptr);
                     Module1.delete(ptr);
                     native_ = null;
                 }
@@ -83,7 +83,7 @@ namespace native
         }
     }
     /// <summary>
-    /// Owns one native Color. Release is only a delete, with no fcz, and the pointer is nulled so
+    /// Owns one native Color. Release is only a delete, with no destroyCorrelationDesc, and the pointer is nulled so
     /// it happens once.
     /// </summary>
     public class ColorHolder : IDisposable
@@ -140,10 +140,10 @@ namespace native
     partial class CriticalSectionHolder : IDisposable
     {
         /// <summary>
-        /// Obtained at field initialisation from Module1.hzs. Dispose(bool) is declared in
+        /// Obtained at field initialisation from Module1.createCriticalSection. Dispose(bool) is declared in
         /// another part of this partial class.
         /// </summary>
-        private unsafe CCriticalSection* native_ = Module1.hzs();
+        private unsafe CCriticalSection* native_ = Module1.createCriticalSection();
         public unsafe CCriticalSection* op_FunctionCall()
         {
             return native_;

@@ -32,11 +32,11 @@ namespace native
                 // a 32-bit value, so this layout assumes 32-bit pointers.
                 a = (uint)(*(int*)code);
                 uint e;
-                // efq gets the address 12 bytes into the Function2, so an object at 0x1000 is
+                // releaseRef gets the address 12 bytes into the Function2, so an object at 0x1000 is
                 // passed as 0x100C. A null object stays 0 instead of becoming 12.
                 if (a != 0u) { e = a + 12u; } else { e = 0u; }
-                Module1.efq(e);
-                // efq must see the object before the SharedFunction2Ptr block is freed, because the object's
+                Module1.releaseRef(e);
+                // releaseRef must see the object before the SharedFunction2Ptr block is freed, because the object's
                 // address is read out of that block.
                 Module1.delete((void*)code);
                 // Clearing native_ makes a second Dispose do nothing.
@@ -59,7 +59,7 @@ namespace native
                 uint e;
                 if (a != 0u) { e = a + 12u; }
                 else { e = 0u; }
-                Module1.efq(e);
+                Module1.releaseRef(e);
                 Module1.delete((void*)code);
                 native_ = (shared.SharedFunction2Ptr*)0;
             }
@@ -139,15 +139,15 @@ namespace native
             // This uses the same 12-byte offset as delete, and a null incoming pointer is passed
             // as 0.
             if (newObject != null) { h = (nint)newObject + 12; } else { h = 0; }
-            // The incoming object goes to eeg before the outgoing one goes to efq. Keep this order
-            // so that assigning the object already held never reaches efq first.
-            Module1.eeg((Shared*)h);
+            // The incoming object goes to acquireReference before the outgoing one goes to releaseRef. Keep this order
+            // so that assigning the object already held never reaches releaseRef first.
+            Module1.acquireReference((Shared*)h);
             tempCount = (uint)(*(int*)thisPointer);
             uint o;
             if (tempCount != 0u) { o = tempCount + 12u; } else { o = 0u; }
             // The SharedFunction2Ptr block itself is kept and reused. Only the pointer inside it is replaced, and
             // only after both calls.
-            Module1.efq(o);
+            Module1.releaseRef(o);
             *(Function2**)thisPointer = newObject;
         }
 
@@ -162,11 +162,11 @@ namespace native
             shared.SharedFunction2Ptr* thisPointer = native_;
             nint h;
             if (a != null) { h = (nint)a + 12; } else { h = 0; }
-            Module1.eeg((Shared*)h);
+            Module1.acquireReference((Shared*)h);
             tempCount = (uint)(*(int*)thisPointer);
             uint o;
             if (tempCount != 0u) { o = tempCount + 12u; } else { o = 0u; }
-            Module1.efq(o);
+            Module1.releaseRef(o);
             *(Function2**)thisPointer = a;
         }
 
@@ -202,11 +202,11 @@ namespace native
             code = *(Function2**)a.native_;
             nint h;
             if (code != null) { h = (nint)code + 12; } else { h = 0; }
-            Module1.eeg((Shared*)h);
+            Module1.acquireReference((Shared*)h);
             count = (uint)(*(int*)p);
             uint o;
             if (count != 0u) { o = count + 12u; } else { o = 0u; }
-            Module1.efq(o);
+            Module1.releaseRef(o);
             *(Function2**)p = code;
         }
 

@@ -50,8 +50,8 @@ namespace native
 			int value = (int) @in;
 			// The new object gets its reference before the old one is dropped, so assigning the
 			// object already held never lets it reach zero references in between.
-			Module1.eeg(value);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(value);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = value;
 		}
 
@@ -70,8 +70,8 @@ namespace native
 			}
 			// Called with zero when the source is empty, so the holder ends up holding no object
 			// after dropping the old one.
-			Module1.eeg(num);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(num);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = num;
 		}
 
@@ -86,8 +86,8 @@ namespace native
 			} else {
 				num = 0;
 			}
-			Module1.eeg(num);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(num);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = num;
 		}
 
@@ -102,8 +102,8 @@ namespace native
 			} else {
 				num = 0;
 			}
-			Module1.eeg(num);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(num);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = num;
 		}
 
@@ -118,8 +118,8 @@ namespace native
 			} else {
 				num = 0;
 			}
-			Module1.eeg(num);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(num);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = num;
 		}
 
@@ -134,8 +134,8 @@ namespace native
 			} else {
 				num = 0;
 			}
-			Module1.eeg(num);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(num);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = num;
 		}
 
@@ -150,8 +150,8 @@ namespace native
 			} else {
 				num = 0;
 			}
-			Module1.eeg(num);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(num);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = num;
 		}
 
@@ -166,8 +166,8 @@ namespace native
 			} else {
 				num = 0;
 			}
-			Module1.eeg(num);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(num);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = num;
 		}
 
@@ -182,8 +182,8 @@ namespace native
 			} else {
 				num = 0;
 			}
-			Module1.eeg(num);
-			Module1.efq(*(int*) native_);
+			Module1.acquireReference(num);
+			Module1.releaseRef(*(int*) native_);
 			*(int*) native_ = num;
 		}
 
@@ -194,7 +194,7 @@ namespace native
 			// Does nothing once the slot is freed, so calling it again after disposal is harmless.
 			if (native_ != null) {
 				ptr = native_;
-				Module1.efq(*(int*) ptr);
+				Module1.releaseRef(*(int*) ptr);
 				// Drops the held reference first, then frees the slot itself; the field is cleared
 				// so nothing reads the freed slot afterward.
 				Module1.delete(ptr);
@@ -208,7 +208,7 @@ namespace native
 			void *native_ = this.native_;
 			if (native_ != null) {
 				ptr = native_;
-				Module1.efq(*(int*) ptr);
+				Module1.releaseRef(*(int*) ptr);
 				Module1.delete(ptr);
 				this.native_ = null;
 			}
@@ -223,7 +223,7 @@ namespace native
 				void *native_ = this.native_;
 				if (native_ != null) {
 					ptr = native_;
-					Module1.efq(*(int*) ptr);
+					Module1.releaseRef(*(int*) ptr);
 					Module1.delete(ptr);
 					this.native_ = null;
 				}

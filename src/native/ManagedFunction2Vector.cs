@@ -11,7 +11,7 @@ namespace native
         /// <summary>
         /// (pointer to the) Function2Vector managed by this class
         /// </summary>
-        private unsafe USP_NS.Function2Vector* native_ = Module1.iac();
+        private unsafe USP_NS.Function2Vector* native_ = Module1.createFunction2Vector();
 
         /// <summary>
         /// destructor
@@ -23,9 +23,9 @@ namespace native
             if (thisPointer != null)
             {
                 managedObject = thisPointer;
-                // day is given the vector while its memory is still allocated. Freeing first would
-                // leave day with a dangling pointer.
-                Module1.day((std.VectorOfSharedFunction2Ptr*)managedObject);
+                // releaseFunction2Vector is given the vector while its memory is still allocated. Freeing first would
+                // leave releaseFunction2Vector with a dangling pointer.
+                Module1.releaseFunction2Vector((std.VectorOfSharedFunction2Ptr*)managedObject);
                 Module1.delete((void*)managedObject);
                 // Clearing this means a second Dispose skips both calls.
                 native_ = (USP_NS.Function2Vector*)0;

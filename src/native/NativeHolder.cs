@@ -18,7 +18,7 @@ namespace native
         uint c = *(uint*)tmp;
         // A zero first word gives 0; otherwise 4 is added, so 10 becomes 14.
         uint i = c!=0u ? c+4u : 0u;
-        Module1.efq(i);
+        Module1.releaseRef(i);
         Module1.delete(tmp);
         native_ = null;
       }
@@ -30,7 +30,7 @@ namespace native
       {
         uint c = *(uint*)tmp;
         uint i = c!=0u ? c+4u : 0u;
-        Module1.efq(i);
+        Module1.releaseRef(i);
         Module1.delete(tmp);
         native_ = null;
       }

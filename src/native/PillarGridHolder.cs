@@ -4,7 +4,7 @@ namespace native
 {
   /// <summary>
   /// This owns one native cell holding a grid pointer. Both release paths pass that grid to
-  /// Module1.efq (address + 4, or 0), delete the cell and null the pointer, so a repeated call does
+  /// Module1.releaseRef (address + 4, or 0), delete the cell and null the pointer, so a repeated call does
   /// nothing.
   /// </summary>
   internal class PillarGridHolder : IDisposable
@@ -39,7 +39,7 @@ namespace native
       {
         shared.PillarGridSubjectPtr* h1 = th;
         uint num = *(uint*) h1;
-        Module1.efq(num == 0 ? 0U : num + 4U);
+        Module1.releaseRef(num == 0 ? 0U : num + 4U);
         Module1.delete((void*) h1);
         this.native_ = (shared.PillarGridSubjectPtr*) null;
       }
@@ -52,7 +52,7 @@ namespace native
       {
         shared.PillarGridSubjectPtr* h1 = th;
         uint num = *(uint*) h1;
-        Module1.efq(num == 0 ? 0U : num + 4U);
+        Module1.releaseRef(num == 0 ? 0U : num + 4U);
         Module1.delete((void*) h1);
         this.native_ = (shared.PillarGridSubjectPtr*) null;
       }

@@ -33,7 +33,7 @@ namespace native
                 shared.PropertyUpscalingStylePtr* ptr = native_;
                 uint num = (uint)(*(int*)ptr);
                 // A zero stored value is passed on as 0 rather than offset by 4.
-                Module1.efq(num != 0u ? num + 4u : 0u);
+                Module1.releaseRef(num != 0u ? num + 4u : 0u);
                 Module1.@delete((void*)ptr);
                 native_ = null;
             }
@@ -44,7 +44,7 @@ namespace native
             {
                 shared.PropertyUpscalingStylePtr* ptr = native_;
                 uint num = (uint)(*(int*)ptr);
-                Module1.efq(num != 0u ? num + 4u : 0u);
+                Module1.releaseRef(num != 0u ? num + 4u : 0u);
                 Module1.@delete((void*)ptr);
                 native_ = null;
             }

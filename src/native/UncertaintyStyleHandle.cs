@@ -18,7 +18,7 @@ namespace native
 				uint __counter;
 				unsafe
 				{
-					// A zero pointer yields zero; otherwise four is added so efq gets the shared
+					// A zero pointer yields zero; otherwise four is added so releaseRef gets the shared
 					// part, not the style start.
 					__counter = (uint)(*(int*)_in);
 					if (__counter != 0)
@@ -29,7 +29,7 @@ namespace native
 					{
 						__counter = 0;
 					}
-					Module1.efq(__counter);
+					Module1.releaseRef(__counter);
 					// After the count is released the slot itself is deleted and native_ cleared,
 					// so a second release does nothing.
 					Module1.delete(_in);
@@ -55,7 +55,7 @@ namespace native
 					{
 						__counter = 0;
 					}
-					Module1.efq(__counter);
+					Module1.releaseRef(__counter);
 					Module1.delete(_in);
 				}
 				native_ = null;
@@ -66,7 +66,7 @@ namespace native
 			UncertaintyStyle* o = *(UncertaintyStyle**)@in;
 			// Takes the new style's shared count before the old one is released, so assigning a
 			// handle its own style keeps it alive.
-			Module1.eeg(o != null ? (Shared*)((byte*)o + 4) : null);
+			Module1.acquireReference(o != null ? (Shared*)((byte*)o + 4) : null);
 			shared.UncertaintyStylePtr* native__ = native_;
 			uint __counter;
 			unsafe
@@ -81,7 +81,7 @@ namespace native
 				{
 					__counter = 0;
 				}
-				Module1.efq(__counter);
+				Module1.releaseRef(__counter);
 			}
 			*(UncertaintyStyle**)native__ = o;
 		}

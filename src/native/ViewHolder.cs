@@ -13,7 +13,7 @@ namespace native
       {
         uint c = *(uint*)tmp;
         uint i = c!=0u ? c+4u : 0u;
-        Module1.efq(i);
+        Module1.releaseRef(i);
         Module1.delete(tmp);
         native_ = null;
       }
@@ -25,24 +25,24 @@ namespace native
       {
         uint c = *(uint*)tmp;
         uint i = c!=0u ? c+4u : 0u;
-        Module1.efq(i);
+        Module1.releaseRef(i);
         Module1.delete(tmp);
         native_ = null;
       }
     }
     /// <summary>
     /// native_ must be non-null: tmp is dereferenced without the check the release methods make.
-    /// eeg on the new value runs before efq on the held one.
+    /// acquireReference on the new value runs before releaseRef on the held one.
     /// </summary>
     public unsafe void op_Assign(View* in_)
     {
       shared.ViewPtr* tmp = native_;
       // A null in_ gives null; otherwise the address 4 bytes past in_.
       Shared* z = (null == in_) ? null : (Shared*)((byte*)in_ + 4);
-      Module1.eeg(z);
+      Module1.acquireReference(z);
       uint c = *(uint*)tmp;
       uint i = c!=0u ? c+4u : 0u;
-      Module1.efq(i);
+      Module1.releaseRef(i);
 
       *(View**)tmp = in_;
     }

@@ -21,18 +21,18 @@ namespace native {
             if (current != null) {
                 target = current;
                 // The first 32-bit word of the native object is read as a table pointer; when it
-                // is non-zero, the address 12 bytes past it is handed to Module1.efq before the
+                // is non-zero, the address 12 bytes past it is handed to Module1.releaseRef before the
                 // object itself is deleted.
                 table = ((uint)(*(int*)((void*)target)));
                 uint entry;
                 if (table != 0) {
-                    // A zero table yields a zero entry rather than 12, so efq never receives an
+                    // A zero table yields a zero entry rather than 12, so releaseRef never receives an
                     // address computed from a null base.
                     entry = table+12;
                 } else {
                     entry = 0;
                 }
-                Module1.efq(entry);
+                Module1.releaseRef(entry);
                 Module1.delete((void*)target);
                 // Clearing the field after deletion makes later calls see null and skip the
                 // release, so a repeated Dispose or a finalizer run after Dispose does not delete
@@ -118,7 +118,7 @@ namespace native {
         /// The native vector is created by field initialization, so every instance owns one from
         /// construction until disposal.
         /// </summary>
-        private unsafe USP_NS.COLORREFVector* native_ = Module1.hzw();
+        private unsafe USP_NS.COLORREFVector* native_ = Module1.createCOLORREFVector();
         public unsafe ColorRefVectorHolder() {}
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe ref USP_NS.COLORREFVector op_FunctionCall() {
@@ -132,7 +132,7 @@ namespace native {
             USP_NS.DoubleVectorVector* current = native_;
             if (current != null) {
                 target = current;
-                Module1.ddw(((di*)target));
+                Module1.freeDoubleVectorVector(((di*)target));
                 Module1.delete((void*)target);
                 native_ = null;
             }
@@ -143,7 +143,7 @@ namespace native {
             USP_NS.DoubleVectorVector* current = native_;
             if (current != null) {
                 target = current;
-                Module1.ddw(((di*)target));
+                Module1.freeDoubleVectorVector(((di*)target));
                 Module1.delete((void*)target);
                 native_ = null;
             }
@@ -155,10 +155,10 @@ namespace native {
                 USP_NS.DoubleVectorVector* current = native_;
                 if (current != null) {
                     target = current;
-                    // Explicit disposal releases the contents through dai, while the finalizer
-                    // path goes through Release and ddw; both then delete the object and clear the
+                    // Explicit disposal releases the contents through freeDoubleVectorVector, while the finalizer
+                    // path goes through Release and freeDoubleVectorVector; both then delete the object and clear the
                     // field.
-                    Module1.dai(target);
+                    Module1.freeDoubleVectorVector(target);
                     Module1.delete((void*)target);
                     native_ = null;
                 }
@@ -172,13 +172,13 @@ namespace native {
             System.GC.SuppressFinalize(this);
         }
 
-        private unsafe USP_NS.DoubleVectorVector* native_ = Module1.hzx();
+        private unsafe USP_NS.DoubleVectorVector* native_ = Module1.createDoubleVectorVector();
         public unsafe DoubleVectorVectorHolder() {}
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe void op_Assign(USP_NS.DoubleVectorVector* value) {
-            // This copies the contents of value into the owned object through Module1.def; the
+            // This copies the contents of value into the owned object through Module1.assignDoubleVectorVector; the
             // holder keeps its own pointer and does not take ownership of value.
-            Module1.def(((std.VectorOfDoubleVector*)native_), ((std.VectorOfDoubleVector*)value));
+            Module1.assignDoubleVectorVector(((std.VectorOfDoubleVector*)native_), ((std.VectorOfDoubleVector*)value));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -207,9 +207,9 @@ namespace native {
             USP_NS.Function2Vector* current = native_;
             if (current != null) {
                 target = current;
-                // The vector's contents are released through day before the object itself is
+                // The vector's contents are released through releaseFunction2Vector before the object itself is
                 // deleted.
-                Module1.day(((std.VectorOfSharedFunction2Ptr*)target));
+                Module1.releaseFunction2Vector(((std.VectorOfSharedFunction2Ptr*)target));
                 Module1.delete((void*)target);
                 native_ = null;
             }
@@ -234,7 +234,7 @@ namespace native {
         }
 
         /// <summary>
-        /// The holder becomes the owner of pointer and releases it with day and then delete.
+        /// The holder becomes the owner of pointer and releases it with releaseFunction2Vector and then delete.
         /// </summary>
         public unsafe Function2VectorHolder(USP_NS.Function2Vector* pointer) {
             native_ = pointer;
@@ -359,7 +359,7 @@ namespace native {
         /// The native vector is created by field initialization, so every instance owns a vector
         /// from construction until disposal.
         /// </summary>
-        private unsafe BoolVector* native_ = Module1.hzy();
+        private unsafe BoolVector* native_ = Module1.createBoolVector();
         public unsafe BoolVectorHolder() {}
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe ref BoolVector op_FunctionCall() {
@@ -372,9 +372,9 @@ namespace native {
 
         [System.Runtime.CompilerServices.SpecialName]
         public unsafe void op_Assign(BoolVector* value) {
-            // This copies value into the owned vector through Module1.cle; the caller keeps
+            // This copies value into the owned vector through Module1.assignBoolVector; the caller keeps
             // ownership of value.
-            Module1.cle(((std.dp*)native_), ((std.dp*)value));
+            Module1.assignBoolVector(((std.dp*)native_), ((std.dp*)value));
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace native
 {
 /// <summary>
-/// Owns one native COLORREFVector created by Module1.hzw(); nullify frees it at most once
+/// Owns one native COLORREFVector created by Module1.createCOLORREFVector(); nullify frees it at most once
 /// because native_ is nulled afterwards.
 /// </summary>
 internal class ColorRefVectorHandle : IDisposable
@@ -56,7 +56,7 @@ internal class ColorRefVectorHandle : IDisposable
 		GC.SuppressFinalize(this);
 	}
 
-	private unsafe USP_NS.COLORREFVector* native_ = Module1.hzw();
+	private unsafe USP_NS.COLORREFVector* native_ = Module1.createCOLORREFVector();
 	public unsafe ColorRefVectorHandle() {
 	}
 
@@ -234,12 +234,12 @@ internal class Vertex2VectorHandle : IDisposable
 		GC.SuppressFinalize(this);
 	}
 
-	private unsafe USP_NS.Vertex2Vector* native_ = Module1.iag();
+	private unsafe USP_NS.Vertex2Vector* native_ = Module1.createVertex2Vector();
 	public unsafe Vertex2VectorHandle() {
 	}
 
 	public unsafe void op_Assign(USP_NS.Vertex2Vector* @in) {
-		Module1.cwm((std.eg*)native_, (std.eg*)@in);
+		Module1.assignVertex2Vector((std.eg*)native_, (std.eg*)@in);
 	}
 
 	public unsafe USP_NS.Vertex2Vector* op_FunctionCall() {
@@ -249,16 +249,16 @@ internal class Vertex2VectorHandle : IDisposable
 
 internal class StringVectorHandle : IDisposable
 {
-	private unsafe StringVector* native_ = Module1.iah();
+	private unsafe StringVector* native_ = Module1.createStringVector();
 	public unsafe StringVectorHandle() {
 	}
 
 	unsafe void FinalizeNative() {
 		if ((native_ != null)) {
 			StringVector* str = native_;
-			// Module1.cdc runs on the vector before its memory is deleted, so the order must not
+			// Module1.freeStringVector runs on the vector before its memory is deleted, so the order must not
 			// be swapped.
-			Module1.cdc((std.ds*)str);
+			Module1.freeStringVector((std.ds*)str);
 			Module1.delete((void*)str);
 			native_ = null;
 		}
@@ -267,7 +267,7 @@ internal class StringVectorHandle : IDisposable
 	unsafe void DisposeNative() {
 		if ((native_ != null)) {
 			StringVector* str = native_;
-			Module1.cdc((std.ds*)str);
+			Module1.freeStringVector((std.ds*)str);
 			Module1.delete((void*)str);
 			native_ = null;
 		}
@@ -288,7 +288,7 @@ internal class StringVectorHandle : IDisposable
 	}
 
 	public unsafe void op_Assign(StringVector* @in) {
-		Module1.cmo((std.ds*)native_, (std.ds*)@in);
+		Module1.assignStringVector((std.ds*)native_, (std.ds*)@in);
 	}
 
 	public unsafe StringVector* op_FunctionCall() {

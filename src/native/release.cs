@@ -36,7 +36,7 @@ namespace native
 
         protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (native_ != null) { Module1.ddt((dh*)native_); Module1.delete((void*)native_); native_ = null; }
+            if (native_ != null) { Module1.freeVectorOfVectors((dh*)native_); Module1.delete((void*)native_); native_ = null; }
         }
 
         public void Dispose()

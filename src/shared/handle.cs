@@ -14,7 +14,7 @@ namespace shared
   {
    int ptr = *(int*)source;
    *(int*)target = ptr;
-   Module1.eeg(ptr != 0 ? ptr + 4 : 0);
+   Module1.acquireReference(ptr != 0 ? ptr + 4 : 0);
   }
 
   /// <summary>
@@ -23,7 +23,7 @@ namespace shared
   public static unsafe void destruct(Handle* handle)
   {
    uint ptr = (uint)(*(int*)handle);
-   Module1.efq(ptr != 0u ? ptr + 4u : 0u);
+   Module1.releaseRef(ptr != 0u ? ptr + 4u : 0u);
   }
  }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Running statistics at the offsets Module1.dbe writes: 0 min, 8 max, 16 smallest positive,
+/// Running statistics at the offsets Module1.addStatSample writes: 0 min, 8 max, 16 smallest positive,
 /// 24 sum, 32 sum of squares, 40 valid count, 48 valid total, 64 sum of prior counts, 72 calls,
 /// 81 log-scale flag.
 /// </summary>

@@ -30,24 +30,24 @@ internal partial class Module1
 
 	#region reference counts, allocation
 	// Add-ref and release of an engine object by its Shared part (4 bytes in, 12 for a Function2).
-	internal static unsafe void eeg(Shared* s) => Engine.addRef(s);
-	internal static unsafe void eeg(int s) => Engine.addRef((void*)(uint)s);
-	internal static unsafe void efq(uint s) => Engine.release((void*)s);
-	internal static unsafe void efq(int s) => efq((uint)s);
-	internal static void efq(shared.SharedPtr h) => efq(h.ptr_);
-	internal static unsafe void addRef(Shared* s) => eeg(s);
-	internal static unsafe void addReference(Shared* s) => eeg(s);
-	internal static unsafe void addRefShared(Shared* s) => eeg(s);
-	internal static unsafe void styleHolderReset(int s) => eeg(s);
-	internal static void release(uint s) => efq(s);
-	internal static void releaseReference(int s) => efq(s);
-	internal static void releaseStyle(int s) => efq(s);
-	internal static void der(uint s) => efq(s);
-	internal static void releaseShared(uint s) => efq(s);
-	internal static void styleHolderFree(uint s) => efq(s);
-	internal static void InterpolateU_delete(uint s) => efq(s);
-	internal static void FREE(int s) => efq(s);
-	internal static unsafe void embRelease(IntPtr holder) { int p = *(int*)holder; efq(p != 0 ? p + 4 : 0); }
+	internal static unsafe void acquireReference(Shared* s) => Engine.addRef(s);
+	internal static unsafe void acquireReference(int s) => Engine.addRef((void*)(uint)s);
+	internal static unsafe void releaseRef(uint s) => Engine.release((void*)s);
+	internal static unsafe void releaseRef(int s) => releaseRef((uint)s);
+	internal static void releaseRef(shared.SharedPtr h) => releaseRef(h.ptr_);
+	internal static unsafe void addRef(Shared* s) => acquireReference(s);
+	internal static unsafe void addReference(Shared* s) => acquireReference(s);
+	internal static unsafe void addRefShared(Shared* s) => acquireReference(s);
+	internal static unsafe void styleHolderReset(int s) => acquireReference(s);
+	internal static void release(uint s) => releaseRef(s);
+	internal static void releaseReference(int s) => releaseRef(s);
+	internal static void releaseStyle(int s) => releaseRef(s);
+	internal static void releaseInputProperty(uint s) => releaseRef(s);
+	internal static void releaseShared(uint s) => releaseRef(s);
+	internal static void styleHolderFree(uint s) => releaseRef(s);
+	internal static void InterpolateU_delete(uint s) => releaseRef(s);
+	internal static void FREE(int s) => releaseRef(s);
+	internal static unsafe void embRelease(IntPtr holder) { int p = *(int*)holder; releaseRef(p != 0 ? p + 4 : 0); }
 	internal static unsafe void* NEW(int size) => @new((uint)size);
 	internal static void DELETE(int p) => delete(p);
 	internal static unsafe void operator_delete(void* p) => delete(p);
@@ -56,17 +56,17 @@ internal partial class Module1
 	internal static unsafe IntPtr embNew(int size) => (IntPtr)@new((uint)size);
 	internal static unsafe void embDelete(IntPtr p) => delete((void*)p);
 	internal static unsafe IntPtr embDeref(IntPtr holder) => holder == IntPtr.Zero ? IntPtr.Zero : (IntPtr)(uint)*(int*)holder;
-	internal static unsafe CCriticalSection* hzs() => Engine.alloc<CCriticalSection>();
+	internal static unsafe CCriticalSection* createCriticalSection() => Engine.alloc<CCriticalSection>();
 	internal static unsafe FullCenterRef* createFullCenterRef() => Engine.alloc<FullCenterRef>();
 	internal static unsafe ColorVector* createColorVector() => vnew<ColorVector>();
 	internal static unsafe DoubleVector* createDoubleVector() => vnew<DoubleVector>();
 	internal static unsafe UIntVector* createUIntVector() => vnew<UIntVector>();
-	internal static unsafe USP_NS.COLORREFVector* hzw() => vnew<USP_NS.COLORREFVector>();
-	internal static unsafe USP_NS.DoubleVectorVector* hzx() => vnew<USP_NS.DoubleVectorVector>();
-	internal static unsafe BoolVector* hzy() => vnew<BoolVector>();
-	internal static unsafe USP_NS.Function2Vector* iac() => vnew<USP_NS.Function2Vector>();
-	internal static unsafe USP_NS.Vertex2Vector* iag() => vnew<USP_NS.Vertex2Vector>();
-	internal static unsafe StringVector* iah() => vnew<StringVector>();
+	internal static unsafe USP_NS.COLORREFVector* createCOLORREFVector() => vnew<USP_NS.COLORREFVector>();
+	internal static unsafe USP_NS.DoubleVectorVector* createDoubleVectorVector() => vnew<USP_NS.DoubleVectorVector>();
+	internal static unsafe BoolVector* createBoolVector() => vnew<BoolVector>();
+	internal static unsafe USP_NS.Function2Vector* createFunction2Vector() => vnew<USP_NS.Function2Vector>();
+	internal static unsafe USP_NS.Vertex2Vector* createVertex2Vector() => vnew<USP_NS.Vertex2Vector>();
+	internal static unsafe StringVector* createStringVector() => vnew<StringVector>();
 	#endregion
 
 	#region CRT and Win32
@@ -95,19 +95,19 @@ internal partial class Module1
 	}
 	static readonly Random random_ = new Random();
 	/// <summary>A random int from lo to hi.</summary>
-	internal static int hat(int lo, int hi) => hi <= lo ? lo : random_.Next(lo, hi + 1);
-	internal static uint dgo() => rgb(System.Drawing.SystemColors.Window);
-	internal static uint ehu() => rgb(System.Drawing.SystemColors.Control);
-	internal static uint ema() => rgb(System.Drawing.SystemColors.GrayText);
-	internal static uint elz() => rgb(System.Drawing.SystemColors.WindowText);
-	internal static uint ely() => rgb(System.Drawing.SystemColors.GrayText);
+	internal static int randomInt(int lo, int hi) => hi <= lo ? lo : random_.Next(lo, hi + 1);
+	internal static uint getWindowColor() => rgb(System.Drawing.SystemColors.Window);
+	internal static uint getControlColor() => rgb(System.Drawing.SystemColors.Control);
+	internal static uint getDisabledTextColor() => rgb(System.Drawing.SystemColors.GrayText);
+	internal static uint getWindowTextColor() => rgb(System.Drawing.SystemColors.WindowText);
+	internal static uint getGrayTextColor() => rgb(System.Drawing.SystemColors.GrayText);
 	internal static uint getRedColour() => rgb(System.Drawing.Color.Red);
 	internal static uint getGreenColour() => rgb(System.Drawing.Color.Green);
 	internal static uint getYellowColour() => rgb(System.Drawing.Color.Yellow);
 	#endregion
 
 	#region math
-	internal static bool clc(double v) => v != float.MaxValue && _finite(v) != 0;
+	internal static bool isDefinedValue(double v) => v != float.MaxValue && _finite(v) != 0;
 	internal static double roundValue(double v, int decimals) => Math.Round(v, decimals);
 	internal static double valueWithinBounds(double v, double min, double max, double dflt) => v >= min && v <= max ? v : dflt;
 	internal static int valueWithinBounds(int v, int min, int max, int dflt) => v >= min && v <= max ? v : dflt;
@@ -120,11 +120,11 @@ internal partial class Module1
 		double erf = 1 - t * (0.254829592 + t * (-0.284496736 + t * (1.421413741 + t * (-1.453152027 + t * 1.061405429)))) * Math.Exp(-z * z);
 		return 0.5 * (1 + (z < 0 ? -erf : erf));
 	}
-	internal static int s2i(uint v) => v > int.MaxValue ? int.MaxValue : (int)v;
-	/// <summary>Progress of the running job, as the last hvp reported it (0 to 1).</summary>
+	internal static int clampToInt(uint v) => v > int.MaxValue ? int.MaxValue : (int)v;
+	/// <summary>Progress of the running job, as the last reportProgress reported it (0 to 1).</summary>
 	internal static double progress_;
 	/// <summary>Reports progress; true while the run may go on (the stand-in host has no cancel button).</summary>
-	internal static bool hvp(int done, int total) { progress_ = total == 0 ? 1 : (double)done / total; return true; }
+	internal static bool reportProgress(int done, int total) { progress_ = total == 0 ? 1 : (double)done / total; return true; }
 	#endregion
 
 	#region std::vector: allocator word at +0, first +4, last +8, end of storage +12
@@ -192,7 +192,7 @@ internal partial class Module1
 		for (int i = 0, n = vcount(s, 16); i < n; i++) vassign(vat(d, (uint)i, 16), vat(s, (uint)i, 16), es);
 	}
 	// Vectors of engine object pointers whose Shared part is 4 bytes in: each is released.
-	static unsafe void vfreeShared(void* v) { for (int i = 0, n = vcount(v, 4); i < n; i++) { int p = *(int*)vat(v, (uint)i, 4); efq(p != 0 ? p + 4 : 0); } vfree(v); }
+	static unsafe void vfreeShared(void* v) { for (int i = 0, n = vcount(v, 4); i < n; i++) { int p = *(int*)vat(v, (uint)i, 4); releaseRef(p != 0 ? p + 4 : 0); } vfree(v); }
 	// String vectors: elements are pointers to NUL-terminated UTF-16 copies.
 	static unsafe void vfreeStrings(void* v) { for (int i = 0, n = vcount(v, 4); i < n; i++) delete(*(int*)vat(v, (uint)i, 4)); vfree(v); }
 	static unsafe void vassignStrings(void* d, void* s)
@@ -211,57 +211,57 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe uint ccr(std.dr* v) => (uint)vcount(v, 4);
-	internal static unsafe bool ccs(std.dr* v, uint n) => vbuy(v, n, 4);
-	internal static unsafe uint ccx(std.VectorOfDouble* v) => (uint)vcount(v, 8);
-	internal static unsafe bool ceo(std.VectorOfDouble* v, uint n) => vbuy(v, n, 8);
-	internal static unsafe void ccv(std.VectorOfDouble* d, std.VectorOfDouble* s) => vconstruct(d, s, 8);
-	internal static unsafe void cgm(std.eg* d, std.eg* s) => vconstruct(d, s, 16);
-	internal static unsafe void cwm(std.eg* d, std.eg* s) => vassign(d, s, 16);
-	internal static unsafe void dcd(std.VectorOfDouble* v) => vclear(v);
-	internal static unsafe void dco(std.eu* v) => vclear(v);
-	internal static unsafe void dcq(std.dr* v) => vclear(v);
-	internal static unsafe uint* dcs(std.fs* al, uint n) => (uint*)@new(n * 4);
-	internal static unsafe DoubleVector* dcw(std.fq* al, uint n) => (DoubleVector*)@new(n * 16);
+	internal static unsafe uint uintVectorSize(std.dr* v) => (uint)vcount(v, 4);
+	internal static unsafe bool allocUIntVectorStorage(std.dr* v, uint n) => vbuy(v, n, 4);
+	internal static unsafe uint doubleVectorSize(std.VectorOfDouble* v) => (uint)vcount(v, 8);
+	internal static unsafe bool allocDoubleVectorStorage(std.VectorOfDouble* v, uint n) => vbuy(v, n, 8);
+	internal static unsafe void copyConstructDoubleVector(std.VectorOfDouble* d, std.VectorOfDouble* s) => vconstruct(d, s, 8);
+	internal static unsafe void copyConstructVertex2Vector(std.eg* d, std.eg* s) => vconstruct(d, s, 16);
+	internal static unsafe void assignVertex2Vector(std.eg* d, std.eg* s) => vassign(d, s, 16);
+	internal static unsafe void clearDoubleVector(std.VectorOfDouble* v) => vclear(v);
+	internal static unsafe void clearUnsignedVector(std.eu* v) => vclear(v);
+	internal static unsafe void clearUIntVector(std.dr* v) => vclear(v);
+	internal static unsafe uint* allocateUIntStorage(std.fs* al, uint n) => (uint*)@new(n * 4);
+	internal static unsafe DoubleVector* allocateDoubleVectorStorage(std.fq* al, uint n) => (DoubleVector*)@new(n * 16);
 	/// <summary>std::vector length error: reported, the caller goes on.</summary>
-	internal static void dct() => _invalid_parameter_noinfo();
-	internal static void dcx() => _invalid_parameter_noinfo();
-	internal static unsafe void ddt(dh* v) => vfree2(v);
-	internal static unsafe void ddw(di* v) => vfree2(v);
-	internal static unsafe void def(std.VectorOfDoubleVector* d, std.VectorOfDoubleVector* s) => vassign2(d, s, 8);
-	internal static unsafe void cle(std.dp* d, std.dp* s) => vassign(d, s, 1);
+	internal static void reportUnsignedVectorTooLong() => _invalid_parameter_noinfo();
+	internal static void reportDoubleVectorVectorTooLong() => _invalid_parameter_noinfo();
+	internal static unsafe void freeVectorOfVectors(dh* v) => vfree2(v);
+	internal static unsafe void freeDoubleVectorVector(di* v) => vfree2(v);
+	internal static unsafe void assignDoubleVectorVector(std.VectorOfDoubleVector* d, std.VectorOfDoubleVector* s) => vassign2(d, s, 8);
+	internal static unsafe void assignBoolVector(std.dp* d, std.dp* s) => vassign(d, s, 1);
 	internal static unsafe int boolVectorSize(BoolVector* v) => vcount(v, 1);
 	internal static unsafe byte* boolVectorAt(BoolVector* v, uint i) => vat(v, i, 1);
-	internal static unsafe void cmo(std.ds* d, std.ds* s) => vassignStrings(d, s);
-	internal static unsafe void cdc(std.ds* v) => vfreeStrings(v);
-	internal static unsafe void cis(std.dj* v, uint n, int fill) => vresize(v, (int)n, 4, &fill);
-	internal static unsafe int* bui(std.dj* v, uint i) => (int*)vat(v, i, 4);
-	internal static unsafe void cpf(std.dq* v) => vclear(v);
-	internal static unsafe int cqt(cm* v) => vcount(v, 4);
-	internal static unsafe int csy(cp* v) => vcount(v, 8);
-	internal static unsafe int* isg(std.dq* v, uint i) => (int*)vat(v, i, 4);
-	internal static unsafe double* isi(std.VectorOfDouble* v, uint i) => (double*)vat(v, i, 8);
-	internal static unsafe int cub(df* v) => vcount(v, 80);
-	internal static unsafe void crr(std.qs* v) => vfreeShared(v);
-	internal static unsafe void crw(std.qt* v) => vfreeShared(v);
+	internal static unsafe void assignStringVector(std.ds* d, std.ds* s) => vassignStrings(d, s);
+	internal static unsafe void freeStringVector(std.ds* v) => vfreeStrings(v);
+	internal static unsafe void resizeIntVector(std.dj* v, uint n, int fill) => vresize(v, (int)n, 4, &fill);
+	internal static unsafe int* intVectorAt(std.dj* v, uint i) => (int*)vat(v, i, 4);
+	internal static unsafe void clearIntVector(std.dq* v) => vclear(v);
+	internal static unsafe int intVectorCount(cm* v) => vcount(v, 4);
+	internal static unsafe int doubleVectorCount(cp* v) => vcount(v, 8);
+	internal static unsafe int* intVectorAt(std.dq* v, uint i) => (int*)vat(v, i, 4);
+	internal static unsafe double* doubleVectorAt(std.VectorOfDouble* v, uint i) => (double*)vat(v, i, 8);
+	internal static unsafe int tgsimFaciesCount(df* v) => vcount(v, 80);
+	internal static unsafe void releaseStylesVector(std.qs* v) => vfreeShared(v);
+	internal static unsafe void releaseOutputPropsVector(std.qt* v) => vfreeShared(v);
 	internal static unsafe FaciesBodyStyle** bodyAt(std.BodyStyleVector* v, uint i) => (FaciesBodyStyle**)vat(v, i, 4);
 	internal static unsafe void eraseBodies(BodyStyleVectorBase* v, int index, int count) => verase(v, index, count, 4);
 	// Unique tags are 16-byte values; kid tags 4-byte values (0 is no tag).
-	internal static unsafe void cjq(ed* v, UniqueTag* t) => vpush(v, t, 16);
-	internal static unsafe void ckt(ed* v) => vclear(v);
+	internal static unsafe void pushUniqueTag(ed* v, UniqueTag* t) => vpush(v, t, 16);
+	internal static unsafe void clearUniqueTags(ed* v) => vclear(v);
 	internal static unsafe int size(UniqueTagVector* v) => vcount(v, 16);
 	/// <summary>Whether the unique tag at address a equals b.</summary>
-	internal static unsafe bool ewz(int a, UniqueTag* b) { if (a == 0 || b == null) return a == 0 && b == null; for (int i = 0; i < 16; i++) if (((byte*)(uint)a)[i] != ((byte*)b)[i]) return false; return true; }
+	internal static unsafe bool uniqueTagEquals(int a, UniqueTag* b) { if (a == 0 || b == null) return a == 0 && b == null; for (int i = 0; i < 16; i++) if (((byte*)(uint)a)[i] != ((byte*)b)[i]) return false; return true; }
 	static unsafe int kid(KidTag* t) => t == null ? 0 : *(int*)t;
-	internal static unsafe bool eho(KidTag* t) => kid(t) != 0;
-	internal static unsafe int ckk(cv* v, KidTag* t) { for (int i = 0, n = vcount(v, 4); i < n; i++) if (*(int*)vat(v, (uint)i, 4) == kid(t)) return i; return -1; }
-	internal static unsafe void cnp(std.ef* v, KidTag* t) { int k = kid(t); vpush(v, &k, 4); }
-	internal static unsafe bool ekf(KidTag* a, KidTag* b) => kid(a) == kid(b);
-	internal static unsafe bool ejz(KidTag* a, KidTag* b) => kid(a) != kid(b);
+	internal static unsafe bool isKidTagSet(KidTag* t) => kid(t) != 0;
+	internal static unsafe int findKidTag(cv* v, KidTag* t) { for (int i = 0, n = vcount(v, 4); i < n; i++) if (*(int*)vat(v, (uint)i, 4) == kid(t)) return i; return -1; }
+	internal static unsafe void pushKidTag(std.ef* v, KidTag* t) { int k = kid(t); vpush(v, &k, 4); }
+	internal static unsafe bool kidTagsEqual(KidTag* a, KidTag* b) => kid(a) == kid(b);
+	internal static unsafe bool kidTagsDiffer(KidTag* a, KidTag* b) => kid(a) != kid(b);
 	internal static unsafe bool tagsDiffer(KidTag* a, KidTag* b) => kid(a) != kid(b);
 	static unsafe KidTag* noTag_;
 	/// <summary>The empty kid tag.</summary>
-	internal static unsafe KidTag* ees() => noTag_ != null ? noTag_ : (noTag_ = Engine.alloc<KidTag>());
+	internal static unsafe KidTag* getNullKidTag() => noTag_ != null ? noTag_ : (noTag_ = Engine.alloc<KidTag>());
 	#endregion
 
 	#region subjects and processes: casts and lookups over the stand-in's objects
@@ -282,68 +282,68 @@ internal partial class Module1
 		if (*m == 0) *m = (int)Engine.alloc<ModelProcess>();
 		return (ModelProcess*)(uint)*m;
 	}
-	internal static unsafe ModelProcess* efa(Identifyable* i) => model(i);
+	internal static unsafe ModelProcess* toModelProcess(Identifyable* i) => model(i);
 	internal static unsafe ModelProcess* findModelProcess(Identifyable* i) => model(i);
 	internal static unsafe ModelProcess* getModelProcess(Identifyable* i) => model(i);
 	internal static unsafe ModelProcess* getModelProcess(ProcessSubject* p) => p == null ? null : model(&p->identifyable_);
 	internal static unsafe ModelProcess* convertToModelEx(Identifyable* i) => model(i);
 	internal static unsafe ModelProcess* getModelEx(Identifyable* i) => model(i);
-	internal static unsafe PillarGridSubject* efy(ModelProcess* m) => m == null ? null : m->getPillarGridSubject();
-	internal static unsafe PillarGridSubject* getPillarGrid(ModelProcess* m) => efy(m);
-	internal static unsafe PillarGridSubject* getGridSubject(ModelProcess* m) => efy(m);
+	internal static unsafe PillarGridSubject* getModelPillarGrid(ModelProcess* m) => m == null ? null : m->getPillarGridSubject();
+	internal static unsafe PillarGridSubject* getPillarGrid(ModelProcess* m) => getModelPillarGrid(m);
+	internal static unsafe PillarGridSubject* getGridSubject(ModelProcess* m) => getModelPillarGrid(m);
 	/// <summary>The grid a process made (grid_), null until it has one.</summary>
 	internal static unsafe PillarGridSubject* getOutput(ModelProcess* m) => m == null ? null : (PillarGridSubject*)(uint)m->grid_;
-	internal static unsafe PillarGridSubject* dex(ModelProcess* m) => getOutput(m);
+	internal static unsafe PillarGridSubject* getOutputPillarGrid(ModelProcess* m) => getOutput(m);
 
 	internal static unsafe EditKeyPillarsProcess* asEditKeyPillarsProcess(Identifyable* i) => cast<EditKeyPillarsProcess>(i);
-	internal static unsafe EditKeyPillarsProcess* ewj(Identifyable* i) => cast<EditKeyPillarsProcess>(i);
+	internal static unsafe EditKeyPillarsProcess* getEditKeyPillarsProcess(Identifyable* i) => cast<EditKeyPillarsProcess>(i);
 	internal static unsafe EditKeyPillarsProcess* toEditKeyPillarsProcess(Identifyable* i) => cast<EditKeyPillarsProcess>(i);
 	internal static unsafe SimpleGriddingProcess* asSimpleGriddingProcess(Identifyable* i) => cast<SimpleGriddingProcess>(i);
-	internal static unsafe EditPolygonsProcess* exq(Identifyable* i) => cast<EditPolygonsProcess>(i);
-	internal static unsafe MakeSurfaceProcess* fbs(Identifyable* i) => cast<MakeSurfaceProcess>(i);
+	internal static unsafe EditPolygonsProcess* getEditPolygonsProcess(Identifyable* i) => cast<EditPolygonsProcess>(i);
+	internal static unsafe MakeSurfaceProcess* asMakeSurfaceProcess(Identifyable* i) => cast<MakeSurfaceProcess>(i);
 	internal static unsafe MakeSurfaceProcess* toMakeSurfaceProcess(Identifyable* i) => cast<MakeSurfaceProcess>(i);
 	internal static unsafe MakeSurfaceProcess* getEditSurfaceProcess(Identifyable* i) => cast<MakeSurfaceProcess>(i);
-	internal static unsafe ScaleUpPropProcess* gfu(Identifyable* i) => cast<ScaleUpPropProcess>(i);
+	internal static unsafe ScaleUpPropProcess* toScaleUpPropProcess(Identifyable* i) => cast<ScaleUpPropProcess>(i);
 	internal static unsafe WellCorrelationProcess* findWellCorrelationProcess(Identifyable* i) => cast<WellCorrelationProcess>(i);
-	internal static unsafe MPFaciesPatternProcess* hvr(void* i) => Engine.cast<MPFaciesPatternProcess>(i);
+	internal static unsafe MPFaciesPatternProcess* toMPFaciesPatternProcess(void* i) => Engine.cast<MPFaciesPatternProcess>(i);
 	internal static unsafe FaultPropCalcSubject* asFaultPropCalcSubject(Identifyable* i) => cast<FaultPropCalcSubject>(i);
 	internal static unsafe PropertySubject* asPropertySubject(Identifyable* i) => cast<PropertySubject>(i);
 	internal static unsafe PropertySubject* castDownToProperty(Identifyable* i) => cast<PropertySubject>(i);
 	internal static unsafe PropertySubject* getStaticCheckedCast(Identifyable* i) => cast<PropertySubject>(i);
-	internal static unsafe PropertySubject* hjm(Identifyable* i) => cast<PropertySubject>(i);
-	internal static unsafe PropertySubject* iut(Identifyable* i) => cast<PropertySubject>(i);
+	internal static unsafe PropertySubject* toPropertySubject(Identifyable* i) => cast<PropertySubject>(i);
+	internal static unsafe PropertySubject* castToPropertySubject(Identifyable* i) => cast<PropertySubject>(i);
 	internal static unsafe PointsAttrSubject* castDownToPointsAttr(Identifyable* i) => cast<PointsAttrSubject>(i);
 	internal static unsafe PointsSubject* toPointsSubject(Identifyable* i) => cast<PointsSubject>(i);
 	internal static unsafe WellTopsSubject* toWellTopsSubject(Identifyable* i) => cast<WellTopsSubject>(i);
-	internal static unsafe SurfaceSubject* iuf(Identifyable* i) => cast<SurfaceSubject>(i);
-	internal static unsafe TemplateSubject* ffz(Identifyable* i) => cast<TemplateSubject>(i);
-	internal static unsafe PillarGridSubject* fax(Identifyable* i) => cast<PillarGridSubject>(i);
-	internal static unsafe PillarGridSubject* hje(Identifyable* i) => cast<PillarGridSubject>(i);
+	internal static unsafe SurfaceSubject* toSurfaceSubject(Identifyable* i) => cast<SurfaceSubject>(i);
+	internal static unsafe TemplateSubject* toTemplateSubject(Identifyable* i) => cast<TemplateSubject>(i);
+	internal static unsafe PillarGridSubject* asPillarGridSubject(Identifyable* i) => cast<PillarGridSubject>(i);
+	internal static unsafe PillarGridSubject* castToPillarGridSubject(Identifyable* i) => cast<PillarGridSubject>(i);
 	internal static unsafe PillarGridSubject* getPillarGridSubject(void* subject) => Engine.cast<PillarGridSubject>(subject);
 
 	// Grids and the folders a grid owns.
 	internal static unsafe PillarGrid2* getGrid(BaseGridSubject* g, bool load) => g == null ? null : g->getPillarGrid(load);
 	internal static unsafe PillarGrid2* getGrid(PillarGridSubject* g) => g == null ? null : &g->grid_;
-	internal static unsafe PillarGrid2* emk(BaseGridSubject* g, bool load) => getGrid(g, load);
-	internal static unsafe PillarGrid2* efv(PillarGridSubject* g) => getGrid(g);
+	internal static unsafe PillarGrid2* loadPillarGrid2(BaseGridSubject* g, bool load) => getGrid(g, load);
+	internal static unsafe PillarGrid2* getPillarGrid2(PillarGridSubject* g) => getGrid(g);
 	/// <summary>Number of horizons (k levels) of the grid.</summary>
-	internal static unsafe int git(PillarGrid2* g) => g == null ? 0 : g->getNoKLevels();
+	internal static unsafe int getGridNoKLevels(PillarGrid2* g) => g == null ? 0 : g->getNoKLevels();
 	internal static unsafe RegRotGrid3* getRegRotGrid(PillarGrid2* g) => g == null ? null : &g->grid;
 	/// <summary>Fills indices with the grid's horizon indices; false without a grid.</summary>
-	internal static unsafe bool fif(PillarGrid2* g, IntVector* indices)
+	internal static unsafe bool getGridHorizonIndices(PillarGrid2* g, IntVector* indices)
 	{
 		if (g == null || indices == null) return false;
-		for (int k = 0, n = git(g); k < n; k++) vpush(indices, &k, 4);
+		for (int k = 0, n = getGridNoKLevels(g); k < n; k++) vpush(indices, &k, 4);
 		return true;
 	}
-	internal static unsafe PropertyFolder* iur(BaseGridSubject* g) => part<PropertyFolder>(g);
+	internal static unsafe PropertyFolder* getGridPropertyFolder(BaseGridSubject* g) => part<PropertyFolder>(g);
 	internal static unsafe PropertyFolder* getPropertyFolder(BaseGridSubject* g) => part<PropertyFolder>(g);
 	internal static unsafe FaultFolder* getFaultFolder(PillarGridSubject* g) => g == null ? null : g->getFaultFolder();
-	internal static unsafe HorizonFolder* isw(PillarGridSubject* g) => part<HorizonFolder>(g);
-	internal static unsafe ZoneFolder* itm(PillarGridSubject* g) => g == null ? null : g->getZoneFolder();
-	internal static unsafe ZoneFolder* emv(PillarGridSubject* g) => itm(g);
-	internal static unsafe ParentSubject* iti(PillarGridSubject* g) => part<ParentSubject>(g, "segments");
-	internal static unsafe ParentSubject* ekl(PillarGridSubject* g) => iti(g);
+	internal static unsafe HorizonFolder* getGridHorizonFolder(PillarGridSubject* g) => part<HorizonFolder>(g);
+	internal static unsafe ZoneFolder* getPillarGridZoneFolder(PillarGridSubject* g) => g == null ? null : g->getZoneFolder();
+	internal static unsafe ZoneFolder* getGridZoneFolder(PillarGridSubject* g) => getPillarGridZoneFolder(g);
+	internal static unsafe ParentSubject* getGridSegmentFolder(PillarGridSubject* g) => part<ParentSubject>(g, "segments");
+	internal static unsafe ParentSubject* getSegmentsFolder(PillarGridSubject* g) => getGridSegmentFolder(g);
 	internal static unsafe int horizonFolderSize(HorizonFolder* f) => f == null ? 0 : f->count_;
 	internal static unsafe HorizonSubject* horizonFolderSubscriptM(HorizonFolder* f, int i)
 	{
@@ -353,10 +353,10 @@ internal partial class Module1
 		return h;
 	}
 	internal static unsafe Property* getProperty(BasePropertySubject* p, bool load) => p == null ? null : ((PropertySubject*)p)->getProperty(load);
-	internal static unsafe Property* fik(BasePropertySubject* p, bool load) => getProperty(p, load);
+	internal static unsafe Property* getPropertyOfSubject(BasePropertySubject* p, bool load) => getProperty(p, load);
 	/// <summary>The property data of a property subject, null for other subjects.</summary>
 	internal static unsafe Property* getPropertyData(NamedSubject* s, bool load) { var p = s == null ? null : cast<PropertySubject>(&s->identifyable_); return p == null ? null : p->getProperty(load); }
-	internal static unsafe Surface* fdg(SurfaceSubject* s, bool load) => s == null ? null : &s->surface_;
+	internal static unsafe Surface* getSubjectSurface(SurfaceSubject* s, bool load) => s == null ? null : &s->surface_;
 	internal static unsafe PointsAttrSubject* getAttributes(PointsSubject* p) => part<PointsAttrSubject>(p);
 	internal static unsafe PointsAttrSubject* getAttributes(WellTopsSubject* w) => part<PointsAttrSubject>(w);
 	/// <summary>The property of a folder with subject id, when the folder has it.</summary>
@@ -419,16 +419,16 @@ internal partial class Module1
 		return null;
 	}
 	// Iterator over the kids of a parent subject.
-	internal static unsafe void ehk(BaseSubjectsItr* it)
+	internal static unsafe void advanceSubjectsIterator(BaseSubjectsItr* it)
 	{
 		if (it == null) return;
 		var p = (ParentSubject*)(uint)it->parent_;
 		it->index_++;
 		it->current_ = p != null && it->index_ >= 0 && it->index_ < (int)p->kids_.size() ? p->kids_[it->index_] : 0;
 	}
-	internal static unsafe NamedSubject* ehe(BaseSubjectsItr* it) => it == null ? null : (NamedSubject*)(uint)it->current_;
+	internal static unsafe NamedSubject* getIteratorSubject(BaseSubjectsItr* it) => it == null ? null : (NamedSubject*)(uint)it->current_;
 	internal static unsafe int getIdentity(Identifyable* i) => i == null ? 0 : i->id_;
-	internal static unsafe int gjm(Identifyable* i) => getIdentity(i);
+	internal static unsafe int getIdentifyableId(Identifyable* i) => getIdentity(i);
 	#endregion
 
 	#region process styles: what a setter stores its getter returns
@@ -443,7 +443,7 @@ internal partial class Module1
 	internal static unsafe WellAdjustStyle* getWellAdjustStyleEx(ProcessSubject* p, bool force_create) => part<WellAdjustStyle>(p, null, force_create);
 	/// <summary>The gridding style of a simple gridding process, by its Identifyable part.</summary>
 	internal static unsafe Identifyable* getSimpleGriddingStyleEx(ProcessSubject* p, bool force_create) { var st = part<Style>(p, "gridding", force_create); return st == null ? null : &st->identifyable_; }
-	internal static unsafe bool emn(MakeZonesStyle* s) => s != null && s->IsInvalid();
+	internal static unsafe bool isZonesStyleInvalid(MakeZonesStyle* s) => s != null && s->IsInvalid();
 	internal static unsafe void setActiveInterval(MakeZonesStyle* s, int interval) => store(s, "active_interval", interval);
 	/// <summary>The style the make-horizons style keeps for one segment; made when create is set.</summary>
 	internal static unsafe SegmentStyle* getSegmentStyle(MakeHorizonsStyle* s, SegmentSubject* seg, bool create) => seg == null ? null : part<SegmentStyle>(s, "segment" + (long)seg, create);
@@ -502,80 +502,80 @@ internal partial class Module1
 	internal static unsafe UniqueTagVector* getWellTops(HorizonStyle* s) => part<UniqueTagVector>(s);
 
 	// Edit key pillars: default height, extra height (0 to 100), increment.
-	internal static unsafe double exc(EditKeyPillarsProcess* p) => stored(p, "default_height", 0.0);
-	internal static unsafe void exd(EditKeyPillarsProcess* p, double v) => store(p, "default_height", v);
-	internal static unsafe double exe(EditKeyPillarsProcess* p) => stored(p, "extra_height", 0.0);
-	internal static unsafe void exf(EditKeyPillarsProcess* p, double v) => store(p, "extra_height", v);
-	internal static unsafe double exa(EditKeyPillarsProcess* p) => stored(p, "increment", 0.0);
-	internal static unsafe void exb(EditKeyPillarsProcess* p, double v) => store(p, "increment", v);
+	internal static unsafe double getDefaultPillarHeight(EditKeyPillarsProcess* p) => stored(p, "default_height", 0.0);
+	internal static unsafe void setDefaultPillarHeight(EditKeyPillarsProcess* p, double v) => store(p, "default_height", v);
+	internal static unsafe double getExtraPillarHeight(EditKeyPillarsProcess* p) => stored(p, "extra_height", 0.0);
+	internal static unsafe void setExtraPillarHeight(EditKeyPillarsProcess* p, double v) => store(p, "extra_height", v);
+	internal static unsafe double getKeyPillarIncrement(EditKeyPillarsProcess* p) => stored(p, "increment", 0.0);
+	internal static unsafe void setKeyPillarIncrement(EditKeyPillarsProcess* p, double v) => store(p, "increment", v);
 
 	// Edit polygons.
-	internal static unsafe EditPolygonsStyle* eyc(EditPolygonsProcess* p) => part<EditPolygonsStyle>(p);
-	internal static unsafe bool exr(EditPolygonsStyle* s) => stored(s, "delete_cut", default(bool));
-	internal static unsafe void exr(EditPolygonsStyle* s, bool v) => store(s, "delete_cut", v);
-	internal static unsafe double exs(EditPolygonsStyle* s) => stored(s, "cut_angle", default(double));
-	internal static unsafe void ext(EditPolygonsStyle* s, double v) => store(s, "cut_angle", v);
-	internal static unsafe double exu(EditPolygonsStyle* s) => stored(s, "equal_space_interval", default(double));
-	internal static unsafe void exv(EditPolygonsStyle* s, double v) => store(s, "equal_space_interval", v);
-	internal static unsafe double exw(EditPolygonsStyle* s) => stored(s, "smooth_tolerance", default(double));
-	internal static unsafe void exx(EditPolygonsStyle* s, double v) => store(s, "smooth_tolerance", v);
-	internal static unsafe double exy(EditPolygonsStyle* s) => stored(s, "interpolate_tolerance", default(double));
-	internal static unsafe void exz(EditPolygonsStyle* s, double v) => store(s, "interpolate_tolerance", v);
-	internal static unsafe double eya(EditPolygonsStyle* s) => stored(s, "reduce_tolerance", default(double));
-	internal static unsafe void eyb(EditPolygonsStyle* s, double v) => store(s, "reduce_tolerance", v);
+	internal static unsafe EditPolygonsStyle* getEditPolygonsStyle(EditPolygonsProcess* p) => part<EditPolygonsStyle>(p);
+	internal static unsafe bool useDeleteCut(EditPolygonsStyle* s) => stored(s, "delete_cut", default(bool));
+	internal static unsafe void useDeleteCut(EditPolygonsStyle* s, bool v) => store(s, "delete_cut", v);
+	internal static unsafe double getCutAngle(EditPolygonsStyle* s) => stored(s, "cut_angle", default(double));
+	internal static unsafe void setCutAngle(EditPolygonsStyle* s, double v) => store(s, "cut_angle", v);
+	internal static unsafe double getEqualSpaceInterval(EditPolygonsStyle* s) => stored(s, "equal_space_interval", default(double));
+	internal static unsafe void setEqualSpaceInterval(EditPolygonsStyle* s, double v) => store(s, "equal_space_interval", v);
+	internal static unsafe double getSmoothTolerance(EditPolygonsStyle* s) => stored(s, "smooth_tolerance", default(double));
+	internal static unsafe void setSmoothTolerance(EditPolygonsStyle* s, double v) => store(s, "smooth_tolerance", v);
+	internal static unsafe double getInterpolateTolerance(EditPolygonsStyle* s) => stored(s, "interpolate_tolerance", default(double));
+	internal static unsafe void setInterpolateTolerance(EditPolygonsStyle* s, double v) => store(s, "interpolate_tolerance", v);
+	internal static unsafe double getReduceTolerance(EditPolygonsStyle* s) => stored(s, "reduce_tolerance", default(double));
+	internal static unsafe void setReduceTolerance(EditPolygonsStyle* s, double v) => store(s, "reduce_tolerance", v);
 
 	// Scale up properties.
-	internal static unsafe void ggg(ScaleUpPropStyle* s, bool v) => store(s, "filter", v);
-	internal static unsafe void ggj(ScaleUpPropStyle* s, bool v) => store(s, "ensure", v);
+	internal static unsafe void setUsePropertyFilter(ScaleUpPropStyle* s, bool v) => store(s, "filter", v);
+	internal static unsafe void setEnsureValueInAllCells(ScaleUpPropStyle* s, bool v) => store(s, "ensure", v);
 	internal static unsafe void ggm(ScaleUpPropStyle* s, bool v) => store(s, "downscale", v);
-	internal static unsafe void ggk(ScaleUpPropStyle* s, bool v) => store(s, "layered_sampling", v);
-	internal static unsafe void gfw(ScaleUpPropStyle* s, bool v) => store(s, "simplified", v);
-	internal static unsafe void gfx(ScaleUpPropStyle* s, bool v) => store(s, "exact", v);
+	internal static unsafe void setLayeredSampling(ScaleUpPropStyle* s, bool v) => store(s, "layered_sampling", v);
+	internal static unsafe void setSimplifiedAccuracy(ScaleUpPropStyle* s, bool v) => store(s, "simplified", v);
+	internal static unsafe void setExactAccuracy(ScaleUpPropStyle* s, bool v) => store(s, "exact", v);
 	internal static unsafe void gga(ScaleUpPropStyle* s, bool v) => store(s, "accuracy_a", v);
 	internal static unsafe bool ggb(ScaleUpPropStyle* s) => stored(s, "accuracy_b", false);
 	internal static unsafe void ggb(ScaleUpPropStyle* s, bool v) => store(s, "accuracy_b", v);
-	internal static unsafe void ghi(ZoneMappingStyle* s, ZoneMappingStyle.ZoneMappingAlgorithm a) { if (s != null) s->algorithm_ = a; }
-	internal static unsafe void ghg(ZoneMappingStyle* s, bool v) => store(s, "customize", v);
-	internal static unsafe IntVector* ghf(ZoneMappingStyle* s) => s == null ? null : s->getUpzoned();
-	internal static unsafe IntVector* hlq(ZoneMappingStyle* s) => s == null ? null : s->getUpscaled();
-	internal static unsafe void gia(Style* s, bool v) { if (s != null) s->setMappingDefined(v); }
+	internal static unsafe void setZoneMappingAlgorithm(ZoneMappingStyle* s, ZoneMappingStyle.ZoneMappingAlgorithm a) { if (s != null) s->algorithm_ = a; }
+	internal static unsafe void setCustomedMapping(ZoneMappingStyle* s, bool v) => store(s, "customize", v);
+	internal static unsafe IntVector* getTopIndices(ZoneMappingStyle* s) => s == null ? null : s->getUpzoned();
+	internal static unsafe IntVector* getBaseZoneMapping(ZoneMappingStyle* s) => s == null ? null : s->getUpscaled();
+	internal static unsafe void setStyleMappingDefined(Style* s, bool v) { if (s != null) s->setMappingDefined(v); }
 
 	// Fault property calculations: per tab equal-zones flag and weights by zone and lithology.
-	internal static unsafe bool hgm(FaultPropCalcSubject* c) => stored(c, "equal_zones_shale", false);
-	internal static unsafe void hgm(FaultPropCalcSubject* c, bool v) => store(c, "equal_zones_shale", v);
-	internal static unsafe bool hgx(FaultPropCalcSubject* c) => stored(c, "equal_zones_thickness", false);
-	internal static unsafe bool getUseEqualZones(FaultPropCalcSubject* c) => hgx(c);
+	internal static unsafe bool useShaleEqualZones(FaultPropCalcSubject* c) => stored(c, "equal_zones_shale", false);
+	internal static unsafe void useShaleEqualZones(FaultPropCalcSubject* c, bool v) => store(c, "equal_zones_shale", v);
+	internal static unsafe bool useThicknessEqualZones(FaultPropCalcSubject* c) => stored(c, "equal_zones_thickness", false);
+	internal static unsafe bool getUseEqualZones(FaultPropCalcSubject* c) => useThicknessEqualZones(c);
 	internal static unsafe void setUseEqualZones(FaultPropCalcSubject* c, bool v) => store(c, "equal_zones_thickness", v);
-	internal static unsafe bool hew(FaultPropCalcSubject* c) => stored(c, "equal_zones_perm", false);
+	internal static unsafe bool usePermEqualZones(FaultPropCalcSubject* c) => stored(c, "equal_zones_perm", false);
 	/// <summary>Whether the calculation uses lithologies (the lithology controls apply).</summary>
-	internal static unsafe bool hfh(FaultPropCalcSubject* c) => stored(c, "uses_lithology", true);
+	internal static unsafe bool usesLithology(FaultPropCalcSubject* c) => stored(c, "uses_lithology", true);
 	static unsafe string weight(string tab, KidTag* zone, int lith) => tab + kid(zone) + ":" + lith;
-	internal static unsafe float hhp(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("shale", zone, lith), 0f);
-	internal static unsafe float hhn(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("thickness", zone, lith), 0f);
-	internal static unsafe float hho(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("perm", zone, lith), 0f);
-	internal static unsafe void hhm(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("shale", zone, lith), w);
-	internal static unsafe void hhk(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("thickness", zone, lith), w);
-	internal static unsafe void hhl(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("perm", zone, lith), w);
+	internal static unsafe float getShaleWeight(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("shale", zone, lith), 0f);
+	internal static unsafe float getThicknessWeight(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("thickness", zone, lith), 0f);
+	internal static unsafe float getPermWeight(FaultPropCalcSubject* c, KidTag* zone, int lith) => stored(c, weight("perm", zone, lith), 0f);
+	internal static unsafe void setShaleWeight(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("shale", zone, lith), w);
+	internal static unsafe void setThicknessWeight(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("thickness", zone, lith), w);
+	internal static unsafe void setPermWeight(FaultPropCalcSubject* c, KidTag* zone, int lith, float w) => store(c, weight("perm", zone, lith), w);
 	/// <summary>Whether the fault has its own settings (not the defaults).</summary>
-	internal static unsafe bool hfn(FaultPropertyProcessStyle* s) => s != null && !s->useDefault();
-	internal static unsafe KidTag* hgl(FaultPropCalcSubject* c) => part<KidTag>(c, "shale_property");
-	internal static unsafe void hev(FaultPropCalcSubject* c, KidTag* t) { if (c != null) hgl(c)->id_ = kid(t); }
+	internal static unsafe bool hasOwnSettings(FaultPropertyProcessStyle* s) => s != null && !s->useDefault();
+	internal static unsafe KidTag* getShaleLithologyProperty(FaultPropCalcSubject* c) => part<KidTag>(c, "shale_property");
+	internal static unsafe void setShaleLithologyProperty(FaultPropCalcSubject* c, KidTag* t) { if (c != null) getShaleLithologyProperty(c)->id_ = kid(t); }
 	internal static unsafe KidTag* getThicknessProperty(FaultPropCalcSubject* c) => part<KidTag>(c, "thickness_property");
 	internal static unsafe void setThicknessProperty(FaultPropCalcSubject* c, KidTag* t) { if (c != null) getThicknessProperty(c)->id_ = kid(t); }
 	#endregion
 
 	#region interpolation styles, facies
 	// Handles that hold a style by its Shared part (style + 4).
-	internal static unsafe Interpolate3Style* fhj(int h) => owner<Interpolate3Style>(h);
-	internal static unsafe Interpolate3Style* fhj(shared.SharedPtr h) => owner<Interpolate3Style>(h.ptr_);
+	internal static unsafe Interpolate3Style* getInterpolate3StyleFromHandle(int h) => owner<Interpolate3Style>(h);
+	internal static unsafe Interpolate3Style* getInterpolate3StyleFromHandle(shared.SharedPtr h) => owner<Interpolate3Style>(h.ptr_);
 	internal static unsafe Interpolate3Style* toInterpolate3Style(int h) => owner<Interpolate3Style>(h);
 	internal static unsafe Interpolate3Style* getInterpolate3Style(int h) => owner<Interpolate3Style>(h);
 	internal static unsafe InterpolateStyle* getInterpolateStyle(int h) => owner<InterpolateStyle>(h);
-	internal static unsafe InterpolateStyle* eyy(int h) => owner<InterpolateStyle>(h);
+	internal static unsafe InterpolateStyle* getInterpolateStyleFromHandle(int h) => owner<InterpolateStyle>(h);
 	internal static unsafe ModelingStyle* toModelingStyle(int h) => owner<ModelingStyle>(h);
-	internal static unsafe ModelingStyle* fki(int h) => owner<ModelingStyle>(h);
-	internal static unsafe DirectionalAveragingStyle* hjh(int h) => owner<DirectionalAveragingStyle>(h);
-	internal static unsafe AveragingStyle* hjl(int h) => owner<AveragingStyle>(h);
+	internal static unsafe ModelingStyle* getModelingStyleFromHandle(int h) => owner<ModelingStyle>(h);
+	internal static unsafe DirectionalAveragingStyle* getDirectionalAveragingStyle(int h) => owner<DirectionalAveragingStyle>(h);
+	internal static unsafe AveragingStyle* getUpscaleAveragingStyle(int h) => owner<AveragingStyle>(h);
 
 	/// <summary>Zones are modelled until locked.</summary>
 	internal static unsafe bool doModeling(Interpolate3Style* s) => stored(s, "do_modeling", true);
@@ -588,21 +588,21 @@ internal partial class Module1
 	internal static unsafe bool followedByNormalScore(DistributionStyle* d) => d != null && d->followed_by_normal_score_;
 	internal static unsafe bool followedByLogarithm(InterpolateStyle* s) => stored(s, "logarithmic", false);
 	internal static unsafe void setLogarithmic(InterpolateStyle* s, bool v) => store(s, "logarithmic", v);
-	internal static unsafe void flh(InterpolateStyle* s, bool v) => store(s, "logarithmic", v);
-	internal static unsafe int fcm(InterpolateStyle* s) => stored(s, "method", 0);
+	internal static unsafe void setIsLogarithmic(InterpolateStyle* s, bool v) => store(s, "logarithmic", v);
+	internal static unsafe int getInterpolationMethod(InterpolateStyle* s) => stored(s, "method", 0);
 	internal static unsafe bool isNoInterp(InterpolateStyle* s) => stored(s, "no_interp", false);
-	internal static unsafe void fja(DsKriging* k, bool v) { if (k != null) k->use_upscaled_attribute_ = v ? (byte)1 : (byte)0; }
+	internal static unsafe void setUseUpscaledAttribute(DsKriging* k, bool v) { if (k != null) k->use_upscaled_attribute_ = v ? (byte)1 : (byte)0; }
 	/// <summary>Whether the seed can be edited (not drawn at random).</summary>
-	internal static unsafe bool flr(DsSeed* s) => s != null && s->use_random_ == 0;
-	internal static unsafe bool toManagedSeed(DsSeed* s) => flr(s);
+	internal static unsafe bool isSeedEnabled(DsSeed* s) => s != null && s->use_random_ == 0;
+	internal static unsafe bool toManagedSeed(DsSeed* s) => isSeedEnabled(s);
 	// Cokriging settings of the style.
-	internal static unsafe bool fiu(Interpolate3Style* s) => stored(s, "cokriging_allowed", true);
+	internal static unsafe bool isCokrigingAllowed(Interpolate3Style* s) => stored(s, "cokriging_allowed", true);
 	internal static unsafe bool fiv(Interpolate3Style* s) => stored(s, "secondary_transformed", false);
 	internal static unsafe bool fiw(Interpolate3Style* s) => stored(s, "secondary_used", false);
-	internal static unsafe bool fix(Interpolate3Style* s) => stored(s, "secondary_is_y", false);
-	internal static unsafe bool fiy(Interpolate3Style* s) => stored(s, "corr_coeff_from_data", false);
-	internal static unsafe bool fiz(Interpolate3Style* s) => stored(s, "corr_coeff_fixed", false);
-	internal static unsafe bool fju(Interpolate3Style* s) => stored(s, "client_active", false);
+	internal static unsafe bool isSecondaryY(Interpolate3Style* s) => stored(s, "secondary_is_y", false);
+	internal static unsafe bool isCorrCoeffSliderEnabled(Interpolate3Style* s) => stored(s, "corr_coeff_from_data", false);
+	internal static unsafe bool hasCorrCoeffSlider(Interpolate3Style* s) => stored(s, "corr_coeff_fixed", false);
+	internal static unsafe bool isClientActive(Interpolate3Style* s) => stored(s, "client_active", false);
 
 	/// <summary>Settings of src given to dst (its identity kept).</summary>
 	internal static unsafe void copyStyle(Interpolate3Style* dst, Interpolate3Style* src)
@@ -616,7 +616,7 @@ internal partial class Module1
 		dst->zns_facies_distrib_styles_.facies_tag_ = src->zns_facies_distrib_styles_.facies_tag_;
 		copyStored(dst, src);
 	}
-	internal static unsafe void fnv(Interpolate3Style* dst, Interpolate3Style* src) => copyStyle(dst, src);
+	internal static unsafe void copyInterpolate3Style(Interpolate3Style* dst, Interpolate3Style* src) => copyStyle(dst, src);
 	static unsafe void copyStored(void* dst, void* src)
 	{
 		lock (vals_)
@@ -626,9 +626,9 @@ internal partial class Module1
 	internal static unsafe Interpolate3Style* getCodeStyle(Interpolate3Style* zone, int code, bool create) => part<Interpolate3Style>(zone, "code" + code, create);
 	internal static unsafe BoolVector* getSelectedCodes(Interpolate3Style* zone, int property, PillarGrid2* grid) => part<BoolVector>(zone, "codes" + property);
 	internal static unsafe Interpolate3Style* getStyleAt(Interpolate3Styles* v, int i) => v == null ? null : v->at(i);
-	internal static unsafe Interpolate3Style* foi(Interpolate3Styles* v, int i) => getStyleAt(v, i);
+	internal static unsafe Interpolate3Style* getInterpolate3StyleAt(Interpolate3Styles* v, int i) => getStyleAt(v, i);
 	internal static unsafe int getFaciesCode(Interpolate3Style* s) => stored(s, "facies_code", 0);
-	internal static unsafe int fjn(Interpolate3Style* s) => getFaciesCode(s);
+	internal static unsafe int getStyleFaciesCode(Interpolate3Style* s) => getFaciesCode(s);
 	// Facies styles of a Sisim style: the list of pointers at +924.
 	static unsafe Interpolate3Styles* facies(Interpolate3Style* s) => (Interpolate3Styles*)((byte*)s + 924);
 	internal static unsafe Interpolate3Style* getFaciesStyleByCode(Interpolate3Style* s, int code, bool create)
@@ -674,45 +674,45 @@ internal partial class Module1
 	internal static unsafe bool isFixed(DsFraction* f) => stored(f, "fixed", false);
 	internal static unsafe DsFraction.FractionType getType(DsFraction* f) => f == null ? DsFraction.FractionType.FRACTION_TYPE_NONE : f->type_;
 	// Statistics of the data: first and second values and counts per facies code.
-	internal static unsafe DoubleVector* fzd(DsStatistics* s) => s == null ? null : &s->first_values_;
-	internal static unsafe DoubleVector* gcp(DsStatistics* s) => s == null ? null : &s->second_values_;
-	internal static unsafe IntVector* fov(DsStatistics* s) => part<IntVector>(s, "first_counts");
-	internal static unsafe IntVector* fow(DsStatistics* s) => part<IntVector>(s, "second_counts");
-	internal static unsafe void gco(DsFraction* f, double v) => store(f, "first_value", v);
-	internal static unsafe void gcn(DsFraction* f, int n) => store(f, "first_count", n);
-	internal static unsafe void gcm(DsFraction* f, double v) => store(f, "second_value", v);
-	internal static unsafe void gcl(DsFraction* f, int n) => store(f, "second_count", n);
+	internal static unsafe DoubleVector* getFirstValues(DsStatistics* s) => s == null ? null : &s->first_values_;
+	internal static unsafe DoubleVector* getSecondValues(DsStatistics* s) => s == null ? null : &s->second_values_;
+	internal static unsafe IntVector* getFirstCounts(DsStatistics* s) => part<IntVector>(s, "first_counts");
+	internal static unsafe IntVector* getSecondCounts(DsStatistics* s) => part<IntVector>(s, "second_counts");
+	internal static unsafe void setFirstValue(DsFraction* f, double v) => store(f, "first_value", v);
+	internal static unsafe void setFirstCount(DsFraction* f, int n) => store(f, "first_count", n);
+	internal static unsafe void setSecondValue(DsFraction* f, double v) => store(f, "second_value", v);
+	internal static unsafe void setSecondCount(DsFraction* f, int n) => store(f, "second_count", n);
 	#endregion
 
 	#region statistics, histograms, correlation, trend transformations
-	// StatDesc: min, max, sum, sum of squares, count at the offsets Module1.dbe writes.
-	internal static unsafe double eyj(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->min_;
-	internal static unsafe double eyk(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->max_;
-	internal static unsafe double getMin(StatDesc* s) => eyj(s);
-	internal static unsafe double getMax(StatDesc* s) => eyk(s);
-	internal static unsafe double eyn(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->sum_ / s->count_;
+	// StatDesc: min, max, sum, sum of squares, count at the offsets Module1.addStatSample writes.
+	internal static unsafe double getStatMin(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->min_;
+	internal static unsafe double getStatMax(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->max_;
+	internal static unsafe double getMin(StatDesc* s) => getStatMin(s);
+	internal static unsafe double getMax(StatDesc* s) => getStatMax(s);
+	internal static unsafe double getStatMean(StatDesc* s) => s == null || s->count_ == 0 ? float.MaxValue : s->sum_ / s->count_;
 	/// <summary>Standard deviation; sample selects the n - 1 divisor.</summary>
-	internal static unsafe double eym(StatDesc* s, bool sample)
+	internal static unsafe double getStatStdDev(StatDesc* s, bool sample)
 	{
 		int n = s == null ? 0 : s->count_;
 		if (n == 0 || (sample && n == 1)) return n == 1 ? 0 : float.MaxValue;
 		double var = (s->sum2_ - s->sum_ * s->sum_ / n) / (sample ? n - 1 : n);
 		return Math.Sqrt(Math.Max(0, var));
 	}
-	internal static unsafe int gnj(StatDesc* s) => s == null ? 0 : s->count_;
-	internal static unsafe int gqr(StatDesc* s) => gnj(s);
+	internal static unsafe int getStatCount(StatDesc* s) => s == null ? 0 : s->count_;
+	internal static unsafe int getNoStatValues(StatDesc* s) => getStatCount(s);
 
 	// HistogramDesc: no_histograms_ histograms (one per facies), current_ the one values go to.
-	internal static unsafe int gls(HistogramDesc* h) => h == null ? 0 : h->no_histograms_;
-	internal static unsafe void gmz(HistogramDesc* h, int i) { if (h != null) h->current_ = i; }
+	internal static unsafe int getNoHistograms(HistogramDesc* h) => h == null ? 0 : h->no_histograms_;
+	internal static unsafe void setCurrentHistogram(HistogramDesc* h, int i) { if (h != null) h->current_ = i; }
 	/// <summary>Adds a value to the current histogram.</summary>
-	internal static unsafe void dbd(HistogramDesc* h, float v, bool weighted)
+	internal static unsafe void addHistogramValue(HistogramDesc* h, float v, bool weighted)
 	{
 		if (h == null) return;
 		double d = v;
 		vpush(part<DoubleVector>(h, "values" + h->current_), &d, 8);
 		h->values_.push_back(v);
-		dbe(&h->stat_, v);
+		addStatSample(&h->stat_, v);
 	}
 	internal static unsafe void clearHistogram(HistogramDesc* h)
 	{
@@ -723,7 +723,7 @@ internal partial class Module1
 		*h = default;
 	}
 	internal static unsafe void destroyHistogramDesc(HistogramDesc* h) => clearHistogram(h);
-	internal static unsafe void glx(HistogramDesc* h) => clearHistogram(h);
+	internal static unsafe void releaseHistogramDesc(HistogramDesc* h) => clearHistogram(h);
 	internal static unsafe void assignHistogram(HistogramDesc* d, HistogramDesc* s)
 	{
 		if (d == null || s == null || d == s) return;
@@ -746,8 +746,8 @@ internal partial class Module1
 
 	// CorrelationDesc: the cross-plotted points (x_, y_), their count and regression.
 	/// <summary>Statistics of the correlated points (their count).</summary>
-	internal static unsafe StatDesc* gwb(CorrelationDesc* c) { if (c == null) return null; var s = part<StatDesc>(c); s->count_ = c->count_; return s; }
-	internal static unsafe void hay(CorrelationDesc* c)
+	internal static unsafe StatDesc* getCorrelationStat(CorrelationDesc* c) { if (c == null) return null; var s = part<StatDesc>(c); s->count_ = c->count_; return s; }
+	internal static unsafe void clearCorrelation(CorrelationDesc* c)
 	{
 		if (c == null) return;
 		vclear(&c->x_);
@@ -757,45 +757,45 @@ internal partial class Module1
 		c->min_x_ = c->min_y_ = float.MaxValue;
 		c->max_x_ = c->max_y_ = -float.MaxValue;
 	}
-	internal static unsafe void ham(CorrelationDesc* c, bool log) => store(c, "log_x", log);
-	internal static unsafe void han(CorrelationDesc* c, bool log) => store(c, "log_y", log);
-	internal static unsafe void fcz(CorrelationDesc* c) { if (c == null) return; vfree(&c->x_); vfree(&c->y_); forget(c); }
+	internal static unsafe void setCorrelationLogX(CorrelationDesc* c, bool log) => store(c, "log_x", log);
+	internal static unsafe void setCorrelationLogY(CorrelationDesc* c, bool log) => store(c, "log_y", log);
+	internal static unsafe void destroyCorrelationDesc(CorrelationDesc* c) { if (c == null) return; vfree(&c->x_); vfree(&c->y_); forget(c); }
 	static unsafe Window2* empty_;
 	/// <summary>An empty window (min above max), to reset limits from.</summary>
-	internal static unsafe Window2* gdx()
+	internal static unsafe Window2* getEmptyWindow()
 	{
 		if (empty_ == null) { empty_ = Engine.alloc<Window2>(); empty_->xmin_ = empty_->ymin_ = float.MaxValue; empty_->xmax_ = empty_->ymax_ = -float.MaxValue; }
 		return empty_;
 	}
 	/// <summary>Frees the plot's shared drawing resources; the stand-in keeps none between plots.</summary>
-	internal static void ikv() { }
+	internal static void releaseCrossPlotResources() { }
 
 	// Trend transformations, held by pointer (as an int).
-	internal static unsafe DT2D3DTrend.Scaling gts(DT2D3DTrend* t) => t == null ? DT2D3DTrend.Scaling.NONE : t->scaling_;
-	internal static unsafe void gtv(DT2D3DTrend* t, DT2D3DTrend.Scaling s) { if (t != null) t->scaling_ = s; }
-	internal static unsafe double gtr(DT2D3DTrend* t) => t == null ? float.MaxValue : t->a_;
-	internal static unsafe double gtq(DT2D3DTrend* t) => t == null ? float.MaxValue : t->b_;
-	internal static unsafe void gtu(DT2D3DTrend* t, double a) { if (t != null) t->a_ = a; }
-	internal static unsafe void gtt(DT2D3DTrend* t, double b) { if (t != null) t->b_ = b; }
+	internal static unsafe DT2D3DTrend.Scaling getTrendScaling(DT2D3DTrend* t) => t == null ? DT2D3DTrend.Scaling.NONE : t->scaling_;
+	internal static unsafe void setTrendScaling(DT2D3DTrend* t, DT2D3DTrend.Scaling s) { if (t != null) t->scaling_ = s; }
+	internal static unsafe double getTrendScaleA(DT2D3DTrend* t) => t == null ? float.MaxValue : t->a_;
+	internal static unsafe double getTrendScaleB(DT2D3DTrend* t) => t == null ? float.MaxValue : t->b_;
+	internal static unsafe void setTrendScaleA(DT2D3DTrend* t, double a) { if (t != null) t->a_ = a; }
+	internal static unsafe void setTrendScaleB(DT2D3DTrend* t, double b) { if (t != null) t->b_ = b; }
 	/// <summary>The spline fitted to the trend, when it has one.</summary>
-	internal static unsafe Function2* iwl(DT2D3DTrend* t) => part<Function2>(t, "spline", false);
+	internal static unsafe Function2* getTrendFunction(DT2D3DTrend* t) => part<Function2>(t, "spline", false);
 	/// <summary>Whether the function is drawn as a polyline (not a spline).</summary>
-	internal static unsafe bool gsv(Function2* f) => f != null && f->spline_ == 0;
-	internal static unsafe void gtf(int t, bool active) => store((void*)(uint)t, "active", active);
-	internal static unsafe void gwz(int t, UniqueTag* property) { if (t != 0 && property != null) *part<UniqueTag>((void*)(uint)t, "property") = *property; }
-	internal static unsafe void gwy(int t, bool v) => store((void*)(uint)t, "filter_nth", v);
-	internal static unsafe void gwx(int t, bool v) => store((void*)(uint)t, "filter_random", v);
-	internal static unsafe void gww(int t, int n) => store((void*)(uint)t, "max_points", n);
+	internal static unsafe bool isLinearFunction(Function2* f) => f != null && f->spline_ == 0;
+	internal static unsafe void setTrendActive(int t, bool active) => store((void*)(uint)t, "active", active);
+	internal static unsafe void setTrendProperty(int t, UniqueTag* property) { if (t != 0 && property != null) *part<UniqueTag>((void*)(uint)t, "property") = *property; }
+	internal static unsafe void setTrendFilterNth(int t, bool v) => store((void*)(uint)t, "filter_nth", v);
+	internal static unsafe void setTrendFilterRandom(int t, bool v) => store((void*)(uint)t, "filter_random", v);
+	internal static unsafe void setTrendMaxPoints(int t, int n) => store((void*)(uint)t, "max_points", n);
 	/// <summary>A new input for the trend: its fitted coefficients are undefined until fitted again.</summary>
-	internal static unsafe void gxg(int t) { if (t != 0) { gtu((DT2D3DTrend*)(uint)t, float.MaxValue); gtt((DT2D3DTrend*)(uint)t, float.MaxValue); } }
+	internal static unsafe void resetTrendCoefficients(int t) { if (t != 0) { setTrendScaleA((DT2D3DTrend*)(uint)t, float.MaxValue); setTrendScaleB((DT2D3DTrend*)(uint)t, float.MaxValue); } }
 	// Direction of an along-vector trend: X is azimuth 90 and dip 0, Y azimuth 0 and dip 0, Z dip 90.
 	static unsafe bool along(int t, double azimuth, double dip) { var d = (DTAlongVector*)(uint)t; return d != null && Math.Abs(d->dip_ - dip) < 1e-9 && (dip == 90 || Math.Abs(((d->azimuth_ % 180) + 180) % 180 - azimuth) < 1e-9); }
-	internal static bool gwa(int t) => along(t, 90, 0);
-	internal static bool gvz(int t) => along(t, 0, 0);
-	internal static bool gvy(int t) => along(t, 0, 90);
-	internal static unsafe NamedSubject* gvs(int h) => owner<NamedSubject>(h);
+	internal static bool isAlongXAxis(int t) => along(t, 90, 0);
+	internal static bool isAlongYAxis(int t) => along(t, 0, 0);
+	internal static bool isAlongZAxis(int t) => along(t, 0, 90);
+	internal static unsafe NamedSubject* getNamedSubject(int h) => owner<NamedSubject>(h);
 	/// <summary>The unique tag of a subject.</summary>
-	internal static unsafe UniqueTag* efs(NamedSubject* s)
+	internal static unsafe UniqueTag* getSubjectUniqueTag(NamedSubject* s)
 	{
 		if (s == null) return null;
 		var t = part<UniqueTag>(s);
@@ -805,37 +805,37 @@ internal partial class Module1
 		t->subject_ = (int)s;
 		return t;
 	}
-	internal static unsafe NamedSubject* ftu(UniqueTag* t, NamedSubject** found) { var s = t == null ? null : (NamedSubject*)(uint)t->subject_; if (found != null) *found = s; return s; }
-	internal static unsafe NamedSubject* ftu(UniqueTag* t, int unused) => ftu(t, null);
+	internal static unsafe NamedSubject* findSubjectByTag(UniqueTag* t, NamedSubject** found) { var s = t == null ? null : (NamedSubject*)(uint)t->subject_; if (found != null) *found = s; return s; }
+	internal static unsafe NamedSubject* findSubjectByTag(UniqueTag* t, int unused) => findSubjectByTag(t, null);
 	/// <summary>The null unique tag.</summary>
-	internal static unsafe UniqueTag* ejf() => UniqueTag.ntag();
+	internal static unsafe UniqueTag* getNullUniqueTag() => UniqueTag.ntag();
 	/// <summary>A new copy of a kid tag.</summary>
-	internal static unsafe KidTag* eeh(KidTag* t) { var c = Engine.alloc<KidTag>(); c->id_ = kid(t); return c; }
+	internal static unsafe KidTag* copyKidTag(KidTag* t) { var c = Engine.alloc<KidTag>(); c->id_ = kid(t); return c; }
 	#endregion
 
 	#region host state, commands, viewers, plots
 	internal static unsafe ProcessSubject* getActiveProcessSubject(int viewer) => UiBase_NS.UiActions.getActiveProcess();
-	internal static unsafe ProcessSubject* hph(int viewer) => UiBase_NS.UiActions.getActiveProcess();
+	internal static unsafe ProcessSubject* getActiveViewerProcess(int viewer) => UiBase_NS.UiActions.getActiveProcess();
 	internal static unsafe void setViewerEditState(UiViewer* v, editState.EditState s) { if (v != null) v->setEditState(s); }
 	internal static unsafe geoEnums.SelectMode getSelectMode(EditPillarProcess* p) => p == null ? default : p->GetSelectMode();
 	internal static unsafe int getPillarNoNodes(EditPillarProcess* p) => stored(p, "no_nodes", 0);
 	internal static unsafe int getSurfaceNoNodes(MakeSurfaceProcess* p) => stored(p, "no_nodes", 0);
 	/// <summary>The z value of the edited surface or process.</summary>
-	internal static unsafe double hsx(ProcessSubject* p) => stored(p, "z", 0.0);
-	internal static unsafe double getSurfaceZvalue(ProcessSubject* p) => hsx(p);
+	internal static unsafe double getProcessZvalue(ProcessSubject* p) => stored(p, "z", 0.0);
+	internal static unsafe double getSurfaceZvalue(ProcessSubject* p) => getProcessZvalue(p);
 	/// <summary>The shift that brings the process to z value v.</summary>
-	internal static unsafe double hsy(ProcessSubject* p, double v) => v - hsx(p);
+	internal static unsafe double getZvalueShift(ProcessSubject* p, double v) => v - getProcessZvalue(p);
 	internal static unsafe bool isUsedByCase(ProcessSubject* p) => stored(p, "used_by_case", false);
 	internal static unsafe bool isPhantom(ProcessSubject* p) => stored(p, "phantom", false);
 	/// <summary>Whether the surface process writes into an existing folder (no folder choice then).</summary>
-	internal static unsafe bool eih(ProcessSubject* p) => stored(p, "in_folder", false);
+	internal static unsafe bool isInExistingFolder(ProcessSubject* p) => stored(p, "in_folder", false);
 	internal static unsafe bool processHasVsh(ProcessSubject* p) => stored(p, "has_vsh", false);
 	/// <summary>A zone is done once it has been built (its process run).</summary>
-	internal static unsafe bool erp(ZoneSubject* z) => stored(z, "done", false);
+	internal static unsafe bool isZoneBuilt(ZoneSubject* z) => stored(z, "done", false);
 	/// <summary>The subject's value for facies item i.</summary>
-	internal static unsafe double dwf(NamedSubject* s, int item) => stored(s, "facies" + item, 0.0);
+	internal static unsafe double getSubjectFaciesValue(NamedSubject* s, int item) => stored(s, "facies" + item, 0.0);
 	internal static unsafe void insertWellSection(WellCorrelationProcess* p, bool update) => store(p, "sections", stored(p, "sections", 0) + 1);
-	internal static unsafe MPFaciesPatternStyle* hvt(MPFaciesPatternProcess* p) => part<MPFaciesPatternStyle>(p);
+	internal static unsafe MPFaciesPatternStyle* getPatternProcessStyle(MPFaciesPatternProcess* p) => part<MPFaciesPatternStyle>(p);
 	internal static unsafe VolCalcReportStyle* getVolCalcReportStyle() => Engine.part<VolCalcReportStyle>(null);
 	internal static unsafe geoEnums.BodyShape getBodyShape(FaciesBodyStyle* s) => s == null ? default : (geoEnums.BodyShape)s->shape_;
 	/// <summary>Whether the body's channel (0), levee (1) or crevasse (2) is used, as its settings tab keeps the boxes.</summary>
@@ -843,8 +843,8 @@ internal partial class Module1
 	internal static unsafe bool isImmutable(DanAttrProbability* p) => p != null && p->is_immutable_ != 0;
 	/// <summary>The style of one facies code of a zone style; made when create is set.</summary>
 	internal static unsafe DanZoneStyle* findStyle(DanZoneStyle* s, int code, bool create) => part<DanZoneStyle>(s, "facies" + code, create);
-	internal static unsafe DanZoneStyle* gmb(DanZoneStyle* s, int code, bool create) => findStyle(s, code, create);
-	internal static unsafe DanZoneStyle* iwg(DanZoneStyle* s, int code, bool create) => findStyle(s, code, create);
+	internal static unsafe DanZoneStyle* getDanFaciesStyle(DanZoneStyle* s, int code, bool create) => findStyle(s, code, create);
+	internal static unsafe DanZoneStyle* getFaciesZoneStyle(DanZoneStyle* s, int code, bool create) => findStyle(s, code, create);
 	internal static unsafe double angleValue(Angle* a) => a == null ? float.MaxValue : a->value_;
 	// Methods that use a variogram (kriging, Gaussian and indicator simulation) and those that
 	// also take a Gaussian transformation (not the indicator ones).
@@ -862,9 +862,9 @@ internal partial class Module1
 	internal static bool useKrigingInterpolation() => use_kriging_interpolation_;
 	/// <summary>Length unit of the project (the unit lengths are entered in).</summary>
 	internal static int length_unit_;
-	internal static int epu() => length_unit_;
+	internal static int getLengthUnit() => length_unit_;
 	/// <summary>A length entered in the project's unit, as stored.</summary>
-	internal static double lit(double v) => v;
+	internal static double toStoredLength(double v) => v;
 	internal static unsafe bool hasUpsc(BasePropertySubject* p) => p != null && ((PropertySubject*)p)->getNoLogs(true) > 0;
 	internal static unsafe bool getDirtyCrossPlot(CrossPlotSubject* c) => stored(c, "dirty", true);
 	internal static unsafe void setDirtyCrossPlot(CrossPlotSubject* c, bool v) => store(c, "dirty", v);
@@ -893,14 +893,14 @@ internal partial class Module1
 	internal static unsafe bool areStylesEqual(PropertyUpscalingStyle* a, PropertyUpscalingStyle* b) =>
 		a == b || (areGridStylesEqual(a, b) && a->mRepresentation == b->mRepresentation && vequal(&a->source.property_ids, &b->source.property_ids, 4) && vequal(&a->target_tags_, &b->target_tags_, 4));
 	/// <summary>A usable upscaling: it has a source property.</summary>
-	internal static unsafe bool hln(PropertyUpscalingStyle* s) => s != null && s->source.property_ids.size() > 0;
+	internal static unsafe bool hasSourceProperties(PropertyUpscalingStyle* s) => s != null && s->source.property_ids.size() > 0;
 	// Commands of the workflow.
-	internal static unsafe UniqueTagVector* hls(UtilityCmd* c) => c == null ? null : &c->subjects_;
-	internal static unsafe UniqueTagVector* hlt(UtilityCmd* c) => c == null ? null : &c->headers_;
+	internal static unsafe UniqueTagVector* getUtilitySubjects(UtilityCmd* c) => c == null ? null : &c->subjects_;
+	internal static unsafe UniqueTagVector* getUtilityHeaders(UtilityCmd* c) => c == null ? null : &c->headers_;
 	/// <summary>The unique tag of the command's result.</summary>
-	internal static unsafe UniqueTag* fcn(BaseCmd* c, BaseCmd** owner) => part<UniqueTag>(c, "result");
+	internal static unsafe UniqueTag* getCmdTag(BaseCmd* c, BaseCmd** owner) => part<UniqueTag>(c, "result");
 	/// <summary>Whether argument i of the command is hidden from the workflow table.</summary>
-	internal static unsafe bool hnw(BaseCmd* c, int i) => stored(c, "hidden" + i, false);
+	internal static unsafe bool isArgHidden(BaseCmd* c, int i) => stored(c, "hidden" + i, false);
 	internal static unsafe PillarGridCmd* toPillarGridCmd(BaseCmd* c) => Engine.cast<PillarGridCmd>(c);
 	internal static unsafe BaseCmd.Arg.Type argType(PillarGridCmd* c, int i) =>
 		c == null || i < 0 || i >= c->base_.no_args_ || c->base_.args_ == 0 ? default : ((BaseCmd.Arg*)(uint)c->base_.args_)[i].type_;
@@ -931,17 +931,17 @@ internal partial class Module1
 		return null;
 	}
 	/// <summary>The model subject a unique tag names.</summary>
-	internal static unsafe NamedSubject* models_tree_get_model(ModelsTree* models, UniqueTag* t) => models == null ? null : ftu(t, null);
+	internal static unsafe NamedSubject* models_tree_get_model(ModelsTree* models, UniqueTag* t) => models == null ? null : findSubjectByTag(t, null);
 	/// <summary>
 	/// Closes one subject dialog that was opened from the control for the subject; false when none
 	/// is left (the stand-in host opens none from workflow controls).
 	/// </summary>
 	internal static unsafe bool subjectHasBeenOpenedFromControl(void* subject, native.ViewHolder view) => false;
 	// Tgsim geometry canvas.
-	internal static unsafe void ggv(UiHitter* h, double tolerance) { if (h != null) h->tolerance_x_ = h->tolerance_y_ = tolerance; }
+	internal static unsafe void setHitterTolerance(UiHitter* h, double tolerance) { if (h != null) h->tolerance_x_ = h->tolerance_y_ = tolerance; }
 	/// <summary>Whether the hitter's cursor is on point c; the stand-in's UiHitter carries no cursor point, so it never is.</summary>
-	internal static unsafe bool ggu(UiHitter* h, Vertex2* c) => false;
-	internal static unsafe void gfo(UiGraphic* g) { if (g != null) { g->setPen(System.Drawing.Color.Black, 1, System.Drawing.Drawing2D.DashStyle.Dash, 0); g->setNoBrush(); } }
+	internal static unsafe bool isPointHit(UiHitter* h, Vertex2* c) => false;
+	internal static unsafe void setLimitPenStyle(UiGraphic* g) { if (g != null) { g->setPen(System.Drawing.Color.Black, 1, System.Drawing.Drawing2D.DashStyle.Dash, 0); g->setNoBrush(); } }
 	/// <summary>Draws the limit polygon held at h (the stand-in's polygons hold no points).</summary>
 	internal static unsafe void ggm(UiGraphic* g, int h) { }
 	/// <summary>Deletes the selected point of a Tgsim facies; false when none was selected.</summary>
@@ -962,7 +962,7 @@ internal partial class Module1
 	internal static unsafe int getColorTableCode(ColorTableStyle* c, int i) => c == null || i < 0 || i >= getColorTableSize(c) ? int.MaxValue : *c->codes_.at((uint)i);
 	internal static unsafe char* getColorTableName(ColorTableStyle* c, int code) => text(stored(c, "name" + code, "Facies " + code));
 	// Controls the engine fills.
-	internal static void cso(UiBaseControls_NS.UiTrackBar t, int v) => t?.setValue(v);
+	internal static void setTrackBarValue(UiBaseControls_NS.UiTrackBar t, int v) => t?.setValue(v);
 	/// <summary>Lists the scale-up averaging methods in the combo box (once) and ties the hint to it.</summary>
 	internal static void setScaleUpResMethodComponents(UiBaseControls_NS.UiComboBox cb, UiBaseControls_NS.UiHelper hint, bool discrete)
 	{
@@ -984,8 +984,8 @@ internal partial class Module1
 	const int ColorSize = 24;
 	/// <summary>Constructs a default (zero) colour in place.</summary>
 	internal static unsafe T* ehy<T>(T* c) { for (int i = 0; c != null && i < ColorSize; i++) ((byte*)c)[i] = 0; return c; }
-	internal static unsafe bool grt(void* a, void* b) { for (int i = 0; i < ColorSize; i++) if ((a == null ? 0 : ((byte*)a)[i]) != (b == null ? 0 : ((byte*)b)[i])) return false; return true; }
-	internal static unsafe void eid(void* dst, void* src) { for (int i = 0; dst != null && i < ColorSize; i++) ((byte*)dst)[i] = src == null ? (byte)0 : ((byte*)src)[i]; }
+	internal static unsafe bool areColorsEqual(void* a, void* b) { for (int i = 0; i < ColorSize; i++) if ((a == null ? 0 : ((byte*)a)[i]) != (b == null ? 0 : ((byte*)b)[i])) return false; return true; }
+	internal static unsafe void copyColor(void* dst, void* src) { for (int i = 0; dst != null && i < ColorSize; i++) ((byte*)dst)[i] = src == null ? (byte)0 : ((byte*)src)[i]; }
 	#endregion
 
 	#region bitmaps
@@ -1009,12 +1009,12 @@ internal partial class Module1
 	#region names and texts
 	internal static unsafe char* getName(NamedSubject* s) => name(s == null ? null : &s->identifyable_);
 	static unsafe char* name(Identifyable* i) => text(i == null || i->name_ == 0 ? "" : new string((sbyte*)(uint)i->name_));
-	internal static unsafe char* ejs(NamedSubject* s) => s == null ? text("") : text(Engine.typeOf(s, out _)?.Name ?? "NamedSubject");
-	internal static unsafe char* ejs(propEnums.PropertyType t) => text(t.ToString());
-	internal static unsafe char* eme(geoEnums.ZoneDivision v) => text(v.ToString());
-	internal static unsafe char* eme(geoEnums.HorizonType v) => text(v.ToString());
-	internal static unsafe char* eme(geoEnums.Thickness v) => text(v.ToString());
-	internal static unsafe char* emf(HorizonStyle.ConformType v) => text(v.ToString());
+	internal static unsafe char* getTypeName(NamedSubject* s) => s == null ? text("") : text(Engine.typeOf(s, out _)?.Name ?? "NamedSubject");
+	internal static unsafe char* getTypeName(propEnums.PropertyType t) => text(t.ToString());
+	internal static unsafe char* getGeoEnumName(geoEnums.ZoneDivision v) => text(v.ToString());
+	internal static unsafe char* getGeoEnumName(geoEnums.HorizonType v) => text(v.ToString());
+	internal static unsafe char* getGeoEnumName(geoEnums.Thickness v) => text(v.ToString());
+	internal static unsafe char* getConformTypeName(HorizonStyle.ConformType v) => text(v.ToString());
 	internal static unsafe char* horizon_type_name(geoEnums.HorizonType v) => text(v.ToString());
 	internal static unsafe char* skeleton_limit_name(mathEnums.InputType v) => text(v.ToString());
 	internal static unsafe char* getMethodDescription(geoEnums.GlobalInterpType v) => text(v.ToString());

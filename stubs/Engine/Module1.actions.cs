@@ -9,7 +9,7 @@ internal partial class Module1
 	internal unsafe struct ZShifter
 	{
 		public int shifts_;
-		/// <summary>Moves the subject by dz: its z value (hsx) grows by dz.</summary>
+		/// <summary>Moves the subject by dz: its z value (getProcessZvalue) grows by dz.</summary>
 		public void shiftWithFaultMovement(Subject* s, double dz, bool undoable)
 		{
 			if (s == null) return;
@@ -17,7 +17,7 @@ internal partial class Module1
 			shifts_++;
 		}
 	}
-	internal static unsafe ZShifter* ejt() => Engine.part<ZShifter>(null, "ejt");
+	internal static unsafe ZShifter* getZShifter() => Engine.part<ZShifter>(null, "ejt");
 }
 
 /// <summary>Viewer functions: hqo sets the viewer's edit state.</summary>

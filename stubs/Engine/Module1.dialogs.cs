@@ -20,7 +20,7 @@ internal partial class Module1
 	// The lithology property of a calculation and its equal-zones choice on the permeability tab.
 	internal static unsafe void faultPropSelectedProperty(FaultPropCalcSubject* c, KidTag* t) { if (c != null) part<KidTag>(c, "selected_property")->id_ = kid(t); }
 	internal static unsafe KidTag* faultPropSelectedProperty(FaultPropCalcSubject* c) => part<KidTag>(c, "selected_property");
-	internal static unsafe bool faultPropEqualZoneProperty(FaultPropCalcSubject* c) => hew(c);
+	internal static unsafe bool faultPropEqualZoneProperty(FaultPropCalcSubject* c) => usePermEqualZones(c);
 	internal static unsafe void faultPropEqualZoneProperty(FaultPropCalcSubject* c, bool v) => store(c, "equal_zones_perm", v);
 
 	/// <summary>to gets from's method and settings (weights, properties, flags).</summary>
@@ -31,7 +31,7 @@ internal partial class Module1
 		lock (vals_)
 			foreach (var kv in new List<KeyValuePair<(long, string), object>>(vals_))
 				if (kv.Key.Item1 == (long)from) vals_[((long)to, kv.Key.Item2)] = kv.Value;
-		hgl(to)->id_ = hgl(from)->id_;
+		getShaleLithologyProperty(to)->id_ = getShaleLithologyProperty(from)->id_;
 		getThicknessProperty(to)->id_ = getThicknessProperty(from)->id_;
 		faultPropSelectedProperty(to)->id_ = faultPropSelectedProperty(from)->id_;
 		getShaleGridProperty(to)->id_ = getShaleGridProperty(from)->id_;
@@ -64,7 +64,7 @@ internal partial class Module1
 	internal static unsafe void setIJKFault(NamedSubject* f, bool v) => store(f, "ijk", v);
 
 	// Colour values: default-construct in place, compare, assign.
-	internal static unsafe Color* ehy(Color* c) { if (c != null) *c = default(Color); return c; }
-	internal static unsafe bool grt(Color* a, Color* b) => a == b || (a != null && b != null && a->ToArgb() == b->ToArgb());
-	internal static unsafe void eid(Color* to, Color* from) { if (to != null && from != null) *to = Color.FromArgb(from->ToArgb()); }
+	internal static unsafe Color* initColor(Color* c) { if (c != null) *c = default(Color); return c; }
+	internal static unsafe bool areColorsEqual(Color* a, Color* b) => a == b || (a != null && b != null && a->ToArgb() == b->ToArgb());
+	internal static unsafe void copyColor(Color* to, Color* from) { if (to != null && from != null) *to = Color.FromArgb(from->ToArgb()); }
 }

@@ -115,7 +115,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe PolygonsSubject* createRectPolygon(EditPolygonsProcess* p)
 	{
-		EditPolygonsStyle* s = p == null ? null : eyc(p);
+		EditPolygonsStyle* s = p == null ? null : getEditPolygonsStyle(p);
 		if (s == null) return null;
 		PolygonsSubject* poly = Engine.subject<PolygonsSubject>(new string(getRectName(s)));
 		double a = getRectRotation(s) * Math.PI / 180, c = Math.Cos(a), sn = Math.Sin(a);

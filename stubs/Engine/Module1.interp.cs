@@ -56,7 +56,7 @@ internal partial class Module1
 		return *v->at((uint)(i + j * s->grid_.ni));
 	}
 
-	/// <summary>The method of an interpolation style (read by fcm).</summary>
+	/// <summary>The method of an interpolation style (read by getInterpolationMethod).</summary>
 	internal static unsafe void setMethod(InterpolateStyle* s, int v) => store(s, "method", v);
 
 	/// <summary>A new property in the grid's property folder (its id the folder's new count); null without a grid.</summary>

@@ -51,7 +51,7 @@ public static unsafe class Project
 
 		// Three zones between four horizons.
 		string[] horizons = { "Top", "Horizon 2", "Horizon 3", "Base" }, zones = { "Upper", "Middle", "Lower" };
-		HorizonFolder* hf = Module1.isw(grid_);
+		HorizonFolder* hf = Module1.getGridHorizonFolder(grid_);
 		hf->count_ = horizons.Length;
 		for (int i = 0; i < horizons.Length; i++) { var h = named<HorizonSubject>(horizons[i]); h->index_ = i; Engine.setPart(hf, h, "horizon" + i); }
 		ZoneFolder* zf = grid_->getZoneFolder();

@@ -5,8 +5,8 @@ using System;
 
 internal partial class Module1
 {
-	internal static unsafe HorizonFolder* getHorizons(PillarGridSubject* g) => isw(g);
-	internal static unsafe ZoneFolder* getZones(PillarGridSubject* g) => itm(g);
+	internal static unsafe HorizonFolder* getHorizons(PillarGridSubject* g) => getGridHorizonFolder(g);
+	internal static unsafe ZoneFolder* getZones(PillarGridSubject* g) => getPillarGridZoneFolder(g);
 	/// <summary>Whether the process was made for a command (workflow) rather than run by itself.</summary>
 	internal static unsafe bool isCommand(ProcessSubject* p) => stored(p, "command", false);
 	internal static unsafe char* Enum_MathEnums_AverageMethod_toString(mathEnums.AverageMethod m) => text(m.ToString());
@@ -35,7 +35,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe bool calcZoneMapping(PillarGridSubject* target, PillarGridSubject* source, IntVector* top, IntVector* bottom, ZoneMappingStyle.ZoneMappingAlgorithm algorithm)
 	{
-		ZoneFolder* to = itm(target), from = itm(source);
+		ZoneFolder* to = getPillarGridZoneFolder(target), from = getPillarGridZoneFolder(source);
 		if (to == null || from == null || to->count_ <= 0 || from->count_ <= 0) return false;
 		int n = to->count_, m = from->count_;
 		top->resize((uint)n);

@@ -13,16 +13,16 @@ internal partial class Module1
 	internal static unsafe char* getArgName(BaseCmd* c, int i) => text(stored(c, "arg_name" + i, "Argument " + (i + 1)));
 	internal static unsafe bool isArgBool(BaseCmd* c, int i) => stored(c, "arg_bool" + i, false);
 	/// <summary>Subject arguments are picked by drop; a pillar grid argument is one.</summary>
-	internal static unsafe bool isArgSubject(BaseCmd* c, int i) => hod(c, i) == (int)BaseCmd.Arg.Type.PILLAR_GRID || stored(c, "arg_subject" + i, false);
+	internal static unsafe bool isArgSubject(BaseCmd* c, int i) => getArgType(c, i) == (int)BaseCmd.Arg.Type.PILLAR_GRID || stored(c, "arg_subject" + i, false);
 	internal static unsafe bool getArgBool(BaseCmd* c, int i) => stored(c, "value" + i, false);
 	internal static unsafe void setArgBool(BaseCmd* c, int i, bool v) => store(c, "value" + i, v);
 	internal static unsafe char* getArgString(BaseCmd* c, int i) => text(stored(c, "text" + i, ""));
 	internal static unsafe void setArgString(BaseCmd* c, int i, string v) => store(c, "text" + i, v ?? "");
 	internal static unsafe KidTag* getArgKidTag(BaseCmd* c, int i) => part<KidTag>(c, "kid" + i);
 	/// <summary>The kind of argument i (its Arg type); 0 outside the arguments.</summary>
-	internal static unsafe int hod(BaseCmd* c, int i) =>
+	internal static unsafe int getArgType(BaseCmd* c, int i) =>
 		c == null || i < 0 || i >= c->no_args_ || c->args_ == 0 ? 0 : (int)((BaseCmd.Arg*)(uint)c->args_)[i].type_;
-	internal static unsafe bool hiddenArgAt(BaseCmd* c, int i) => hnw(c, i);
+	internal static unsafe bool hiddenArgAt(BaseCmd* c, int i) => isArgHidden(c, i);
 	/// <summary>How the command changes the indentation of the rows below it: +1 opens a block, -1 closes one.</summary>
 	internal static unsafe int getCmdNesting(BaseCmd* c) => stored(c, "nesting", 0);
 	internal static unsafe bool isCmdEnable(BaseCmd* c) => stored(c, "enabled", true);
