@@ -44,7 +44,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_ADD_POINT);
+        viewer_.setEditState(viewer, editState.EditState.S_ADD_POINT);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_EDIT_LINE)]
@@ -52,7 +52,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_EDIT_LINE);
+        viewer_.setEditState(viewer, editState.EditState.S_EDIT_LINE);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_EDIT_POINT)]
@@ -60,7 +60,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_EDIT_POINT);
+        viewer_.setEditState(viewer, editState.EditState.S_EDIT_POINT);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_ERASER)]
@@ -68,7 +68,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_ERASER);
+        viewer_.setEditState(viewer, editState.EditState.S_ERASER);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_MAGNIFY)]
@@ -76,7 +76,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_MAGNIFY);
+        viewer_.setEditState(viewer, editState.EditState.S_MAGNIFY);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_MANIP_PLANE)]
@@ -84,7 +84,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_MANIP_PLANE);
+        viewer_.setEditState(viewer, editState.EditState.S_MANIP_PLANE);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_MEASURE_DIST)]
@@ -93,7 +93,7 @@ namespace USP_NS
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       // The measure-distance command uses S_MEASURE; its name does not match the command's.
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_MEASURE);
+        viewer_.setEditState(viewer, editState.EditState.S_MEASURE);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_SELECT)]
@@ -101,7 +101,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_SELECT);
+        viewer_.setEditState(viewer, editState.EditState.S_SELECT);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_SELECTER)]
@@ -109,7 +109,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_SELECTER);
+        viewer_.setEditState(viewer, editState.EditState.S_SELECTER);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_BOXSELECT)]
@@ -117,7 +117,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_BOXSELECT);
+        viewer_.setEditState(viewer, editState.EditState.S_BOXSELECT);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_VIEWING)]
@@ -125,7 +125,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_VIEWING);
+        viewer_.setEditState(viewer, editState.EditState.S_VIEWING);
     }
 
     [UiCommandHandlerAttribute(CommandIds.V_STATE_CUT_POLYGON)]
@@ -133,7 +133,7 @@ namespace USP_NS
     {
       UiViewer* viewer = (UiViewer *)getActiveViewer();
       if (viewer != null)
-        viewer_.hqo(viewer, editState.EditState.S_CUT_POLYGON);
+        viewer_.setEditState(viewer, editState.EditState.S_CUT_POLYGON);
     }
 
     [UiCommandHandlerAttribute(CommandIds.CMD_PROCESS_ATTRGEN)]

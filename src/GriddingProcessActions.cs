@@ -133,7 +133,7 @@ namespace USP_NS
         // the range, or no active viewer, do nothing.
         if (command_id >= CommandIds.GR_STATE_NEW_BOUNDARY
           && command_id <= CommandIds.GR_STATE_NEW_TREND_J)
-          viewer_.hqo(viewer, uiSubjectKit.getEditState(command_id));
+          viewer_.setEditState(viewer, uiSubjectKit.getEditState(command_id));
       }
     }
 

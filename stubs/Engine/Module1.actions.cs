@@ -20,10 +20,10 @@ internal partial class Module1
 	internal static unsafe ZShifter* getZShifter() => Engine.part<ZShifter>(null, "ejt");
 }
 
-/// <summary>Viewer functions: hqo sets the viewer's edit state.</summary>
+/// <summary>Viewer functions: setEditState sets the viewer's edit state.</summary>
 internal static unsafe class viewer_
 {
-	public static void hqo(UiViewer* viewer, editState.EditState state) { if (viewer != null) viewer->setEditState(state); }
+	public static void setEditState(UiViewer* viewer, editState.EditState state) { if (viewer != null) viewer->setEditState(state); }
 }
 
 /// <summary>Kinds for Identifyable.di_cast.</summary>
