@@ -17,7 +17,7 @@ internal partial class Module1
 			shifts_++;
 		}
 	}
-	internal static unsafe ZShifter* getZShifter() => Engine.part<ZShifter>(null, "ejt");
+	internal static unsafe ZShifter* getZShifter() => Engine.part<ZShifter>(null, "zshifter");
 }
 
 /// <summary>Viewer functions: setEditState sets the viewer's edit state.</summary>
