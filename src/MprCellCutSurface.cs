@@ -21,6 +21,7 @@ namespace USP_NS
         public MprCellCutSurface( string method_id ) :
             base( method_id )
         {
+            btn_get_object_.Click += new EventHandler( OnGetObject );
         }
 
         /// <summary>

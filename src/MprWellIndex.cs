@@ -22,6 +22,7 @@ namespace USP_NS
     public MprWellIndex(string method_id)
       : base(method_id)
     {
+      btn_get_object_.Click += new System.EventHandler(onGetObject);
     }
 
     public override void updateDependencies()

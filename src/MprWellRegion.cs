@@ -20,6 +20,7 @@ namespace USP_NS
     public MprWellRegion(string method_id)
       : base(method_id)
     {
+      btn_get_object_.Click += new System.EventHandler(onGetObject);
     }
 
     public override void updateDependencies()

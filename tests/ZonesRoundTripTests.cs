@@ -192,6 +192,30 @@ public unsafe class ZonesRoundTripTests
         }
     }
 
+    [Theory]
+    [InlineData(MakePropertyStyle.PropertyMethods.CellCutSurface, typeof(MprCellCutSurface))]
+    [InlineData(MakePropertyStyle.PropertyMethods.Distance, typeof(MprDistance))]
+    [InlineData(MakePropertyStyle.PropertyMethods.WellIndex, typeof(MprWellIndex))]
+    [InlineData(MakePropertyStyle.PropertyMethods.WellRegion, typeof(MprWellRegion))]
+    public void GetObjectButtonTakesTheSelectionAndItIsKept(MakePropertyStyle.PropertyMethods method, Type type)
+    {
+        ProcessSubject* p = Engine.subject<ProcessSubject>("mpr-get-" + method);
+        NamedSubject* picked = (NamedSubject*)Engine.subject<SurfaceSubject>("picked");
+        UiDropSite.selection_ = picked;
+        try
+        {
+            using (var d = Open("MPI_OPERATIONS_LABEL", p))
+            {
+                MethodPart<MprSettingsPage>(d, method);
+                Click(All(All(d).Single(c => c.GetType() == type)).Single(c => c.Name == "btn_get_object_"));
+                Assert.True(d.apply());
+            }
+        }
+        finally { UiDropSite.selection_ = null; }
+        using (var d = Open("MPI_OPERATIONS_LABEL", p))
+            Assert.True(Find<UiDropSite>(All(d).Single(c => c.GetType() == type)).getSubject() == picked);
+    }
+
     [Fact]
     public void SurfaceMethodAndPageTabSettingsAreKept()
     {
