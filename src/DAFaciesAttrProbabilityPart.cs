@@ -155,7 +155,7 @@ namespace USP_NS{
                 // style, so this must match that structure's layout.
                 probability = (DanAttrProbability*)((byte*)style + 240);
               }
-              if (!Module1.isImmutable(probability))
+              if (Module1.isImmutable(probability))
                 list_property_prob_list_.getList().setBitmapIdAt(i, "IDB_BUTTON_COLOR_LOCK");
             }
           }

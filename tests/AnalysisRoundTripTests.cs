@@ -207,6 +207,22 @@ public unsafe class AnalysisRoundTripTests : IDisposable
     }
 
     [Fact]
+    public void LockedProbabilityCurveShowsItsLockAgain()
+    {
+        PropertySubject* property = Facies(discrete: true);
+        using (var dialog = Analysis(property))
+        {
+            var part = Tab<DAFaciesAttrProbabilityPart>(dialog, 2);
+            part.list_property_prob_list_.setSelected(0);
+            Click(part.btn_lock_);
+            dialog.btn_local_apply_.PerformClick();
+        }
+        using var again = Analysis(property);
+        var list = Tab<DAFaciesAttrProbabilityPart>(again, 2).list_property_prob_list_;
+        Assert.Equal(new[] { "IDB_BUTTON_COLOR_LOCK", null }, list.Items.Cast<UiBaseControls_NS.UiListEntry>().Select(e => e.BitmapId));
+    }
+
+    [Fact]
     public void TrendTransformsKeepTheirSettingsInTheChain()
     {
         PropertySubject* property = Property("net to gross");
