@@ -42,12 +42,12 @@ namespace USP_NS
         public override unsafe void onModifyCell(int nRow, int nCol)
         {
             // Only edits to the division column of a zone row, not row 0, reset that row's
-            // division before the base handler runs.
+            // division before the base handler runs; the base handler runs for every cell.
             if (nCol == (int)ITEM_DIVISION && nRow != 0)
             {
                 resetDivision(nRow, 0, true);
-                base.onModifyCell(nRow, nCol);
             }
+            base.onModifyCell(nRow, nCol);
         }
 
         #region Public methods

@@ -25,6 +25,12 @@ public unsafe class SubZoneTableTests
             table.BeginEdit(false);
             table.EditingControl.Text = "zd_FromTop";
             table.EndEdit();
+            table.setNoChanged();
+            table.CurrentCell = table.Rows[0].Cells[(int)table.ITEM_NAME];
+            table.BeginEdit(false);
+            table.EditingControl.Text = "Upper part";
+            table.EndEdit();
+            Assert.True(table.isChanged());   // an edit outside the division column is handled too
             Assert.True(d.apply());
         }
         using (var d = Open("MSZ_OPERATIONS_LABEL", p))
