@@ -181,8 +181,8 @@ namespace USP_NS
 				        addInputField();
 			        tbl_table_.setUniqueTag(nRow, nCol, (UniqueTagValue*)((byte*)(uint)*(int*)((byte*)wellTops + 4) + tag));
                 }
-		        tbl_table_.enableUndo(undo_state);
             }
+	        tbl_table_.enableUndo(undo_state);
         }
 
         private unsafe void resetHorizons(HorizonFolder *folder)
