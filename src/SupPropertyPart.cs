@@ -290,8 +290,8 @@ namespace USP_NS
 			    {
 				    this.radio_create_new_.Enabled = !isReadOnly();
 				    // Overwriting is offered only when there is at least one existing property to
-				    // choose.
-				    this.radio_overwrite_existing_.Enabled = !this.cb_existing_props_.getList().isEmpty();
+				    // choose, and, as creating new, not when read-only.
+				    this.radio_overwrite_existing_.Enabled = !isReadOnly() && !this.cb_existing_props_.getList().isEmpty();
 				    // The name edit and the property list follow the radio choice, and stay
 				    // disabled when their radio is disabled.
 				    this.edit_new_name_.Enabled = this.radio_create_new_.Checked && this.radio_create_new_.Enabled;

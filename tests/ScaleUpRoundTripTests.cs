@@ -81,6 +81,30 @@ public unsafe class ScaleUpRoundTripTests
     }
 
     [Fact]
+    public void PropertyScaleUpOpenedForACommandKeepsWhatItMakesFixed()
+    {
+        ScaleUpPropProcess* p = Engine.subject<ScaleUpPropProcess>("sup-cmd");
+        PillarGridSubject* fine = Engine.subject<PillarGridSubject>("fine");
+        PropertySubject* poro = Module1.createProperty(fine, false);
+        poro->identifyable_.parent_ = (int)fine;
+        Engine.subject<PropertySubject>("PORO_old")->folder_ = (int)Engine.alloc<PropertyFolder>();   // an existing property the list offers
+        using (var d = new UiProcessSettingsDialog("SUP_OPERATIONS_LABEL", (ProcessSubject*)p))
+        {
+            d.setUncertaintyCmd(true);   // as the host opens it for an uncertainty command
+            d.Show();
+            SupExecutePage page = Find<SupExecutePage>(d);
+            UiBaseControls_NS.UiDropSite.selection_ = (NamedSubject*)poro;
+            Click(page.btn_property_get_);
+            UiBaseControls_NS.UiDropSite.selection_ = null;
+            page.property_tree_.setSelectedAt(page.property_tree_.getFirstItem().getChildItem(), true);
+            SupPropertyPart part = Find<SupPropertyPart>(page);
+            part.updateDependencies();   // as the host refreshes a part it shows
+            Assert.NotEqual(0, part.cb_existing_props_.getSize());
+            Assert.False(part.radio_create_new_.Enabled || part.radio_overwrite_existing_.Enabled || part.cb_existing_props_.Enabled);
+        }
+    }
+
+    [Fact]
     public void ZoneScaleUpWritesTheTableToTheCoarseGridAndShowsItAgain()
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("suli");
