@@ -23,6 +23,7 @@ namespace USP_NS
         public MprConVolume( string method_id ) :
             base( method_id )
         {
+            btn_get_well_.Click += new EventHandler( onGetWells );
         }
 
         /// <summary>

@@ -193,11 +193,12 @@ public unsafe class ZonesRoundTripTests
     }
 
     [Theory]
-    [InlineData(MakePropertyStyle.PropertyMethods.CellCutSurface, typeof(MprCellCutSurface))]
-    [InlineData(MakePropertyStyle.PropertyMethods.Distance, typeof(MprDistance))]
-    [InlineData(MakePropertyStyle.PropertyMethods.WellIndex, typeof(MprWellIndex))]
-    [InlineData(MakePropertyStyle.PropertyMethods.WellRegion, typeof(MprWellRegion))]
-    public void GetObjectButtonTakesTheSelectionAndItIsKept(MakePropertyStyle.PropertyMethods method, Type type)
+    [InlineData(MakePropertyStyle.PropertyMethods.CellCutSurface, typeof(MprCellCutSurface), "btn_get_object_")]
+    [InlineData(MakePropertyStyle.PropertyMethods.Distance, typeof(MprDistance), "btn_get_object_")]
+    [InlineData(MakePropertyStyle.PropertyMethods.WellIndex, typeof(MprWellIndex), "btn_get_object_")]
+    [InlineData(MakePropertyStyle.PropertyMethods.WellRegion, typeof(MprWellRegion), "btn_get_object_")]
+    [InlineData(MakePropertyStyle.PropertyMethods.ConVolume, typeof(MprConVolume), "btn_get_well_")]
+    public void GetObjectButtonTakesTheSelectionAndItIsKept(MakePropertyStyle.PropertyMethods method, Type type, string button)
     {
         ProcessSubject* p = Engine.subject<ProcessSubject>("mpr-get-" + method);
         NamedSubject* picked = (NamedSubject*)Engine.subject<SurfaceSubject>("picked");
@@ -207,7 +208,7 @@ public unsafe class ZonesRoundTripTests
             using (var d = Open("MPI_OPERATIONS_LABEL", p))
             {
                 MethodPart<MprSettingsPage>(d, method);
-                Click(All(All(d).Single(c => c.GetType() == type)).Single(c => c.Name == "btn_get_object_"));
+                Click(All(All(d).Single(c => c.GetType() == type)).Single(c => c.Name == button));
                 Assert.True(d.apply());
             }
         }
